@@ -1,0 +1,42 @@
+using System;
+using Newtonsoft.Json;
+
+namespace C5.CRM.Client.Config
+{
+    /// <summary>
+    /// 站点配置响应信息
+    /// </summary>
+    [Serializable]
+    public class StationConfigRespInfo
+    {
+        /// <summary>
+        /// 主键
+        /// </summary>
+        [JsonProperty("id")]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// 用户编码
+        /// </summary>
+        [JsonProperty("userCode")]
+        public string UserCode { get; set; }
+
+        /// <summary>
+        /// 站点编码
+        /// </summary>
+        [JsonProperty("stationCode")]
+        public string StationCode { get; set; }
+
+        /// <summary>
+        /// 站点配置
+        /// </summary>
+        [JsonProperty("configuration")]
+        public string ConfigurationInfo { get; set; }
+
+        /// <summary>
+        /// 配置类型
+        /// </summary>
+        [JsonProperty("type")]
+        public string DataType { get; set; }
+    }
+}

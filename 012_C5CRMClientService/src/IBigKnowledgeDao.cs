@@ -1,0 +1,13 @@
+using System.Data;
+
+namespace C5.CRM.Client.Service
+{
+    public interface IBigKnowledgeDao
+    {
+        /// <summary>
+        /// Returns all rows. When isCache is true, an implementation may serve them from the client
+        /// cache.
+        /// </summary>
+        DataTable FindAll(bool isCache = true);
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using C5.ET.Service.ElectronicTicket.Contract;
+using C5.ET.Service.ElectronicTicket.Contract.Criterion;
+using C5.ET.Service.ElectronicTicket.Contract.Model;
+using IBatisNet.Common;
+using IBatisNet.DataAccess;
+using NORRAREL.Framework.Data.DataAccess;
+using NORRAREL.Framework.Data.Model;
+using C5.Common;
+using IDaoManager = IBatisNet.DataAccess.IDaoManager;
+namespace C5.ET.Service.ElectronicTicket
+{
+    public interface IAoLiabilityDataDao
+    {
+        IList<LiabilitysInfo> FindLiabilitysInfoList(LiabilitysCriterion criterion);
+    }
+
+    public interface ISendSmsFailDao
+    {
+        /// <summary>
+        /// 查询插入失败的创建记录和发送记录
+        /// </summary>
+        /// <returns></returns>
+        IList<SendSmsFailInfo> FindSmsFailInfos();
+        void Insert(SendSmsFailInfo obj);
+        int FindByTicketCode(string ticketCode);
+        void Update(SendSmsFailInfo obj);
+    }
+}

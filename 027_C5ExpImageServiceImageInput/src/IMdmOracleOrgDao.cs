@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using NORRAREL.Framework.Data.Model;
+using C5.ExpImage.Service.Contract.Model;
+namespace C5.ExpImage.Service.ImageInput
+{
+	/// <summary>
+	/// Reads organisation master rows for a single version number.
+	/// </summary>
+	public interface IMdmOracleOrgDao
+	{
+        IList<MdmOracleOrgInfo> GetInfoByVersionNo(string version);
+	}
+}

@@ -1,0 +1,295 @@
+using System;
+using System.Linq;
+using System.Text;
+using NORRAREL.Framework.Client.BaseConfig;
+using NORRAREL.Framework.Client.DataAccess;
+using System.Data;
+using NORRAREL.Framework.Data.DataAccess;
+using System.IO;
+using System.Reflection;
+using NORRAREL.Framework.Core;
+using NORRAREL.Framework.Client.CoreManager;
+using System.Data.SqlClient;
+using System.Resources;
+using MySql.Data.MySqlClient;
+
+namespace C5.Framework.Client.Table
+{
+    public class DataBaseManager : IDataBaseManager
+    {
+        /// <summary>
+        /// 创建数据库-用到才执行
+        /// </summary>
+        /// <returns>true:成功;false:失败</returns>
+        public  bool CreateDataBase()
+        {
+            try
+            {
+                // Reads the current version first, because the upgrade chain starts from the
+                // script one number above it.
+                int  intVersionNo = GetVersionNo();
+                UpdateNextDataBase(intVersionNo);
+                CommonUI.ShowNoticeMessageBox("创建成功，您可以正常登陆系统了");
+                return true;
+            }
+            catch (Exception ex)
+            {
+                // Any failure in the chain ends here with false; scripts that ran before the
+                // failing one stay applied.
+                CommonUI.ShowNoticeMessageBox("创建本地库失败，请手动创建");
+                ExceptionHelper.HandleException(ex, "BussionNone");
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 是否需要升级数据库
+        /// </summary>
+        /// <param name="versionNo">目前的数据库版本</param>
+        /// <returns></returns>
+        private bool IsNeedUpdate(int versionNo)
+        {
+            var assem = Assembly.LoadFrom("C5.Framework.Client.Table.dll");
+            var databaseType = ((Settings)BaseSettings.Instance()).GetString("DatabaseType");
+            var resourceName = "";
+            // Only "mysql" or "sqlserver" anywhere in DatabaseType selects a script folder; any
+            // other value leaves the name empty, no resource matches, and nothing is applied.
+            if (databaseType.ToLower().Contains("mysql"))
+            {
+                // For version 7 this looks for C5.Framework.Client.Table.MySqls.Sql8.sql.
+                resourceName = "C5.Framework.Client.Table.MySqls.Sql" + (versionNo + 1) + ".sql";
+            }
+            else if (databaseType.ToLower().Contains("sqlserver"))
+            {
+                resourceName = "C5.Framework.Client.Table.SqlServer.Sql" + (versionNo + 1) + ".sql";
+            }
+            bool isHas = false;
+            try
+            {
+                var allResource = assem.GetManifestResourceNames();
+                if (allResource.Length > 0)
+                {
+                    foreach (var item in allResource)
+                    {
+                        // Resource names are compared without regard to case, but the stream
+                        // lookup that follows uses the exact name, so a name differing only in
+                        // case passes this check and then reads no text.
+                        if (item.ToUpper() == resourceName.ToUpper())
+                        {
+                            isHas = true;
+                            break;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Write("获取本地sql语句失败。" + ex);
+                throw;
+            }
+            return isHas;
+        }
+
+        /// <summary>
+        /// 升级数据库
+        /// </summary>
+        /// <param name="versionNo">目前的数据库版本</param>
+        /// <returns></returns>
+        private bool UpdateNextDataBase(int versionNo)
+        {
+            if (versionNo == 0)
+            {
+                // A stored version of 0 (no version table, no connection, or any error while
+                // reading) is treated as version 4, so the first script tried is Sql5.sql; scripts
+                // Sql1 to Sql4 are never run from here.
+                versionNo = 4;
+            }
+            bool isUpdate = IsNeedUpdate(versionNo);
+            if (isUpdate)
+            {
+                var sqlText = "";
+                var databaseType = ((Settings)BaseSettings.Instance()).GetString("DatabaseType");
+                var resourceName = "";
+                if (databaseType.ToLower().Contains("mysql"))
+                {
+                    resourceName = "C5.Framework.Client.Table.MySqls.Sql" + (versionNo + 1) + ".sql";
+                }
+                else if (databaseType.ToLower().Contains("sqlserver"))
+                {
+                    resourceName = "C5.Framework.Client.Table.SqlServer.Sql" + (versionNo + 1) + ".sql";
+                }
+                var assem = Assembly.LoadFrom("C5.Framework.Client.Table.dll");
+                using (var stream = assem.GetManifestResourceStream(resourceName))
+                {
+                    if (stream != null)
+                    {
+                        using (var sr = new StreamReader(stream))
+                        {
+                            sqlText = sr.ReadToEnd();
+                        }
+                    }
+                }
+
+                //修改sql的实例名称
+                var instanceName = ((Settings)BaseSettings.Instance()).GetString("DatabaseInstanceName");
+                // Every @TABLE_SCHEMA in the script becomes the configured instance name as a
+                // quoted literal, with single quotes doubled; a null name becomes ''.
+                sqlText = sqlText.Replace("@TABLE_SCHEMA", "'" + (instanceName ?? "").Replace("'", "''") + "'");
+
+                var dao = DaoObjectFactory.Instance.CreateDao<IDataAccessBase, DataAccessBase>();
+                dao.ExecuteNonQuery(sqlText);
+                //递归
+                UpdateNextDataBase(versionNo + 1);
+            }
+            return isUpdate;
+        }
+       
+        /// <summary>
+        /// 获取sqlserver数据库的版本
+        /// </summary>
+        private int GetSqlServiceVersionNo()
+        {
+            var dao = DaoObjectFactory.Instance.CreateDao<IDataAccessBase, DataAccessBase>();
+
+            // A version table present in SYSOBJECTS but holding no rows also gives 0.
+            var sqlText = "SELECT COUNT(*) FROM SYSOBJECTS  WHERE NAME = 'T_C5_DATABASE_VERSION'";
+            var isHasTable = (int)dao.ExecuteScalar(sqlText);
+            if (isHasTable > 0)
+            {
+                var  strSql = @"SELECT DATABASE_VERSION FROM T_C5_DATABASE_VERSION ";
+                var dataSet = dao.ExecuteDataset(strSql);
+                if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
+                {
+                   // Only the first row of the version table is read; any other rows are ignored.
+                   return Convert.ToInt32(dataSet.Tables[0].Rows[0][0]);
+                }
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// 获取mysql数据库的版本
+        /// </summary>
+        private int GetMySqlVersionNo()
+        {
+            var dao = DaoObjectFactory.Instance.CreateDao<IDataAccessBase, DataAccessBase>();
+            var instanceName = ((Settings)BaseSettings.Instance()).GetString("DatabaseInstanceName");
+            // The table check is limited to the configured schema, because INFORMATION_SCHEMA
+            // lists tables of every schema on the server.
+            var sqlText = @"SELECT COUNT(TABLE_NAME) FROM INFORMATION_SCHEMA.TABLES 
+            WHERE TABLE_NAME = 'T_C5_DATABASE_VERSION' AND TABLE_SCHEMA='" + MySqlHelper.EscapeString(instanceName ?? "") + @"'";
+            // Convert is used because MySQL returns COUNT as a 64-bit value, which a direct int
+            // cast would reject.
+            int isHasTable = Convert.ToInt32(dao.ExecuteScalar(sqlText));
+            if (isHasTable > 0)
+            {
+                var sqlVersion = @"SELECT DATABASE_VERSION FROM T_C5_DATABASE_VERSION ";
+                var dataSet = dao.ExecuteDataset(sqlVersion);
+                if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
+                {
+                    return Convert.ToInt32(dataSet.Tables[0].Rows[0][0]);
+                }
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// 获取数据库的版本，找不到table，返回0
+        /// </summary>
+        /// <returns></returns>
+        private int GetVersionNo()
+        {
+            // Any failure, including an unreachable database, is reported as version 0, which
+            // callers cannot tell apart from a database that has no version table.
+            try
+            {
+                if (CheckIsConnection())
+                {
+                    var databaseType = ((Settings)BaseSettings.Instance()).GetString("DatabaseType");
+                    if (databaseType.ToLower().Contains("sqlserver"))
+                    {
+                        return GetSqlServiceVersionNo();
+                    }
+                    else if (databaseType.ToLower().Contains("mysql"))
+                    {
+                        return GetMySqlVersionNo();
+                    }
+                }
+                return 0;
+            }
+            catch (Exception)
+            {
+                // Swallowing here means an unreachable database still goes on to the upgrade step
+                // with version 0.
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// 判断是否可以连通数据库
+        /// </summary>
+        /// <returns></returns>
+        private bool CheckIsConnection()
+        {
+            // One connection string is built for both providers; a Connection Timeout of 10
+            // seconds keeps an unreachable server from holding up startup for long.
+            var connStr = @"Data Source={0};Initial Catalog={1};User ID={2};Password={3};Connection Timeout=10";
+            var  databaseAddress = ((Settings)BaseSettings.Instance()).GetString("DatabaseAddress");
+            var databaseUser = ((Settings)BaseSettings.Instance()).GetString("DatabaseUser");
+            var databasePassword = ((Settings)BaseSettings.Instance()).GetString("DatabasePassword");
+            var databaseInstanceName = ((Settings)BaseSettings.Instance()).GetString("DatabaseInstanceName");
+            connStr = string.Format(connStr, databaseAddress, databaseInstanceName, databaseUser, databasePassword);
+            var databaseType = ((Settings)BaseSettings.Instance()).GetString("DatabaseType");
+            if (databaseType.ToLower().Contains("sqlserver"))
+            {
+                SqlConnection Conn = new SqlConnection(connStr);
+                try
+                {
+                    Conn.Open();
+                    // The finally block still closes the connection after this return, so the
+                    // check leaves no connection open.
+                    return true;
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
+                finally
+                {
+                    if (Conn.State == ConnectionState.Open)
+                        Conn.Close();
+                }
+            }
+            else if (databaseType.ToLower().Contains("mysql"))
+            {
+                MySqlConnection Conn = new MySqlConnection(connStr);
+                try
+                {
+                    Conn.Open();
+                    return true;
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
+                finally
+                {
+                    if (Conn.State == ConnectionState.Open)
+                        Conn.Close();
+                }
+            }
+            // A DatabaseType naming neither provider counts as not connectable.
+            return false;
+        }
+
+    /// <summary>
+    /// 创建数据库（用于tasks）
+    /// </summary>
+    public void CreateDataBaseTask()
+    {
+        // Unlike CreateDataBase, exceptions are not caught here and reach the caller.
+        int intVersionNo = GetVersionNo();
+        UpdateNextDataBase(intVersionNo);
+    }
+  }
+}

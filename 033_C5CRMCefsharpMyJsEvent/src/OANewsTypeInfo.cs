@@ -1,0 +1,6 @@
+namespace C5.CRM.Cefsharp.MyJsEvent
+{
+    internal class OANewsTypeInfo
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using NORRAREL.Framework.Utility;
+using NORRAREL.Framework.Utility.Paging;
+
+namespace C5.CRM.Common
+{
+    /// <summary>
+    /// 投诉进展
+    /// </summary>
+    public enum ComplaintProcessCategory
+    {
+        /// <summary>
+        /// 未处理
+        /// </summary>
+        [EnumDescription("未处理")]
+        UnProcess = 10,  
+
+        /// <summary>
+        /// 待处理（融合版新增）
+        /// </summary>
+        [EnumDescription("待处理")]
+        Process = 15,    
+
+        /// <summary>
+        /// 已完成
+        /// </summary>
+        [EnumDescription("已完成")]
+        Finish = 20
+    }
+}

@@ -1,0 +1,6 @@
+namespace C5.CRM.Client.Common
+{
+    public class AppUpdatePresenter
+    {
+    }
+}

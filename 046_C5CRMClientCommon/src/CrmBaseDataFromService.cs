@@ -1,0 +1,437 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using C5.CRM.Client.Common;
+using C5.CRM.Client.Service;
+using C5.CRM.Common; 
+using C5.CRM.Service.Contract;
+using C5.Mdm.Client.Service;
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.Framework.Utility;
+using CrmBaseDataService = C5.CRM.Client.Service.CrmBaseDataService;
+using AuthManager = NORRAREL.SecurityCenter.Core.AuthManager;
+
+namespace C5.CRM.Client.Common
+{
+    public class CrmBaseDataFromService
+    {
+
+        #region 基础项目表
+
+        /// <summary>
+        /// 获取问题大类
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindBigProblem()
+        {
+            return CrmBaseDataService.FindBigProblem(true);
+        }
+
+        /// <summary>
+        /// 通过dept_code获取问题大类
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindBigProblem(string depCode)
+        {
+            // Applies the department condition on top of the DELETE_TAG = 0 test, so deleted
+            // categories are left out. The result is an independent copy of the matching rows.
+            var dataView = FindBigProblem().DefaultView;
+            dataView.RowFilter = string.Format("DEPT_CODE='{0}' AND DELETE_TAG='{1}'", depCode, 0);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// 获取问题大类
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindBigProblem(int typeCode, int complaintType)
+        {
+            var dataView = FindBigProblem().DefaultView;
+            // All three values are quoted, so the columns are compared as strings in the filter
+            // expression.
+            dataView.RowFilter = string.Format("TYPE_CODE='{0}' AND DELETE_TAG='{1}' AND COMPLAINT_TYPE='{2}'",
+                typeCode,
+                0,
+                complaintType);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// 根据ID获取大问题
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        public static DataRow FindBigProblemById(string id)
+        {
+            // Returns null when no live row has this ID; callers must check before reading
+            // columns. The ID goes into the filter unescaped, so a value containing a single quote
+            // breaks the expression.
+            return FindBigProblem().Select(string.Format("ID='{0}' AND DELETE_TAG='{1}'", id, 0)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 根据投诉类型(投诉或者表扬)获取大问题
+        /// </summary>
+        /// <param name="typeCode"></param>
+        /// <returns></returns>
+        public static DataTable FindBigProblemByTypeCode(string typeCode)
+        {
+            var dataView = FindBigProblem().DefaultView;
+            dataView.RowFilter = string.Format("TYPE_CODE='{0}' AND DELETE_TAG='{1}'", typeCode, 0);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// 获取大知识类
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindBigKnowledge()
+        {
+            return CrmBaseDataService.FindBigKnowledge(true);
+        }
+
+        /// <summary>
+        /// 根据主键查找大知识点
+        /// </summary>
+        /// <returns></returns>
+        public static DataRow FindBigKnowledgeById(string id)
+        {
+            // Returns null when the ID is missing or the row is flagged deleted.
+            return FindBigKnowledge().Select(string.Format("DELETE_TAG='{0}' AND ID='{1}'", 0, id)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 获取中知识类
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindMidKnowledge()
+        {
+            return CrmBaseDataService.FindMidKnowledge(true);
+        }
+
+        /// <summary>
+        /// 根据主键查找中知识点
+        /// </summary>
+        /// <returns></returns>
+        public static DataRow FindMidKnowledgeByBig(string id)
+        {
+            // This matches on the middle topic's own ID, not on its parent topic. It returns null
+            // when nothing matches.
+            return FindMidKnowledge().Select(string.Format("DELETE_TAG='{0}' AND ID='{1}'", 0, id)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 获取小知识类
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindSmallKnowledge()
+        {
+            return CrmBaseDataService.FindSmallKnowledge(true);
+        }
+
+        /// <summary>
+        /// 根据大知识类获取中知识
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindCbbMidKnowledgeByBig(int bigKnowledgeId)
+        {
+            var dataView = FindMidKnowledge().DefaultView;
+            // An empty table comes back when the parent topic has no live children.
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' AND BIG_KNOWLEDGE_ID='{1}'", 0, bigKnowledgeId);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// 根据中知识类获取小知识
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindCbbSmallKnowledgeByMid(int midKonwledgeId)
+        {
+            var dataView = FindSmallKnowledge().DefaultView;
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' AND MID_KNOWLEDGE_ID='{1}'", 0, midKonwledgeId);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// 获取小问题
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindSmallProblem()
+        {
+            return CrmBaseDataService.FindSmallProblem(true);
+        }
+
+        /// <summary>
+        /// 根据ID 查询问题
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        public static DataRow FindSmallProById(int id)
+        {
+            // Returns null when no live small problem has this ID.
+            return FindSmallProblem().Select(string.Format("ID='{0}' AND DELETE_TAG='{1}'", id, 0))
+                .FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 根据大问题的ID编号获取小问题
+        /// </summary>
+        /// <param name="parentId"></param>
+        /// <returns></returns>
+        public static DataTable FindSmallProByParentId(int parentId)
+        {
+            var dataView = FindSmallProblem().DefaultView;
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' AND BIG_PROBLEM_ID='{1}'", 0, parentId);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// 获取投诉来源
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindComplaintSource()
+        {
+            return CrmBaseDataService.FindComplaintSource(true);
+        }
+
+
+
+        #endregion
+
+        #region 常用语
+
+        /// <summary>
+        /// 获取常用语
+        /// </summary>
+        public static DataTable FindOftenLanguageConfig()
+        {
+            return CrmBaseDataService.FindOftenLanguageConfig(true);
+        }
+
+
+
+        /// <summary>
+        /// 根据站点查询对应常用语
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindOftenLanguageByStation(string stationId)
+        {
+            var dataView = FindOftenLanguageConfig().DefaultView;
+            // Keeps live phrases that have IS_PUBLISH '0', plus any created at this station. A
+            // phrase that fails both tests is hidden even when it is live.
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' AND (IS_PUBLISH='0'OR CREATE_STATION_CODE='{1}')", 0,
+                stationId);
+            return dataView.ToTable();
+        }
+
+        #endregion
+
+        #region 人员管理
+
+        /// <summary>
+        /// 根据管理员获取人员
+        /// </summary>
+        /// <param name="isSuperManager"></param>
+        /// <returns></returns>
+        public static DataTable FindUserByHead(bool isSuperManager)
+        {
+            // Each call filters the table's shared DefaultView, replacing any RowFilter an earlier
+            // call left there. ToTable copies out the filtered rows so the caller's result does
+            // not change when the next call resets the filter.
+            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            if (!isSuperManager)
+            {
+                // Non-super managers see only staff at their own station whose supervisor is the
+                // logged-in user. Super managers see all live staff at the station.
+                dataView.RowFilter = string.Format("DELETE_TAG={0} ", 0) +
+                                     string.Format("AND CREATE_STATION_CODE='{0}' ",
+                                         AuthManager.AuthUserInfo.StationId) +
+                                     string.Format("AND HEAD_USER_CODE='{0}'", AuthManager.AuthUserInfo.LoginName);
+
+                return dataView.ToTable();
+            }
+            // This branch drops only the supervisor condition; the station limit still applies to
+            // super managers.
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// 根据转派领导code查询维护表
+        /// </summary>
+        /// <param name="headUserCode"></param>
+        /// <returns></returns>
+        public static DataTable FindBeforUserInfoByHead(string headUserCode)
+        {
+            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            // BEFORE_OR_BACK '1' marks maintenance (forwarding) staff and '0' marks follow-up
+            // staff, as the sibling methods use them.
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND BEFORE_OR_BACK='{0}' ", 1) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId) +
+                                 string.Format("AND HEAD_USER_CODE='{0}'", headUserCode);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// 查询转派人员是自己的人员，转派领导是当前登录人
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindBeforeStaffUserInfo()
+        {
+            return FindBeforUserInfoByHead(AuthManager.AuthUserInfo.LoginName);
+        }
+
+        /// <summary>
+        /// 查询该投诉类型的领导
+        /// </summary>
+        /// <param name="complaintType"></param>
+        /// <returns></returns>
+        public static DataTable FindHeadUser(ComplaintType complaintType) {
+            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+
+            //优质服务直接获取站点领导
+            if (complaintType == (ComplaintType.OptimumService))
+            {
+                dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId) +
+                                 string.Format("AND COMPLAINT_TYPE={0}", (int)ComplaintType.OptimumService);
+            }
+            else
+            {
+                dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId) +
+                                 string.Format("AND COMPLAINT_TYPE != '{0}'", (int)ComplaintType.OptimumService);
+            }
+
+            
+
+            var dataTable = dataView.ToTable();
+            // Groups the station's staff rows by supervisor code and name, so each supervisor
+            // appears once however many staff rows name them. ListToDataTable builds the result
+            // from the grouped keys.
+            return dataTable.AsEnumerable()
+                .GroupBy(row => new { HeadUserCode = row.Field<string>("HEAD_USER_CODE"), HeadUserName = row.Field<string>("HEAD_USER_NAME") })
+                .ToList().ListToDataTable();
+        }
+
+        /// <summary>
+        /// 根据投诉类型查询所有后续处理人
+        /// </summary>
+        /// <param name="complaintType"></param>
+        /// <returns></returns>
+        public static DataTable FindBackStaffByComplaint(ComplaintType complaintType)
+        {
+            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            // COMPLAINT_TYPE is compared unquoted as a number here, while most other columns are
+            // compared as quoted strings.
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId) +
+                                 string.Format("AND COMPLAINT_TYPE={0} ", (int)complaintType) +
+                                 string.Format("AND BEFORE_OR_BACK='{0}' ", 0);
+            return dataView.ToTable();
+        }
+        /// <summary>
+        /// 根据当前登录人查询需要后续处理人
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindBackStaffUserInfo()
+        {
+            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND BEFORE_OR_BACK='{0}' ", 0) +
+                                 string.Format("AND HEAD_USER_CODE='{0}' ", AuthManager.AuthUserInfo.LoginName) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
+
+            return dataView.ToTable();
+        }
+        /// <summary>
+        /// 获取本站所有后续处理人
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindAllBackStaffUserInfo()
+        {
+            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND BEFORE_OR_BACK='{0}' ", 0) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// stationCode is not used; the result is always filtered by the logged-in user's station.
+        /// </summary>
+        public static DataTable FindAllBackStaffUserInfoByStation(string stationCode)
+        {
+            return FindAllBackStaffUserInfo();
+        }
+        /// <summary>
+        /// 获取本站所有维护人员
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindAllBeforeStaffUserInfo()
+        {
+            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND BEFORE_OR_BACK='{0}' ", 1) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
+            return dataView.ToTable();
+        }
+        /// <summary>
+        /// 获取本站所有维护人员的领导
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindAllBeforeStaffHeader()
+        {
+            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND BEFORE_OR_BACK='{0}' ", 1) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
+
+            var dataTable = dataView.ToTable();
+            // Yields one row per distinct supervisor among the station's maintenance staff.
+            return dataTable.AsEnumerable()
+                .GroupBy(row => new { HeadUserCode = row.Field<string>("HEAD_USER_CODE"), HeadUserName = row.Field<string>("HEAD_USER_NAME") })
+                .ToList().ListToDataTable();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// 查询订单渠道
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindOrderChannel()
+        {
+            return CrmBaseDataService.FindOrderChannel(true);
+        }
+
+        /// <summary>
+        /// 货物类型
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindGoodsType()
+        {
+            return CrmBaseDataService.FindGoodType(true);
+        }
+
+        /// <summary>
+        /// 查询该站点的全部领导
+        /// </summary>
+        /// <returns></returns>
+        public static DataTable FindAllHeadUser()
+        {
+            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
+
+            var dataTable = dataView.ToTable();
+            // Yields one row per distinct supervisor across all of the station's live staff, both
+            // maintenance and follow-up.
+            return dataTable.AsEnumerable()
+                .GroupBy(row => new { HeadUserCode = row.Field<string>("HEAD_USER_CODE"), HeadUserName = row.Field<string>("HEAD_USER_NAME") })
+                .ToList().ListToDataTable();
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace C5.CRM.Client.Common
+{
+    using System.Windows.Forms;
+    using NORRAREL.Framework.Client.CoreManager;
+    public class StationUserAutoCompleteHelper
+    {
+        /// <summary>
+        /// 初始化网点员工联想文本框
+        /// </summary>
+        public static void InitStationUserAutoComplete(AutoCompleteTextBox textBox,string stationCode)
+        {
+            // The base settings are applied first. The data source and columns below are specific
+            // to the station lookup.
+            InitAutoComplete(textBox);
+            textBox.AutoCompleteGetData = new StationUserAutoCompleteGetData(stationCode);
+            ColumnEntryCollection cols = new ColumnEntryCollection();
+            // The bound names must match the DataTable column names produced in
+            // StationUserAutoCompleteGetData.
+            cols.Add(new ColumnEntry("员工编号", "AssistUserCode", 100, 0));
+            cols.Add(new ColumnEntry("员工姓名", "AssistUserName", 120, 1));
+            textBox.Columns = cols;
+        }
+
+        /// <summary>
+        /// 自动提取文本框基本构造
+        /// </summary>
+        /// <param name="textBox">文本框</param>
+        private static void InitAutoComplete(AutoCompleteTextBox textBox)
+        {
+            textBox.NoSelectClear = false;// 不选时是否清除数据
+
+            textBox.ListMode = AutoCompleteTextBox.ListStyleMode.StyleList;
+
+            // A length trigger of 0 lets the popup open even before anything is typed.
+            textBox.Triggers = GetTrigger(0);
+
+            // This width fits the two columns above, 100 + 120, with room to spare.
+            textBox.PopupWidth = 300; //弹出宽度
+        }
+
+        /// <summary>
+        /// 获取动作触发器列表
+        /// </summary>
+        /// <param name="textLengthTrigger">文本内容触发器个数</param>
+        /// <returns>文本库自动补齐动作触发器列表</returns>
+        public static AutoCompleteTriggerCollection GetTrigger(int textLengthTrigger)
+        {
+            AutoCompleteTriggerCollection triggers = new AutoCompleteTriggerCollection();
+            // 文本内容触发器
+            triggers.Add(new TextLengthTrigger(textLengthTrigger));
+            // 回车触发器
+            triggers.Add(new ShortCutTrigger(Keys.Enter, TriggerState.Keyup));
+            // 自动提示触发器
+            triggers.Add(new ShortCutTrigger(Keys.Space | Keys.Control, TriggerState.Keydown));
+            // 结束会话触发器
+            triggers.Add(new ShortCutTrigger(Keys.Escape, TriggerState.KeyPress));
+
+            return triggers;
+        }
+    }
+}

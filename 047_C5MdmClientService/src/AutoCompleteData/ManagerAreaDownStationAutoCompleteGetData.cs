@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Text.RegularExpressions;
+using NORRAREL.Framework.Client.CoreManager;
+
+namespace C5.Mdm.Client.Service.AutoCompleteData
+{
+    /// <summary>
+    /// 大区及下级站点下拉获取数据
+    /// </summary>
+    public class ManagerAreaDownStationAutoCompleteGetData : IAutoCompleteGetData
+    {
+        /// <summary>
+        /// Loaded once per instance by the keyed overload only.
+        /// </summary>
+        private DataTable datatable = null;
+
+        #region IAutoCompleteGetData 成员
+
+        /// <summary>
+        /// 根据Key获取下拉数据集
+        /// </summary>
+        /// <param name="keyValue"></param>
+        /// <returns></returns>
+        public object GetDataSource(string keyValue)
+        {
+            // 修改原因：检查用户输入的字符串是否都为符号，过滤只有特殊符号输入情况
+            if (Regex.IsMatch(keyValue, @"((?=[!-~]+)[^A-Za-z0-9])"))
+            {
+                return null;
+            }
+            if (!string.IsNullOrEmpty(keyValue))
+            {
+                keyValue = keyValue.Trim();
+            }
+
+            if (datatable == null)
+            {
+                // Holds the management area and its lower-level organisations, loaded on the first
+                // keyed call.
+                datatable = OrgDataService.FindManagerDownOrg();
+            }
+
+            try
+            {
+                System.Data.DataView dv = new DataView(datatable);
+                // Matches on code, name or either pinyin form. An empty key returns every row
+                // where any of these is not null.
+                dv.RowFilter = " ( CODE LIKE '%" + keyValue + "%' OR NAME LIKE '%" + keyValue + "%' OR PIN_YIN LIKE '%" + keyValue + "%' OR SIMPLE_PINYIN  LIKE '%" + keyValue + "%') ";
+
+                return dv; 
+            }
+            catch (Exception ex)
+            {
+                CommonUI.HandleUIException(ex);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 获取下拉数据集
+        /// </summary>
+        /// <returns></returns>
+        public object GetDataSource()
+        {
+            // There is no full list. Only keyed lookups return data.
+            return null;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Data;
+using System.Text.RegularExpressions;
+using NORRAREL.Framework.Client.CoreManager;
+
+namespace C5.Mdm.Client.Service.AutoCompleteData
+{
+    /// <summary>
+    /// 省中心自动完成获取数据的类
+    /// </summary>
+    public class ProvManageTransferAutoCompleteGetData : IAutoCompleteGetData
+    {
+        /// <summary>
+        /// Shared cache. Its contents depend on which overload runs first.
+        /// </summary>
+        private DataTable datatable = null;
+
+        #region IAutoCompleteGetData 成员
+
+        /// <summary>
+        /// 根据Key获取下拉数据集
+        /// </summary>
+        /// <param name="keyValue"></param>
+        /// <returns></returns>
+        public object GetDataSource(string keyValue)
+        {
+            // 修改原因：检查用户输入的字符串是否都为符号，过滤只有特殊符号输入情况
+            if (Regex.IsMatch(keyValue, @"((?=[!-~]+)[^A-Za-z0-9])"))
+            {
+                return null;
+            }
+            if (!string.IsNullOrEmpty(keyValue))
+            {
+                keyValue = keyValue.Trim();
+            }
+            if (datatable == null)
+            {
+                // The keyed lookup includes provincial transfer centres.
+                datatable = OrgDataService.FindAllProvManageTransfer();
+            }
+
+            try
+            {
+                System.Data.DataView dv = new DataView(datatable);
+                // Searches code, name, full pinyin and abbreviated pinyin. An empty key matches
+                // every row where any of these is not null.
+                dv.RowFilter = "  ( CODE LIKE '%" + keyValue + "%' OR NAME LIKE '%" + keyValue + "%' OR PIN_YIN LIKE '%" + keyValue + "%' OR SIMPLE_PINYIN  LIKE '%" + keyValue + "%')";
+                return dv; 
+            }
+            catch (Exception ex)
+            {
+                CommonUI.HandleUIException(ex);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 获取下拉数据集
+        /// </summary>
+        /// <returns></returns>
+        public object GetDataSource()
+        {
+            if (datatable == null)
+            {
+                // Loads only provincial companies. If this runs first, the keyed overload filters
+                // that narrower list instead.
+                datatable = OrgDataService.FindAllProvManage();
+            }
+            return datatable.DefaultView; 
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Text.RegularExpressions;
+using NORRAREL.Framework.Client.CoreManager;
+
+namespace C5.Mdm.Client.Service.AutoCompleteData
+{
+    /// <summary>
+    /// 站点自动完成获取数据
+    /// </summary>
+    public class StationAllShareAutoCompleteGetData : IAutoCompleteGetData
+    {
+        /// <summary>
+        /// Shared by both overloads. The first call made decides which table is cached.
+        /// </summary>
+        private DataTable datatable = null;
+
+        #region IAutoCompleteGetData 成员
+        
+        /// <summary>
+        /// 根据Key获取下拉数据集
+        /// </summary>
+        /// <param name="keyValue"></param>
+        /// <returns></returns>
+        public object GetDataSource(string keyValue)
+        {
+            // 修改原因：检查用户输入的字符串是否都为符号，过滤只有特殊符号输入情况
+            if (Regex.IsMatch(keyValue, @"((?=[!-~]+)[^A-Za-z0-9])"))
+            {
+                return null;
+            }
+            if (!string.IsNullOrEmpty(keyValue))
+            {
+                keyValue = keyValue.Trim();
+            }
+            if (datatable == null)
+            {
+                // Loads the shared organisation list unless the cache is already filled.
+                datatable = OrgDataService.FindOrgAllShare();
+            }
+
+            try
+            {
+                System.Data.DataView dv = new DataView(datatable);
+                // Restricted to valid, in-use rows, matched on code, name or either pinyin form.
+                dv.RowFilter = "STATUS='VALID' AND USED='Y' AND ( CODE LIKE '%" + keyValue + "%' OR NAME LIKE '%" + keyValue + "%' OR PIN_YIN LIKE '%" + keyValue + "%' OR SIMPLE_PINYIN  LIKE '%" + keyValue + "%')";
+                return dv;
+            }
+            catch (Exception ex)
+            {
+                CommonUI.HandleUIException(ex);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 获取下拉数据集
+        /// </summary>
+        /// <returns></returns>
+        public object GetDataSource()
+        {
+            if (datatable == null)
+            {
+                // Loads users into the same field that the keyed overload filters by station
+                // columns.
+                datatable = UserDataService.FindUser();
+            }
+            return datatable.DefaultView; 
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,697 @@
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.Framework.Client.DataAccess;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+namespace C5.CRM.Client.ComplaintConsult
+{
+    partial class FrmStationCompUpgradeProcess
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmStationCompUpgradeProcess));
+            SerializableAppearanceObject serializableAppearanceObject1 = new SerializableAppearanceObject();
+            SerializableAppearanceObject serializableAppearanceObject2 = new SerializableAppearanceObject();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
+            this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtCustomerRequireReplyTime = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.lblAgingTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnApply = new DevExpress.XtraEditors.SimpleButton();
+            this.txtComplaintContent = new DevExpress.XtraEditors.MemoEdit();
+            this.webRegist = new System.Windows.Forms.WebBrowser();
+            this.txtRemark = new DevExpress.XtraEditors.MemoEdit();
+            this.txtReceiverTel = new DevExpress.XtraEditors.ButtonEdit();
+            this.txtReceiverName = new DevExpress.XtraEditors.TextEdit();
+            this.atxtOfficeCode = new NORRAREL.Framework.Client.CoreManager.AutoCompleteTextBox();
+            this.txtSendAddress = new DevExpress.XtraEditors.TextEdit();
+            this.txtUpgradeToNorrarelTime = new DevExpress.XtraEditors.TextEdit();
+            this.txtRegisterCode = new DevExpress.XtraEditors.TextEdit();
+            this.btnSetMyPhone = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCollection = new DevExpress.XtraEditors.SimpleButton();
+            this.toggleSex = new DevExpress.XtraEditors.ToggleSwitch();
+            this.lblIsComplaint = new DevExpress.XtraEditors.LabelControl();
+            this.lblComplaintCount = new DevExpress.XtraEditors.LabelControl();
+            this.lblComplaintTime = new DevExpress.XtraEditors.LabelControl();
+            this.lblComplaintType = new DevExpress.XtraEditors.LabelControl();
+            this.txtCustomerName = new DevExpress.XtraEditors.TextEdit();
+            this.gridDutyStations = new DevExpress.XtraGrid.GridControl();
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.hbtnStationIM = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.hbtnProviceStationIM = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
+            this.colComplaintFlag = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colReminders = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAppealStatus = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIsActiveAssist = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDutyType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rBtnStationOper = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.txtGoodsValue = new DevExpress.XtraEditors.TextEdit();
+            this.txtReceiveAddress = new DevExpress.XtraEditors.TextEdit();
+            this.searchTxtWaybillNo = new DevExpress.XtraEditors.ButtonEdit();
+            this.cbbComplaintSource = new DevExpress.XtraEditors.LookUpEdit();
+            this.cbbSmallProblem = new DevExpress.XtraEditors.LookUpEdit();
+            this.cbbBigProblem = new DevExpress.XtraEditors.LookUpEdit();
+            this.cbbLevel = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtCustomerPhone = new DevExpress.XtraEditors.ButtonEdit();
+            this.cbbGoodsName = new DevExpress.XtraEditors.LookUpEdit();
+            this.cbbCustomerType = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtOtherPhone = new DevExpress.XtraEditors.ButtonEdit();
+            this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem21 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem25 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlGroup7 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem43 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem47 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem16 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem17 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem18 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem41 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem26 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem27 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem33 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem29 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem30 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup5 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem32 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem40 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem24 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layApply = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciAgingTag = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutBlacklist = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem5 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem34 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem36 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutOrderSource = new DevExpress.XtraLayout.LayoutControlItem();
+            this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
+            this.webReplyList = new System.Windows.Forms.WebBrowser();
+            this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
+            this.webLocalNoteList = new System.Windows.Forms.WebBrowser();
+            this.palReply = new DevExpress.XtraEditors.GroupControl();
+            this.layoutControl4 = new DevExpress.XtraLayout.LayoutControl();
+            this.lueApplyEndType = new DevExpress.XtraEditors.LookUpEdit();
+            this.btnLocalNote = new DevExpress.XtraEditors.SimpleButton();
+            this.btnHelp = new DevExpress.XtraEditors.SimpleButton();
+            this.btnGroupChat = new DevExpress.XtraEditors.SimpleButton();
+            this.btnUploadVoice = new DevExpress.XtraEditors.SimpleButton();
+            this.btnUploadPic = new DevExpress.XtraEditors.SimpleButton();
+            this.lvVoice = new System.Windows.Forms.ListView();
+            this.lvPic = new System.Windows.Forms.ListView();
+            this.rbtnNoDuty = new System.Windows.Forms.RadioButton();
+            this.rbtnHaveDuty = new System.Windows.Forms.RadioButton();
+            this.chkCallOk = new DevExpress.XtraEditors.CheckEdit();
+            this.btnReply = new DevExpress.XtraEditors.SimpleButton();
+            this.chkCallNo = new DevExpress.XtraEditors.CheckEdit();
+            this.chkApplyComplete = new DevExpress.XtraEditors.CheckEdit();
+            this.chkComplaintAppeal = new DevExpress.XtraEditors.CheckEdit();
+            this.mtxtReplyContent = new DevExpress.XtraEditors.MemoEdit();
+            this.cbbCommonInfo = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtEconomicLoss = new DevExpress.XtraEditors.TextEdit();
+            this.txtPersonName = new DevExpress.XtraEditors.TextEdit();
+            this.txtPersonIdcardno = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlGroup4 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem23 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutApplyComplete = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem35 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem39 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem31 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem3 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem4 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem42 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem49 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutComplaintAppeal = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciUploadPic = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciUploadVoice = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciEconomicLoss = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciPersonName = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciPersonIdcardno = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem28 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem37 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciApplyEndType = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciAppealReport = new DevExpress.XtraLayout.LayoutControlItem();
+            this.inputAllowProvider1 = new NORRAREL.Framework.Client.CoreManager.InputAllowProvider(this.components);
+            this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
+            this.cmsPic = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.smiDeletePic = new System.Windows.Forms.ToolStripMenuItem();
+            this.smiLookPic = new System.Windows.Forms.ToolStripMenuItem();
+            this.smiClearAllPic = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsVoice = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.smiDeleteVoice = new System.Windows.Forms.ToolStripMenuItem();
+            this.smiListenVoice = new System.Windows.Forms.ToolStripMenuItem();
+            this.smiClearAllVoice = new System.Windows.Forms.ToolStripMenuItem();
+            this.imgListPic = new System.Windows.Forms.ImageList(this.components);
+            this.imgListVoice = new System.Windows.Forms.ImageList(this.components);
+            this.xtraTabControl2 = new DevExpress.XtraTab.XtraTabControl();
+            this.xtraTabPage3 = new DevExpress.XtraTab.XtraTabPage();
+            this.xtraTabPage5 = new DevExpress.XtraTab.XtraTabPage();
+            this.xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
+            this.webWayBillInfos = new System.Windows.Forms.WebBrowser();
+            this.webOtherInfo = new System.Windows.Forms.WebBrowser();
+            this.inputAllowProvider2 = new NORRAREL.Framework.Client.CoreManager.InputAllowProvider(this.components);
+            this.inputAllowProvider4 = new NORRAREL.Framework.Client.CoreManager.InputAllowProvider(this.components);
+            this.inputAllowProvider5 = new NORRAREL.Framework.Client.CoreManager.InputAllowProvider(this.components);
+            this.inputAllowProvider6 = new NORRAREL.Framework.Client.CoreManager.InputAllowProvider(this.components);
+            this.inputAllowProvider7 = new NORRAREL.Framework.Client.CoreManager.InputAllowProvider(this.components);
+            this.inputAllowProvider8 = new NORRAREL.Framework.Client.CoreManager.InputAllowProvider(this.components);
+            this.inputAllowProvider9 = new NORRAREL.Framework.Client.CoreManager.InputAllowProvider(this.components);
+            this.inputAllowProvider10 = new NORRAREL.Framework.Client.CoreManager.InputAllowProvider(this.components);
+            this.btnFindCustomerTel = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem38 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.btnFindReceiveMobile = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem44 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.txtFindOtherPhone = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem45 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
+            this.splitContainerControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).BeginInit();
+            this.layoutControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustomerRequireReplyTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtComplaintContent.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiverTel.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiverName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.atxtOfficeCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSendAddress.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUpgradeToNorrarelTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRegisterCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toggleSex.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustomerName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridDutyStations)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hbtnStationIM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hbtnProviceStationIM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rBtnStationOper)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGoodsValue.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAddress.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchTxtWaybillNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbbComplaintSource.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbbSmallProblem.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbbBigProblem.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbbLevel.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustomerPhone.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbbGoodsName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbbCustomerType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtherPhone.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem43)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem47)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem40)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layApply)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciAgingTag)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutBlacklist)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem34)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem36)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutOrderSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
+            this.groupControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl2)).BeginInit();
+            this.groupControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.palReply)).BeginInit();
+            this.palReply.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl4)).BeginInit();
+            this.layoutControl4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lueApplyEndType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCallOk.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCallNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkApplyComplete.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkComplaintAppeal.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mtxtReplyContent.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbbCommonInfo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEconomicLoss.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPersonName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPersonIdcardno.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutApplyComplete)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem39)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem49)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutComplaintAppeal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciUploadPic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciUploadVoice)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciEconomicLoss)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciPersonName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciPersonIdcardno)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem37)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciApplyEndType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciAppealReport)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
+            this.cmsPic.SuspendLayout();
+            this.cmsVoice.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl2)).BeginInit();
+            this.xtraTabControl2.SuspendLayout();
+            this.xtraTabPage3.SuspendLayout();
+            this.xtraTabPage4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem38)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem44)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem45)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(236)))), ((int)(((byte)(239)))));
+            this.layoutControl1.Controls.Add(this.splitContainerControl1);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(1255, 815);
+            this.layoutControl1.TabIndex = 0;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // splitContainerControl1
+            // 
+            this.splitContainerControl1.FixedPanel = DevExpress.XtraEditors.SplitFixedPanel.None;
+            this.splitContainerControl1.Location = new System.Drawing.Point(4, 4);
+            this.splitContainerControl1.Name = "splitContainerControl1";
+            // 
+            // splitContainerControl1.Panel1
+            // 
+            this.splitContainerControl1.Panel1.Controls.Add(this.layoutControl2);
+            this.splitContainerControl1.Panel1.Text = "Panel1";
+            // 
+            // splitContainerControl1.Panel2
+            // 
+            this.splitContainerControl1.Panel2.Controls.Add(this.groupControl1);
+            this.splitContainerControl1.Panel2.Controls.Add(this.groupControl2);
+            this.splitContainerControl1.Panel2.Controls.Add(this.palReply);
+            this.splitContainerControl1.Panel2.Text = "Panel2";
+            this.splitContainerControl1.Size = new System.Drawing.Size(1247, 807);
+            this.splitContainerControl1.SplitterPosition = 800;
+            this.splitContainerControl1.TabIndex = 5;
+            this.splitContainerControl1.Text = "splitContainerControl1";
+            // 
+            // layoutControl2
+            // 
+            this.layoutControl2.AllowCustomization = false;
+            this.layoutControl2.Controls.Add(this.txtFindOtherPhone);
+            this.layoutControl2.Controls.Add(this.btnFindReceiveMobile);
+            this.layoutControl2.Controls.Add(this.btnFindCustomerTel);
+            this.layoutControl2.Controls.Add(this.labelControl2);
+            this.layoutControl2.Controls.Add(this.label1);
+            this.layoutControl2.Controls.Add(this.txtCustomerRequireReplyTime);
+            this.layoutControl2.Controls.Add(this.labelControl1);
+            this.layoutControl2.Controls.Add(this.lblAgingTag);
+            this.layoutControl2.Controls.Add(this.btnApply);
+            this.layoutControl2.Controls.Add(this.txtComplaintContent);
+            this.layoutControl2.Controls.Add(this.webRegist);
+            this.layoutControl2.Controls.Add(this.txtRemark);
+            this.layoutControl2.Controls.Add(this.txtReceiverTel);
+            this.layoutControl2.Controls.Add(this.txtReceiverName);
+            this.layoutControl2.Controls.Add(this.atxtOfficeCode);
+            this.layoutControl2.Controls.Add(this.txtSendAddress);
+            this.layoutControl2.Controls.Add(this.txtUpgradeToNorrarelTime);
+            this.layoutControl2.Controls.Add(this.txtRegisterCode);
+            this.layoutControl2.Controls.Add(this.btnSetMyPhone);
+            this.layoutControl2.Controls.Add(this.btnCollection);
+            this.layoutControl2.Controls.Add(this.toggleSex);
+            this.layoutControl2.Controls.Add(this.lblIsComplaint);
+            this.layoutControl2.Controls.Add(this.lblComplaintCount);
+            this.layoutControl2.Controls.Add(this.lblComplaintTime);
+            this.layoutControl2.Controls.Add(this.lblComplaintType);
+            this.layoutControl2.Controls.Add(this.txtCustomerName);
+            this.layoutControl2.Controls.Add(this.gridDutyStations);
+            this.layoutControl2.Controls.Add(this.txtGoodsValue);
+            this.layoutControl2.Controls.Add(this.txtReceiveAddress);
+            this.layoutControl2.Controls.Add(this.searchTxtWaybillNo);
+            this.layoutControl2.Controls.Add(this.cbbComplaintSource);
+            this.layoutControl2.Controls.Add(this.cbbSmallProblem);
+            this.layoutControl2.Controls.Add(this.cbbBigProblem);
+            this.layoutControl2.Controls.Add(this.cbbLevel);
+            this.layoutControl2.Controls.Add(this.txtCustomerPhone);
+            this.layoutControl2.Controls.Add(this.cbbGoodsName);
+            this.layoutControl2.Controls.Add(this.cbbCustomerType);
+            this.layoutControl2.Controls.Add(this.txtOtherPhone);
+            this.layoutControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl2.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl2.Name = "layoutControl2";
+            this.layoutControl2.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(796, 314, 448, 325);
+            this.layoutControl2.Root = this.layoutControlGroup2;
+            this.layoutControl2.Size = new System.Drawing.Size(800, 807);
+            this.layoutControl2.TabIndex = 0;
+            this.layoutControl2.Text = "layoutControl2";
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Appearance.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Bold);
+            this.labelControl2.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl2.Location = new System.Drawing.Point(4, 4);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(16, 18);
+            this.labelControl2.StyleController = this.layoutControl2;
+            this.labelControl2.TabIndex = 408;
+            this.labelControl2.Text = "散";
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(147, 259);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(44, 20);
+            this.label1.TabIndex = 407;
+            this.label1.Text = "分钟";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtCustomerRequireReplyTime
+            // 
+            this.inputAllowProvider5.SetInputDataType(this.txtCustomerRequireReplyTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider4.SetInputDataType(this.txtCustomerRequireReplyTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider6.SetInputDataType(this.txtCustomerRequireReplyTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider10.SetInputDataType(this.txtCustomerRequireReplyTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider7.SetInputDataType(this.txtCustomerRequireReplyTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider2.SetInputDataType(this.txtCustomerRequireReplyTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider1.SetInputDataType(this.txtCustomerRequireReplyTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider8.SetInputDataType(this.txtCustomerRequireReplyTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider9.SetInputDataType(this.txtCustomerRequireReplyTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.txtCustomerRequireReplyTime.Location = new System.Drawing.Point(67, 259);
+            this.inputAllowProvider2.SetMaxLength(this.txtCustomerRequireReplyTime, 32767);
+            this.inputAllowProvider1.SetMaxLength(this.txtCustomerRequireReplyTime, 32767);
+            this.inputAllowProvider5.SetMaxLength(this.txtCustomerRequireReplyTime, 32767);
+            this.inputAllowProvider4.SetMaxLength(this.txtCustomerRequireReplyTime, 32767);
+            this.inputAllowProvider7.SetMaxLength(this.txtCustomerRequireReplyTime, 32767);
+            this.inputAllowProvider6.SetMaxLength(this.txtCustomerRequireReplyTime, 32767);
+            this.inputAllowProvider9.SetMaxLength(this.txtCustomerRequireReplyTime, 32767);
+            this.inputAllowProvider8.SetMaxLength(this.txtCustomerRequireReplyTime, 32767);
+            this.inputAllowProvider10.SetMaxLength(this.txtCustomerRequireReplyTime, 32767);
+            this.txtCustomerRequireReplyTime.Name = "txtCustomerRequireReplyTime";
+            this.txtCustomerRequireReplyTime.Size = new System.Drawing.Size(76, 20);
+            this.txtCustomerRequireReplyTime.StyleController = this.layoutControl2;
+            this.txtCustomerRequireReplyTime.TabIndex = 406;
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.labelControl1.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl1.Location = new System.Drawing.Point(750, 4);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
+            this.labelControl1.Size = new System.Drawing.Size(46, 17);
+            this.labelControl1.StyleController = this.layoutControl2;
+            this.labelControl1.TabIndex = 405;
+            this.labelControl1.Text = "T类客户";
+            // 
+            // lblAgingTag
+            // 
+            this.lblAgingTag.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAgingTag.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.lblAgingTag.Location = new System.Drawing.Point(621, 4);
+            this.lblAgingTag.Name = "lblAgingTag";
+            this.lblAgingTag.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
+            this.lblAgingTag.Size = new System.Drawing.Size(125, 17);
+            this.lblAgingTag.StyleController = this.layoutControl2;
+            this.lblAgingTag.TabIndex = 404;
+            this.lblAgingTag.Text = "  时效测试件";
+            // 
+            // btnApply
+            // 
+            this.btnApply.Location = new System.Drawing.Point(548, 283);
+            this.btnApply.Name = "btnApply";
+            this.btnApply.Size = new System.Drawing.Size(83, 22);
+            this.btnApply.StyleController = this.layoutControl2;
+            this.btnApply.TabIndex = 403;
+            this.btnApply.Text = "查看先行赔付";
+            this.btnApply.Click += new System.EventHandler(this.btnApply_Click);
+            // 
+            // txtComplaintContent
+            // 
+            this.inputAllowProvider9.SetInputDataType(this.txtComplaintContent, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider8.SetInputDataType(this.txtComplaintContent, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider6.SetInputDataType(this.txtComplaintContent, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider7.SetInputDataType(this.txtComplaintContent, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider10.SetInputDataType(this.txtComplaintContent, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider4.SetInputDataType(this.txtComplaintContent, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider2.SetInputDataType(this.txtComplaintContent, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider5.SetInputDataType(this.txtComplaintContent, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider1.SetInputDataType(this.txtComplaintContent, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.txtComplaintContent.Location = new System.Drawing.Point(67, 175);
+            this.inputAllowProvider8.SetMaxLength(this.txtComplaintContent, 32767);
+            this.inputAllowProvider9.SetMaxLength(this.txtComplaintContent, 32767);
+            this.inputAllowProvider1.SetMaxLength(this.txtComplaintContent, 32767);
+            this.inputAllowProvider4.SetMaxLength(this.txtComplaintContent, 32767);
+            this.inputAllowProvider6.SetMaxLength(this.txtComplaintContent, 32767);
+            this.inputAllowProvider7.SetMaxLength(this.txtComplaintContent, 32767);
+            this.inputAllowProvider2.SetMaxLength(this.txtComplaintContent, 32767);
+            this.inputAllowProvider5.SetMaxLength(this.txtComplaintContent, 32767);
+            this.inputAllowProvider10.SetMaxLength(this.txtComplaintContent, 32767);
+            this.txtComplaintContent.Name = "txtComplaintContent";
+            this.txtComplaintContent.Size = new System.Drawing.Size(312, 80);
+            this.txtComplaintContent.StyleController = this.layoutControl2;
+            this.txtComplaintContent.TabIndex = 402;
+            // 
+            // webRegist
+            // 
+            this.webRegist.Location = new System.Drawing.Point(7, 690);
+            this.webRegist.MinimumSize = new System.Drawing.Size(20, 20);
+            this.webRegist.Name = "webRegist";
+            this.webRegist.Size = new System.Drawing.Size(786, 110);
+            this.webRegist.TabIndex = 401;
+            // 
+            // txtRemark
+            // 
+            this.inputAllowProvider9.SetInputDataType(this.txtRemark, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider8.SetInputDataType(this.txtRemark, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider6.SetInputDataType(this.txtRemark, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider7.SetInputDataType(this.txtRemark, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider10.SetInputDataType(this.txtRemark, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider4.SetInputDataType(this.txtRemark, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider2.SetInputDataType(this.txtRemark, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider5.SetInputDataType(this.txtRemark, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider1.SetInputDataType(this.txtRemark, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.txtRemark.Location = new System.Drawing.Point(446, 175);
+            this.inputAllowProvider8.SetMaxLength(this.txtRemark, 32767);
+            this.inputAllowProvider9.SetMaxLength(this.txtRemark, 32767);
+            this.inputAllowProvider1.SetMaxLength(this.txtRemark, 32767);
+            this.inputAllowProvider4.SetMaxLength(this.txtRemark, 32767);
+            this.inputAllowProvider6.SetMaxLength(this.txtRemark, 32767);
+            this.inputAllowProvider7.SetMaxLength(this.txtRemark, 32767);
+            this.inputAllowProvider2.SetMaxLength(this.txtRemark, 32767);
+            this.inputAllowProvider5.SetMaxLength(this.txtRemark, 32767);
+            this.inputAllowProvider10.SetMaxLength(this.txtRemark, 32767);
+            this.txtRemark.Name = "txtRemark";
+            this.txtRemark.Size = new System.Drawing.Size(350, 80);
+            this.txtRemark.StyleController = this.layoutControl2;
+            this.txtRemark.TabIndex = 400;
+            // 
+            // txtReceiverTel
+            // 
+            this.inputAllowProvider5.SetInputDataType(this.txtReceiverTel, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider1.SetInputDataType(this.txtReceiverTel, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider4.SetInputDataType(this.txtReceiverTel, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider2.SetInputDataType(this.txtReceiverTel, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider10.SetInputDataType(this.txtReceiverTel, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider7.SetInputDataType(this.txtReceiverTel, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider6.SetInputDataType(this.txtReceiverTel, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider8.SetInputDataType(this.txtReceiverTel, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider9.SetInputDataType(this.txtReceiverTel, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.txtReceiverTel.Location = new System.Drawing.Point(635, 101);
+            this.inputAllowProvider4.SetMaxLength(this.txtReceiverTel, 32767);
+            this.inputAllowProvider2.SetMaxLength(this.txtReceiverTel, 32767);
+            this.inputAllowProvider1.SetMaxLength(this.txtReceiverTel, 32767);
+            this.inputAllowProvider5.SetMaxLength(this.txtReceiverTel, 32767);
+            this.inputAllowProvider9.SetMaxLength(this.txtReceiverTel, 32767);
+            this.inputAllowProvider8.SetMaxLength(this.txtReceiverTel, 32767);
+            this.inputAllowProvider6.SetMaxLength(this.txtReceiverTel, 32767);
+            this.inputAllowProvider7.SetMaxLength(this.txtReceiverTel, 32767);
+            this.inputAllowProvider10.SetMaxLength(this.txtReceiverTel, 32767);
+            this.txtReceiverTel.Name = "txtReceiverTel";
+            this.txtReceiverTel.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("txtReceiverTel.Properties.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, true)});
+            this.txtReceiverTel.Size = new System.Drawing.Size(134, 22);
+            this.txtReceiverTel.StyleController = this.layoutControl2;
+            this.txtReceiverTel.TabIndex = 399;
+            this.txtReceiverTel.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.txtReceiverTel_ButtonClick);
+            // 
+            // txtReceiverName
+            // 
+            this.inputAllowProvider5.SetInputDataType(this.txtReceiverName, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider4.SetInputDataType(this.txtReceiverName, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider6.SetInputDataType(this.txtReceiverName, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider10.SetInputDataType(this.txtReceiverName, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider7.SetInputDataType(this.txtReceiverName, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider2.SetInputDataType(this.txtReceiverName, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider1.SetInputDataType(this.txtReceiverName, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider8.SetInputDataType(this.txtReceiverName, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider9.SetInputDataType(this.txtReceiverName, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.txtReceiverName.Location = new System.Drawing.Point(423, 101);
+            this.inputAllowProvider2.SetMaxLength(this.txtReceiverName, 32767);
+            this.inputAllowProvider1.SetMaxLength(this.txtReceiverName, 32767);
+            this.inputAllowProvider5.SetMaxLength(this.txtReceiverName, 32767);
+            this.inputAllowProvider4.SetMaxLength(this.txtReceiverName, 32767);
+            this.inputAllowProvider7.SetMaxLength(this.txtReceiverName, 32767);
+            this.inputAllowProvider6.SetMaxLength(this.txtReceiverName, 32767);
+            this.inputAllowProvider9.SetMaxLength(this.txtReceiverName, 32767);
+            this.inputAllowProvider8.SetMaxLength(this.txtReceiverName, 32767);
+            this.inputAllowProvider10.SetMaxLength(this.txtReceiverName, 32767);
+            this.txtReceiverName.Name = "txtReceiverName";
+            this.txtReceiverName.Size = new System.Drawing.Size(145, 20);
+            this.txtReceiverName.StyleController = this.layoutControl2;
+            this.txtReceiverName.TabIndex = 398;
+            // 
+            // atxtOfficeCode
+            // 
+            this.inputAllowProvider8.SetInputDataType(this.atxtOfficeCode, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider10.SetInputDataType(this.atxtOfficeCode, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider6.SetInputDataType(this.atxtOfficeCode, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider7.SetInputDataType(this.atxtOfficeCode, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider9.SetInputDataType(this.atxtOfficeCode, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider5.SetInputDataType(this.atxtOfficeCode, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider2.SetInputDataType(this.atxtOfficeCode, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider1.SetInputDataType(this.atxtOfficeCode, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider4.SetInputDataType(this.atxtOfficeCode, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.atxtOfficeCode.ItemCount = 0;
+            this.atxtOfficeCode.Location = new System.Drawing.Point(67, 98);
+            this.inputAllowProvider9.SetMaxLength(this.atxtOfficeCode, 32767);
+            this.inputAllowProvider6.SetMaxLength(this.atxtOfficeCode, 32767);
+            this.inputAllowProvider7.SetMaxLength(this.atxtOfficeCode, 32767);
+            this.inputAllowProvider2.SetMaxLength(this.atxtOfficeCode, 32767);
+            this.inputAllowProvider5.SetMaxLength(this.atxtOfficeCode, 32767);
+            this.inputAllowProvider1.SetMaxLength(this.atxtOfficeCode, 105);
+            this.inputAllowProvider8.SetMaxLength(this.atxtOfficeCode, 32767);
+            this.inputAllowProvider4.SetMaxLength(this.atxtOfficeCode, 32767);
+            this.inputAllowProvider10.SetMaxLength(this.atxtOfficeCode, 32767);
+            this.atxtOfficeCode.Name = "atxtOfficeCode";
+            this.atxtOfficeCode.PopupOffset = new System.Drawing.Point(12, 0);
+            this.atxtOfficeCode.PopupSelectionBackColor = System.Drawing.SystemColors.Highlight;
+            this.atxtOfficeCode.PopupSelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            this.atxtOfficeCode.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Search, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject2, "", null, null, true)});
+            this.atxtOfficeCode.SelectAll = false;
+            this.atxtOfficeCode.SelectItem = null;
+            this.atxtOfficeCode.SelectValue = null;
+            this.atxtOfficeCode.Size = new System.Drawing.Size(116, 20);
+            this.atxtOfficeCode.StyleController = this.layoutControl2;
+            this.atxtOfficeCode.TabIndex = 397;
+            this.atxtOfficeCode.TriggersEnabled = true;
+            // 
+            // txtSendAddress
+            // 
+            this.inputAllowProvider5.SetInputDataType(this.txtSendAddress, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider4.SetInputDataType(this.txtSendAddress, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider6.SetInputDataType(this.txtSendAddress, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider10.SetInputDataType(this.txtSendAddress, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider7.SetInputDataType(this.txtSendAddress, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider2.SetInputDataType(this.txtSendAddress, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider1.SetInputDataType(this.txtSendAddress, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider8.SetInputDataType(this.txtSendAddress, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider9.SetInputDataType(this.txtSendAddress, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.txtSendAddress.Location = new System.Drawing.Point(67, 127);
+            this.inputAllowProvider2.SetMaxLength(this.txtSendAddress, 32767);
+            this.inputAllowProvider1.SetMaxLength(this.txtSendAddress, 32767);
+            this.inputAllowProvider5.SetMaxLength(this.txtSendAddress, 32767);
+            this.inputAllowProvider4.SetMaxLength(this.txtSendAddress, 32767);
+            this.inputAllowProvider7.SetMaxLength(this.txtSendAddress, 32767);
+            this.inputAllowProvider6.SetMaxLength(this.txtSendAddress, 32767);
+            this.inputAllowProvider9.SetMaxLength(this.txtSendAddress, 32767);
+            this.inputAllowProvider8.SetMaxLength(this.txtSendAddress, 32767);
+            this.inputAllowProvider10.SetMaxLength(this.txtSendAddress, 32767);
+            this.txtSendAddress.Name = "txtSendAddress";
+            this.txtSendAddress.Size = new System.Drawing.Size(729, 20);
+            this.txtSendAddress.StyleController = this.layoutControl2;
+            this.txtSendAddress.TabIndex = 396;
+            // 
+            // txtUpgradeToNorrarelTime
+            // 
+            this.txtUpgradeToNorrarelTime.Enabled = false;
+            this.inputAllowProvider5.SetInputDataType(this.txtUpgradeToNorrarelTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider4.SetInputDataType(this.txtUpgradeToNorrarelTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider6.SetInputDataType(this.txtUpgradeToNorrarelTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider10.SetInputDataType(this.txtUpgradeToNorrarelTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider7.SetInputDataType(this.txtUpgradeToNorrarelTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider2.SetInputDataType(this.txtUpgradeToNorrarelTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider1.SetInputDataType(this.txtUpgradeToNorrarelTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider8.SetInputDataType(this.txtUpgradeToNorrarelTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.inputAllowProvider9.SetInputDataType(this.txtUpgradeToNorrarelTime, NORRAREL.Framework.Client.CoreManager.InputType.NormalInput);
+            this.txtUpgradeToNorrarelTime.Location = new System.Drawing.Point(635, 77);
+            this.inputAllowProvider2.SetMaxLength(this.txtUpgradeToNorrarelTime, 32767);
+            this.inputAllowProvider1.SetMaxLength(this.txtUpgradeToNorrarelTime, 32767);
+            this.inputAllowProvider5.SetMaxLength(this.txtUpgradeToNorrarelTime, 32767);
+            this.inputAllowProvider4.SetMaxLength(this.txtUpgradeToNorrarelTime, 32767);
+            this.inputAllowProvider7.SetMaxLength(this.txtUpgradeToNorrarelTime, 32767);
+            this.inputAllowProvider6.SetMaxLength(this.txtUpgradeToNorrarelTime, 32767);
+            this.inputAllowProvider9.SetMaxLength(this.txtUpgradeToNorrarelTime, 32767);
+            this.inputAllowProvider8.SetMaxLength(this.txtUpgradeToNorrarelTime, 32767);
+            this.inputAllowProvider10.SetMaxLength(this.txtUpgradeToNorrarelTime, 32767);
+            this.txtUpgradeToNorrarelTime.Name = "txtUpgradeToNorrarelTime";
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+        }
+    }
+}

@@ -1,0 +1,487 @@
+namespace C5.CRM.Client.ComplaintConsult.UserControls
+{
+    partial class UcFrontComplaint
+    {
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.chkDuty.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.autotxtDutyStation.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.autotxtSendStation.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbSmallProblem.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbBigProblem.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbComplaintSource.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgLevel.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgSex.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustomerName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtWaybillNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTelephone.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSendAddress.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAddress.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtComplaintContent.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbbMsgContent.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRegisterCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.autoOfficeCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBaseProblem)).BeginInit();
+            this.pnlBaseProblem.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlOtherInfo)).BeginInit();
+            this.pnlOtherInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlStationEdit)).BeginInit();
+            this.pnlStationEdit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlButton)).BeginInit();
+            this.pnlButton.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOrderCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlStatus)).BeginInit();
+            this.pnlStatus.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUpgradeToNorrarelTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtherPhone.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEmpName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEmpCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInsuredFlag.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnListenRecord
+            // 
+            this.btnListenRecord.Location = new System.Drawing.Point(318, 5);
+            this.btnListenRecord.TabIndex = 22;
+            // 
+            // chkDuty
+            // 
+            this.chkDuty.Location = new System.Drawing.Point(229, 2);
+            this.chkDuty.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.chkDuty.Properties.Appearance.Options.UseForeColor = true;
+            this.chkDuty.Size = new System.Drawing.Size(48, 19);
+            // 
+            // autotxtDutyStation
+            // 
+            this.autotxtDutyStation.Location = new System.Drawing.Point(349, 1);
+            this.autotxtDutyStation.Size = new System.Drawing.Size(210, 20);
+            this.autotxtDutyStation.TabIndex = 10;
+            // 
+            // autotxtSendStation
+            // 
+            this.autotxtSendStation.Location = new System.Drawing.Point(62, 1);
+            this.autotxtSendStation.Size = new System.Drawing.Size(167, 20);
+            this.autotxtSendStation.TabIndex = 9;
+            // 
+            // cmbSmallProblem
+            // 
+            this.cmbSmallProblem.Location = new System.Drawing.Point(249, 25);
+            this.cmbSmallProblem.TabIndex = 5;
+            this.cmbSmallProblem.EditValueChanged += new System.EventHandler(this.cmbSmallProblem_EditValueChanged);
+            // 
+            // cmbBigProblem
+            // 
+            this.cmbBigProblem.Location = new System.Drawing.Point(62, 25);
+            this.cmbBigProblem.TabIndex = 4;
+            this.cmbBigProblem.EditValueChanged += new System.EventHandler(this.cmbBigProblem_EditValueChanged);
+            // 
+            // cmbComplaintSource
+            // 
+            this.cmbComplaintSource.Location = new System.Drawing.Point(434, 25);
+            this.cmbComplaintSource.TabIndex = 6;
+            // 
+            // lblComplaintCode
+            // 
+            this.lblComplaintCode.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.lblComplaintCode.Location = new System.Drawing.Point(10, 4);
+            // 
+            // rgLevel
+            // 
+            this.rgLevel.Location = new System.Drawing.Point(249, 47);
+            this.rgLevel.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.rgLevel.Properties.Appearance.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rgLevel.Properties.Appearance.Options.UseBackColor = true;
+            this.rgLevel.Properties.Appearance.Options.UseFont = true;
+            this.rgLevel.Size = new System.Drawing.Size(125, 23);
+            this.rgLevel.TabIndex = 8;
+            // 
+            // rgSex
+            // 
+            this.rgSex.Location = new System.Drawing.Point(435, 47);
+            this.rgSex.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.rgSex.Properties.Appearance.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rgSex.Properties.Appearance.Options.UseBackColor = true;
+            this.rgSex.Properties.Appearance.Options.UseFont = true;
+            this.rgSex.Size = new System.Drawing.Size(77, 23);
+            this.rgSex.TabIndex = 3;
+            // 
+            // labelControl56
+            // 
+            this.labelControl56.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.labelControl56.Location = new System.Drawing.Point(10, 5);
+            // 
+            // labelControl57
+            // 
+            this.labelControl57.Location = new System.Drawing.Point(197, 50);
+            // 
+            // btnSave
+            // 
+            this.btnSave.Location = new System.Drawing.Point(233, 5);
+            // 
+            // labelControl60
+            // 
+            this.labelControl60.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl60.Location = new System.Drawing.Point(197, 28);
+            // 
+            // labelControl55
+            // 
+            this.labelControl55.Location = new System.Drawing.Point(382, 50);
+            // 
+            // txtCustomerName
+            // 
+            this.txtCustomerName.Location = new System.Drawing.Point(62, 3);
+            this.txtCustomerName.TabIndex = 1;
+            // 
+            // lblOrderOrWaybill
+            // 
+            this.lblOrderOrWaybill.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.lblOrderOrWaybill.Location = new System.Drawing.Point(22, 50);
+            // 
+            // lbDutyOrgCode
+            // 
+            this.lbDutyOrgCode.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.lbDutyOrgCode.Location = new System.Drawing.Point(297, 4);
+            // 
+            // btnReset
+            // 
+            this.btnReset.Location = new System.Drawing.Point(63, 5);
+            this.btnReset.TabIndex = 18;
+            // 
+            // labelControl123
+            // 
+            this.labelControl123.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl123.Location = new System.Drawing.Point(10, 6);
+            // 
+            // txtWaybillNo
+            // 
+            this.txtWaybillNo.Location = new System.Drawing.Point(62, 47);
+            this.txtWaybillNo.TabIndex = 7;
+            // 
+            // labelControl54
+            // 
+            this.labelControl54.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl54.Location = new System.Drawing.Point(297, 5);
+            // 
+            // lklbTotalCount
+            // 
+            this.lklbTotalCount.Location = new System.Drawing.Point(436, 2);
+            // 
+            // txtTelephone
+            // 
+            this.txtTelephone.Location = new System.Drawing.Point(249, 3);
+            this.txtTelephone.TabIndex = 2;
+            // 
+            // txtSendAddress
+            // 
+            this.txtSendAddress.Location = new System.Drawing.Point(62, 2);
+            this.txtSendAddress.Size = new System.Drawing.Size(210, 20);
+            this.txtSendAddress.TabIndex = 11;
+            // 
+            // btnEdit
+            // 
+            this.btnEdit.Location = new System.Drawing.Point(148, 5);
+            this.btnEdit.TabIndex = 17;
+            // 
+            // labelControl45
+            // 
+            this.labelControl45.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl45.Location = new System.Drawing.Point(197, 6);
+            // 
+            // btnLoadBill
+            // 
+            this.btnLoadBill.Location = new System.Drawing.Point(162, 47);
+            // 
+            // txtReceiveAddress
+            // 
+            this.txtReceiveAddress.Location = new System.Drawing.Point(349, 2);
+            this.txtReceiveAddress.Size = new System.Drawing.Size(210, 20);
+            this.txtReceiveAddress.TabIndex = 12;
+            // 
+            // txtComplaintContent
+            // 
+            this.txtComplaintContent.Location = new System.Drawing.Point(62, 48);
+            this.txtComplaintContent.Size = new System.Drawing.Size(497, 60);
+            this.txtComplaintContent.TabIndex = 14;
+            // 
+            // labelControl43
+            // 
+            this.labelControl43.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl43.Location = new System.Drawing.Point(382, 28);
+            // 
+            // labelControl138
+            // 
+            this.labelControl138.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl138.Location = new System.Drawing.Point(10, 28);
+            // 
+            // labelControl106
+            // 
+            this.labelControl106.Location = new System.Drawing.Point(22, 28);
+            // 
+            // lblComplaint
+            // 
+            this.lblComplaint.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.lblComplaint.Location = new System.Drawing.Point(10, 71);
+            // 
+            // cbbMsgContent
+            // 
+            this.cbbMsgContent.Location = new System.Drawing.Point(62, 25);
+            this.cbbMsgContent.Size = new System.Drawing.Size(497, 20);
+            this.cbbMsgContent.TabIndex = 13;
+            // 
+            // btnReComplaint
+            // 
+            this.btnReComplaint.Location = new System.Drawing.Point(489, 5);
+            this.btnReComplaint.TabIndex = 16;
+            this.btnReComplaint.Visible = false;
+            // 
+            // lblOfficeCode
+            // 
+            this.lblOfficeCode.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.lblOfficeCode.Location = new System.Drawing.Point(234, 112);
+            this.lblOfficeCode.Visible = false;
+            // 
+            // txtRegisterCode
+            // 
+            this.txtRegisterCode.Location = new System.Drawing.Point(71, 107);
+            this.txtRegisterCode.Size = new System.Drawing.Size(152, 20);
+            this.txtRegisterCode.Visible = false;
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.labelControl1.Location = new System.Drawing.Point(9, 112);
+            this.labelControl1.Visible = false;
+            // 
+            // autoOfficeCode
+            // 
+            this.autoOfficeCode.Location = new System.Drawing.Point(296, 107);
+            this.autoOfficeCode.Size = new System.Drawing.Size(152, 20);
+            this.autoOfficeCode.Visible = false;
+            // 
+            // pnlBaseProblem
+            // 
+            this.pnlBaseProblem.Size = new System.Drawing.Size(614, 69);
+            this.pnlBaseProblem.TabIndex = 100;
+            // 
+            // pnlOtherInfo
+            // 
+            this.pnlOtherInfo.Location = new System.Drawing.Point(0, 117);
+            this.pnlOtherInfo.Size = new System.Drawing.Size(614, 133);
+            this.pnlOtherInfo.TabIndex = 102;
+            // 
+            // pnlStationEdit
+            // 
+            this.pnlStationEdit.Location = new System.Drawing.Point(0, 94);
+            this.pnlStationEdit.Size = new System.Drawing.Size(614, 23);
+            this.pnlStationEdit.TabIndex = 101;
+            // 
+            // pnlButton
+            // 
+            this.pnlButton.Location = new System.Drawing.Point(0, 250);
+            this.pnlButton.Size = new System.Drawing.Size(614, 33);
+            this.pnlButton.TabIndex = 103;
+            // 
+            // ucComplaintRelatedStation1
+            // 
+            this.ucComplaintRelatedStation1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ucComplaintRelatedStation1.Location = new System.Drawing.Point(0, 283);
+            this.ucComplaintRelatedStation1.Size = new System.Drawing.Size(614, 130);
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.labelControl3.Location = new System.Drawing.Point(9, 138);
+            this.labelControl3.Visible = false;
+            // 
+            // txtOrderCode
+            // 
+            this.txtOrderCode.Location = new System.Drawing.Point(71, 133);
+            this.txtOrderCode.Size = new System.Drawing.Size(152, 20);
+            this.txtOrderCode.Visible = false;
+            // 
+            // pnlStatus
+            // 
+            this.pnlStatus.Size = new System.Drawing.Size(614, 25);
+            // 
+            // labComplaintType
+            // 
+            this.labComplaintType.Appearance.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labComplaintType.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labComplaintType.Location = new System.Drawing.Point(10, 6);
+            // 
+            // labStatus
+            // 
+            this.labStatus.Appearance.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labStatus.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labStatus.Location = new System.Drawing.Point(111, 6);
+            // 
+            // labComplaintTime
+            // 
+            this.labComplaintTime.Appearance.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labComplaintTime.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.labComplaintTime.Location = new System.Drawing.Point(218, 6);
+            // 
+            // btnVerify
+            // 
+            this.btnVerify.Location = new System.Drawing.Point(390, 5);
+            this.btnVerify.TabIndex = 19;
+            // 
+            // btnRepeal
+            // 
+            this.btnRepeal.Location = new System.Drawing.Point(474, 5);
+            this.btnRepeal.TabIndex = 21;
+            // 
+            // btnReject
+            // 
+            this.btnReject.Location = new System.Drawing.Point(431, 5);
+            this.btnReject.TabIndex = 20;
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControl4.Location = new System.Drawing.Point(382, 6);
+            // 
+            // btnAddPhone
+            // 
+            this.btnAddPhone.Location = new System.Drawing.Point(349, 3);
+            // 
+            // btnAddName
+            // 
+            this.btnAddName.Location = new System.Drawing.Point(162, 3);
+            // 
+            // txtRemark
+            // 
+            this.txtRemark.Location = new System.Drawing.Point(62, 111);
+            this.txtRemark.Size = new System.Drawing.Size(497, 20);
+            this.txtRemark.TabIndex = 15;
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(34, 114);
+            // 
+            // txtUpgradeToNorrarelTime
+            // 
+            this.txtUpgradeToNorrarelTime.Location = new System.Drawing.Point(368, 149);
+            // 
+            // lblUpgradeToNorrarelTime
+            // 
+            this.lblUpgradeToNorrarelTime.Location = new System.Drawing.Point(302, 151);
+            // 
+            // txtOtherPhone
+            // 
+            this.txtOtherPhone.Location = new System.Drawing.Point(434, 3);
+            // 
+            // labelControl5
+            // 
+            this.labelControl5.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.labelControl5.Location = new System.Drawing.Point(382, 6);
+            // 
+            // btnAddOtherPhone
+            // 
+            this.btnAddOtherPhone.Location = new System.Drawing.Point(534, 3);
+            // 
+            // labEmpName
+            // 
+            this.labEmpName.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.labEmpName.Location = new System.Drawing.Point(197, 72);
+            // 
+            // txtEmpName
+            // 
+            this.txtEmpName.Location = new System.Drawing.Point(261, 69);
+            this.txtEmpName.Size = new System.Drawing.Size(113, 20);
+            // 
+            // labEmpCode
+            // 
+            this.labEmpCode.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.labEmpCode.Location = new System.Drawing.Point(10, 73);
+            // 
+            // txtEmpCode
+            // 
+            this.txtEmpCode.Location = new System.Drawing.Point(71, 70);
+            this.txtEmpCode.Size = new System.Drawing.Size(116, 20);
+            // 
+            // chkInsuredFlag
+            // 
+            this.chkInsuredFlag.Location = new System.Drawing.Point(514, 50);
+            this.chkInsuredFlag.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.chkInsuredFlag.Properties.Appearance.Options.UseForeColor = true;
+            // 
+            // UcFrontComplaint
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.Name = "UcFrontComplaint";
+            this.Size = new System.Drawing.Size(614, 374);
+            this.Load += new System.EventHandler(this.UcFrontComplaint_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.chkDuty.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.autotxtDutyStation.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.autotxtSendStation.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbSmallProblem.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbBigProblem.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbComplaintSource.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgLevel.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgSex.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustomerName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtWaybillNo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTelephone.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSendAddress.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAddress.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtComplaintContent.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbbMsgContent.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRegisterCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.autoOfficeCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBaseProblem)).EndInit();
+            this.pnlBaseProblem.ResumeLayout(false);
+            this.pnlBaseProblem.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlOtherInfo)).EndInit();
+            this.pnlOtherInfo.ResumeLayout(false);
+            this.pnlOtherInfo.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlStationEdit)).EndInit();
+            this.pnlStationEdit.ResumeLayout(false);
+            this.pnlStationEdit.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlButton)).EndInit();
+            this.pnlButton.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txtOrderCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlStatus)).EndInit();
+            this.pnlStatus.ResumeLayout(false);
+            this.pnlStatus.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUpgradeToNorrarelTime.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtherPhone.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEmpName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEmpCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkInsuredFlag.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,146 @@
+using System.ServiceModel;
+using NORRAREL.Framework.Wcf;
+
+namespace C5.CRM.Service.Contract.IService
+{
+    /// <summary>
+    /// 信息查询服务
+    /// </summary>
+    [ServiceContract]
+    public interface IInformationSearchService
+    {
+        #region 信息查询
+        /// <summary>
+        /// 输单查询
+        /// </summary>
+        /// <param name="imgId"></param>
+        /// <returns></returns>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindWaybillImageInfo(string imgId);
+        /// <summary>
+        /// 内部调度通知分页查询
+        /// </summary>
+        /// <param name="criterion"></param>
+        /// <returns></returns>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindPageIntNotice(string criterion);
+
+        /// <summary>
+        /// 内部调度通知（查询最近七天的）
+        /// </summary>
+        /// <param name="criterion"></param>
+        /// <returns></returns>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindIntNotice(string criterion);
+        /// <summary>
+        /// 添加电子面单
+        /// </summary>
+        /// <param name="waybillNos"></param>
+        /// <param name="selectLevel"></param>
+        /// <param name="isDisplay"></param>
+        /// <returns></returns>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string NewFindWaybillNo(string waybillNos, int selectLevel, string isDisplay);
+
+        /// <summary>
+        /// JSON-based form of the waybill lookup. The waybill numbers and options are packed into
+        /// one text argument.
+        /// </summary>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string NewEncodeFindWaybillNo(string json);
+
+        /// <summary>
+        /// 添加运单查询
+        /// </summary>
+        /// <param name="waybillNos"></param>
+        /// <param name="selectLevel"></param>
+        /// <returns></returns>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindWaybillNo(string waybillNos, int selectLevel);
+        /// <summary>
+        /// 调件界面默认调出来的
+        /// </summary>
+        /// <param name="waybillNos"></param>
+        /// <returns></returns>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindArbitration(string waybillNos);
+
+        /// <summary>
+        /// Queries depot data using a JSON criterion.
+        /// </summary>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindStationData(string criterion);
+
+        /// <summary>
+        /// Paged search of the incoming call log. FindIncomingCalls below returns the unpaged form.
+        /// </summary>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindIncomingCallsPage(string criterion);
+        /// <summary>
+        /// 登记查询
+        /// </summary>
+        /// <param name="criterion"></param>
+        /// <returns></returns>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindIncomingCalls(string criterion);
+
+        /// <summary>
+        /// Records an incoming call passed as JSON text. There is no return value.
+        /// </summary>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        void AddIncomingCall(string obj);
+
+        /// <summary>
+        /// Paged search of knowledge entries using a JSON criterion.
+        /// </summary>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindPageKnowledge(string criterion);
+        #endregion 信息查询
+
+
+        #region 呼入作废
+        /// <summary>
+        /// 呼入作废
+        /// </summary>
+        /// <param name="criterion"></param>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        void CancellBillIncomingCallsPage(string criterion);
+        #endregion
+
+        /// <summary>
+        /// 查询号段对应的归属地
+        /// </summary>
+        /// <param name="criterion"></param>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindPhoneAttribution(string criterion);
+
+        /// <summary>
+        /// Looks up a single depot by its code and returns it as text.
+        /// </summary>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindStationByCode(string stationCode);
+        /// <summary>
+        /// 根据运单号查询保价差异数据
+        /// </summary>
+        /// <param name="waybillNo"></param>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string FindInsuredProblemInfo(string waybillNo);
+
+    }
+}

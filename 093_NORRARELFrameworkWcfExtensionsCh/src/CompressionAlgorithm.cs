@@ -1,0 +1,18 @@
+namespace NORRAREL.Framework.WcfExtensions.Channels
+{
+    /// <summary>
+    /// Enumeration of possible compression algorithms. 
+    /// </summary>
+    public enum CompressionAlgorithm
+    {
+        /// <summary>
+        /// GZip enumeration value.
+        /// </summary>
+        GZip,
+
+        /// <summary>
+        /// Deflate enumeration value.
+        /// </summary>
+        Deflate
+    }
+}
