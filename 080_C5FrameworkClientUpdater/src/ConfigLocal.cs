@@ -79,7 +79,24 @@ namespace C5.Framework.Client.Updater
        public static string IniReadValue(string Section, string Key)
        {
            StringBuilder temp = new StringBuilder(500);
-           ConfigLocal.GetPrivateProfileString(Section, Key, "", temp, 500, inipath);
+           try
+           {
+               ConfigLocal.GetPrivateProfileString(Section, Key, "", temp, 500, inipath);
+           }
+           catch (System.DllNotFoundException)
+           {
+               // 没有 kernel32（Mono）：逐行读取 INI 文件
+               string section = null;
+               foreach (string line in File.ReadAllLines(inipath, Encoding.Default))
+               {
+                   string l = line.Trim();
+                   int eq = l.IndexOf('=');
+                   if (l.StartsWith("[") && l.EndsWith("]"))
+                       section = l.Substring(1, l.Length - 2).Trim();
+                   else if (eq > 0 && string.Equals(section, Section, System.StringComparison.OrdinalIgnoreCase) && string.Equals(l.Substring(0, eq).Trim(), Key, System.StringComparison.OrdinalIgnoreCase))
+                       return l.Substring(eq + 1).Trim();
+               }
+           }
            return temp.ToString();
        }
     }

@@ -111,10 +111,10 @@ namespace C5.Framework.Client.Updater
             else
             {
                 this.labAppName.Text = "应用:" + Config.AppName;
-                // Any NetType other than exactly "Telecom", including null, selects the Unicom
+                // Any NetType other than exactly "Tel", including null, selects the Unicom
                 // URL.
-                this.labServer.Text = "服务:" + (ConfigLocal.NetType == "Telecom" ? @Config.DownloadUrl : @Config.UnicomDownloadUrl);
-                if (ConfigLocal.NetType == "Telecom")
+                this.labServer.Text = "服务:" + (ConfigLocal.NetType == "Tel" ? @Config.DownloadUrl : @Config.UnicomDownloadUrl);
+                if (ConfigLocal.NetType == "Tel")
                 {
                     // Appends to the designer text, so this runs once per load; SetHeader later
                     // overwrites it.
@@ -129,8 +129,8 @@ namespace C5.Framework.Client.Updater
 
         public void SetHeader()
         {
-            this.labServer.Text = "服务:" + (ConfigLocal.NetType == "Telecom" ? @Config.DownloadUrl : @Config.UnicomDownloadUrl);
-            if (ConfigLocal.NetType == "Telecom")
+            this.labServer.Text = "服务:" + (ConfigLocal.NetType == "Tel" ? @Config.DownloadUrl : @Config.UnicomDownloadUrl);
+            if (ConfigLocal.NetType == "Tel")
             {
                 this.lblHeader.Text = "文件下载";
             }

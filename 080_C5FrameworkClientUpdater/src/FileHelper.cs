@@ -47,7 +47,19 @@ namespace C5.Framework.Client.Updater
 
         public static bool FileOccupy(string filePath)
         {
-            IntPtr handle = _lopen(filePath, OF_READWRITE | OF_SHARE_DENY_NONE);
+            if (!File.Exists(filePath))
+            {
+                return false;   // 新增的文件，本地还没有
+            }
+            IntPtr handle;
+            try
+            {
+                handle = _lopen(filePath, OF_READWRITE | OF_SHARE_DENY_NONE);
+            }
+            catch (DllNotFoundException)
+            {
+                return false;   // 没有 kernel32（Mono）：文件不因打开而被锁定
+            }
             if (handle == HFILE_ERROR)
             {
                 return true;

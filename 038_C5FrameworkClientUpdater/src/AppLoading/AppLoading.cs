@@ -17,6 +17,7 @@ namespace C5.Framework.Client.Updater.AppLoading
         #region 常量
         private const string SHELL_EXE = "C5.Framework.Client.Updater.AppLoading.Shell.exe";
         private const string WAITHANDLE_NAME = "ManualResetEvent_72EDDEE99604";
+        public const string DEFAULT_MAIN_START_SIGN = "EVRETIA_Update_MainStartSign";  // 默认主程序启动标识
         #endregion
 
 
@@ -64,6 +65,8 @@ namespace C5.Framework.Client.Updater.AppLoading
             pa.StartInfo.UseShellExecute = false;
             pa.StartInfo.Arguments = string.Format("\"{0}\" {1} {2} {3}", _mainAppExePath, _mainStartSign, _timeout, WAITHANDLE_NAME);
             pa.Start();
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                pa.WaitForExit();   // 非 Windows 上运行中的文件不被锁定：等 Shell 结束，启动命令（如 xvfb-run）才不会先结束
             m.ReleaseMutex();
         }
 
