@@ -8,6 +8,7 @@ namespace C5.CRM.Service.MalfunctionRepair.Contract
     public enum DeleteTag
     {
         [EnumDescription("否")]No,
-        [EnumDescription("是")]Yes
+        [EnumDescription("是")]Yes,
+        Normal = 2
     }
 }

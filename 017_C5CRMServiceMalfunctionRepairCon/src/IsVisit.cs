@@ -9,5 +9,6 @@ namespace C5.CRM.Service.MalfunctionRepair.Contract
     {
         [EnumDescription("否")]No,
         [EnumDescription("是")]Yes,
+        Gou = 2
     }
 }

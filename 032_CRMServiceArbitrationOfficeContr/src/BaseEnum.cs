@@ -23,6 +23,9 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// </summary>
         [EnumDescription("获取不全")]
         Value = 3,
+        COMPENSATING = 4,
+        INCLUDE_TAPE_TYPE = 5,
+        NEW = 6
     }
 
     /// <summary>
@@ -367,7 +370,63 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// </summary>
         [EnumDescription("待发件方完善")]
         TobePerfected = 28,
-
+        AFTER_SERVICE_REJECT_APPLY = 43,
+        APPLY_ARBITRATION = 44,
+        APPLY_ARBITRATION_ADDINFO = 45,
+        APPLY_MATERIEL = 46,
+        APPLY_MATERIEL_EXPRESSED = 47,
+        APPLY_OPERATION_REVOKE = 48,
+        APPLY_UNSPECIFIED_REJECT = 49,
+        APPLY_WAIT_PAY_ARBITRATION = 50,
+        APPLY_WAIT_PAY_ARBITRATION_ADDINFO = 51,
+        AgreedReject = 52,
+        Arbitrage = 53,
+        ArbitrageOffice = 54,
+        ArbitrationReply = 55,
+        AuditReject = 56,
+        DEFECT_ARBITRATION_REJECT = 57,
+        InReview = 58,
+        InReviewDelay = 59,
+        InReviewNoReject = 60,
+        InReviewReject = 61,
+        IssueInStation = 62,
+        IssueInStationCheck = 63,
+        Pending = 64,
+        Raise = 65,
+        RejectForever = 66,
+        RejectedAgain = 67,
+        ReturnReply = 68,
+        ReturnVisitFailure = 69,
+        ReturnVisitPositive = 70,
+        ReturnVisitReject = 71,
+        ReviewDelayed = 72,
+        Revoked = 73,
+        TransferToFormal = 74,
+        Unsolved = 75,
+        [EnumDescription("处理中")]
+        处理中 = 76,
+        [EnumDescription("已提交上级")]
+        已提交上级 = 77,
+        [EnumDescription("已撤销")]
+        已撤销 = 78,
+        [EnumDescription("已自处理")]
+        已自处理 = 79,
+        [EnumDescription("已退回")]
+        已退回 = 80,
+        [EnumDescription("待抢单")]
+        待抢单 = 81,
+        [EnumDescription("待自处理")]
+        待自处理 = 82,
+        [EnumDescription("待退回")]
+        待退回 = 83,
+        [EnumDescription("新投诉")]
+        新投诉 = 84,
+        [EnumDescription("重新处理")]
+        重新处理 = 85,
+        [EnumDescription("问题件处理")]
+        问题件处理 = 86,
+        [EnumDescription("驳回待操作")]
+        驳回待操作 = 87
     }
     /// <summary>
     /// The first appeal is 1 and the second appeal is 2.
@@ -545,6 +604,18 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// </summary>
         [EnumDescription("其他仲裁")]
         OtherdArbitration = 0,
+        BagArbitration = 12,
+        ClaimFeeUploadSecondAppeal = 13,
+        CompensationFeeUploadSecondAppeal = 14,
+        DiffMoneyTransfer = 15,
+        ESM = 16,
+        ESMAutomaticUpload = 17,
+        ExtraChargeUploadSecondAppeal = 18,
+        HuopeiArbitration = 19,
+        NetworkFeedbackFeeUploadSecondAppeal = 20,
+        NewArbitration = 21,
+        [EnumDescription("表单上报")]
+        表单上报 = 22
     }
 
 }

@@ -164,7 +164,8 @@ namespace CRM.Service.ArbitrationOffice.Contract
         NoPayNote = 7, 
 
         #endregion
-
+        Deleted = 8,
+        NotConfirmed = 9
     }
 
     /// <summary>
@@ -222,6 +223,18 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// </summary>
         [EnumDescription("同单号同类型同一时间不允许重复上账")]
         REPEATED = 23,
+        AuditorPass = 24,
+        AuditorReject = 25,
+        BossPass = 26,
+        BossReject = 27,
+        InApplication = 28,
+        Intercept = 29,
+        Reject = 30,
+        Settled = 31,
+        SubmitPunish = 32,
+        SubmitReward = 33,
+        WaitAuditorHandle = 34,
+        WaitBossHandle = 35
     }
     /// <summary>
     /// Identifies a button by number. Select is its only member, so any other number cast to this
@@ -351,6 +364,8 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// </summary>
         [EnumDescription("大客户权益")]
         Five = 5,
+        FiveStar = 6,
+        FiveStars = 7
     }
 
     /// <summary>
@@ -570,6 +585,14 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// </summary>
         [EnumDescription("协商撤销类型")]
         ConsultRevokeType = 23,
+        ArbitrageHandleReasons = 24,
+        GoodType = 25,
+        ManageArea = 26,
+        NetworkDealPointBack = 27,
+        REVOKE_TYPE = 28,
+        RejectCutOff = 29,
+        ReportedType = 30,
+        SIGN_TYPE = 31
     }
 
     /// <summary>
@@ -585,7 +608,13 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// <summary>
         /// 下载
         /// </summary>
-        DownLoad
+        DownLoad,
+        CollectingNumber = 2,
+        DOWNED = 3,
+        DOWNING = 4,
+        Default = 5,
+        Download = 6,
+        IsDown = 7
     }
 
     /// <summary>
@@ -1046,7 +1075,33 @@ namespace CRM.Service.ArbitrationOffice.Contract
        /// member added after it needs one.
        /// </summary>
        [EnumDescription("调整奖罚金额")] 
-       AdjustmentMoney = 47
+       AdjustmentMoney = 47,
+       Approved = 48,
+       Approved1 = 49,
+       Approved2 = 50,
+       Close = 51,
+       Modify = 52,
+       Reply = 53,
+       Responsibility = 54,
+       Responsibility1 = 55,
+       Responsibility2 = 56,
+       Revoked = 57,
+       [EnumDescription("力证不成立")]
+       力证不成立 = 58,
+       [EnumDescription("力证成立")]
+       力证成立 = 59,
+       [EnumDescription("同意赔付")]
+       同意赔付 = 60,
+       [EnumDescription("处理完成")]
+       处理完成 = 61,
+       [EnumDescription("申请受理")]
+       申请受理 = 62,
+       [EnumDescription("等待超时")]
+       等待超时 = 63,
+       [EnumDescription("达成赔付意向")]
+       达成赔付意向 = 64,
+       [EnumDescription("驳回申请")]
+       驳回申请 = 65,
     }
 
     /// <summary>
@@ -1177,6 +1232,22 @@ namespace CRM.Service.ArbitrationOffice.Contract
         [EnumDescription("驳回申诉")]
         DismissAppeal = 26, 
         #endregion
+        AoClosed = 43,
+        AoConfirmWait = 44,
+        AoOpenWait = 45,
+        ArbitrationPassed = 46,
+        ArbitrationRejected = 47,
+        BackWailbill = 48,
+        CenterClosed = 49,
+        CenterConfirmWait = 50,
+        CenterReopen = 51,
+        CenterWait = 52,
+        DeemedProcessed = 53,
+        Handling = 54,
+        INPUTED = 55,
+        OverTimeProcessed = 56,
+        StationReplied = 57,
+        VerbalHearing = 58
     }
 
     /// <summary>
@@ -1290,7 +1361,7 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// 确认赔
         /// </summary>
         [EnumDescription("确认赔")]
-        CostPrice = 2
+        CostPrice = 2,
     }
 
     /// <summary>
@@ -1435,7 +1506,7 @@ namespace CRM.Service.ArbitrationOffice.Contract
         [EnumDescription("永久驳回")]
         PermanentReject = 6,
         #endregion
-
+        ExamineAndApprove = 17
     }
 
     /// <summary>
@@ -1799,7 +1870,31 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// 此单号禁止申报仲裁
         /// </summary>
         [EnumDescription("此单号禁止申报仲裁")]
-        CanNotReport = 60
+        CanNotReport = 60,
+        AReportUpdateResultIsNotNull = 61,
+        AddAwardOrPunishmentOverStepPrice = 62,
+        AreDuplicate = 63,
+        AreeStationExceptionDuplicate = 64,
+        DataNull = 65,
+        DataUpdate = 66,
+        InParaError = 67,
+        InsureRejectNotUpdate = 68,
+        InsuredApplyNoAdd = 69,
+        InsuredIsExsitNotNew = 70,
+        IsHave = 71,
+        NoPermissions = 72,
+        NotData = 73,
+        ParameterError = 74,
+        ParameterRrror = 75,
+        ProblemAReportIsMoreThanDate = 76,
+        ProblemLiabilityNotFindValue = 77,
+        PunishmentNoStationReplyOrStationApply = 78,
+        SaveArbitrationIsNotFind = 79,
+        SaveArbitrationIsOperation = 80,
+        SelectWaybillNoByTaobao = 81,
+        StateErrorByZhu = 82,
+        WaybillNoExist = 83,
+        WaybillNoForceUpdate = 84
     }
 
     /// <summary>

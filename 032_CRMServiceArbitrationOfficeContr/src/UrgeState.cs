@@ -25,6 +25,10 @@ namespace CRM.Service.ArbitrationOffice.Contract
         HadProcess = 3,
 
         [EnumDescription("督办超时")]
-        UrgeTimeOut = 4
+        UrgeTimeOut = 4,
+        DO_NOT_DEAL_WITH = 5,
+        HASURGED = 6,
+        HandleIng = 7,
+        Overtime = 8
     }
 }

@@ -24,6 +24,13 @@ namespace C5.CRM.Common
         /// 无责【无考核】
         /// </summary>
         [EnumDescription("无考核")]
-        WithoutDuty = 30
+        WithoutDuty = 30,
+        COPM_DUTY_STATE_10 = 31,
+        COPM_DUTY_STATE_20 = 32,
+        COPM_DUTY_STATE_30 = 33,
+        [EnumDescription("待处理")]
+        待处理 = 34,
+        [EnumDescription("待定责")]
+        待定责 = 35
     }
 }

@@ -24,6 +24,17 @@ namespace C5.CRM.Common
         /// 已完成
         /// </summary>
         [EnumDescription("已完成")]
-        Finish = 20
+        Finish = 20,
+        Approve = 21,
+        BackApprove = 22,
+        Complaint = 23,
+        ValidProcessCatagory = 24,
+        manageArea = 25,
+        [EnumDescription("信件")]
+        信件 = 26,
+        [EnumDescription("外请服务商")]
+        外请服务商 = 27,
+        [EnumDescription("待依批办")]
+        待依批办 = 28
     }
 }

@@ -19,5 +19,7 @@ namespace C5.CRM.Common
         /// </summary>
         [EnumDescription("二次投诉")]
         Again = 1,
+        COPM_SCALAR_10 = 2,
+        COPM_SCALAR_20 = 3
     }
 }

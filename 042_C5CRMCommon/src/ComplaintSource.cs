@@ -44,6 +44,14 @@ namespace C5.CRM.Common
         /// 移动客户端（IOS）
         /// </summary>
         [EnumDescription("手机客户端(IOS)")]
-        MobileIosComplaintNotice = 286
+        MobileIosComplaintNotice = 286,
+        CUSTOMER_LOST = 287,
+        EasyMessage = 288,
+        OfficialWebsite = 289,
+        OfficialWebsiteMobile = 290,
+        OfficialWebsiteTsgd = 291,
+        TrillWechat = 292,
+        WeChat = 293,
+        WeiChatTsgd = 294
     }
 }

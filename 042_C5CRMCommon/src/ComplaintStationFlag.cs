@@ -18,6 +18,8 @@ namespace C5.CRM.Common
         /// 非投诉件
         /// </summary>
         [EnumDescription("否")]
-        NoComplaintStation = 1
+        NoComplaintStation = 1,
+        NO = 2,
+        YES = 3
     }
 }

@@ -90,6 +90,42 @@ namespace C5.CRM.Common
         /// 国际件常用语查询
         /// </summary>
         [EnumDescription("国际件常用语查询")]
-        INTERNATIONAL_OFTEN_LANGUAGE = 15
+        INTERNATIONAL_OFTEN_LANGUAGE = 15,
+        AoDict = 16,
+        AoDictVersion = 17,
+        AutomaticBase = 18,
+        AutomaticBaseVersion = 19,
+        BigProblem = 20,
+        BigProblemVersion = 21,
+        ComplaintSource = 22,
+        ComplaintSourceVersion = 23,
+        CrmArbitrationOfficeDict = 24,
+        DistrictRelation = 25,
+        DistrictRelationVersion = 26,
+        IntenatonalBigProblem = 27,
+        IntenatonalMidProblem = 28,
+        IntenatonalSmallProblem = 29,
+        InternationalBigProblem = 30,
+        InternationalBigProblemVersion = 31,
+        InternationalMidProblem = 32,
+        InternationalMidProblemVersion = 33,
+        InternationalOftenLanguage = 34,
+        InternationalOftenLanguageVersion = 35,
+        InternationalSmallProblem = 36,
+        InternationalSmallProblemVersion = 37,
+        KindOfNoticeByCategory = 38,
+        LoginNoticeConfig = 39,
+        LoginNoticeConfigVersion = 40,
+        NoticeMsg = 41,
+        NoticeType = 42,
+        NoticeTypeVersion = 43,
+        OftenLanguage = 44,
+        OftenLanguageConfig = 45,
+        OftenLanguageVersion = 46,
+        SmallProblem = 47,
+        SmallProblemVersion = 48,
+        WaybillInputTimeOutVersion = 49,
+        WaybillInputTimeout = 50,
+        WaybillInputTimeoutReason = 51
     }
 }

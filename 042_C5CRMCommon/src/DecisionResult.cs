@@ -18,6 +18,7 @@ namespace C5.CRM.Common
         /// 无效
         /// </summary>
         [EnumDescription("无效")]
-        Invalid = 1
+        Invalid = 1,
+        Right = 2
     }
 }

@@ -55,6 +55,10 @@ namespace C5.CRM.Common
         /// 驿站保护期内免考核
         /// </summary>
         [EnumDescription("驿站保护期免考核")]
-        YiZhanProtectNoPunish = 70
+        YiZhanProtectNoPunish = 70,
+        NO = 71,
+        Switch = 72,
+        Unique = 73,
+        YES = 74
     }
 }

@@ -24,6 +24,7 @@ namespace C5.CRM.Common
         /// 未处理
         /// </summary>
         [EnumDescription("未处理")]
-        Untreated = 110
+        Untreated = 110,
+        TimeOut = 111
     }
 }

@@ -27,6 +27,25 @@ namespace C5.CRM.Common
         /// 订单号
         /// </summary>
         [EnumDescription("订单号")]
-        OrderNo = 3
+        OrderNo = 3,
+        TaskNo = 4,
+        Telephone = 5,
+        Waybill = 6,
+        [EnumDescription("客户")]
+        客户 = 7,
+        [EnumDescription("客户名称")]
+        客户名称 = 8,
+        [EnumDescription("客户电话")]
+        客户电话 = 9,
+        [EnumDescription("我的投诉单")]
+        我的投诉单 = 10,
+        [EnumDescription("电话")]
+        电话 = 11,
+        [EnumDescription("订单号")]
+        订单号 = 12,
+        [EnumDescription("运单")]
+        运单 = 13,
+        [EnumDescription("运单号")]
+        运单号 = 14
     }
 }

@@ -67,7 +67,10 @@ namespace C5.CRM.Common
         /// </summary>
         [EnumDescription("其他")]
         OtherReason = 7,
-
+        ApplyToDuty = 8,
+        NewToDuty = 9,
+        ProcessAttitude = 10,
+        ProcessEfficiency = 11
     }
 
     /// <summary>
@@ -111,6 +114,11 @@ namespace C5.CRM.Common
         /// </summary>
         [EnumDescription("驳回")]
         rejectAppeal = 20,
+        AppealStateType0 = 21,
+        AppealStateType1 = 22,
+        AppealStateType2 = 23,
+        STATION_AGREE = 24,
+        STATION_NO = 25
     }
 
     /// <summary>
@@ -205,6 +213,10 @@ namespace C5.CRM.Common
         /// </summary>
         [EnumDescription("前台")]
         Before = 1,
+        UnDefined = 2,
+        all = 3,
+        [EnumDescription("当前")]
+        当前 = 4
     }
 
 
@@ -247,7 +259,61 @@ namespace C5.CRM.Common
         /// 下单
         /// </summary>
         [EnumDescription("下单")]
-        Order = 5
+        Order = 5,
+        ALL = 6,
+        BUSINESS_PROBLEM = 7,
+        Big = 8,
+        CHECKING = 9,
+        COMPLAINT = 10,
+        COMPLAINT_TYPE = 11,
+        CP = 12,
+        CUSTOMER_COMPLAINT = 13,
+        ComplaintConsult = 14,
+        CrmProcess = 15,
+        CustomerServiceComplaints = 16,
+        Dispatch = 17,
+        EPS = 18,
+        Express = 19,
+        GENERAL = 20,
+        Inside = 21,
+        NONE = 22,
+        OP_ORDER = 23,
+        OnlineService = 24,
+        OrdinaryComplaint = 25,
+        Outboud = 26,
+        PENALTY = 27,
+        PROBLEM_PIECE = 28,
+        Problem = 29,
+        PromiseTimeProblem = 30,
+        StandardProduct = 31,
+        TAOBAO = 32,
+        TBRealBack = 33,
+        TTS = 34,
+        Transports = 35,
+        Unknow = 36,
+        WBundle = 37,
+        Waybill = 38,
+        ZBundle = 39,
+        [EnumDescription("乡村带件")]
+        乡村带件 = 40,
+        [EnumDescription("区域调度")]
+        区域调度 = 41,
+        [EnumDescription("投诉")]
+        投诉 = 42,
+        [EnumDescription("时效类催查")]
+        时效类催查 = 43,
+        [EnumDescription("服务")]
+        服务 = 44,
+        [EnumDescription("派件")]
+        派件 = 45,
+        [EnumDescription("紧急件")]
+        紧急件 = 46,
+        [EnumDescription("线上投诉")]
+        线上投诉 = 47,
+        [EnumDescription("通用业务")]
+        通用业务 = 48,
+        [EnumDescription("问题件")]
+        问题件 = 49
     }
 
     /// <summary>
@@ -535,7 +601,14 @@ namespace C5.CRM.Common
         /// 其他不处罚
         /// </summary>
         [EnumDescription("非扣款单")]
-        NotPenalty = 8
+        NotPenalty = 8,
+        C5DataBackfill = 9,
+        ConfirmError = 10,
+        ConfirmSuccess = 11,
+        Deduction = 12,
+        Init = 13,
+        PushError = 14,
+        UnderFinanceAudit = 15
     }
 
     /// <summary>

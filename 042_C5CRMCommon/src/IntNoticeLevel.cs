@@ -17,6 +17,7 @@ namespace C5.CRM.Common
         /// 重要
         /// </summary>
         [EnumDescription("请假")]
-        Important = 1
+        Important = 1,
+        Urgent = 2
     }
 }

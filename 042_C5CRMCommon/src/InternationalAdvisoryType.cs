@@ -17,5 +17,7 @@ namespace C5.CRM.Common
         /// </summary>
         [EnumDescription("快件查询")]
         ExpressQuery = 2,
+        NoWaybillAdvice = 3,
+        WaybillAdvice = 4
     }
 }

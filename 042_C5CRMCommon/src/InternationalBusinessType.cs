@@ -22,6 +22,8 @@ namespace C5.CRM.Common
         /// 快件查询
         /// </summary>
         [EnumDescription("快件查询")]
-        ExpressQuery = 2
+        ExpressQuery = 2,
+        DBRYW = 3,
+        GJYW = 4
     }
 }

@@ -17,6 +17,9 @@ namespace C5.CRM.Common
         /// 国际件
         /// </summary>
         [EnumDescription("国际件")]
-        GJJ = 1
+        GJJ = 1,
+        International = 2,
+        Overseas = 3,
+        WangWang = 4
     }
 }

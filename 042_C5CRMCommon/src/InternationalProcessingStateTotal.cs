@@ -39,6 +39,9 @@ namespace C5.CRM.Common
         /// 7日跟进
         /// </summary>
         [EnumDescription("7日跟进")]
-        SevenDayFollowUp = 6
+        SevenDayFollowUp = 6,
+        Temporary = 7,
+        [EnumDescription("未受理")]
+        未受理 = 8
     }
 }

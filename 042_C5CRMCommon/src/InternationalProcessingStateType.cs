@@ -17,6 +17,8 @@ namespace C5.CRM.Common
         /// 完结
         /// </summary>
         [EnumDescription("完结")]
-        Closed = 2
+        Closed = 2,
+        Complete = 3,
+        Temporary = 4
     }
 }

@@ -11,5 +11,6 @@ namespace C5.CRM.Common
         Handle = 0,
         [NORRAREL.Framework.Utility.EnumDescription("否")]
         NotHandle = 1,
+        NO = 2
     }
 }

@@ -10,6 +10,8 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("登记部门")]
         Register = 0,
         [NORRAREL.Framework.Utility.EnumDescription("网点公司")]
-        Station = 1
+        Station = 1,
+        LAST_REPLY_STATION_0 = 2,
+        LAST_REPLY_STATION_1 = 3
     }
 }

@@ -20,5 +20,11 @@ namespace C5.CRM.Common
         BRANCH = 4,
         [NORRAREL.Framework.Utility.EnumDescription("分部")]
         SUB_DEPARTMENT = 5,
+        BackBill = 6,
+        CS = 7,
+        Destination = 8,
+        FillIn = 9,
+        Node = 10,
+        Origin = 11
     }
 }

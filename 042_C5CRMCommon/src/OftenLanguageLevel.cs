@@ -26,5 +26,19 @@ namespace C5.CRM.Common
         IssueReport = 80,
         [NORRAREL.Framework.Utility.EnumDescription("异常损毁件")]
         ExceptionDamage = 90,
+        Company = 91,
+        Station = 92,
+        [EnumDescription("全公司使用")]
+        全公司使用 = 93,
+        [EnumDescription("省内使用")]
+        省内使用 = 94,
+        [EnumDescription("省内市内")]
+        省内市内 = 95,
+        [EnumDescription("省内市际")]
+        省内市际 = 96,
+        [EnumDescription("省外使用")]
+        省外使用 = 97,
+        [EnumDescription("省际使用")]
+        省际使用 = 98
     }
 }

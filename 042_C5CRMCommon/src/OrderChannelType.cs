@@ -10,6 +10,13 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("电话下单")]
         CallOrder = 10,
         [NORRAREL.Framework.Utility.EnumDescription("微信下单")]
-        WEIXIN_STD = 20
+        WEIXIN_STD = 20,
+        BIGCUSTOMER_LIANGJIA = 21,
+        INTERNET = 22,
+        MANUAL = 23,
+        RALVIZO_LANJIAN = 24,
+        tel400 = 25,
+        [EnumDescription("微信")]
+        微信 = 26
     }
 }

@@ -42,6 +42,15 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("首次有效考核")]
         FirstValidPunish = 50,
         [NORRAREL.Framework.Utility.EnumDescription("二次申诉考核")]
-        SecondValidPunish = 60
+        SecondValidPunish = 60,
+        Dispute = 61,
+        FineOnComplainter = 62,
+        PaymentPart = 63,
+        [EnumDescription("出港")]
+        出港 = 64,
+        [EnumDescription("开单")]
+        开单 = 65,
+        [EnumDescription("进港")]
+        进港 = 66
     }
 }

@@ -11,6 +11,8 @@ namespace C5.CRM.Common
         General = 1,
 
         [NORRAREL.Framework.Utility.EnumDescription("加急")]
-        Urgent = 2
+        Urgent = 2,
+        PRIOR_LEVEL_10 = 3,
+        PRIOR_LEVEL_20 = 4
     }
 }

@@ -23,5 +23,7 @@ namespace C5.CRM.Common
         QualityInspection = 16,
         [NORRAREL.Framework.Utility.EnumDescription("下单")]
         Order = 17,
+        CooBuyShopUp = 18,
+        NewSatisfaction_ReturndVisit = 19
     }
 }

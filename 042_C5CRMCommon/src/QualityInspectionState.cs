@@ -19,6 +19,17 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("审核通过")]
         QualityState505 = 505,
         [NORRAREL.Framework.Utility.EnumDescription("审核不通过")]
-        QualityState506 = 506
+        QualityState506 = 506,
+        AUDIT = 507,
+        CHECK = 508,
+        LOCATION = 509,
+        MANAGER = 510,
+        QualityInspectionAB = 511,
+        REFUSING = 512,
+        UNFILL = 513,
+        [EnumDescription("关闭")]
+        关闭 = 514,
+        [EnumDescription("自己整改书")]
+        自己整改书 = 515
     }
 }

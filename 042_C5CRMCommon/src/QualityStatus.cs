@@ -14,7 +14,10 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("已复检")]
         HaveReQuality = 30,
         [NORRAREL.Framework.Utility.EnumDescription("质检完结")]
-        QualityEnd = 40
-
+        QualityEnd = 40,
+        Checked = 41,
+        Qualified = 42,
+        Unchecked = 43,
+        Unqualified = 44
     }
 }

@@ -10,6 +10,8 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("质检")]
         Quality = 20,
         [NORRAREL.Framework.Utility.EnumDescription("复检")]
-        ReQuality = 30
+        ReQuality = 30,
+        ComplainQuarity = 31,
+        OrderQuarity = 32
     }
 }

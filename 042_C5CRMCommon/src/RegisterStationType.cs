@@ -26,6 +26,10 @@ namespace C5.CRM.Common
         /// 分公司
         /// </summary>
         [NORRAREL.Framework.Utility.EnumDescription("分公司")]
-        BRANCH = 40
+        BRANCH = 40,
+        Create = 41,
+        Head = 42,
+        ManageArea = 43,
+        RegionManage = 44
     }
 }

@@ -14,6 +14,13 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("催办二次")]
         RemindersTwo = 2,
         [NORRAREL.Framework.Utility.EnumDescription("催办三次")]
-        RemindersThree = 3
+        RemindersThree = 3,
+        Approve = 4,
+        Process = 5,
+        REMINDER = 6,
+        REMINDERSTYPE10 = 7,
+        REMINDERSTYPE20 = 8,
+        REMINDERSTYPE30 = 9,
+        Reminders = 10
     }
 }

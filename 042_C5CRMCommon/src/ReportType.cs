@@ -10,6 +10,8 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("接单报备")]
         AcceptReport = 1,
         [NORRAREL.Framework.Utility.EnumDescription("揽收报备")]
-        LanShouReport = 2
+        LanShouReport = 2,
+        INTERCEPT = 3,
+        MAIL_JOINT = 4
     }
 }

@@ -10,6 +10,7 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("数据库配置")]
         database = 0,
         [NORRAREL.Framework.Utility.EnumDescription("呼叫中心配置")]
-        callcenter = 1
+        callcenter = 1,
+        JustCall = 2
     }
 }

@@ -28,6 +28,37 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("同意申诉")]
         AppealSuccess = 90,
         [NORRAREL.Framework.Utility.EnumDescription("待总部审核")]
-        WaitHeadAudit = 100
+        WaitHeadAudit = 100,
+        ADJUSTED_IN_AMOUNT = 101,
+        AGREED_APPEALED = 102,
+        APPEALED = 103,
+        APPEAL_REJECTED = 104,
+        AppealNoResponsibility = 105,
+        AppealProcess = 106,
+        CONFIRMED = 107,
+        DUTY_APPEALING = 108,
+        DUTY_NOTIFY_COMPLETE = 109,
+        EXPIRED_CONFIRM = 110,
+        FORCE_CONFIRM = 111,
+        HaveBeIntercepted = 112,
+        HaveRegisted = 113,
+        NOT_CONFIRM = 114,
+        NeedProcess = 115,
+        NotLeaderProcess = 116,
+        OutTimeRegister = 117,
+        REVOKED = 118,
+        Reregister = 119,
+        STATION_DUTY_STATUS10 = 120,
+        STATION_DUTY_STATUS20 = 121,
+        STATION_DUTY_STATUS30 = 122,
+        STATION_DUTY_STATUS40 = 123,
+        STATION_DUTY_STATUS50 = 124,
+        STATION_DUTY_STATUS60 = 125,
+        STATION_DUTY_STATUS70 = 126,
+        STATION_DUTY_STATUS80 = 127,
+        STATION_DUTY_STATUS90 = 128,
+        ScalarResponsibility = 129,
+        WAITING_FOR_CHECK = 130,
+        WithoutResponsibilit = 131
     }
 }

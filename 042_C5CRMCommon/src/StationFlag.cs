@@ -10,6 +10,8 @@ namespace C5.CRM.Common
         [NORRAREL.Framework.Utility.EnumDescription("是")]
         SendStation = 0,
         [NORRAREL.Framework.Utility.EnumDescription("否")]
-        DutyStation = 1
+        DutyStation = 1,
+        SELECTED = 2,
+        UNSELECTED = 3
     }
 }

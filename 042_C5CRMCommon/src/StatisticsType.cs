@@ -23,5 +23,17 @@ namespace C5.CRM.Common
         City = 4,
         [NORRAREL.Framework.Utility.EnumDescription("分公司")]
         Branch = 5,
+        [EnumDescription("全网")]
+        全网 = 6,
+        [EnumDescription("分公司")]
+        分公司 = 7,
+        [EnumDescription("分部")]
+        分部 = 8,
+        [EnumDescription("省区")]
+        省区 = 9,
+        [EnumDescription("管区")]
+        管区 = 10,
+        [EnumDescription("转运中心")]
+        转运中心 = 11
     }
 }

@@ -12,6 +12,9 @@ namespace C5.CRM.Common
         [EnumDescription("投诉类型")]
         ComplaintType = 20,
         [EnumDescription("问题类型")]
-        BigProblem = 30
+        BigProblem = 30,
+        COMPLAINTORIGINAL_TARGET = 31,
+        NORRAREL_COMPLAINT_TARGET = 32,
+        STATION_COMPLAINT_TARGET = 33
     }
 }

@@ -18,6 +18,7 @@ namespace C5.CRM.Common
         /// </summary>
         [EnumDescription("未超期")]
         Before=1,
-
+        ALL = 2,
+        OVER_TIME = 3
     }
 }

@@ -22,6 +22,7 @@ namespace C5.CRM.Common
         /// </summary>
         [EnumDescription("超时2小时")]
         TimeOutTwoHour=2,
-
+        HalfHour = 3,
+        OneHour = 4
     }
 }

@@ -26,6 +26,10 @@ namespace C5.CRM.Common
         /// 催件次数-升序
         /// </summary>
         [EnumDescription("催件次数-升序")]
-        complaint_count_sort_asc =40
+        complaint_count_sort_asc =40,
+        ExceedTimeEarlier_sort_asc = 41,
+        ExceedTimeLate_sort_asc = 42,
+        RegisterTimeEarlier_sort_asc = 43,
+        RegisterTimeLate_sort_asc = 44
     }
 }

@@ -42,7 +42,12 @@ namespace C5.CRM.Common
         /// 未报备
         /// </summary>
         [EnumDescription("未报备")]
-        UpReport = 60
-        
+        UpReport = 60,
+        AUDITING = 61,
+        AUDITING_HASTASK = 62,
+        NEW_ORDER = 63,
+        NOT_ADOPT = 64,
+        PASS_SUCCESS = 65,
+        UNPASS_NOTTASK = 66
     }
 }

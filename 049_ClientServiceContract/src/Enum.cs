@@ -26,7 +26,32 @@ namespace Client.Service.Contract
         [EnumDescription("账户扩展")]
         ACCOUNTEXT,
         [EnumDescription("自定义数据字典")]
-        CUSTOMDICT
+        CUSTOMDICT,
+        AccountExt,
+        Area,
+        ComPricing,
+        CusCommitment,
+        Customer,
+        Data_1020,
+        Data_1027,
+        Data_1031,
+        Department,
+        Dict,
+        DictInfo,
+        Dictionary,
+        District,
+        DistrictInfo,
+        EffectiveType,
+        Employee,
+        LhSalesmanAccount,
+        LhSalesmanAccountExt,
+        Org,
+        Organization,
+        PrivateCustomer,
+        PrivateCustomsArea,
+        SalesmanAccount,
+        TreeNode,
+        YWCustomer
     }
 
     /// <summary>
@@ -37,7 +62,9 @@ namespace Client.Service.Contract
     {
         ReduceOne,
         All,
-        Normal
+        Normal,
+        RecentlyPage = 3,
+        SmallPage = 4
     }
 
     /// <summary>

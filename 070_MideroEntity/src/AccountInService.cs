@@ -16,6 +16,10 @@ namespace Midero.Entity
         /// 关闭
         /// </summary>
         [EnumDescription("关闭")]
-        CLOSE = 2
+        CLOSE = 2,
+        [EnumDescription("正常")]
+        正常 = 3,
+        [EnumDescription("禁用")]
+        禁用 = 4
     }
 }

@@ -16,6 +16,8 @@ namespace Midero.Entity
         [EnumDescription("分部")] SUB = 3,
         [EnumDescription("承包区")] AREA = 4,
         [EnumDescription("驿站")] STATION = 5,
-        [EnumDescription("散单")] CACHEPAY = 6
+        [EnumDescription("散单")] CACHEPAY = 6,
+        customer = 7,
+        emp = 8
     }
 }

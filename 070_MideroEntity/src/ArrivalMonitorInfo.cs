@@ -1,7 +1,7 @@
 using System;
 
 using NORRAREL.Framework.Utility;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 
 namespace Midero.Entity
 {

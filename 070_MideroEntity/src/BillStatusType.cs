@@ -22,6 +22,7 @@ namespace Midero.Entity
         /// 已生成
         /// </summary>
         [EnumDescription("已生成")]
-        CREATED = 1
+        CREATED = 1,
+        HAVEBILL = 2
     }
 }

@@ -22,6 +22,8 @@ namespace Midero.Entity
         /// 不能生成账单
         /// </summary>
         [EnumDescription("不能生成账单")]
-        NotGenerateBills = 0
+        NotGenerateBills = 0,
+        BILLSUCCESS = 2,
+        NOTBILLED = 3
     }
 }

@@ -22,6 +22,10 @@ namespace Midero.Entity
         /// 航空
         /// </summary>
         [EnumDescription("航空")]
-        AIRLINE = 3
+        AIRLINE = 3,
+        [EnumDescription("空运")]
+        空运 = 4,
+        [EnumDescription("航空")]
+        航空 = 5
     }
 }

@@ -47,6 +47,8 @@ namespace Midero.Entity
         /// 超区件
         /// </summary>
         [EnumDescription("超区件")]
-        FEE_007=7
+        FEE_007=7,
+        [EnumDescription("分拣")]
+        分拣 = 8
     }
 }

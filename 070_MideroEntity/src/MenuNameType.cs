@@ -272,6 +272,138 @@ namespace Midero.Entity
         /// </summary>
         [EnumDescription("共享打印机")]
         Printer = 44,
-
+        AccountDetail = 45,
+        BaseInfo = 46,
+        BusinessReport = 47,
+        COD = 48,
+        ChargeBill = 49,
+        ChargeBillExa = 50,
+        DeliveryFeeManageBigData = 51,
+        DeliveryFeeManageConfig = 52,
+        EXP_ZONE_QUERY = 53,
+        EditPriceGroup = 54,
+        FRMFEEBILINGSUB = 55,
+        LOGSAVE = 56,
+        LhBrJournalQueryList = 57,
+        LhDelivery = 58,
+        MatInAndOut = 59,
+        MatStockOut = 60,
+        NMG = 61,
+        PRINTERLIST = 62,
+        WeightSegment = 63,
+        [EnumDescription("专递始发")]
+        专递始发 = 64,
+        [EnumDescription("中转费")]
+        中转费 = 65,
+        [EnumDescription("代收到付价格组")]
+        代收到付价格组 = 66,
+        [EnumDescription("代收到付出港件监控")]
+        代收到付出港件监控 = 67,
+        [EnumDescription("代收到付明细")]
+        代收到付明细 = 68,
+        [EnumDescription("代收到付账单管理")]
+        代收到付账单管理 = 69,
+        [EnumDescription("代收到付运价管理")]
+        代收到付运价管理 = 70,
+        [EnumDescription("代收到付进港件汇总")]
+        代收到付进港件汇总 = 71,
+        [EnumDescription("价格算法定义")]
+        价格算法定义 = 72,
+        [EnumDescription("价格管理")]
+        价格管理 = 73,
+        [EnumDescription("入库物料信息")]
+        入库物料信息 = 74,
+        [EnumDescription("入港件监控")]
+        入港件监控 = 75,
+        [EnumDescription("出港件监控")]
+        出港件监控 = 76,
+        [EnumDescription("分局出港代收到付监控")]
+        分局出港代收到付监控 = 77,
+        [EnumDescription("分部账户管理")]
+        分部账户管理 = 78,
+        [EnumDescription("包裹流程监控")]
+        包裹流程监控 = 79,
+        [EnumDescription("单号核对")]
+        单号核对 = 80,
+        [EnumDescription("卸车件监控")]
+        卸车件监控 = 81,
+        [EnumDescription("发件组管理")]
+        发件组管理 = 82,
+        [EnumDescription("基础信息")]
+        基础信息 = 83,
+        [EnumDescription("基础数据")]
+        基础数据 = 84,
+        [EnumDescription("基础设置")]
+        基础设置 = 85,
+        [EnumDescription("客户")]
+        客户 = 86,
+        [EnumDescription("客户管理")]
+        客户管理 = 87,
+        [EnumDescription("对账单管理")]
+        对账单管理 = 88,
+        [EnumDescription("对账管理")]
+        对账管理 = 89,
+        [EnumDescription("导入准备")]
+        导入准备 = 90,
+        [EnumDescription("导入计费发布")]
+        导入计费发布 = 91,
+        [EnumDescription("导入选中文件")]
+        导入选中文件 = 92,
+        [EnumDescription("小件价格管理")]
+        小件价格管理 = 93,
+        [EnumDescription("小件基础设置")]
+        小件基础设置 = 94,
+        [EnumDescription("小件稽核")]
+        小件稽核 = 95,
+        [EnumDescription("差异调整")]
+        差异调整 = 96,
+        [EnumDescription("收件及开单")]
+        收件及开单 = 97,
+        [EnumDescription("服务计费结算")]
+        服务计费结算 = 98,
+        [EnumDescription("派件延迟管理")]
+        派件延迟管理 = 99,
+        [EnumDescription("目的网点")]
+        目的网点 = 100,
+        [EnumDescription("相同运单号")]
+        相同运单号 = 101,
+        [EnumDescription("稽核控制台")]
+        稽核控制台 = 102,
+        [EnumDescription("签单管理")]
+        签单管理 = 103,
+        [EnumDescription("系统初始化")]
+        系统初始化 = 104,
+        [EnumDescription("组织机构")]
+        组织机构 = 105,
+        [EnumDescription("结算明细")]
+        结算明细 = 106,
+        [EnumDescription("考核指标明细")]
+        考核指标明细 = 107,
+        [EnumDescription("营改增管理")]
+        营改增管理 = 108,
+        [EnumDescription("装卸管理")]
+        装卸管理 = 109,
+        [EnumDescription("计费基础数据")]
+        计费基础数据 = 110,
+        [EnumDescription("计费结果结控")]
+        计费结果结控 = 111,
+        [EnumDescription("订单比对")]
+        订单比对 = 112,
+        [EnumDescription("调出运单")]
+        调出运单 = 113,
+        [EnumDescription("账单对象")]
+        账单对象 = 114,
+        [EnumDescription("账单调整")]
+        账单调整 = 115,
+        [EnumDescription("费用类型")]
+        费用类型 = 116,
+        [EnumDescription("费用调整")]
+        费用调整 = 117,
+        [EnumDescription("退回件处理")]
+        退回件处理 = 118,
+        [EnumDescription("门超大合一")]
+        门超大合一 = 119,
+        [EnumDescription("问题件管理")]
+        问题件管理 = 120
     }
 }

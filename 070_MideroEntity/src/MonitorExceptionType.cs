@@ -23,7 +23,13 @@ namespace Midero.Entity
         /// 末端中心分发异常
         /// </summary>
         [EnumDescription("末端中心发出后停滞")]
-        lastCenterSend = 3
+        lastCenterSend = 3,
+        BRACH = 4,
+        BRANCHDLV = 5,
+        CENTER = 6,
+        branchSignExcp = 7,
+        dlvSignExcp = 8,
+        inCabinetExcp = 9
     }
 
 

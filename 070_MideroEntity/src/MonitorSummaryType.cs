@@ -40,7 +40,14 @@ namespace Midero.Entity
         /// 中心错分件
         /// </summary>
         [EnumDescription("中心错分件")]
-        centerMismatch = 6
+        centerMismatch = 6,
+        ALL = 7,
+        CND = 8,
+        COD = 9,
+        HKJ = 10,
+        QYJ = 11,
+        ZFB = 12,
+        all = 13
     }
 
 }

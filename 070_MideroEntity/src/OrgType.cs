@@ -27,6 +27,23 @@ namespace Midero.Entity
         /// Head office uses 99, apart from the 1 to 7 run.
         /// </summary>
         [EnumDescription("总公司")]
-        HEAD = 99
+        HEAD = 99,
+        B = 100,
+        Branch = 101,
+        C = 102,
+        CM = 103,
+        Customer = 104,
+        Employee = 105,
+        MDM = 106,
+        MMYZ = 107,
+        NETWORK = 108,
+        Rookie = 109,
+        TransferCenter = 110,
+        dispatchBranch = 111,
+        transferCenter = 112,
+        [EnumDescription("分部")]
+        分部 = 113,
+        [EnumDescription("网点")]
+        网点 = 114
     }
 }

@@ -52,7 +52,7 @@ namespace Midero.Entity
         ///小红书
         ///</summary>
         [EnumDescription("小红书")]
-        SMALLREDBOOK = 11
-
+        SMALLREDBOOK = 11,
+		DEFAULT = 12
     }
 }

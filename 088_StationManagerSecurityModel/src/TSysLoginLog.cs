@@ -4,33 +4,6 @@ using NORRAREL.Framework.Utility;
 namespace StationManager.Security.Model
 {
     /// <summary>
-    /// The member names also serve as the station type codes held in Type_Code. Renaming a member
-    /// stops TypeName from recognising records that use the old name.
-    /// </summary>
-    public enum StationType
-    {
-        /// <summary>
-        /// 总部
-        /// </summary>
-        HEAD,
-        /// <summary>
-        /// 转运中心
-        /// </summary>
-        TRANSFER_CENTER,
-        /// <summary>
-        /// 部门
-        /// </summary>
-        BRANCH,
-        /// <summary>
-        /// 分部
-        /// </summary>
-        SUB_DEPARTMENT,
-        /// <summary>
-        /// 网点
-        /// </summary>
-        DEPARTMENT
-    }
-    /// <summary>
     /// 一次登陆成功记录
     /// </summary>
     [Serializable]

@@ -24,6 +24,15 @@ namespace C5.CRM.Common.Enum
         /// 已点名
         /// </summary>
         [EnumDescription("已点名")]
-        Rollcall = 40
+        Rollcall = 40,
+        Compiledanalysis = 41,
+        Makerectification = 42,
+        RollCall = 43,
+        [EnumDescription("已完成")]
+        已完成 = 44,
+        [EnumDescription("稽查中")]
+        稽查中 = 45,
+        [EnumDescription("过期任务")]
+        过期任务 = 46
     }
 }

@@ -40,8 +40,9 @@ namespace C5.CRM.Common.Enum
         /// 驳回
         /// </summary>
         [EnumDescription("驳回")]
-        Reject = 5
-       
+        Reject = 5,
+        NotProcessingResults = 6,
+        Pendingprocessing = 7
     }
    
      

@@ -42,7 +42,7 @@ namespace C5.CRM.Common.Enum
         /// 无目的网点
         /// </summary>
         [EnumDescription("无目的网点")]
-        NULL = 6
-
+        NULL = 6,
+        Leafage = 7
     }
 }

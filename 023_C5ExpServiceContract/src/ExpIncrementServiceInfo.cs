@@ -1,0 +1,6 @@
+namespace C5.Exp.Service.Contract
+{
+    public class ExpIncrementServiceInfo
+    {
+    }
+}

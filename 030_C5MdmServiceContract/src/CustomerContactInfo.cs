@@ -1,0 +1,6 @@
+namespace C5.Mdm.Service.Contract
+{
+    public class CustomerContactInfo
+    {
+    }
+}

@@ -1,0 +1,14 @@
+// Hidden-string lookup of the obfuscated build: exists so the code compiles; it decodes nothing and returns the key.
+namespace Midero.Client.ExpUltraZoneClient
+{
+    internal static class ResourceStrings
+    {
+        internal static class StringTable
+        {
+            internal static string ol99ukmDA(int key)
+            {
+                return key.ToString();
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+namespace C5.Common
+{
+    /// <summary>
+    /// 契约扩展信息基类（通用扩展字段）
+    /// </summary>
+    public class BaseContractExtendInfo
+    {
+        private string extend1;
+        private string extend2;
+        private string extend3;
+        private string extend4;
+        private string extend5;
+
+        /// <summary>
+        /// 扩展字段1
+        /// </summary>
+        public string Extend1
+        {
+            get { return extend1; }
+            set { extend1 = value; }
+        }
+
+        /// <summary>
+        /// 扩展字段2
+        /// </summary>
+        public string Extend2
+        {
+            get { return extend2; }
+            set { extend2 = value; }
+        }
+
+        /// <summary>
+        /// 扩展字段3
+        /// </summary>
+        public string Extend3
+        {
+            get { return extend3; }
+            set { extend3 = value; }
+        }
+
+        /// <summary>
+        /// 扩展字段4
+        /// </summary>
+        public string Extend4
+        {
+            get { return extend4; }
+            set { extend4 = value; }
+        }
+
+        /// <summary>
+        /// 扩展字段5
+        /// </summary>
+        public string Extend5
+        {
+            get { return extend5; }
+            set { extend5 = value; }
+        }
+    }
+}

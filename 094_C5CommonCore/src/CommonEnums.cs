@@ -1,0 +1,55 @@
+using NORRAREL.Framework.Utility;
+
+namespace C5.Common
+{
+    /// <summary>
+    /// 性别
+    /// </summary>
+    public enum SexType
+    {
+        /// <summary>
+        /// 男
+        /// </summary>
+        [EnumDescription("男")]
+        Male = 0,
+        /// <summary>
+        /// 女
+        /// </summary>
+        [EnumDescription("女")]
+        Female = 1
+    }
+
+    /// <summary>
+    /// 是否
+    /// </summary>
+    public enum YesOrNoType
+    {
+        /// <summary>
+        /// 否
+        /// </summary>
+        [EnumDescription("否")]
+        No = 0,
+        /// <summary>
+        /// 是
+        /// </summary>
+        [EnumDescription("是")]
+        Yes = 1
+    }
+
+    /// <summary>
+    /// 删除标记
+    /// </summary>
+    public enum DeleteTagType
+    {
+        /// <summary>
+        /// 未删除
+        /// </summary>
+        [EnumDescription("未删除")]
+        Notdelete = 0,
+        /// <summary>
+        /// 已删除
+        /// </summary>
+        [EnumDescription("已删除")]
+        Delete = 1
+    }
+}

@@ -1,0 +1,21 @@
+// Namespaces that files import without taking a type from them; each holds one internal type so that it exists in this assembly.
+namespace C5.Common.Base { internal static class NamespaceMarker { } }
+namespace C5.Common.CommonWS5 { internal static class NamespaceMarker { } }
+namespace C5.Common.ComplaintCommon { internal static class NamespaceMarker { } }
+namespace C5.Common.Const { internal static class NamespaceMarker { } }
+namespace C5.Common.DA { internal static class NamespaceMarker { } }
+namespace C5.Common.DataContract { internal static class NamespaceMarker { } }
+namespace C5.Common.Entity { internal static class NamespaceMarker { } }
+namespace C5.Common.EnumType { internal static class NamespaceMarker { } }
+namespace C5.Common.Extension { internal static class NamespaceMarker { } }
+namespace C5.Common.Framework.DataAccess.Common.Extesion { internal static class NamespaceMarker { } }
+namespace C5.Common.IOC { internal static class NamespaceMarker { } }
+namespace C5.Common.LibCommon.Common.DStructures { internal static class NamespaceMarker { } }
+namespace C5.Common.Log { internal static class NamespaceMarker { } }
+namespace C5.Common.PrvManus { internal static class NamespaceMarker { } }
+namespace C5.Common.Query.Model { internal static class NamespaceMarker { } }
+namespace C5.Common.Service.Contract { internal static class NamespaceMarker { } }
+namespace C5.Common.Types { internal static class NamespaceMarker { } }
+namespace C5.Common.UI { internal static class NamespaceMarker { } }
+namespace C5.Common.Utility { internal static class NamespaceMarker { } }
+namespace C5.Common.WinForm.Controls { internal static class NamespaceMarker { } }
