@@ -21,6 +21,47 @@ namespace NORRAREL.Framework.Core
         /// <summary>
         /// Default is 6.
         /// </summary>
-        Default
+        Default,
+        // 调用方使用的其他策略名（追加在末尾，已有成员的值不变）
+        BASE_POLICY,
+        BusinessPolicy,
+        BussionNonePolicy,
+        BussionPolicy,
+        CORE,
+        CallEx,
+        Client,
+        DataAccessPolicy,
+        DefaultPolicy,
+        DllPolicy,
+        Exception,
+        ExceptionShieldAndThrow,
+        Global,
+        GlobalPolicy,
+        LOG,
+        Log,
+        LogOnly,
+        LogOnlyPolicy,
+        LogPolicy,
+        MdmClient,
+        None,
+        NotifyAndLog,
+        OnlyMessage,
+        Policy,
+        SHOW,
+        SOAP,
+        SaveExceptionPolicy,
+        Service,
+        ServicePolicy,
+        Throw,
+        UI,
+        UILayerPolicy,
+        UIPolicy,
+        UIShow,
+        UI_Layer,
+        UI_POLICY,
+        UserInterfacePolicy,
+        WebServiceClientWCF,
+        WinForm,
+        _Default
     }
 }

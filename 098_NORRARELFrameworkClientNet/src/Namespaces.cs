@@ -1,0 +1,19 @@
+// 调用方引用但不使用其中类型的命名空间，保留为空
+namespace NORRAREL.Framework.Client.Net.ClientPushMessage { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Common { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Communicate { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Contracts { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.CoreManager { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Extensions { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Http { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.LoadingReport { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.LogServiceUtil { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Mqtt { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Request { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Security { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.UpdateHotfix { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Wcf.Components.HttpClient { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.Wcf.RequestResponse { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.WebComponent { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.WebServer { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.Net.WebServiceEx { internal static class NamespaceDoc { } }
