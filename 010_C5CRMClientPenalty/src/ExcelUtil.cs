@@ -158,7 +158,7 @@ namespace C5.CRM.Client.Penalty
             {
                 #region 读取首行，第一个适用的Sheet
 
-                HSSFSheet sheet = book.GetSheetAt(0);
+                HSSFSheet sheet = (HSSFSheet)book.GetSheetAt(0);
 
                 var rowEnumerator = sheet.GetEnumerator();
 
@@ -191,7 +191,7 @@ namespace C5.CRM.Client.Penalty
                 //建立Excel列与类属性的对应关系
                 for (int cellIndex = 0; cellIndex < headRow.LastCellNum; cellIndex++)
                 {
-                    HSSFCell cell = headRow.GetCell(cellIndex);
+                    HSSFCell cell = (HSSFCell)headRow.GetCell(cellIndex);
                     // A header cell matches a mapper by its column name, ignoring case, but only
                     // if T has the property; SingleOrDefault throws when two mappers share a
                     // column name. A missing header cell throws on ToString.
@@ -390,7 +390,7 @@ namespace C5.CRM.Client.Penalty
             // STEP 2 : 遍历第一个sheet的所有行
             if (book != null)
             {
-                HSSFSheet sheet = book.GetSheetAt(0);
+                HSSFSheet sheet = (HSSFSheet)book.GetSheetAt(0);
                 List<HSSFRow> rows = new List<HSSFRow>();
 
                 IEnumerator rowEnumerator = sheet.GetEnumerator();
@@ -402,7 +402,7 @@ namespace C5.CRM.Client.Penalty
                 Dictionary<int, ExcelMapper> mappers = new Dictionary<int, ExcelMapper>();
                 for (int cellIndex = 0; cellIndex < headRow.LastCellNum; cellIndex++)
                 {
-                    HSSFCell cell = headRow.GetCell(cellIndex);
+                    HSSFCell cell = (HSSFCell)headRow.GetCell(cellIndex);
                     ExcelMapper mapper = headMappers.SingleOrDefault(o => o.ExcelColumnName.Equals(cell.ToString(), StringComparison.OrdinalIgnoreCase) && dt.Columns.Contains(o.DataColumnName));
                     if (mapper != null)
                     {
@@ -427,7 +427,7 @@ namespace C5.CRM.Client.Penalty
                             continue;
                         }
 
-                        HSSFCell cell = headRow.GetCell(cellIndex);
+                        HSSFCell cell = (HSSFCell)headRow.GetCell(cellIndex);
 
                         int dataColumnIndex = mappers[cellIndex].DataColumnIndex;
 

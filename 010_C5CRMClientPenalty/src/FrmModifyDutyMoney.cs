@@ -44,36 +44,36 @@ namespace C5.CRM.Client.Penalty
             try
             {
                 HSSFWorkbook hssfworkbook = new HSSFWorkbook();   //创建工作簿
-                HSSFSheet sheet = hssfworkbook.CreateSheet("升级投诉金额批量调整");  //创建工作表    
+                HSSFSheet sheet = (HSSFSheet)hssfworkbook.CreateSheet("升级投诉金额批量调整");  //创建工作表    
                 //创建行
-                HSSFRow headerRow = sheet.CreateRow(0);
+                HSSFRow headerRow = (HSSFRow)sheet.CreateRow(0);
 
                 // The helper places header cells starting from this column index, so the index is
                 // reset before each template is built. The header order set here is the column
                 // order expected on import.
                 ExcelImportExportBiz.indexColumn = 0;
 
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "运单号", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "责任网点代码", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "责任金额", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "修改金额", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "登记编号", HSSFColor.RED.index, HSSFColor.WHITE.index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "运单号", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "责任网点代码", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "责任金额", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "修改金额", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "登记编号", HSSFColor.Red.Index, HSSFColor.White.Index);
 
                 //创建一个提示Sheet页                
-                HSSFSheet sheetExplain = hssfworkbook.CreateSheet("重要提示");
+                HSSFSheet sheetExplain = (HSSFSheet)hssfworkbook.CreateSheet("重要提示");
                 //创建行，行的索引从0开始
-                HSSFRow rowExplain = sheetExplain.CreateRow(0);
+                HSSFRow rowExplain = (HSSFRow)sheetExplain.CreateRow(0);
                 //创建样式                
-                HSSFCellStyle styleExplain = hssfworkbook.CreateCellStyle();
-                styleExplain.FillForegroundColor = HSSFColor.YELLOW.index;      //设置单元格的背景颜色
-                styleExplain.FillPattern = NPOI.HSSF.UserModel.HSSFCellStyle.SOLID_FOREGROUND;
+                HSSFCellStyle styleExplain = (HSSFCellStyle)hssfworkbook.CreateCellStyle();
+                styleExplain.FillForegroundColor = HSSFColor.Yellow.Index;      //设置单元格的背景颜色
+                styleExplain.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
 
-                HSSFFont font = hssfworkbook.CreateFont();  //设置字体
-                font.Color = HSSFColor.BLACK.index;         //设置字体颜色
+                HSSFFont font = (HSSFFont)hssfworkbook.CreateFont();  //设置字体
+                font.Color = HSSFColor.Black.Index;         //设置字体颜色
                 font.FontHeightInPoints = 11;               //设置字体大小
                 styleExplain.SetFont(font);
 
-                HSSFCell cell = rowExplain.CreateCell(0);   //创建列，列的索引从0开始
+                HSSFCell cell = (HSSFCell)rowExplain.CreateCell(0);   //创建列，列的索引从0开始
                 // The width is in 1/256ths of a character, so 10240 * 3 is about 120 characters,
                 // wide enough for the tip lines.
                 sheetExplain.SetColumnWidth(0, 10240 * 3);

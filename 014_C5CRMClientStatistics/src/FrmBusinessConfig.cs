@@ -362,26 +362,26 @@ namespace C5.CRM.Client.Statistics
             try
             {
                 HSSFWorkbook xls = new HSSFWorkbook();
-                HSSFSheet sheet = xls.CreateSheet("商务通配置");
+                HSSFSheet sheet = (HSSFSheet)xls.CreateSheet("商务通配置");
 
-                HSSFRow row = sheet.CreateRow(0);
+                HSSFRow row = (HSSFRow)sheet.CreateRow(0);
                 // The column counter is static. Without this reset, a second download would place
                 // its headers after the first download's columns.
                 ExcelImportExportBiz.indexColumn = 0;
                 // The header texts match the display names in Mappers. Red marks both columns as
                 // required, as the note sheet explains.
-                ExcelImportExportBiz.CreateCell(xls, "网点编号", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(xls, "商务通名称", HSSFColor.RED.index, HSSFColor.WHITE.index);
+                ExcelImportExportBiz.CreateCell(xls, "网点编号", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(xls, "商务通名称", HSSFColor.Red.Index, HSSFColor.White.Index);
 
-                HSSFSheet sheet1 = xls.CreateSheet("重要提示");
-                HSSFRow row1 = sheet1.CreateRow(0);
+                HSSFSheet sheet1 = (HSSFSheet)xls.CreateSheet("重要提示");
+                HSSFRow row1 = (HSSFRow)sheet1.CreateRow(0);
 
-                HSSFCellStyle fonts = xls.CreateCellStyle();
-                HSSFFont Font = xls.CreateFont();
-                Font.Color = HSSFColor.BLACK.index;
+                HSSFCellStyle fonts = (HSSFCellStyle)xls.CreateCellStyle();
+                HSSFFont Font = (HSSFFont)xls.CreateFont();
+                Font.Color = HSSFColor.Black.Index;
                 Font.FontHeightInPoints = 11;
                 fonts.SetFont(Font);
-                HSSFCell cell = row1.CreateCell(0);
+                HSSFCell cell = (HSSFCell)row1.CreateCell(0);
                 // Width is in 1/256 of a character: 30720 / 256 = 120 characters.
                 sheet1.SetColumnWidth(0, 30720);
                 cell.CellStyle = fonts;

@@ -257,22 +257,22 @@ namespace C5.CRM.Client.Statistics
         private void CreateCell(HSSFWorkbook workbook, string columnName, short backColorIndex, short fontColorIndex, int width)
         {
             //1.创建HSSFCellStyle样式对象，控制单元格的样式
-            HSSFCellStyle style = workbook.CreateCellStyle();
+            HSSFCellStyle style = (HSSFCellStyle)workbook.CreateCellStyle();
             //背景颜色设置
             style.FillForegroundColor = backColorIndex;
             //模式
-            style.FillPattern = HSSFCellStyle.SOLID_FOREGROUND;
+            style.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
 
             //2.HSSFFont，字体样式设置
-            HSSFFont font = workbook.CreateFont();
+            HSSFFont font = (HSSFFont)workbook.CreateFont();
             font.Color = fontColorIndex;
             font.FontHeightInPoints = 11;
             style.SetFont(font);
 
             //2、创建Cell对象
-            HSSFSheet sheet = workbook.GetSheetAt(0);
-            HSSFRow row1 = sheet.GetRow(1);//获取第1行
-            HSSFCell cell = row1.CreateCell(indexColumn);//获取行的单元格
+            HSSFSheet sheet = (HSSFSheet)workbook.GetSheetAt(0);
+            HSSFRow row1 = (HSSFRow)sheet.GetRow(1);//获取第1行
+            HSSFCell cell = (HSSFCell)row1.CreateCell(indexColumn);//获取行的单元格
             // NPOI measures column width in 1/256 of a character, so the default width of 12 gives
             // 3072 units.
             sheet.SetColumnWidth(indexColumn, width * 256);//设置宽度
@@ -297,14 +297,14 @@ namespace C5.CRM.Client.Statistics
                 #region  模版下载
                 //1、创建Workbook
                 HSSFWorkbook workbook = new HSSFWorkbook();
-                HSSFSheet sheet0Cast = workbook.CreateSheet("商务通日访问量");
+                HSSFSheet sheet0Cast = (HSSFSheet)workbook.CreateSheet("商务通日访问量");
                 // The title in row 0 is merged across columns 0 to 10, which are the eleven header
                 // columns created below.
-                global::NPOI.HSSF.Util.Region region = new global::NPOI.HSSF.Util.Region(0, 0, 0, 10);
+                NPOI.SS.Util.CellRangeAddress region = new NPOI.SS.Util.CellRangeAddress(0, 0, 0, 10);
                 sheet0Cast.AddMergedRegion(region);
 
-                HSSFRow row = sheet0Cast.CreateRow(0);
-                HSSFCell cell = row.CreateCell(0);
+                HSSFRow row = (HSSFRow)sheet0Cast.CreateRow(0);
+                HSSFCell cell = (HSSFCell)row.CreateCell(0);
                 cell.SetCellValue("商务通日访问量(自定义--分日)");
 
                 //2 Row, Cell, Cells,  
@@ -318,30 +318,30 @@ namespace C5.CRM.Client.Statistics
                 // The order of these headers follows the Mappers list. Import is given the same
                 // captions and a header row index of 1, so renaming or reordering a header here
                 // without changing Mappers can break the import.
-                CreateCell(workbook, "客服名称", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "客人总数", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "主动邀请", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "接受对话", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "拒绝对话", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "请求对话", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "一般对话", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "较好对话", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "极佳对话", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "合计", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "日期", HSSFColor.RED.index, HSSFColor.WHITE.index);
+                CreateCell(workbook, "客服名称", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "客人总数", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "主动邀请", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "接受对话", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "拒绝对话", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "请求对话", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "一般对话", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "较好对话", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "极佳对话", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "合计", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "日期", HSSFColor.Red.Index, HSSFColor.White.Index);
 
 
                 #region 重要提示
-                HSSFSheet sheet1Cast = workbook.CreateSheet("重要提示");
-                HSSFRow row1Cast = sheet1Cast.CreateRow(0);
-                HSSFCellStyle hssfcellstyle = workbook.CreateCellStyle();
+                HSSFSheet sheet1Cast = (HSSFSheet)workbook.CreateSheet("重要提示");
+                HSSFRow row1Cast = (HSSFRow)sheet1Cast.CreateRow(0);
+                HSSFCellStyle hssfcellstyle = (HSSFCellStyle)workbook.CreateCellStyle();
                 //黑色颜色设置，默认颜色
-                HSSFFont font = workbook.CreateFont();
-                font.Color = HSSFColor.BLACK.index;
+                HSSFFont font = (HSSFFont)workbook.CreateFont();
+                font.Color = HSSFColor.Black.Index;
                 font.FontHeightInPoints = 11;
                 hssfcellstyle.SetFont(font);
 
-                HSSFCell cell1 = row1Cast.CreateCell(0);
+                HSSFCell cell1 = (HSSFCell)row1Cast.CreateCell(0);
                 // 30 * 1024 equals 120 * 256, which makes the notes column about 120 characters
                 // wide.
                 sheet1Cast.SetColumnWidth(0, 30 * 1024);//设置宽度

@@ -510,10 +510,10 @@ namespace C5.CRM.Client.Statistics
 
         private void CreateCell(HSSFWorkbook workbook, string columnName, short backColorIndex, short fontColorIndex, int width)
         {
-            HSSFCellStyle style = workbook.CreateCellStyle();
+            HSSFCellStyle style = (HSSFCellStyle)workbook.CreateCellStyle();
             style.FillForegroundColor = backColorIndex;
-            style.FillPattern = HSSFCellStyle.SOLID_FOREGROUND;
-            HSSFFont font = workbook.CreateFont();
+            style.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
+            HSSFFont font = (HSSFFont)workbook.CreateFont();
             font.Color = fontColorIndex;
             font.FontHeightInPoints = 11;
             style.SetFont(font);
@@ -521,7 +521,7 @@ namespace C5.CRM.Client.Statistics
             // Row 1 must already exist, which means the caller has to create it before adding
             // headers.
             HSSFRow row = (HSSFRow)sheet.GetRow(1);
-            HSSFCell cell = row.CreateCell(indexColumn);
+            HSSFCell cell = (HSSFCell)row.CreateCell(indexColumn);
             // The width is given in 1/256ths of a character, so the default of 12 means 12
             // characters.
             sheet.SetColumnWidth(indexColumn, width * 256);
@@ -543,35 +543,35 @@ namespace C5.CRM.Client.Statistics
                 HSSFWorkbook workbook = new HSSFWorkbook();
                 HSSFSheet sheet = (HSSFSheet)workbook.CreateSheet("商务通平均通话");
                 // The title merge covers columns 0 to 8, which are the nine template columns.
-                Region region = new Region(0, 0, 0, 8);
+                NPOI.SS.Util.CellRangeAddress region = new NPOI.SS.Util.CellRangeAddress(0, 0, 0, 8);
                 sheet.AddMergedRegion(region);
                 HSSFRow rowTemp = (HSSFRow)sheet.CreateRow(0);
-                HSSFCell cell1 = rowTemp.CreateCell(0);
+                HSSFCell cell1 = (HSSFCell)rowTemp.CreateCell(0);
                 cell1.SetCellValue("商务通平均通话(自定义--分日)");
                 HSSFRow firstRow = (HSSFRow)sheet.CreateRow(1);
                 // indexColumn must be reset before each template build, because CreateCell places
                 // each header at the next column and then advances the counter.
                 indexColumn = 0;
-                CreateCell(workbook, "客服名称", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "对话数", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "总对话时长", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "平均对话时间", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "平均讯息数", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "在线时长", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "繁忙时长", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "离开时长", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "日期", HSSFColor.RED.index, HSSFColor.WHITE.index);
+                CreateCell(workbook, "客服名称", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "对话数", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "总对话时长", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "平均对话时间", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "平均讯息数", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "在线时长", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "繁忙时长", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "离开时长", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "日期", HSSFColor.Red.Index, HSSFColor.White.Index);
 
                 //sheet提示
-                HSSFSheet sheetTips = workbook.CreateSheet("重要提示");
+                HSSFSheet sheetTips = (HSSFSheet)workbook.CreateSheet("重要提示");
                 HSSFRow rowTips = (HSSFRow)sheetTips.CreateRow(0);
-                HSSFCellStyle styleT = workbook.CreateCellStyle();
+                HSSFCellStyle styleT = (HSSFCellStyle)workbook.CreateCellStyle();
 
-                HSSFFont fontT = workbook.CreateFont();
-                fontT.Color = HSSFColor.BLACK.index;
+                HSSFFont fontT = (HSSFFont)workbook.CreateFont();
+                fontT.Color = HSSFColor.Black.Index;
                 fontT.FontHeightInPoints = 11;
                 styleT.SetFont(fontT);
-                HSSFCell cellTips = rowTips.CreateCell(0);
+                HSSFCell cellTips = (HSSFCell)rowTips.CreateCell(0);
                 sheetTips.SetColumnWidth(0, 256 * 120);
                 cellTips.CellStyle = styleT;
                 // The tips match the import rules: only .xls files can be read, and the data sheet

@@ -223,22 +223,22 @@ namespace C5.CRM.Client.Statistics
         private void CreateCell(HSSFWorkbook workbook, string columnName, short backColorIndex, short fontColorIndex, int width)
         {
             // Each header cell gets its own style and font.
-            HSSFCellStyle cellStyle = workbook.CreateCellStyle();
+            HSSFCellStyle cellStyle = (HSSFCellStyle)workbook.CreateCellStyle();
             //设置单元格的背景颜色
             cellStyle.FillForegroundColor = backColorIndex;
-            cellStyle.FillPattern = HSSFCellStyle.SOLID_FOREGROUND;
+            cellStyle.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
 
             //设置字体
-            HSSFFont font = workbook.CreateFont();
+            HSSFFont font = (HSSFFont)workbook.CreateFont();
             font.Color = fontColorIndex;
             font.FontHeightInPoints = 11;
             cellStyle.SetFont(font);
 
-            HSSFSheet sheet = workbook.GetSheetAt(0);
+            HSSFSheet sheet = (HSSFSheet)workbook.GetSheetAt(0);
             // Headers always go on the second row. That row must already exist, because it is
             // fetched here, not created.
-            HSSFRow row = sheet.GetRow(1);
-            HSSFCell cell = row.CreateCell(indexColumn);
+            HSSFRow row = (HSSFRow)sheet.GetRow(1);
+            HSSFCell cell = (HSSFCell)row.CreateCell(indexColumn);
 
             // NPOI column widths are in 1/256 of a character, so the default width of 12 gives
             // 3072.
@@ -256,49 +256,49 @@ namespace C5.CRM.Client.Statistics
             {
                 #region 新增导入模板
                 HSSFWorkbook workbook = new HSSFWorkbook();
-                HSSFSheet hssfsheet = workbook.CreateSheet("天润总呼入量");
+                HSSFSheet hssfsheet = (HSSFSheet)workbook.CreateSheet("天润总呼入量");
 
                 // Merge row 0 across columns 0–12, so the title spans the 13 header columns
                 // written below.
-                NPOI.HSSF.Util.Region rg = new NPOI.HSSF.Util.Region(0, 0, 0, 12);
+                NPOI.SS.Util.CellRangeAddress rg = new NPOI.SS.Util.CellRangeAddress(0, 0, 0, 12);
                 hssfsheet.AddMergedRegion(rg);
 
-                HSSFRow row1 = hssfsheet.CreateRow(0);
-                HSSFCell cell1 = row1.CreateCell(0);
+                HSSFRow row1 = (HSSFRow)hssfsheet.CreateRow(0);
+                HSSFCell cell1 = (HSSFCell)row1.CreateCell(0);
                 cell1.SetCellValue("呼入话务报表(日报表--分日)");
                 // Row 1 is created here so CreateCell can fetch it.
                 hssfsheet.CreateRow(1);
                 //单元格
 
                 indexColumn = 0;
-                CreateCell(workbook, "队列号", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "时间", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "总呼入量", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "接听量", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "放弃量", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "接通率", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "通话10-30秒话务量", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "通话30-60秒话务量", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "通话60-180秒话务量", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "通话180秒以上话务量", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "平均通话时长", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "平均事后时长", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                CreateCell(workbook, "平均处理时长", HSSFColor.RED.index, HSSFColor.WHITE.index);
+                CreateCell(workbook, "队列号", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "时间", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "总呼入量", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "接听量", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "放弃量", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "接通率", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "通话10-30秒话务量", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "通话30-60秒话务量", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "通话60-180秒话务量", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "通话180秒以上话务量", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "平均通话时长", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "平均事后时长", HSSFColor.Red.Index, HSSFColor.White.Index);
+                CreateCell(workbook, "平均处理时长", HSSFColor.Red.Index, HSSFColor.White.Index);
 
                 // The tips go on a second sheet. The template text itself warns users not to
                 // reorder the sheets.
-                HSSFSheet sheettip = workbook.CreateSheet("重要提示");
+                HSSFSheet sheettip = (HSSFSheet)workbook.CreateSheet("重要提示");
 
-                HSSFRow rowtip = sheettip.CreateRow(0);
+                HSSFRow rowtip = (HSSFRow)sheettip.CreateRow(0);
 
-                HSSFCellStyle cellStyle2 = workbook.CreateCellStyle();
+                HSSFCellStyle cellStyle2 = (HSSFCellStyle)workbook.CreateCellStyle();
                 //设置字体
-                HSSFFont font2 = workbook.CreateFont();
-                font2.Color = HSSFColor.BLACK.index;
+                HSSFFont font2 = (HSSFFont)workbook.CreateFont();
+                font2.Color = HSSFColor.Black.Index;
                 font2.FontHeightInPoints = 11;
                 cellStyle2.SetFont(font2);
 
-                HSSFCell celltip = rowtip.CreateCell(0);
+                HSSFCell celltip = (HSSFCell)rowtip.CreateCell(0);
                 // 30 * 1024 = 30720 units, about 120 characters wide, to fit the tip lines.
                 sheettip.SetColumnWidth(0, 30 * 1024);
                 celltip.CellStyle = cellStyle2;

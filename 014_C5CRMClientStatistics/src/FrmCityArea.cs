@@ -385,26 +385,26 @@ namespace C5.CRM.Client.Statistics
                 //创建一个Excel文件
                 HSSFWorkbook hssfworkbook = new HSSFWorkbook();
                 //创建Excel sheet
-                HSSFSheet hssfsheet = hssfworkbook.CreateSheet("建城区网点维护");
+                HSSFSheet hssfsheet = (HSSFSheet)hssfworkbook.CreateSheet("建城区网点维护");
 
                 // Header row 0 must exist before the CreateCell calls.
                 hssfsheet.CreateRow(0);
 
                 //创建列
                 ExcelImportExportBiz.indexColumn = 0;
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "网点编号", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "省名称", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "市名称", HSSFColor.RED.index, HSSFColor.WHITE.index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "网点编号", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "省名称", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "市名称", HSSFColor.Red.Index, HSSFColor.White.Index);
 
                 //添加重要提示
-                HSSFSheet toolSheet = hssfworkbook.CreateSheet("重要提示");
-                HSSFRow toolRow = toolSheet.CreateRow(0);
-                HSSFCellStyle toolStyle = hssfworkbook.CreateCellStyle();
-                HSSFFont toolFont = hssfworkbook.CreateFont();
-                toolFont.Color = HSSFColor.BLACK.index;
+                HSSFSheet toolSheet = (HSSFSheet)hssfworkbook.CreateSheet("重要提示");
+                HSSFRow toolRow = (HSSFRow)toolSheet.CreateRow(0);
+                HSSFCellStyle toolStyle = (HSSFCellStyle)hssfworkbook.CreateCellStyle();
+                HSSFFont toolFont = (HSSFFont)hssfworkbook.CreateFont();
+                toolFont.Color = HSSFColor.Black.Index;
                 toolFont.FontHeightInPoints = 11;
                 toolStyle.SetFont(toolFont);
-                HSSFCell toolCell = toolRow.CreateCell(0);
+                HSSFCell toolCell = (HSSFCell)toolRow.CreateCell(0);
                 // NPOI widths are in 1/256 of a character, so 1024 * 30 = 30720 gives about 120
                 // characters.
                 toolSheet.SetColumnWidth(0, 1024 * 30);

@@ -571,26 +571,26 @@ namespace C5.CRM.Client.Statistics
             {
                 HSSFWorkbook workBook = new HSSFWorkbook();
                 //第一页创建一个Excel的工作表单
-                HSSFSheet sheet = workBook.CreateSheet("投诉指标");
+                HSSFSheet sheet = (HSSFSheet)workBook.CreateSheet("投诉指标");
 
                 sheet.CreateRow(0);
                 // indexColumn is shared static state and is reset before the header cells are
                 // written.
                 ExcelImportExportBiz.indexColumn = 0;
                 // Red marks a required column, as note 1 on the second sheet says.
-                ExcelImportExportBiz.CreateCell(workBook, "网点编号", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(workBook, "指标值", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(workBook, "指标有效开始日期", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(workBook, "指标有效结束日期", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(workBook, "指标类型", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(workBook, "投诉类型", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(workBook, "投诉业务大类", HSSFColor.RED.index, HSSFColor.WHITE.index);
+                ExcelImportExportBiz.CreateCell(workBook, "网点编号", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(workBook, "指标值", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(workBook, "指标有效开始日期", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(workBook, "指标有效结束日期", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(workBook, "指标类型", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(workBook, "投诉类型", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(workBook, "投诉业务大类", HSSFColor.Red.Index, HSSFColor.White.Index);
 
-                HSSFSheet sheet2 = workBook.CreateSheet("重要提示");
+                HSSFSheet sheet2 = (HSSFSheet)workBook.CreateSheet("重要提示");
                 HSSFRow row2 = (HSSFRow)sheet2.CreateRow(0);
                 HSSFCellStyle style2 = (HSSFCellStyle)workBook.CreateCellStyle();//设置单元格的样式
                 HSSFFont font = (HSSFFont)workBook.CreateFont();
-                font.Color = HSSFColor.BLACK.index;
+                font.Color = HSSFColor.Black.Index;
                 font.FontHeightInPoints = 11;//设置字体大小
                 style2.SetFont(font);
                 HSSFCell cell2 = (HSSFCell)row2.CreateCell((short)0);

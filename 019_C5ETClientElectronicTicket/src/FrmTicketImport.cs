@@ -74,29 +74,29 @@ namespace C5.ET.Client.ElectronicTicket
                 HSSFWorkbook hssfworkbook = new HSSFWorkbook();
                 // The template's first sheet holds the three headers, and Save later reads grid
                 // cells by these exact header texts.
-                HSSFSheet sheet = hssfworkbook.CreateSheet("抵用券数据");
+                HSSFSheet sheet = (HSSFSheet)hssfworkbook.CreateSheet("抵用券数据");
                 sheet.CreateRow(0);
                 // CreateCell places headers by this shared static column index, so it must be
                 // reset to 0 before the first header.
                 ExcelImportExportBiz.indexColumn = 0;
                 ExcelImportExportBiz.CreateCell(hssfworkbook, "运单号");
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "寄件人", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(hssfworkbook, "联系电话", HSSFColor.RED.index, HSSFColor.WHITE.index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "寄件人", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(hssfworkbook, "联系电话", HSSFColor.Red.Index, HSSFColor.White.Index);
 
                 //新建一个工作簿
-                HSSFSheet sheet2 = hssfworkbook.CreateSheet("重要提示");
-                HSSFRow row = sheet2.CreateRow(0);
+                HSSFSheet sheet2 = (HSSFSheet)hssfworkbook.CreateSheet("重要提示");
+                HSSFRow row = (HSSFRow)sheet2.CreateRow(0);
                 //创建黄色区域
-                HSSFCellStyle styleYellow = hssfworkbook.CreateCellStyle();
-                styleYellow.FillForegroundColor = HSSFColor.YELLOW.index;
-                styleYellow.FillPattern = HSSFCellStyle.SOLID_FOREGROUND;
+                HSSFCellStyle styleYellow = (HSSFCellStyle)hssfworkbook.CreateCellStyle();
+                styleYellow.FillForegroundColor = HSSFColor.Yellow.Index;
+                styleYellow.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
                 //设置文字格式
-                HSSFFont fontYellow = hssfworkbook.CreateFont();
-                fontYellow.Color = HSSFColor.BLACK.index;
+                HSSFFont fontYellow = (HSSFFont)hssfworkbook.CreateFont();
+                fontYellow.Color = HSSFColor.Black.Index;
                 fontYellow.FontHeightInPoints = (short)11;
                 styleYellow.SetFont(fontYellow);
 
-                HSSFCell cell = row.CreateCell(0);
+                HSSFCell cell = (HSSFCell)row.CreateCell(0);
                 // Column width is in 1/256 of a character, so 30 * 1024 is about 120 characters
                 // wide, enough for the notice text.
                 sheet2.SetColumnWidth(0, 30 * 1024);

@@ -80,30 +80,30 @@ namespace C5.Exp.Client.BillInput
             try
             {
                 HSSFWorkbook wb = new HSSFWorkbook();
-                HSSFSheet sheet0 = wb.CreateSheet("口岸单证录入");
+                HSSFSheet sheet0 = (HSSFSheet)wb.CreateSheet("口岸单证录入");
                 sheet0.CreateRow(0);
                 // The column index is reset so the header cells start at column 0 on each export.
                 ExcelImportExportBiz.indexColumn = 0;
-                ExcelImportExportBiz.CreateCell(wb, "面单号码", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(wb, "代征金额", HSSFColor.RED.index, HSSFColor.WHITE.index);
+                ExcelImportExportBiz.CreateCell(wb, "面单号码", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(wb, "代征金额", HSSFColor.Red.Index, HSSFColor.White.Index);
 
                 //输入规则
-                HSSFSheet sheet = wb.CreateSheet("注意事项");
+                HSSFSheet sheet = (HSSFSheet)wb.CreateSheet("注意事项");
                 //创建输第一排
-                HSSFRow rowHead = sheet.CreateRow(0);
+                HSSFRow rowHead = (HSSFRow)sheet.CreateRow(0);
                 //第一行单元格对象
-                HSSFCellStyle style = wb.CreateCellStyle();
-                style.FillForegroundColor = HSSFColor.YELLOW.index;
-                style.FillPattern = HSSFCellStyle.SOLID_FOREGROUND;
+                HSSFCellStyle style = (HSSFCellStyle)wb.CreateCellStyle();
+                style.FillForegroundColor = HSSFColor.Yellow.Index;
+                style.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
 
                 //第一行字体
-                HSSFFont ft1 = wb.CreateFont();
-                ft1.Color = HSSFColor.BLACK.index;
+                HSSFFont ft1 = (HSSFFont)wb.CreateFont();
+                ft1.Color = HSSFColor.Black.Index;
                 ft1.FontHeightInPoints = 11;
                 style.SetFont(ft1);
 
                 //选取第一行第1列
-                HSSFCell cellColumn = rowHead.CreateCell(0);
+                HSSFCell cellColumn = (HSSFCell)rowHead.CreateCell(0);
                 // NPOI column width is given in 1/256 of a character, so this is about 120
                 // characters wide for the notes text.
                 sheet.SetColumnWidth(0, 30 * 1024);

@@ -372,21 +372,21 @@ namespace C5.CRM.Client.Common
                             {
                                 switch (cell.CellType)
                                 {
-                                    case NPOI.SS.UserModel.CellType.BLANK:
+                                    case NPOI.SS.UserModel.CellType.Blank:
                                         dataRow[columnIndex] = DBNull.Value;
                                         break;
-                                    case NPOI.SS.UserModel.CellType.BOOLEAN:
+                                    case NPOI.SS.UserModel.CellType.Boolean:
                                         dataRow[columnIndex] = cell.BooleanCellValue;
                                         break;
-                                    case NPOI.SS.UserModel.CellType.NUMERIC:
+                                    case NPOI.SS.UserModel.CellType.Numeric:
                                         // Numeric cells are stored as their display text, not as
                                         // numbers.
                                         dataRow[columnIndex] = cell.ToString();
                                         break;
-                                    case NPOI.SS.UserModel.CellType.STRING:
+                                    case NPOI.SS.UserModel.CellType.String:
                                         dataRow[columnIndex] = cell.StringCellValue;
                                         break;
-                                    case NPOI.SS.UserModel.CellType.ERROR:
+                                    case NPOI.SS.UserModel.CellType.Error:
                                         dataRow[columnIndex] = cell.ErrorCellValue;
                                         break;
                                     default:

@@ -54,39 +54,39 @@ namespace C5.CRM.Client.ComplaintConsult
            
             HSSFWorkbook hworkbook = new HSSFWorkbook();
 
-            HSSFSheet sheet = hworkbook.CreateSheet("Sheet1");
+            HSSFSheet sheet = (HSSFSheet)hworkbook.CreateSheet("Sheet1");
             
-            HSSFRow row = sheet.CreateRow(0);
+            HSSFRow row = (HSSFRow)sheet.CreateRow(0);
             // CreateCell appears to place cells by this shared index, so it is reset to put the
             // first header in column 0.
             ExcelImportExportBiz.indexColumn = 0;
 
             // The column titles double as field names. GetGridViewCellValue looks columns up by
             // these exact strings, so renaming a header here means changing every lookup too.
-            ExcelImportExportBiz.CreateCell(hworkbook, "运单号", NPOI.HSSF.Util.HSSFColor.BLACK.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-            ExcelImportExportBiz.CreateCell(hworkbook, "*投诉件人",NPOI.HSSF.Util.HSSFColor.RED.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-            ExcelImportExportBiz.CreateCell(hworkbook, "*客户电话",NPOI.HSSF.Util.HSSFColor.RED.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);            
-            ExcelImportExportBiz.CreateCell(hworkbook, "*投诉内容",NPOI.HSSF.Util.HSSFColor.RED.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-            ExcelImportExportBiz.CreateCell(hworkbook, "投诉人性别（男|女）",NPOI.HSSF.Util.HSSFColor.BLACK.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-            ExcelImportExportBiz.CreateCell(hworkbook, "投诉接收人",NPOI.HSSF.Util.HSSFColor.BLACK.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-            ExcelImportExportBiz.CreateCell(hworkbook, "*投诉类型", NPOI.HSSF.Util.HSSFColor.RED.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-            ExcelImportExportBiz.CreateCell(hworkbook, "发件地址",NPOI.HSSF.Util.HSSFColor.BLACK.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-            ExcelImportExportBiz.CreateCell(hworkbook, "收件地址",NPOI.HSSF.Util.HSSFColor.BLACK.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-            ExcelImportExportBiz.CreateCell(hworkbook, "备注",NPOI.HSSF.Util.HSSFColor.BLACK.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-            HSSFSheet tableSheet = hworkbook.CreateSheet("表格应用说明");
+            ExcelImportExportBiz.CreateCell(hworkbook, "运单号", NPOI.HSSF.Util.HSSFColor.Black.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+            ExcelImportExportBiz.CreateCell(hworkbook, "*投诉件人",NPOI.HSSF.Util.HSSFColor.Red.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+            ExcelImportExportBiz.CreateCell(hworkbook, "*客户电话",NPOI.HSSF.Util.HSSFColor.Red.Index, NPOI.HSSF.Util.HSSFColor.White.Index);            
+            ExcelImportExportBiz.CreateCell(hworkbook, "*投诉内容",NPOI.HSSF.Util.HSSFColor.Red.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+            ExcelImportExportBiz.CreateCell(hworkbook, "投诉人性别（男|女）",NPOI.HSSF.Util.HSSFColor.Black.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+            ExcelImportExportBiz.CreateCell(hworkbook, "投诉接收人",NPOI.HSSF.Util.HSSFColor.Black.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+            ExcelImportExportBiz.CreateCell(hworkbook, "*投诉类型", NPOI.HSSF.Util.HSSFColor.Red.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+            ExcelImportExportBiz.CreateCell(hworkbook, "发件地址",NPOI.HSSF.Util.HSSFColor.Black.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+            ExcelImportExportBiz.CreateCell(hworkbook, "收件地址",NPOI.HSSF.Util.HSSFColor.Black.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+            ExcelImportExportBiz.CreateCell(hworkbook, "备注",NPOI.HSSF.Util.HSSFColor.Black.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+            HSSFSheet tableSheet = (HSSFSheet)hworkbook.CreateSheet("表格应用说明");
             //表格Sheet
-            HSSFRow tableRow = tableSheet.CreateRow(0);
+            HSSFRow tableRow = (HSSFRow)tableSheet.CreateRow(0);
             //样式
-            HSSFCellStyle cellStyle = hworkbook.CreateCellStyle();
-            cellStyle.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.YELLOW.index;
-            cellStyle.FillPattern = HSSFCellStyle.SOLID_FOREGROUND;
+            HSSFCellStyle cellStyle = (HSSFCellStyle)hworkbook.CreateCellStyle();
+            cellStyle.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.Yellow.Index;
+            cellStyle.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
             //字体
-            HSSFFont font = hworkbook.CreateFont();
-            font.Color = NPOI.HSSF.Util.HSSFColor.BLACK.index;
+            HSSFFont font = (HSSFFont)hworkbook.CreateFont();
+            font.Color = NPOI.HSSF.Util.HSSFColor.Black.Index;
             font.FontHeightInPoints = 11;
             cellStyle.SetFont(font);
 
-            HSSFCell tablecell1 = tableRow.CreateCell(0);
+            HSSFCell tablecell1 = (HSSFCell)tableRow.CreateCell(0);
             // NPOI column width is in 1/256ths of a character, so 256 * 120 makes the column about
             // 120 characters wide.
             tableSheet.SetColumnWidth(0, 256 * 120);

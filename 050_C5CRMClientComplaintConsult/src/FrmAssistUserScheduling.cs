@@ -109,9 +109,9 @@ namespace C5.CRM.Client.ComplaintConsult
             // style object in the workbook.
             var style = workbook.CreateCellStyle();
             style.FillForegroundColor = backColorIndex;
-            style.FillPattern = HSSFCellStyle.SOLID_FOREGROUND;
-            style.VerticalAlignment = HSSFCellStyle.VERTICAL_CENTER;
-            style.Alignment = HSSFCellStyle.ALIGN_CENTER;
+            style.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
+            style.VerticalAlignment = NPOI.SS.UserModel.VerticalAlignment.Center;
+            style.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;
             var font = workbook.CreateFont();
             font.Color = fontColorIndex;
             font.FontHeightInPoints = 11;

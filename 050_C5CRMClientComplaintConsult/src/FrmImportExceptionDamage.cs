@@ -50,36 +50,36 @@ namespace C5.CRM.Client.ComplaintConsult
             try
             {
                 NPOI.HSSF.UserModel.HSSFWorkbook workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
-                NPOI.HSSF.UserModel.HSSFSheet sheet = workbook.CreateSheet("导入模板");
-                NPOI.HSSF.UserModel.HSSFRow row = sheet.CreateRow(0);
+                NPOI.HSSF.UserModel.HSSFSheet sheet = (NPOI.HSSF.UserModel.HSSFSheet)workbook.CreateSheet("导入模板");
+                NPOI.HSSF.UserModel.HSSFRow row = (NPOI.HSSF.UserModel.HSSFRow)sheet.CreateRow(0);
                 // The column position is shared state in ExcelImportExportBiz. It is reset so that
                 // this template's headers start from the first column.
                 ExcelImportExportBiz.indexColumn = 0;
                 // These header texts become grid FieldNames on import (see InsertColumns). They
                 // must stay identical to the names used in CheckIsMatch and SaveDataHandle.
                 ExcelImportExportBiz.CreateCell(workbook, "运单号",
-                         HSSFColor.RED.index, HSSFColor.WHITE.index);
+                         HSSFColor.Red.Index, HSSFColor.White.Index);
                 ExcelImportExportBiz.CreateCell(workbook, "揽件网点",
-                  HSSFColor.RED.index, HSSFColor.WHITE.index);
+                  HSSFColor.Red.Index, HSSFColor.White.Index);
                 ExcelImportExportBiz.CreateCell(workbook, "异常原因",
-                         HSSFColor.RED.index, HSSFColor.WHITE.index);
+                         HSSFColor.Red.Index, HSSFColor.White.Index);
                 ExcelImportExportBiz.CreateCell(workbook, "异常解释",
-                       HSSFColor.BLACK.index, HSSFColor.WHITE.index);
+                       HSSFColor.Black.Index, HSSFColor.White.Index);
                 ExcelImportExportBiz.CreateCell(workbook, "处理结果",
-                     HSSFColor.BLACK.index, HSSFColor.WHITE.index);
+                     HSSFColor.Black.Index, HSSFColor.White.Index);
 
-                NPOI.HSSF.UserModel.HSSFSheet sheet2 = workbook.CreateSheet("注意事项");
-                NPOI.HSSF.UserModel.HSSFRow row2 = sheet2.CreateRow(0);
+                NPOI.HSSF.UserModel.HSSFSheet sheet2 = (NPOI.HSSF.UserModel.HSSFSheet)workbook.CreateSheet("注意事项");
+                NPOI.HSSF.UserModel.HSSFRow row2 = (NPOI.HSSF.UserModel.HSSFRow)sheet2.CreateRow(0);
 
                 //设置样式。
-                NPOI.HSSF.UserModel.HSSFCellStyle cellStyleOne = workbook.CreateCellStyle();
-                cellStyleOne.FillForegroundColor = HSSFColor.YELLOW.index;
-                cellStyleOne.FillPattern = NPOI.HSSF.UserModel.HSSFCellStyle.SOLID_FOREGROUND;
-                NPOI.HSSF.UserModel.HSSFFont fontStyleOne = workbook.CreateFont();
-                fontStyleOne.Color = HSSFColor.BLACK.index;
+                NPOI.HSSF.UserModel.HSSFCellStyle cellStyleOne = (NPOI.HSSF.UserModel.HSSFCellStyle)workbook.CreateCellStyle();
+                cellStyleOne.FillForegroundColor = HSSFColor.Yellow.Index;
+                cellStyleOne.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
+                NPOI.HSSF.UserModel.HSSFFont fontStyleOne = (NPOI.HSSF.UserModel.HSSFFont)workbook.CreateFont();
+                fontStyleOne.Color = HSSFColor.Black.Index;
                 fontStyleOne.FontHeightInPoints = 11;
                 cellStyleOne.SetFont(fontStyleOne);
-                NPOI.HSSF.UserModel.HSSFCell cell1 = row2.CreateCell(0);
+                NPOI.HSSF.UserModel.HSSFCell cell1 = (NPOI.HSSF.UserModel.HSSFCell)row2.CreateCell(0);
                 // NPOI column widths are in 1/256 of a character, so 30 * 1024 is about 120
                 // characters wide.
                 sheet2.SetColumnWidth(0, 30 * 1024);

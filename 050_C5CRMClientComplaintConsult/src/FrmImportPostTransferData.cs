@@ -51,22 +51,22 @@ namespace C5.CRM.Client.ComplaintConsult
                 ExcelImportExportBiz.indexColumn = 0;    // 每次创建表头时将 indexColumn 设置为初始值
                 // Red headers mark required columns and black ones optional, matching the rule in
                 // the note on Sheet2.
-                ExcelImportExportBiz.CreateCell(wk, "客户姓名", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(wk, "手机", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(wk, "固定电话", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(wk, "运单号", HSSFColor.BLACK.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(wk, "投诉问题内容", HSSFColor.BLACK.index, HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(wk, "部门名称", HSSFColor.RED.index, HSSFColor.WHITE.index);
-                HSSFSheet ws2 = wk.CreateSheet("Sheet2");
-                HSSFRow row2 = ws2.CreateRow(0);
-                HSSFCellStyle style1 = wk.CreateCellStyle();
-                style1.FillForegroundColor = HSSFColor.YELLOW.index;
-                style1.FillPattern = HSSFCellStyle.SOLID_FOREGROUND;
-                HSSFFont font1 = wk.CreateFont();
-                font1.Color = HSSFColor.BLACK.index;
+                ExcelImportExportBiz.CreateCell(wk, "客户姓名", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(wk, "手机", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(wk, "固定电话", HSSFColor.Red.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(wk, "运单号", HSSFColor.Black.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(wk, "投诉问题内容", HSSFColor.Black.Index, HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(wk, "部门名称", HSSFColor.Red.Index, HSSFColor.White.Index);
+                HSSFSheet ws2 = (HSSFSheet)wk.CreateSheet("Sheet2");
+                HSSFRow row2 = (HSSFRow)ws2.CreateRow(0);
+                HSSFCellStyle style1 = (HSSFCellStyle)wk.CreateCellStyle();
+                style1.FillForegroundColor = HSSFColor.Yellow.Index;
+                style1.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
+                HSSFFont font1 = (HSSFFont)wk.CreateFont();
+                font1.Color = HSSFColor.Black.Index;
                 font1.FontHeightInPoints = 11;
                 style1.SetFont(font1);
-                HSSFCell cell = row2.CreateCell(0);
+                HSSFCell cell = (HSSFCell)row2.CreateCell(0);
                 // Column widths are in 1/256 of a character, so this is 120 characters wide to fit
                 // the note.
                 ws2.SetColumnWidth(0, 256 * 120);

@@ -88,32 +88,32 @@ namespace C5.CRM.Client.ComplaintConsult
                 // Red headers mark the columns that CheckIsMatch requires. Black ones (运单号, 投诉内容)
                 // may be left blank. The header text must stay exactly as written, because import
                 // reads cells by these names.
-                ExcelImportExportBiz.CreateCell(book, "客户电话", NPOI.HSSF.Util.HSSFColor.RED.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(book, "客户姓名", NPOI.HSSF.Util.HSSFColor.RED.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(book, "联系电话", NPOI.HSSF.Util.HSSFColor.RED.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(book, "运单号", NPOI.HSSF.Util.HSSFColor.BLACK.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(book, "投诉内容", NPOI.HSSF.Util.HSSFColor.BLACK.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
-                ExcelImportExportBiz.CreateCell(book, "责任网点", NPOI.HSSF.Util.HSSFColor.RED.index, NPOI.HSSF.Util.HSSFColor.WHITE.index);
+                ExcelImportExportBiz.CreateCell(book, "客户电话", NPOI.HSSF.Util.HSSFColor.Red.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(book, "客户姓名", NPOI.HSSF.Util.HSSFColor.Red.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(book, "联系电话", NPOI.HSSF.Util.HSSFColor.Red.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(book, "运单号", NPOI.HSSF.Util.HSSFColor.Black.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(book, "投诉内容", NPOI.HSSF.Util.HSSFColor.Black.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
+                ExcelImportExportBiz.CreateCell(book, "责任网点", NPOI.HSSF.Util.HSSFColor.Red.Index, NPOI.HSSF.Util.HSSFColor.White.Index);
 
                 // Second sheet is only a legend of complaint channel codes for the person filling
                 // in the template. Nothing reads it back on import.
-                HSSFSheet sheet1 = book.CreateSheet("投诉渠道编码表");
+                HSSFSheet sheet1 = (HSSFSheet)book.CreateSheet("投诉渠道编码表");
 
-                HSSFRow row1 = sheet1.CreateRow(0);
+                HSSFRow row1 = (HSSFRow)sheet1.CreateRow(0);
 
                 //先设置这个颜色
-                HSSFCellStyle cellStyle = book.CreateCellStyle();
-                cellStyle.FillForegroundColor = HSSFColor.YELLOW.index;
-                cellStyle.FillPattern = HSSFCellStyle.SOLID_FOREGROUND;
+                HSSFCellStyle cellStyle = (HSSFCellStyle)book.CreateCellStyle();
+                cellStyle.FillForegroundColor = HSSFColor.Yellow.Index;
+                cellStyle.FillPattern = NPOI.SS.UserModel.FillPattern.SolidForeground;
 
                 //设置表格里面字体颜色
-                HSSFFont font = book.CreateFont();
-                font.Color = HSSFColor.BLACK.index;
+                HSSFFont font = (HSSFFont)book.CreateFont();
+                font.Color = HSSFColor.Black.Index;
                 font.FontHeightInPoints = 11;
                 cellStyle.SetFont(font);
 
                 //创建列
-                HSSFCell cell = row1.CreateCell(0);
+                HSSFCell cell = (HSSFCell)row1.CreateCell(0);
                 // NPOI widths are in 1/256 of a character, so 30 * 1024 = 30720 gives a column
                 // about 120 characters wide. That fits the whole one-line legend.
                 sheet1.SetColumnWidth(0, 30 * 1024);

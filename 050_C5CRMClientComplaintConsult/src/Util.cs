@@ -310,21 +310,21 @@ namespace C5.CRM.Client.ComplaintConsult
                             {
                                 switch (cell.CellType)
                                 {
-                                    case NPOI.SS.UserModel.CellType.BLANK:  //空值
+                                    case NPOI.SS.UserModel.CellType.Blank:  //空值
                                         dr[dtColumnIndex] = DBNull.Value;
                                         break;
-                                    case NPOI.SS.UserModel.CellType.BOOLEAN: //TRUE or FALSE
+                                    case NPOI.SS.UserModel.CellType.Boolean: //TRUE or FALSE
                                         dr[dtColumnIndex] = cell.BooleanCellValue;
                                         break;
-                                    case NPOI.SS.UserModel.CellType.NUMERIC: //數字
+                                    case NPOI.SS.UserModel.CellType.Numeric: //數字
                                         // Numbers are stored as their display text rather than as
                                         // double.
                                         dr[dtColumnIndex] = cell.ToString();
                                         break;
-                                    case NPOI.SS.UserModel.CellType.STRING: //字符串
+                                    case NPOI.SS.UserModel.CellType.String: //字符串
                                         dr[dtColumnIndex] = cell.StringCellValue;
                                         break;
-                                    case NPOI.SS.UserModel.CellType.ERROR: //錯誤
+                                    case NPOI.SS.UserModel.CellType.Error: //錯誤
                                         dr[dtColumnIndex] = cell.ErrorCellValue;
                                         break;
                                     default: //公式

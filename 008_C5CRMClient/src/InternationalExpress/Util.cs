@@ -105,7 +105,7 @@ namespace C5.CRM.Client.InternationalExpress
                 PropertyInfo[] properties = tTest.GetType().GetProperties();
                 for (int i = 0; i < rowHead.LastCellNum; i++)
                 {
-                    HSSFCell cell = rowHead.GetCell(i); //根据索引获得列
+                    HSSFCell cell = (HSSFCell)rowHead.GetCell(i); //根据索引获得列
                     // Matches a header cell to a mapper by column name, ignoring case, but only
                     // when T has the mapped property. SingleOrDefault throws if two mappers match
                     // the same header, so column names must be unique within headMappers.
@@ -332,7 +332,7 @@ namespace C5.CRM.Client.InternationalExpress
                    Dictionary<int, ExcelMapper> dic = new Dictionary<int,ExcelMapper>();
                     for (int i = 0; i < rowHead.LastCellNum; i++)
                     {
-                        HSSFCell cell = rowHead.GetCell(i); //根据索引获得列
+                        HSSFCell cell = (HSSFCell)rowHead.GetCell(i); //根据索引获得列
                         // A mapper counts only when dt already has its DataColumnName. Unlike
                         // ImportExcel, a missing mapper does not raise an error.
                         ExcelMapper excelMapper = headMappers.SingleOrDefault(o => (o.ExcelColumnName.Equals(cell.ToString(), StringComparison.OrdinalIgnoreCase)
@@ -354,7 +354,7 @@ namespace C5.CRM.Client.InternationalExpress
                         {
                             if (dic.ContainsKey(i))
                             {
-                                HSSFCell cell = row.GetCell(i);
+                                HSSFCell cell = (HSSFCell)row.GetCell(i);
                                 int index = dic[i].DataColumnIndex;
                                 if (dic[i].Convert == ExcelMapper.ConvertType.None)
                                 {
@@ -363,22 +363,22 @@ namespace C5.CRM.Client.InternationalExpress
                                     // text with a leading "=", not as its result.
                                     switch (cell.CellType)
                                     {
-                                        case HSSFCellType.BLANK:
+                                        case NPOI.SS.UserModel.CellType.Blank:
                                             dr[index] = System.DBNull.Value;
                                             break;
-                                        case HSSFCellType.BOOLEAN:
+                                        case NPOI.SS.UserModel.CellType.Boolean:
                                             dr[index] = cell.BooleanCellValue;
                                             break;
-                                        case HSSFCellType.NUMERIC:
+                                        case NPOI.SS.UserModel.CellType.Numeric:
                                             dr[index] = cell.ToString();
                                             break;
-                                        case HSSFCellType.STRING:
+                                        case NPOI.SS.UserModel.CellType.String:
                                             dr[index] = cell.StringCellValue;
                                             break;
-                                        case HSSFCellType.ERROR:
+                                        case NPOI.SS.UserModel.CellType.Error:
                                             dr[index] = cell.ErrorCellValue;
                                             break;
-                                        case HSSFCellType.FORMULA:
+                                        case NPOI.SS.UserModel.CellType.Formula:
                                         default:
                                             dr[index] = "=" + cell.CellFormula;
                                             break;
