@@ -1,0 +1,63 @@
+using System.Collections.ObjectModel;
+using System.Windows.Forms;
+
+namespace NORRAREL.Framework.Client.CoreManager
+{
+    /// <summary>
+    /// 自动完成下拉列表的列定义
+    /// </summary>
+    public class ColumnEntry
+    {
+        public ColumnEntry(string fieldName, string caption, int width)
+            : this(fieldName, caption, width, -1)
+        {
+        }
+
+        public ColumnEntry(string fieldName, string caption, int width, int visibleIndex)
+        {
+            FieldName = fieldName;
+            Caption = caption;
+            Width = width;
+            VisibleIndex = visibleIndex;
+            Alignment = HorizontalAlignment.Left;
+        }
+
+        public ColumnEntry(string fieldName, string caption, int width, HorizontalAlignment alignment)
+            : this(fieldName, caption, width, -1)
+        {
+            Alignment = alignment;
+        }
+
+        /// <summary>
+        /// 绑定的字段名
+        /// </summary>
+        public string FieldName { get; private set; }
+
+        /// <summary>
+        /// 列标题
+        /// </summary>
+        public string Caption { get; private set; }
+
+        /// <summary>
+        /// 列宽
+        /// </summary>
+        public int Width { get; private set; }
+
+        /// <summary>
+        /// 显示顺序（小于 0 时按加入的顺序）
+        /// </summary>
+        public int VisibleIndex { get; private set; }
+
+        /// <summary>
+        /// 对齐方式
+        /// </summary>
+        public HorizontalAlignment Alignment { get; private set; }
+    }
+
+    /// <summary>
+    /// 自动完成下拉列表的列集合
+    /// </summary>
+    public class ColumnEntryCollection : Collection<ColumnEntry>
+    {
+    }
+}
