@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Views.Base;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.DataAccess;
 using NORRAREL.Framework.Data;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 using DevExpress.XtraEditors.Repository;
 
 namespace C5.CRM.Client.AutoDistribute

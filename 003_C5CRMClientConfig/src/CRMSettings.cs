@@ -10,6 +10,9 @@ namespace C5.CRM.Client.Config
     {
         private static volatile CRMSettings _instance;
         private static readonly object lockHelper;
+        // 软电话服务地址与类型的键（UcSoftPhoneConfig 使用）
+        public const string KP_SWDH_WEBSERVICE = CRMSettingKeys.JustCallAddress;
+        public const string KP_CALL_SOFT_TYPE = CRMSettingKeys.CallCenterType;
 
         /// <summary>
         /// The name and default table are set before the file path is resolved and Read runs.

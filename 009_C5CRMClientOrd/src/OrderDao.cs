@@ -9,7 +9,7 @@ using C5.Common;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.DataAccess;
 using NORRAREL.SecurityCenter.Core;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 using Dapper.Data;
 using C5.Mdm.Client.Service;
 using C5.CRM.Client.Common;

@@ -1,4 +1,4 @@
-using C5.CustomerService.Contract;
+using C5.Mdm.Service.Contract;
 using C5.Solr.Customer.Model;
 using C5.Solr.Customer.Service;
 using System;

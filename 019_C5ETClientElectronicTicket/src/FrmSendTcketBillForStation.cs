@@ -135,7 +135,7 @@ namespace C5.ET.Client.ElectronicTicket
                     PageIndex = pageIndex,
                     Criterion = ticketCustomerDetails,
                     OrderField = "CREATE_TIME",
-                    OrderType = OrderType.Descending
+                    OrderType = OrderType.Desc
                 };
                 NORRAREL.Framework.Data.Model.PageData<C5.ET.Service.ElectronicTicket.Contract.Model.TicketCustomerDetailInfo> listTicketCustomers = tiketSourceService.TicketCustomerFindPage(queryTicketCustomerSource);
                 totalRecords = listTicketCustomers.TotalRecords;

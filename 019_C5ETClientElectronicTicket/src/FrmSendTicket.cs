@@ -481,7 +481,7 @@ namespace C5.ET.Client.ElectronicTicket
                     PageIndex = pageIndex,
                     Criterion = ticketCustomerDetailCriterion,
                     OrderField = "CONFIRM_DATE",
-                    OrderType = OrderType.Descending
+                    OrderType = OrderType.Desc
                 };
                 NORRAREL.Framework.Data.Model.PageData<TicketCustomerDetailInfo> listTicketCustomers = tiketSourceService.TicketCustomerFindPage(queryTicketCustomerSource);
                 totalRecords = listTicketCustomers.TotalRecords;

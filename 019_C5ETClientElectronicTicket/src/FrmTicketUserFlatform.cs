@@ -123,7 +123,7 @@ namespace C5.ET.Client.ElectronicTicket
                     PageIndex = pageIndex,
                     Criterion = criterion,
                     OrderField = "TICKET_CREATE_TIME",
-                    OrderType = OrderType.Descending
+                    OrderType = OrderType.Desc
                 };
                 var data = tiketSourceService.TicketDetailFindPage(pageCri);
                 // Phones are masked in place on the returned page, so the grid never holds full

@@ -103,7 +103,7 @@ namespace C5.ET.Client.ElectronicTicket
                     PageIndex = pageIndex,
                     Criterion = param,
                     OrderField = "T1.TAKING_TIME",
-                    OrderType = OrderType.ASC
+                    OrderType = OrderType.Asc
                 };
                 //分页查询
                 PageData<TicketDetailInfo> pageData = tiketSourceService.TicketDetailFindPage(pageCriterion);

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using NORRAREL.Framework.Client.DataAccess;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 
 namespace C5.Exp.Client.BillInput
 {

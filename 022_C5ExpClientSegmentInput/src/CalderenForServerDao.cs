@@ -1,4 +1,5 @@
 using C5.Framework.Client.Core;
+using NORRAREL.Framework.Client.CoreManager;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

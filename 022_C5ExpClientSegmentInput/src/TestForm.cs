@@ -9,6 +9,7 @@ using C5.Mdm.Service.Contract.Struts;
 using C5.CRM.Service.Contract.Struts;
 using C5.Mdm.Service.Contract.Criterions;
 using C5.Framework.Client.Controls.XtraGridEx;
+using NORRAREL.Framework.Client.CoreManager;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Drawing.Printing;

@@ -4,7 +4,8 @@ using System.Data;
 using System.Text;
 using NORRAREL.Framework.Core;
 using NORRAREL.Framework.Data.DataAccess;
-using C5.Framework.Client.DataAccess;
+using Dapper.Data;
+using NORRAREL.Framework.Client.DataAccess;
 
 namespace C5.Exp.Client.SegmentInput
 {

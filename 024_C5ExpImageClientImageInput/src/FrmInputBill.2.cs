@@ -22,7 +22,7 @@ using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.Framework.Core;
 using NORRAREL.Framework.Data;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 
 namespace C5.ExpImage.Client.ImageInput
 {

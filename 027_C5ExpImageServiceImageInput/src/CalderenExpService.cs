@@ -152,8 +152,8 @@ namespace C5.ExpImage.Service.ImageInput
             try
             {
                    
-                string[] ReadValueArray ={ "10.1.193.129:6371"};
-                  string[] ValueArray = {  "10.1.193.129:6371"};
+                string[] ReadValueArray ={ System.Configuration.ConfigurationManager.AppSettings["RedisServer"] };
+                  string[] ValueArray = { System.Configuration.ConfigurationManager.AppSettings["RedisServer"] };
 
                 PooledRedisClientManager prcm = RedisHelper.CreateManager(ReadValueArray, ValueArray);
 

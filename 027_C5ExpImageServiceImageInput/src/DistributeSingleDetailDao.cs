@@ -255,6 +255,10 @@ namespace C5.ExpImage.Service.ImageInput
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
+        public IList<DistributeSingleDetailInfo> FindExportFailInputData(DistributeSingleDetailCriterion obj)
+        {
+            return this.ExecuteQueryForList<DistributeSingleDetailInfo>(WrapStatementName("FindExportFailInputData"), obj);
+        }
         public IList<DistributeSingleDetailInfo> GetImageProcessInfos(DistributeSingleDetailCriterion obj)
         {
             string statementName = WrapStatementName("GetImageProcessInfos");

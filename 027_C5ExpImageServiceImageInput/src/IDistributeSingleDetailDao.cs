@@ -132,6 +132,10 @@ namespace C5.ExpImage.Service.ImageInput
         int GetCountByWaybillNo(string waybillNo);
         IList<DistributeSingleDetailInfo> GetImageProcessInfos(DistributeSingleDetailCriterion obj);
         /// <summary>
+        /// 导出问题件列表
+        /// </summary>
+        IList<DistributeSingleDetailInfo> FindExportFailInputData(DistributeSingleDetailCriterion obj);
+        /// <summary>
         /// One criterion carries the whole batch, so every matched row gets the same update.
         /// </summary>
         void BatchUpdate(DistributeSingleDetailCriterion processIamgeInfos);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using NORRAREL.Framework.Data.Model;
 using C5.ExpImage.Service.Contract.Model;
 namespace C5.ExpImage.Service.ImageInput
@@ -33,6 +34,10 @@ namespace C5.ExpImage.Service.ImageInput
         /// </summary>
         /// <param name="configInfo"></param>
         void UpdateStationConfigInfo(ImageInputStationDeployInfo configInfo);
+
+        IList<ImageInputStationDeployInfo> FindStationConfigList(ImageInputStationDeployCriterion criterion);
+
+        IList<ImageInputStationDeployInfo> FindAllDistrictInfoById(ImageInputStationDeployCriterion criterion);
 
         /// <summary>
         /// 更新总部影像化配置信息

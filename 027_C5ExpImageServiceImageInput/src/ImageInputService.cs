@@ -74,10 +74,40 @@ namespace C5.ExpImage.Service.ImageInput
         /// </summary>
         /// <param name="sjson"></param>
         /// <returns></returns>
-        public string FingPageData(string sjson)
+        public string FindStaionConfigPageData(string sjson)
         {
             PageCriterion<ImageInputStationDeployCriterion> criterion = JsonConvert.DeserializeObject<PageCriterion<ImageInputStationDeployCriterion>>(sjson);
             PageData<ImageInputStationDeployInfo> data = ImageInputStationDeployDao.FingPageData(criterion);
+            return JsonConvert.SerializeObject(data);
+        }
+
+        /// <summary>
+        /// 导出站点设置数据列表
+        /// </summary>
+        public string ExportStaionConfigListData(string sjson)
+        {
+            ImageInputStationDeployCriterion criterion = JsonConvert.DeserializeObject<ImageInputStationDeployCriterion>(sjson);
+            IList<ImageInputStationDeployInfo> data = ImageInputStationDeployDao.FindStationConfigList(criterion);
+            return JsonConvert.SerializeObject(data);
+        }
+
+        /// <summary>
+        /// 导出下级所有网点信息
+        /// </summary>
+        public string FindAllDistrictInfoById(string sjson)
+        {
+            ImageInputStationDeployCriterion criterion = JsonConvert.DeserializeObject<ImageInputStationDeployCriterion>(sjson);
+            IList<ImageInputStationDeployInfo> data = ImageInputStationDeployDao.FindAllDistrictInfoById(criterion);
+            return JsonConvert.SerializeObject(data);
+        }
+
+        /// <summary>
+        /// 导出问题件列表
+        /// </summary>
+        public string FindExportFailInputData(string sjson)
+        {
+            DistributeSingleDetailCriterion criterion = JsonConvert.DeserializeObject<DistributeSingleDetailCriterion>(sjson);
+            IList<DistributeSingleDetailInfo> data = DistributeSingleDetailDao.FindExportFailInputData(criterion);
             return JsonConvert.SerializeObject(data);
         }
 
@@ -190,7 +220,7 @@ namespace C5.ExpImage.Service.ImageInput
         {
             try
             {
-                ImageInputReceiveInfo data = ImageInputReceiveDao.GetImageInputReceiveInfo(waybillNo);
+                IList<ImageInputReceiveInfo> data = ImageInputReceiveDao.GetImageInputReceiveInfo(waybillNo);
                 return JsonConvert.SerializeObject(data);
             }
             catch (Exception e)

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 
 
@@ -106,6 +107,20 @@ namespace C5.ExpImage.Service.ImageInput
         /// </summary>
         /// <param name="criterion"></param>
         /// <returns></returns>
+        /// <summary>
+        /// 站点设置列表（导出）
+        /// </summary>
+        public IList<ImageInputStationDeployInfo> FindStationConfigList(ImageInputStationDeployCriterion criterion)
+        {
+            return this.ExecuteQueryForList<ImageInputStationDeployInfo>(this.WrapStatementName("FindStationConfigList"), criterion);
+        }
+        /// <summary>
+        /// 下级所有网点的站点设置（导出）
+        /// </summary>
+        public IList<ImageInputStationDeployInfo> FindAllDistrictInfoById(ImageInputStationDeployCriterion criterion)
+        {
+            return this.ExecuteQueryForList<ImageInputStationDeployInfo>(this.WrapStatementName("FindAllDistrictInfoById"), criterion);
+        }
         public PageData<ImageInputStationDeployInfo> FingPageData(PageCriterion<ImageInputStationDeployCriterion> criterion)
         {
             if (criterion == null) throw new ArgumentNullException("criterion");

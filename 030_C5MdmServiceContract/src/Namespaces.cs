@@ -46,3 +46,6 @@ namespace C5.Mdm.Service.Contract.ViewModel { internal static class NamespaceMar
 namespace C5.Mdm.Service.Contract.ViewObject { internal static class NamespaceMarker { } }
 namespace C5.Mdm.Service.Contract.WayBill { internal static class NamespaceMarker { } }
 namespace C5.Mdm.Service.Contract.WebService { internal static class NamespaceMarker { } }
+// Namespaces that no part holds, imported by files here without taking a type from them.
+namespace C5.Mdm.Common.Utils { internal static class NamespaceMarker { } }
+namespace NORRAREL.C5.Core.Contract.C5_Basedata { internal static class NamespaceMarker { } }

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using NORRAREL.Framework.Client.BaseConfig;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Core;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 using DevExpress.XtraEditors.DXErrorProvider;
 using C5.Common.Client;
 
@@ -168,35 +168,38 @@ namespace Express
         /// </summary>
         public override void InitTask()
         {
-            Assembly CoreCommon = Assembly.LoadFrom("C5.Common.Core.dll");
-            InitTaskBase initGbcscmsEnv = CoreCommon.CreateInstance("C5.Common.Core.InitGbcscmsEnv") as InitTaskBase;
-
-            Assembly assemblyExpressBase = Assembly.LoadFrom("NORRAREL.Express.Base.dll");
-            InitTaskBase initJudgeBittest2 = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitSystemControl") as InitTaskBase;
-            InitTaskBase initVipMember = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitVipMember") as InitTaskBase;
-            InitTaskBase initErrorMsg = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitErrorMsg") as InitTaskBase;
-            InitTaskBase initDataClient = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitDataClient") as InitTaskBase;
-
-            // 必须在更新前加载 
-            Assembly assemblyCommon = Assembly.LoadFrom("C5.Common.dll");
-            InitTaskBase initMscentre = assemblyCommon.CreateInstance("C5.Common.Client.InitMscentre") as InitTaskBase;
-
-            Assembly assemblyProcessData = Assembly.LoadFrom("NORRAREL.Express.ProcessData.dll");
-            InitTaskBase initProcessTask = assemblyProcessData.CreateInstance("NORRAREL.Express.ProcessData.InitProcessDataTask") as InitTaskBase;
-
-            Assembly assemblyTimeInfo = Assembly.LoadFrom("C5.Common.Core.dll");
-            InitTaskBase initTimeInfo = assemblyTimeInfo.CreateInstance("C5.Common.Core.InitTimeInfo") as InitTaskBase;
-
-            Assembly assemblyBusiness = Assembly.LoadFrom("Express.Business.dll");
-            InitTaskBase initConsumableMgt = assemblyBusiness.CreateInstance("NORRAREL.Express.Base.BaseData.InitConsumableMgt") as InitTaskBase;
-
-            Assembly assemblyMenuSetting = Assembly.LoadFrom("NORRAREL.Express.Base.dll");
-            InitTaskBase initMenuSetting = assemblyMenuSetting.CreateInstance("NORRAREL.Express.Base.BaseData.InitMenuSetting") as InitTaskBase;
-
+            // 缺少的组件文件使 LoadFrom 抛出异常，与 Express.Business.dll 一样由下面的 catch 处理
+            InitTaskBase initGbcscmsEnv = null, initJudgeBittest2 = null, initVipMember = null, initErrorMsg = null, initDataClient = null,
+                initMscentre = null, initProcessTask = null, initTimeInfo = null, initConsumableMgt = null, initMenuSetting = null;
             Assembly assemblyExpressBusiness = null;
 
             try
             {
+            Assembly CoreCommon = Assembly.LoadFrom("C5.Common.Core.dll");
+            initGbcscmsEnv = CoreCommon.CreateInstance("C5.Common.Core.InitGbcscmsEnv") as InitTaskBase;
+
+            Assembly assemblyExpressBase = Assembly.LoadFrom("NORRAREL.Express.Base.dll");
+            initJudgeBittest2 = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitSystemControl") as InitTaskBase;
+            initVipMember = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitVipMember") as InitTaskBase;
+            initErrorMsg = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitErrorMsg") as InitTaskBase;
+            initDataClient = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitDataClient") as InitTaskBase;
+
+            // 必须在更新前加载 
+            Assembly assemblyCommon = Assembly.LoadFrom("C5.Common.dll");
+            initMscentre = assemblyCommon.CreateInstance("C5.Common.Client.InitMscentre") as InitTaskBase;
+
+            Assembly assemblyProcessData = Assembly.LoadFrom("NORRAREL.Express.ProcessData.dll");
+            initProcessTask = assemblyProcessData.CreateInstance("NORRAREL.Express.ProcessData.InitProcessDataTask") as InitTaskBase;
+
+            Assembly assemblyTimeInfo = Assembly.LoadFrom("C5.Common.Core.dll");
+            initTimeInfo = assemblyTimeInfo.CreateInstance("C5.Common.Core.InitTimeInfo") as InitTaskBase;
+
+            Assembly assemblyBusiness = Assembly.LoadFrom("Express.Business.dll");
+            initConsumableMgt = assemblyBusiness.CreateInstance("NORRAREL.Express.Base.BaseData.InitConsumableMgt") as InitTaskBase;
+
+            Assembly assemblyMenuSetting = Assembly.LoadFrom("NORRAREL.Express.Base.dll");
+            initMenuSetting = assemblyMenuSetting.CreateInstance("NORRAREL.Express.Base.BaseData.InitMenuSetting") as InitTaskBase;
+
                 assemblyExpressBusiness = Assembly.LoadFrom("Express.Business.dll");
                 InitTaskBase initDataBases = assemblyExpressBusiness.CreateInstance("NORRAREL.Express.Business.BaseData.InitDataBase") as InitTaskBase;
                 string stationCode = BaseSettings.Instance().GetString(StationId);

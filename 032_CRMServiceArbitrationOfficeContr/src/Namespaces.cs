@@ -19,3 +19,8 @@ namespace CRM.Service.ArbitrationOffice.Contract.ResponseModel { internal static
 namespace CRM.Service.ArbitrationOffice.Contract.Service.NMExpresses { internal static class NamespaceMarker { } }
 namespace CRM.Service.ArbitrationOffice.Contract.Sort { internal static class NamespaceMarker { } }
 namespace CRM.Service.ArbitrationOffice.Contract.v2 { internal static class NamespaceMarker { } }
+// Namespaces that no part holds, imported by files here without taking a type from them.
+namespace CRM.Application.Contract { internal static class NamespaceMarker { } }
+namespace CRM.Service.Insured.Contract { internal static class NamespaceMarker { } }
+namespace CRM.Service.OperationsOrder.Contract { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Configuration { internal static class NamespaceMarker { } }

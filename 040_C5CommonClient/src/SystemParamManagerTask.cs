@@ -5,6 +5,7 @@ using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Core;
 using NORRAREL.SecurityCenter.Core;
 using NORRAREL.Framework.Client.Net;
+using C5.Framework.Client.Core;
 
 namespace C5.Common.Client
 {

@@ -32,7 +32,7 @@ namespace C5.CRM.Common
         Telephone = 5,
         Waybill = 6,
         [EnumDescription("客户")]
-        客户 = 7,
+        客户 = 2,
         [EnumDescription("客户名称")]
         客户名称 = 8,
         [EnumDescription("客户电话")]
@@ -40,11 +40,11 @@ namespace C5.CRM.Common
         [EnumDescription("我的投诉单")]
         我的投诉单 = 10,
         [EnumDescription("电话")]
-        电话 = 11,
+        电话 = 1,
         [EnumDescription("订单号")]
         订单号 = 12,
         [EnumDescription("运单")]
-        运单 = 13,
+        运单 = 0,
         [EnumDescription("运单号")]
         运单号 = 14
     }

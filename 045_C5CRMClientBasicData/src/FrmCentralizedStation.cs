@@ -13,7 +13,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using NORRAREL.Framework.Client.CoreManager;
 using DevExpress.XtraBars;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 using NORRAREL.Framework.Core;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Columns;

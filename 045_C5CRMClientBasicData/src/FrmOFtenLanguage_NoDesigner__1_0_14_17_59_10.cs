@@ -17,7 +17,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.DataAccess;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 namespace C5.CRM.Client.BasicData
 {
 	[View("/BasicData/FrmOFtenLanguage")]

@@ -12,7 +12,7 @@ using NORRAREL.Framework.Client.DataAccess.Duties;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using C5.Common.Client;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 using C5.Mdm.Client.Service;
 using C5.Common;
 using NORRAREL.Framework.Client.Net;

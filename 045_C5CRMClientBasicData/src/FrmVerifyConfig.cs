@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.DataAccess;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 
 #endregion
 

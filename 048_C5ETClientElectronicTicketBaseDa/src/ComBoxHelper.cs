@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using C5.ET.Client.ElectronicTicket.Common;
+using C5.Common;
 using NORRAREL.Framework.Utility;
 using NORRAREL.Framework.Client.CoreManager;
 using DevExpress.XtraEditors.Repository;

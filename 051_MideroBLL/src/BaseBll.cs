@@ -27,6 +27,7 @@ namespace Midero.BLL
         protected static string RewardAddress = "SanctionSystem"; //制裁接口地址key
         protected static string CusProfit = "CusProfit"; //结转接口地址key
         protected static string ExportService = "ExportService";
+        protected static string FeeStandard = "FeeStandard"; //收费标准接口地址key
 
 
         public string Address = "";

@@ -52,5 +52,21 @@ namespace Midero.BLL
             ResultMap requestMap = LHHttpHelper.SendJsonData(this.GetServiceAddress("MideroService2") + @"adjust/updateAccount", baseRequestModel);
         }
 
+        /// <summary>
+        /// 撤销已审核的考核单（撤销原因在每张单据的 revokeReason 中），失败时 error 为服务端信息
+        /// </summary>
+        public void RevikeAdjustBill(List<LhAdjustBill> lhAdjustBill, ref string error)
+        {
+            BaseRequestModel baseRequestModel = new BaseRequestModel();
+            baseRequestModel.defaultString = JsonConvert.SerializeObject(lhAdjustBill);
+            baseRequestModel.actionName = "撤销";
+            baseRequestModel.moduleName = ModelType.调账.ToString();
+            ResultMap requestMap = LHHttpHelper.SendJsonData(this.GetServiceAddress("MideroService2") + @"adjust/revoke", baseRequestModel);
+            if (requestMap.status != HttpCode.成功)
+            {
+                error = requestMap.message;
+            }
+        }
+
     }
 }

@@ -69,5 +69,24 @@ namespace Midero.BLL
             string error = string.Empty;
             return GetLhFeeType(critertion, out error);
         }
+
+        /// <summary>
+        /// 本站费用类型的编码和名称（自动完成框数据）
+        /// </summary>
+        public System.Data.DataTable FetchAllNameCode()
+        {
+            var table = new System.Data.DataTable();
+            table.Columns.Add("code");
+            table.Columns.Add("name");
+            List<LhFeeType> feeTypes = GetLhFeeType();
+            if (feeTypes != null)
+            {
+                foreach (LhFeeType feeType in feeTypes)
+                {
+                    table.Rows.Add(feeType.code, feeType.name);
+                }
+            }
+            return table;
+        }
     }
 }

@@ -619,5 +619,13 @@ namespace Midero.BLL
                 return new LhAverageStartOrgResponse();
             }
         }
+
+        /// <summary>
+        /// 业务员对应的结算客户（自动完成框数据）
+        /// </summary>
+        public DataTable SettleObjectComplete(string code)
+        {
+            return new Midero.Dal.LhSalesmanAccountDao().SettleObjectComplete(code);
+        }
     }
 }

@@ -32,6 +32,11 @@ namespace Midero.BLL
             return value == null ? null : value.Replace("'", "''");
         }
 
+        private static string Escape(int value)
+        {
+            return value.ToString();
+        }
+
         /// <summary>
         /// 快递日结查询-主表数据
         /// </summary>

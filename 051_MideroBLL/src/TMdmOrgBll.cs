@@ -124,5 +124,12 @@ namespace Midero.BLL
 
         #endregion
 
+        /// <summary>
+        /// 获取网点分公司及总公司
+        /// </summary>
+        public List<LhStationInfo> GetStationBranchAndHead()
+        {
+            return new Midero.Dal.TMdmOrgDao().GetStationBranchAndHead();
+        }
     }
 }

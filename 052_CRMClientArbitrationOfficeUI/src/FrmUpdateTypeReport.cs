@@ -147,7 +147,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 							{
 								NullValueHandling = NullValueHandling.Ignore
 							});
-							Func<IArbitrationProblemService, string> func = (IArbitrationProblemService service) => service.InsertProblemApplyByYanWu(request2);
+							Func<IArbitrationProblemService, string> func = (IArbitrationProblemService service) => service.InsertProblemApplyByIxleTec(request2);
 							string responseText = ServiceInvoker.Invoke<IArbitrationProblemService, string>(func, C5.Common.ModuleName.CRM);
 							ResponseMessage<ProblemUpdateAReportResponseInfo> responseMessage = JsonConvert.DeserializeObject<ResponseMessage<ProblemUpdateAReportResponseInfo>>(responseText);
 							// Revocation runs only after the delay claim is accepted; its own

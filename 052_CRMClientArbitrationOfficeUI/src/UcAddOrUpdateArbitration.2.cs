@@ -475,7 +475,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 
                         string request = JsonConvert.SerializeObject(information, Formatting.Indented, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
                         responseMessage = JsonConvert.DeserializeObject<ResponseMessage<ProblemAReportResponseInfo>>(
-                        ServiceInvoker.Invoke<IInsuredProblemService, string>(im => im.Insert(request), ModuleName.CRM));
+                        ServiceInvoker.Invoke<IInsuredProblemService, string>(im => im.InsuredProblemInsert(request), ModuleName.CRM));
 
                         // The insured path has no confirm-and-resend step. A failed RetVal ends
                         // the submit, and the form and images are kept.
@@ -535,7 +535,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // explicit nulls.
             string request = JsonConvert.SerializeObject(info, Formatting.Indented, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
             ResponseMessage<ProblemAReportResponseInfo> responseMessage = JsonConvert.DeserializeObject<ResponseMessage<ProblemAReportResponseInfo>>(
-                    ServiceInvoker.Invoke<IArbitrationProblemService, string>(im => im.Insert(request), ModuleName.CRM));
+                    ServiceInvoker.Invoke<IArbitrationProblemService, string>(im => im.AReportString(request), ModuleName.CRM));
             if (responseMessage == null)
             {
                 CommonUI.ShowNoticeMessageBox("服务异常");

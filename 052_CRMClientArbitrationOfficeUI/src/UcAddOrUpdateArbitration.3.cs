@@ -268,7 +268,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             criterion.Department = CommonDataService.FindDepartmentById(criterion.ApplyType.ToString());
 
             var retval = new ProblemApplyInfo();
-            var result = ServiceInvoker.Invoke<IArbitrationProblemService, ProblemApplyInfo>(ip => ip.GetDistrictAndUser(criterion), ModuleName.CRM);
+            var result = ServiceInvoker.Invoke<IArbitrationProblemService, ProblemApplyInfo>(ip => ip.GetDistrict(criterion), ModuleName.CRM);
             if (result != null)
             {
                 // A district id of "22" or "0020" is normalised to "0020" with the fixed

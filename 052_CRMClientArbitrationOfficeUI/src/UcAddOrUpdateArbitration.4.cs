@@ -362,7 +362,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 waybillNo = text
             };
 
-            BillInputResponseInfo resultInfo = ServiceInvoker.Invoke<IInsuredProblemService, BillInputResponseInfo>(service => service.GetBillInputInfo(request), ModuleName.CRM);
+            BillInputResponseInfo resultInfo = ServiceInvoker.Invoke<IInsuredProblemService, BillInputResponseInfo>(service => service.FindBillInputInfo(request), ModuleName.CRM);
                 Logger.Write(Newtonsoft.Json.JsonConvert.SerializeObject(resultInfo));
             if (resultInfo != null)
             {

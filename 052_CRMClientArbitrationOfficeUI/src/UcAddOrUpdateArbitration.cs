@@ -328,7 +328,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     request.InsuredPictureInfo = insurePicPro;
 
                     var insureJson = JsonConvert.SerializeObject(request, Formatting.Indented, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
-                    var insuredresponse = JsonConvert.DeserializeObject<ResponseMessage<ProblemUpdateAReportResponseInfo>>(ServiceInvoker.Invoke<IInsuredProblemService, string>(service => service.UpdateProblemInfo(insureJson), ModuleName.CRM));
+                    var insuredresponse = JsonConvert.DeserializeObject<ResponseMessage<ProblemUpdateAReportResponseInfo>>(ServiceInvoker.Invoke<IInsuredProblemService, string>(service => service.InsuredProblemUpdate(insureJson), ModuleName.CRM));
                     if (!BaseCommon.HandleBusinessRetval(insuredresponse, null))
                     {
                         return;
@@ -343,7 +343,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     AutomaticTempInfo tempInfo = GetTempInfo(problem);
                     request.AutomaticTempInfo = tempInfo;
                     var json = JsonConvert.SerializeObject(request, Formatting.Indented, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
-                    var response = JsonConvert.DeserializeObject<ResponseMessage<ProblemUpdateAReportResponseInfo>>(ServiceInvoker.Invoke<IArbitrationProblemService, string>(service => service.UpdateProplemInfo(json), ModuleName.CRM));
+                    var response = JsonConvert.DeserializeObject<ResponseMessage<ProblemUpdateAReportResponseInfo>>(ServiceInvoker.Invoke<IArbitrationProblemService, string>(service => service.UpdateAReportString(json), ModuleName.CRM));
                     // Unlike the insured route, which reports failures through
                     // HandleBusinessRetval, this route checks RetVal itself; any nonzero value is
                     // a failure, and a returned Code is taken as the responsible station and

@@ -70,3 +70,6 @@ namespace C5.CRM.Service.Contract.Service.Request { internal static class Namesp
 namespace C5.CRM.Service.Contract.Struts { internal static class NamespaceMarker { } }
 namespace C5.CRM.Service.Contract.UserTransferService { internal static class NamespaceMarker { } }
 namespace C5.CRM.Service.Contract.Util { internal static class NamespaceMarker { } }
+// Namespaces that no part holds, imported by files here without taking a type from them.
+namespace C5.CRM.Contract.DataContract { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Util { internal static class NamespaceMarker { } }

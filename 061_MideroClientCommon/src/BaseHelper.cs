@@ -9,6 +9,7 @@ using DevExpress.XtraEditors.ButtonsPanelControl;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 using Newtonsoft.Json;
@@ -23,6 +24,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Utility;
+using CoreManager = NORRAREL.Framework.Client.CoreManager;
 namespace Midero.Client.Common
 {
    /// <summary>

@@ -10,6 +10,9 @@ namespace Midero.Client.Common
         /// </summary>
         public static int ComboAllKey = -1;
         public static string ComboAllValue ="全部";
+        public static string ComboKey = "Id";
+        public static string ComboValue = "Name";
+        public static string ComboText = "名称";
 
     }
 }

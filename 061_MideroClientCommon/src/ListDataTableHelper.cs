@@ -7,7 +7,7 @@ using System.Web;
 
 namespace Midero.Client.Common
 {
-    public class ListDataTableHelper
+    public static class ListDataTableHelper
     {
         /// <summary>  
         /// 将泛型集合类转换成DataTable  
@@ -52,7 +52,7 @@ namespace Midero.Client.Common
             return dt;
         }
 
-        public static DataTable ListToDataTable<T>(List<T> entitys, Dictionary<string, string> dic)
+        public static DataTable ListToDataTable<T>(this List<T> entitys, Dictionary<string, string> dic)
         {
             //检查实体集合不能为空
             if (entitys == null || entitys.Count < 1)

@@ -48,7 +48,7 @@ namespace Midero.Dal
                 // parts, the indexing throws.
                 string[] datatemp = datasoure.ConnectionString.Split(';');
                 connString = datasoure.ConnectionString;
-                DbUtilities.DbProviderType dbt = datasoure.DbProvider;
+                DbProviderType dbt = datasoure.DbProvider;
                 if (datatemp.Length > 0)
                 {
                     address = datatemp[0].Replace("Data Source=", "");
@@ -60,7 +60,7 @@ namespace Midero.Dal
                     string connectionString = @"Type System Version=SQL Server 2012;Data Source={0};Initial Catalog={1};Persist Security Info=True;User ID={2};Password={3};";
                     connectionString = string.Format(connectionString, address, instanceName, userName, password);
 
-                    if (dbt ==DbUtilities.DbProviderType.SqlServer)
+                    if (dbt ==DbProviderType.SqlServer)
                     {
                         System.Data.SqlClient.SqlConnection con = new System.Data.SqlClient.SqlConnection(connectionString);
                         try
@@ -84,7 +84,7 @@ namespace Midero.Dal
                             isresult = true;
                         }
                     }
-                    else if (dbt == DbUtilities.DbProviderType.MySql)
+                    else if (dbt == DbProviderType.MySql)
                     {
                         MySql.Data.MySqlClient.MySqlConnection con = new MySql.Data.MySqlClient.MySqlConnection(connectionString);
                         try

@@ -12,6 +12,7 @@ using Dapper.Data;
 
 using Midero.Entity;
 using Midero.Common;
+using C5.Common;
 
 namespace Midero.Dal
 {

@@ -8,6 +8,7 @@ using Smart.Data.Accessor.Attributes;
 
 using Smart.Data.DataTransformExtension;
 using Midero.Common;
+using C5.Common;
 using Midero.Entity;
 namespace Midero.Dal
 {

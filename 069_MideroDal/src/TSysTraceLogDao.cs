@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Midero.Common;
+using C5.Common;
 using Midero.Entity;
 using Dapper;
 using Dapper.Data;

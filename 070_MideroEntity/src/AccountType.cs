@@ -17,7 +17,7 @@ namespace Midero.Entity
         [EnumDescription("承包区")] AREA = 4,
         [EnumDescription("驿站")] STATION = 5,
         [EnumDescription("散单")] CACHEPAY = 6,
-        customer = 7,
-        emp = 8
+        customer = 1,
+        emp = 2
     }
 }

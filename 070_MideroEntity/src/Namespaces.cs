@@ -12,3 +12,5 @@ namespace Midero.Entity.Flow { internal static class NamespaceMarker { } }
 namespace Midero.Entity.Query { internal static class NamespaceMarker { } }
 namespace Midero.Entity.SerchMlist { internal static class NamespaceMarker { } }
 namespace DataSvrMsg { internal static class NamespaceMarker { } }
+// A framework namespace that no part holds, imported by one file here without taking a type from it.
+namespace NORRAREL.Framework.MvcUIUtility.Form { internal static class NamespaceMarker { } }

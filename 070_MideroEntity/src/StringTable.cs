@@ -21,5 +21,34 @@ namespace ProtectedStrings
     }
 }
 
-// Namespace of the obfuscator's runtime that a file imports without taking a type from it.
-namespace ProtectionRuntime { internal static class NamespaceMarker { } }
+namespace Midero.Entity
+{
+    internal static class MyTransfer
+    {
+        internal static string TransforString(string key)
+        {
+            return key;
+        }
+    }
+}
+
+// Start-up hooks of the obfuscator's runtime that constructors call: they exist so the code compiles and do nothing.
+namespace ProtectionRuntime
+{
+    internal static class Bootstrap
+    {
+        internal static void Initialize()
+        {
+        }
+    }
+}
+
+namespace cJxwT5Abi5ieaPFhYb
+{
+    internal static class VGBw0HDkD6ecRxNgrT
+    {
+        internal static void pQK8DkAzoh6Wm()
+        {
+        }
+    }
+}

@@ -7,7 +7,7 @@ using System.Drawing.Imaging;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.Framework.Core;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 using NORRAREL.Framework.Utility;
 using C5.Mdm.Client.Service;
 using C5.Common.Client;

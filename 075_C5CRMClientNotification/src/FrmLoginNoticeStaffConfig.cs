@@ -11,7 +11,7 @@ using C5.CRM.Client.Common;
 using System.Windows.Forms;
 using C5.Common;
 using C5.CRM.Client.Resource;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 using C5.Mdm.Client.Service;
 using NORRAREL.Framework.Client.Net;
 using C5.CRM.Service.Contract;

@@ -30,6 +30,10 @@ namespace C5.CRM.Service.BasicData
         /// </summary>
         protected IStationExceptionConfigDao StationExceptionConfigDao { get; set; }
         /// <summary>
+        /// 通用超链接、通用环节配置
+        /// </summary>
+        protected ICommonConfDao CommonConfDao { get; set; }
+        /// <summary>
         /// All four DAOs are built once per service instance through the shared factory, so each
         /// call on this service reuses the same DAO objects.
         /// </summary>
@@ -39,7 +43,64 @@ namespace C5.CRM.Service.BasicData
             systemParamsDao = DaoObjectFactory.Instance.CreateDao<ISystemParamsDao, SystemParamsDao>();
             StationBaseConfigDao = DaoObjectFactory.Instance.CreateDao<IStationBaseConfigDao, StationBaseConfigDao>();
             StationExceptionConfigDao = DaoObjectFactory.Instance.CreateDao<IStationExceptionConfigDao, StationExceptionConfigDao>();
+            CommonConfDao = DaoObjectFactory.Instance.CreateDao<ICommonConfDao, CommonConfDao>();
         }
+
+        #region 通用超链接
+        public IList<CommonLinkConfInfo> FindCommonLinkConf(CommonLinkConfInfo info)
+        {
+            return CommonConfDao.FindCommonLinkConf(info);
+        }
+
+        public void DeleteCommonLinkConf(CommonLinkConfInfo info)
+        {
+            CommonConfDao.DeleteCommonLinkConf(info);
+        }
+
+        /// <summary>
+        /// 返回新增记录的主键
+        /// </summary>
+        public string AddCommonLinkConf(CommonLinkConfInfo info)
+        {
+            return System.Convert.ToString(CommonConfDao.InsertCommonLinkConf(info));
+        }
+
+        /// <summary>
+        /// 返回修改的行数
+        /// </summary>
+        public string UpdateCommonLinkConf(CommonLinkConfInfo info)
+        {
+            return CommonConfDao.UpdateCommonLinkConf(info).ToString();
+        }
+        #endregion
+
+        #region 通用环节
+        public void DeleteCommonMenuConf(CommonMenuConfInfo info)
+        {
+            CommonConfDao.DeleteCommonMenuConf(info);
+        }
+
+        /// <summary>
+        /// 返回修改的行数
+        /// </summary>
+        public string UpdateCommonMenuConf(CommonMenuConfInfo info)
+        {
+            return CommonConfDao.UpdateCommonMenuConf(info).ToString();
+        }
+
+        public IList<CommonMenuConfInfo> FindCommonMenuConf(CommonMenuConfInfo info)
+        {
+            return CommonConfDao.FindCommonMenuConf(info);
+        }
+
+        /// <summary>
+        /// 返回新增记录的主键
+        /// </summary>
+        public string AddCommonMenuConf(CommonMenuConfInfo info)
+        {
+            return System.Convert.ToString(CommonConfDao.InsertCommonMenuConf(info));
+        }
+        #endregion
 
         #region CRM版本
 

@@ -34,3 +34,6 @@ namespace NORRAREL.Framework.Core.UIExtensions { internal static class Namespace
 namespace NORRAREL.Framework.Core.Util { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Core.Utility { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Core.Utils { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Configuration { internal static class NamespaceMarker { } }
+namespace NORRAREL.Security { internal static class NamespaceMarker { } }
+namespace NORRAREL.Security.Encrypt { internal static class NamespaceMarker { } }

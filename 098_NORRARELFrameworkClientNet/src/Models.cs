@@ -59,6 +59,14 @@ namespace NORRAREL.Framework.Client.Net
     }
 
     /// <summary>
+    /// 分页返回的数据体
+    /// </summary>
+    public class BodyRespData<T>
+    {
+        public List<T> items { get; set; }
+    }
+
+    /// <summary>
     /// 带密钥的请求
     /// </summary>
     public class BodyRequest

@@ -17,3 +17,5 @@ namespace NORRAREL.Framework.Client.Net.Wcf.RequestResponse { internal static cl
 namespace NORRAREL.Framework.Client.Net.WebComponent { internal static class NamespaceDoc { } }
 namespace NORRAREL.Framework.Client.Net.WebServer { internal static class NamespaceDoc { } }
 namespace NORRAREL.Framework.Client.Net.WebServiceEx { internal static class NamespaceDoc { } }
+namespace NORRAREL.Framework.Client.NetFirewall { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.Api.Command { internal static class NamespaceMarker { } }

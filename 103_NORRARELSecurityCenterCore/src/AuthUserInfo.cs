@@ -83,10 +83,10 @@ namespace NORRAREL.SecurityCenter.Core
         public string DepartmentName { get; set; }
 
         /// <summary>
-        /// 试点编码
+        /// 是否试点网点
         /// </summary>
         [DataMember]
-        public string PilotCode { get; set; }
+        public bool PilotCode { get; set; }
 
         /// <summary>
         /// MAC地址

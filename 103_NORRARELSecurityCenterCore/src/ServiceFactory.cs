@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
+using System.Threading;
 using System.Xml;
 
 namespace NORRAREL.SecurityCenter.Core
@@ -48,7 +52,7 @@ namespace NORRAREL.SecurityCenter.Core
                     channelFactories[key] = factory;
                 }
             }
-            return factory.CreateChannel();
+            return (T)new ContextFreeProxy(typeof(T), factory.CreateChannel()).GetTransparentProxy();
         }
 
         /// <summary>
@@ -63,6 +67,7 @@ namespace NORRAREL.SecurityCenter.Core
                 tcpBinding.MaxReceivedMessageSize = 10240000;
                 tcpBinding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
                 tcpBinding.SendTimeout = TimeSpan.FromSeconds(300);
+                tcpBinding.HostNameComparisonMode = HostNameComparisonMode.Exact;
                 return tcpBinding;
             }
             if (scheme == Uri.UriSchemeHttp || scheme == Uri.UriSchemeHttps)
@@ -71,9 +76,46 @@ namespace NORRAREL.SecurityCenter.Core
                 httpBinding.MaxReceivedMessageSize = 10240000;
                 httpBinding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
                 httpBinding.SendTimeout = TimeSpan.FromSeconds(300);
+                // 服务端只在地址中的主机上监听（如 127.0.0.1），不占用所有网卡的端口
+                httpBinding.HostNameComparisonMode = HostNameComparisonMode.Exact;
                 return httpBinding;
             }
             throw new NotSupportedException("配置的服务不支持：" + address);
+        }
+
+        /// <summary>
+        /// 调用期间去掉同步上下文：Mono 的 WCF 在界面线程上同步调用时，应答会排到 WinForms 同步上下文而死锁
+        /// </summary>
+        private class ContextFreeProxy : RealProxy
+        {
+            private readonly object channel;
+
+            public ContextFreeProxy(Type type, object channel)
+                : base(type)
+            {
+                this.channel = channel;
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                SynchronizationContext context = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                try
+                {
+                    object[] args = call.Args;
+                    object result = call.MethodBase.Invoke(channel, args);
+                    return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+                }
+                catch (TargetInvocationException ex)
+                {
+                    return new ReturnMessage(ex.InnerException, call);
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(context);
+                }
+            }
         }
 
         /// <summary>

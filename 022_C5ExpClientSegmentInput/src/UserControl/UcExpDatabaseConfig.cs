@@ -6,12 +6,15 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NORRAREL.Framework.Core;
 using C5.Framework.Client.Controls;
+using NORRAREL.Framework.Client.CoreManager;
 using C5.Framework.Client.Core;
 using System.Data.SqlClient;
 using C5.Client.Framework.BaseConfig;
+using NORRAREL.Framework.Client.BaseConfig;
 using Smart.Data;
 using Smart.Data.DbConfig;
 using Smart.Data.DbUtilities;
+using Dapper.Data;
 using C5.Common;
 
 namespace C5.Exp.Client.SegmentInput.UserControl

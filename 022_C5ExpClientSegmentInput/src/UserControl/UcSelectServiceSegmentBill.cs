@@ -1,7 +1,9 @@
 using System.Windows.Forms;
 using C5.Framework.Client.Controls;
+using NORRAREL.Framework.Client.CoreManager;
 using C5.Framework.Client.Core;
-using C5.Framework.Client.DataAccess;
+using Dapper.Data;
+using NORRAREL.Framework.Client.DataAccess;
 using DevExpress.XtraEditors;
 using C5.Mdm.Service.Contract;
 using NORRAREL.SecurityCenter.Core;

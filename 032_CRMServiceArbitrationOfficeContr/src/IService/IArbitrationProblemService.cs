@@ -456,6 +456,18 @@ namespace CRM.Service.ArbitrationOffice.Contract.IService
         [FaultContract(typeof(WcfServiceFault))]
         string UpdateAReportStringNew(string request,string UpdateType);
         /// <summary>
+        /// 填写问题件（请求为序列化的ProblemAReportRequestInfo）
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        string AReportString(string request);
+        /// <summary>
+        /// 修改问题件（请求为序列化的ProblemUpdateAReportRequestInfo）
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        string UpdateAReportString(string request);
+        /// <summary>
         /// Server clock, so clients can stamp or compare times against the service instead of their
         /// local clock.
         /// </summary>

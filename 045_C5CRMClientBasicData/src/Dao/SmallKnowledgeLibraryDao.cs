@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Runtime.CompilerServices;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 using C5.Common;
 using NORRAREL.Framework.Client.DataAccess;
 using NORRAREL.Framework.Utility;

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.DataAccess;
 using NORRAREL.Framework.Core;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 using Midero.Entity;
 using System.Runtime.Caching;
 using C5.Common;

@@ -119,6 +119,31 @@ namespace C5.Mdm.Client.Service.Dao
         {
             return this.NewFindAll();
         }
+
+        /// <summary>
+        /// 保存下载的字典数据：并入缓存的字典表（同 ID 的行先移除）
+        /// </summary>
+        public void Store(List<DictInfo> obj)
+        {
+            if (obj == null || obj.Count == 0) return;
+            DataTable dt = DataCache.GetData<DataTable>("NewDic") ?? CreateDicTable();
+            foreach (DictInfo info in obj)
+            {
+                foreach (DataRow old in dt.Select(string.Format("ID = '{0}'", (info.Id ?? "").Replace("'", "''"))))
+                    dt.Rows.Remove(old);
+                DataRow dr = dt.NewRow();
+                object[] values = { info.Id, info.Code, info.Name, info.Type, info.Description, info.DisplayOrder, info.FromDate,
+                    info.EndDate, info.CanModifyCode, info.ScanCode, info.Remark, info.ExtendAtt1, info.Status, info.VersionNo };
+                string[] columns = { "ID", "CODE", "NAME", "TYPE", "DESCRIPTION", "DISPLAYORDER", "START_DATE",
+                    "END_DATE", "CAN_MODIFY_CODE", "SCAN_CODE", "REMARK", "EXTEND_ATT1", "STATUS", "VERSION_NO" };
+                for (int i = 0; i < columns.Length; i++)
+                {
+                    if (dt.Columns.Contains(columns[i])) dr[columns[i]] = values[i] ?? DBNull.Value;
+                }
+                dt.Rows.Add(dr);
+            }
+            DataCache.SetData("NewDic", dt, DateTimeOffset.Now.AddHours(12));
+        }
        
 
         /// <summary>

@@ -9,7 +9,7 @@ using NORRAREL.Framework.Client.Net;
 using NORRAREL.Framework.Core;
 using System.Diagnostics;
 using C5.Mdm.Client.Service.Common.WebApiData;
-using NORRAREL.SecurityCenter.Core.AuthManager;
+using static NORRAREL.SecurityCenter.Core.AuthManager;
 
 namespace C5.Mdm.Client.Service.Dao
 {

@@ -379,7 +379,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             {
                 // The loaded result replaces ComplaintProblemInfo even when it is null, so the
                 // previous complaint is lost if nothing is found.
-                ComplaintProblemInfo = ServiceInvoker.Invoke<IComplaintConsultService, ComplaintProblemInfo>(s => s.GetComplaintById(id), ModuleName.CRM);
+                ComplaintProblemInfo = ServiceInvoker.Invoke<IComplaintConsultService, ComplaintProblemInfo>(s => s.GetComplaintProblemById(id), ModuleName.CRM);
                 if (ComplaintProblemInfo == null)
                 {
                     CommonUI.ShowErrorMessageBox("无法找到投诉单号编号相关信息");
@@ -416,7 +416,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             {
                 // This does the same work as GetComplaintById but goes through
                 // IStationComplaintConsultService.
-                ComplaintProblemInfo = ServiceInvoker.Invoke<IStationComplaintConsultService, ComplaintProblemInfo>(s => s.GetComplaintById(id), ModuleName.CRM);
+                ComplaintProblemInfo = ServiceInvoker.Invoke<IStationComplaintConsultService, ComplaintProblemInfo>(s => s.GetStationComplaintProblemById(id), ModuleName.CRM);
                 if (ComplaintProblemInfo == null)
                 {
                     CommonUI.ShowErrorMessageBox("无法找到投诉单号编号相关信息");

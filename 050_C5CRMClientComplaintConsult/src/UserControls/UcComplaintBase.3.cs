@@ -162,7 +162,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 // with the same input.
                 if (
                     !ServiceInvoker.Invoke<IComplaintConsultService, bool>(
-                        s => s.AddComplaintProblemViaWebService(ComplaintProblemInfo),ModuleName.CRM)
+                        s => s.ReportComplaint(ComplaintProblemInfo),ModuleName.CRM)
                     )
                 {
                     CommonUI.ShowNoticeMessageBox("保存失败，请重试", txtWaybillNo);

@@ -147,7 +147,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 {
                     ServiceInvoker.Invoke<IComplaintConsultService>((svc) =>
                     {
-                        svc.VerifyComplaintProblem(complaintProblem);
+                        svc.Verify(complaintProblem);
                     }, C5.Common.ModuleName.CRM);
                     // The status moves only after the service call returns. If the call throws,
                     // the status and UI stay as they were.
@@ -200,7 +200,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     {
                         ServiceInvoker.Invoke<IComplaintConsultService>((svc) =>
                         {
-                            svc.RejectComplaintProblem(complaintProblem);
+                            svc.Reject(complaintProblem);
                         }, C5.Common.ModuleName.CRM);
                         // this.ComplaintProcessStatus is not changed in this method, so listeners
                         // receive the status as it was before. Only the label shows REJECT.
@@ -256,7 +256,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     {
                         ServiceInvoker.Invoke<IComplaintConsultService>((svc) =>
                         {
-                            svc.RepealComplaintProblem(ComplaintProblemInfo);
+                            svc.Repeal(ComplaintProblemInfo);
                         }, C5.Common.ModuleName.CRM);
                         labStatus.Text = EnumDescription.GetFieldText(ComplaintProcessStatus.REPEAL);
                         this.ShowMessage("撤销成功");

@@ -233,7 +233,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             {
                 // The field is overwritten before the null check. After a failed lookup it is
                 // null, and SetComplaintData then returns without touching the form.
-                ComplaintProblemInfo = ServiceInvoker.Invoke<IComplaintConsultService, ComplaintProblemInfo>(service => service.GetComplaintById(id), 
+                ComplaintProblemInfo = ServiceInvoker.Invoke<IComplaintConsultService, ComplaintProblemInfo>(service => service.GetComplaintProblemById(id), 
                     ModuleName.CRM);
                 if (ComplaintProblemInfo == null)
                 {
@@ -416,7 +416,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             {
                 // This is the station-side lookup. It does the same null handling and content
                 // hiding as GetComplaintById but shows no related-case warning.
-                ComplaintProblemInfo = ServiceInvoker.Invoke<IStationComplaintConsultService, ComplaintProblemInfo>(service => service.GetComplaintByStationId(id), 
+                ComplaintProblemInfo = ServiceInvoker.Invoke<IStationComplaintConsultService, ComplaintProblemInfo>(service => service.GetStationComplaintProblemById(id), 
                     ModuleName.CRM);
                 if (ComplaintProblemInfo == null)
                 {

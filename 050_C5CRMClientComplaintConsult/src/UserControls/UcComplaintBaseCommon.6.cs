@@ -395,7 +395,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     try
                     {
                         // 保存编辑信息
-                        ServiceInvoker.Invoke<IComplaintConsultService>(proxy => proxy.RepealComplaintProblemInfo(ComplaintProblemInfo), ModuleName.CRM);
+                        ServiceInvoker.Invoke<IComplaintConsultService>(proxy => proxy.Repeal(ComplaintProblemInfo), ModuleName.CRM);
                         labStatus.Text = EnumDescription.GetFieldText(ComplaintProcessStatus.撤销);
                         ShowMessage("撤销成功");
                         if (this.UsePosition == UsePosition.Back && this.ParentForm != null)

@@ -137,7 +137,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         string orderCode = string.IsNullOrWhiteSpace(this.txtWaybillNo.Text) ? null : this.txtWaybillNo.Text.Trim().ToUpper();
                         /*竞刚（电商）单号查询*/
                         OrderList = ServiceInvoker.Invoke<ICalderenOrderService, IList<CalderenOrderInfo>>(
-                            client => client.GetOrderInfoByOrderCode(orderCode), ModuleName.CRM);
+                            client => client.FindOrderListByCode(orderCode), ModuleName.CRM);
                         if (OrderList == null || OrderList.Count < 1)
                         {
                             this.labRegisterNoticeInfo.Text = string.Empty;

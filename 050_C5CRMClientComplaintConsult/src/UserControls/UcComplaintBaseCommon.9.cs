@@ -125,7 +125,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             }
             else if (cmbComplaintSource.Text.Contains(CrmConstants.NEW_CALDERENPHONE) && checkType == BarCodeType.InterCode && !txtWaybillNo.Text.Trim().StartsWith(CrmConstants.WAYBILLPREFIX))
             {
-                OrderList = ServiceInvoker.Invoke<ICalderenOrderService, IList<CalderenOrderInfo>>(s => s.ValidateInterCode(txtWaybillNo.Text.Trim().ToUpper()), ModuleName.CRM);
+                OrderList = ServiceInvoker.Invoke<ICalderenOrderService, IList<CalderenOrderInfo>>(s => s.FindOrderListByCode(txtWaybillNo.Text.Trim().ToUpper()), ModuleName.CRM);
                 if (OrderList == null || OrderList.Count < 1)
                 {
                     txtWaybillNo.Focus();

@@ -244,7 +244,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 {
                     var pageCriterion = new PageCriterion<ComplaintProblemCriterion> { PageIndex = pageIndex, PageSize = pageSize, Criterion = ComplaintProblemCriterion };
                     serviceCondition = JsonConvert.SerializeObject(pageCriterion);
-                    var result = JsonConvert.DeserializeObject<PageData<ComplaintProblemInfo>>(ServiceInvoker.Invoke<IComplaintConsultService, string>(temp => temp.GetComplaintProblemsByLeaderSqlServer(serviceCondition), ModuleName.CRM));
+                    var result = JsonConvert.DeserializeObject<PageData<ComplaintProblemInfo>>(ServiceInvoker.Invoke<IComplaintConsultService, string>(temp => temp.FindComplaintLeaderPage(serviceCondition), ModuleName.CRM));
                     if (result != null)
                     {
                         totalRecords = result.TotalRecords;

@@ -325,7 +325,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 {
                     Criterion = ComplaintProblemCriterion
                 };
-                IList<ComplaintDataInfo> list = ServiceInvoker.Invoke<IComplaintConsultService, IList<ComplaintDataInfo>>(c => c.GetListComplaint(pageCriterion), C5.Common.ModuleName.CRM);
+                IList<ComplaintDataInfo> list = ServiceInvoker.Invoke<IComplaintConsultService, IList<ComplaintDataInfo>>(c => c.GetComplaintDataForLead(pageCriterion), C5.Common.ModuleName.CRM);
                 if (list == null || list.Count <= 0)
                 {
                     // The progress display is hidden before the message box so it does not stay

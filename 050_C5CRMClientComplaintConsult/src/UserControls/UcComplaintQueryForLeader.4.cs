@@ -213,7 +213,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 }
                 else
                 {
-                    pageData = ServiceProxyFactory.Create<C5.CRM.Service.Contract.IService.IComplaintConsultService>(C5.Common.ModuleName.CRM).FindComplaintStationLeaderPage(criterionJson);
+                    pageData = ServiceProxyFactory.Create<C5.CRM.Service.Contract.IService.IComplaintConsultService>(C5.Common.ModuleName.CRM).FindByComplaintStationPage(criterionJson);
                 }
                 PageData<ComplaintProblemInfo> pageInfo = JsonConvert.DeserializeObject<PageData<ComplaintProblemInfo>>(pageData);
 

@@ -194,7 +194,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             {
                 ComplaintProblemInfo = ServiceInvoker.Invoke<IComplaintConsultService, ComplaintProblemInfo>(x =>
                 {
-                    return x.GetComplaintById(id);
+                    return x.GetComplaintProblemById(id);
                 }, ModuleName.CRM);
 
                 if (ComplaintProblemInfo == null)
@@ -231,7 +231,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             {
                 ComplaintProblemInfo = ServiceInvoker.Invoke<IStationComplaintConsultService, ComplaintProblemInfo>(x =>
                 {
-                    return x.GetComplaintById(id);
+                    return x.GetStationComplaintProblemById(id);
                 }, ModuleName.CRM);
 
                 if (ComplaintProblemInfo == null)
@@ -424,7 +424,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 // as a notice and focus goes to the waybill field.
                 if (!ServiceInvoker.Invoke<IComplaintConsultService, bool>(x =>
                 {
-                    return x.Recorded(ComplaintProblemInfo);
+                    return x.ReportComplaint(ComplaintProblemInfo);
                 }, ModuleName.CRM))
                 {
                     CommonUI.ShowNoticeMessageBox("主从表保存失败，保存失败。", txtWaybillNo);

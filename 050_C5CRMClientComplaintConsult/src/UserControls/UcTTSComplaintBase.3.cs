@@ -273,7 +273,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     var updateContent = AddComplaintUpdateHistory(listBackup[listBackup.Count - 1], ComplaintProblemInfo);
                     ComplaintProblemInfo.ComplaintUpdateHistory.UpdateContent = updateContent;
                 }
-                ServiceInvoker.Invoke<IComplaintConsultService>(service => service.UpdateComplaintProblem(this.ComplaintProblemInfo), C5.Common.ModuleName.CRM);
+                ServiceInvoker.Invoke<IComplaintConsultService>(service => service.UpdateComplaint(this.ComplaintProblemInfo), C5.Common.ModuleName.CRM);
 
                 UIStatusChange();
                 ShowMessage(DropStatementValue.TED729);
@@ -380,7 +380,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
 
                 try
                 {
-                    ServiceInvoker.Invoke<IComplaintConsultService>(service => service.UpdateComplaintProblem(update), C5.Common.ModuleName.CRM);
+                    ServiceInvoker.Invoke<IComplaintConsultService>(service => service.UpdateComplaint(update), C5.Common.ModuleName.CRM);
                     // The status is changed only after the service call succeeds, so a failed call
                     // leaves the displayed status unchanged.
                     ComplaintProcessStatus = ComplaintProcessStatus.未受理;
@@ -418,7 +418,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     updatettsinfo.StateId = (int?)TTSState.已驳回;
                     try
                     {
-                        ServiceInvoker.Invoke<IComplaintConsultService>(service => service.UpdateTTSInfo(updatettsinfo), C5.Common.ModuleName.CRM);
+                        ServiceInvoker.Invoke<IComplaintConsultService>(service => service.UpdateTTSMessage(updatettsinfo), C5.Common.ModuleName.CRM);
                         // The event receives the status as it is, not 已驳回. Only the label text
                         // shows the rejection.
                         OnStatusChanged(ComplaintProcessStatus);
@@ -464,7 +464,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     }
                     try
                     {
-                        ServiceInvoker.Invoke<IComplaintConsultService>(service => service.UpdateComplaintProblem(ComplaintProblemInfo), C5.Common.ModuleName.CRM);
+                        ServiceInvoker.Invoke<IComplaintConsultService>(service => service.UpdateComplaint(ComplaintProblemInfo), C5.Common.ModuleName.CRM);
                         labStatus.Text = EnumDescription.GetFieldText(ComplaintProcessStatus.已撤消);
                         ShowMessage(DropStatementValue.TED733);
                         if (UsePosition == UsePosition.Back && ParentForm != null)

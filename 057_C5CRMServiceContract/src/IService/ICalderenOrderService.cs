@@ -297,5 +297,26 @@ namespace C5.CRM.Service.Contract.IService
         [OperationContract]
         [FaultContract(typeof(WcfServiceFault))]
         void UpdateRevoke(C5OrderInfo info);
+
+        /// <summary>
+        /// 按地址解析返回受理网点
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        AcceptStationInfo GetResMsg(string url);
+
+        /// <summary>
+        /// 提交订单
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        void SaveOrder(C5OrderInfo order, string empCode);
+
+        /// <summary>
+        /// 按寄件地址(GIS请求报文)取受理网点及时效
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        AcceptStationInfo SendPlaceDays(string request);
     }
 }

@@ -1127,5 +1127,61 @@ namespace C5.CRM.Service.Contract.IService
         [OperationContract]
         [FaultContract(typeof(WcfServiceFault))]
         void InsertCrmSysLog(CrmSysLog crmSysLog);
+
+        /// <summary>
+        /// 取问题件的附件信息列表
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        IList<ComplaintApplyFileInfo> GetComplaintApplyFileInfoList(CrmComplaintApplyFileRequest request);
+
+        /// <summary>
+        /// 取问题件的责任网点信息
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        IList<ComplaintStationInfo> GetComplaintStationInfos(IList<ComplaintProblemInfo> complaintProblemInfos);
+
+        /// <summary>
+        /// 导出升级投诉数据
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        IList<ComplaintDataInfo> GetExportComplaintData(ComplaintProblemCriterion criterion);
+
+        /// <summary>
+        /// 取同一运单的相关问题件
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        IList<ComplaintProblemInfo> GetSomeComplaint(string id);
+
+        /// <summary>
+        /// 保存编辑后的问题件
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        void ModifyComplaintProblemInfos(IList<ComplaintProblemInfo> complaintProblemInfos);
+
+        /// <summary>
+        /// 按条件分页查询问题件（定时提醒）
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        PageData<ComplaintProblemInfo> QueryComplaintProblemPageByCertain(ComplaintProblemCriterion criterion);
+
+        /// <summary>
+        /// 已处理的问题件编辑后重新提交
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        void ReSubmitComplaint(ComplaintProblemInfo complaintProblemInfo);
+
+        /// <summary>
+        /// 新增提醒通知
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        void ReportNoticeAdd(NoticeInfo noticeInfo);
     }
 }

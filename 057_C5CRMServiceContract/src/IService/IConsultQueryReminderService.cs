@@ -359,5 +359,11 @@ namespace C5.CRM.Service.Contract.IService
         int FindCountByMessageWorkId(string workid);
         #endregion
 
+        /// <summary>
+        /// 领导查询问题件分页(JSON)
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        string GetComplaintBills(string criterion);
     }
 }

@@ -142,5 +142,25 @@ namespace C5.CRM.Service.Contract.IService
         [OperationContract]
         string FindInsuredProblemInfo(string waybillNo);
 
+        /// <summary>
+        /// 计算费用
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        string GetDamageFee(int ordType, int seekType, int flag, string sendCityId, string receiveCityId, int weight, short pickUpType, string remark);
+
+        /// <summary>
+        /// 查询标准报价(JSON)
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        string GetStandardFreightA(string sendProvinceId, string sendProvinceName, string sendCityCode, string sendCityName, string sendCountyName, string receiveProvinceId, string receiveProvinceName, string receiveCityCode, string receiveCityName, string receiveCountyName, int weight, string stationId);
+
+        /// <summary>
+        /// 取运单全部信息(JSON)
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(WcfServiceFault))]
+        string GetWaybillAllInfo(string waybillNo);
     }
 }

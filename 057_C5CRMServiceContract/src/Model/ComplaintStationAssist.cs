@@ -10,7 +10,7 @@ namespace C5.CRM.Service.Contract.Model
     {
         public int ActiveAssistReason { get; set; }
         public int? ActivedAssistState { get; set; }
-        public string AppealStatus { get; set; }
+        public int? AppealStatus { get; set; }
         public int AssistPercent { get; set; }
         public int AssistType { get; set; }
         public string ComplaintId { get; set; }
@@ -25,7 +25,7 @@ namespace C5.CRM.Service.Contract.Model
         public string LiablityStationName { get; set; }
         public int PlatformComplaintType { get; set; }
         public string ProcessStationCode { get; set; }
-        public string ProcessTime { get; set; }
+        public DateTime? ProcessTime { get; set; }
         public string ProcessUserCode { get; set; }
         public string ProcessUserName { get; set; }
         public string Remark { get; set; }

@@ -4,7 +4,7 @@ using NORRAREL.Framework.Data.Query;
 namespace C5.CRM.Service.Contract.Model
 {
     //问题件责任网点协同处理信息表 队列
-    public class ComplaintStationAssistCriterion : C5.CRM.Common.Common.CrmExtendInfo
+    public class ComplaintStationAssistCriterion : CrmExtendInfo
     {
         #region Model
         /// <summary>

@@ -4,7 +4,7 @@ using NORRAREL.Framework.Data.Query;
 namespace C5.CRM.Service.Contract.Model
 {
     //问题件网点协同处理流程信息表
-    public class ComplaintStationCriterion : C5.CRM.Common.Common.CrmExtendCriterion
+    public class ComplaintStationCriterion : CrmExtendCriterion
     {
         #region Model
         /// <summary>

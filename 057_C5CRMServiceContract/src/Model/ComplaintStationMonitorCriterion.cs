@@ -4,7 +4,7 @@ using NORRAREL.Framework.Data.Query;
 namespace C5.CRM.Service.Contract.Model
 {
     //"网点监控问题件权限表：存储网点监控人员需要监控问题件的网点名称及所属的公司"
-     public class ComplaintStationMonitorCriterion : C5.CRM.Common.Common.CrmExtendInfo
+     public class ComplaintStationMonitorCriterion : CrmExtendInfo
     {
         #region Model
       /// <summary>

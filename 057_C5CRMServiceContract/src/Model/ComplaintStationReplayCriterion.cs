@@ -6,7 +6,7 @@ namespace C5.CRM.Service.Contract.Model
     /// <summary>
     ///问题件网点协同处理回复表
     /// </summary>
-     public class ComplaintStationReplayCriterion : C5.CRM.Common.Common.CrmExtendCriterion
+     public class ComplaintStationReplayCriterion : CrmExtendCriterion
     {
         #region Model
       /// <summary>

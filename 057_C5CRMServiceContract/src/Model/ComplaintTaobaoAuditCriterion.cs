@@ -3,7 +3,7 @@ using NORRAREL.Framework.Data.Query;
 namespace C5.CRM.Service.Contract.Model
 {
     //淘宝复核工单表
-     public class ComplaintTaobaoAuditCriterion : C5.CRM.Common.Common.CrmExtendCriterion
+     public class ComplaintTaobaoAuditCriterion : CrmExtendCriterion
     {
         #region Model
         /// <summary>

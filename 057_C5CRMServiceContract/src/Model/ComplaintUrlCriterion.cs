@@ -6,7 +6,7 @@ namespace C5.CRM.Service.Contract.Model
 	/// <summary>
 	/// 客户高拍仪里面带出来的链接表 3个月后有定时器清理数据
 	/// </summary>
-	public class ComplaintUrlCriterion : C5.CRM.Common.Common.CrmExtendCriterion
+	public class ComplaintUrlCriterion : CrmExtendCriterion
 	{
 			#region Model
 		private string m_id;

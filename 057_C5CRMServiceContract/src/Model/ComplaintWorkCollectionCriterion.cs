@@ -6,7 +6,7 @@ namespace C5.CRM.Service.Contract.Model
 	/// <summary>
 	/// 投诉工作记录登记表
 	/// </summary>
-	public class ComplaintWorkCollectionCriterion : C5.CRM.Common.Common.CrmExtendCriterion
+	public class ComplaintWorkCollectionCriterion : CrmExtendCriterion
   {
 			#region Model
 		private string m_id;

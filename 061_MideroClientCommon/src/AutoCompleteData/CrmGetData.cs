@@ -27,7 +27,7 @@ namespace Midero.Client.Common.AutoCompleteData
         {
             var list = new List<Combox>();
             if (isAddAll)
-                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey, Value = LHComboCommonValue.ComboAllValue });
+                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey.ToString(), Value = LHComboCommonValue.ComboAllValue });
 
             if (CacheEntity.SysDict.Values.ToList().Count > 0)
             {
@@ -57,7 +57,7 @@ namespace Midero.Client.Common.AutoCompleteData
         {
             var list = new List<Combox>();
             if (isAddAll)
-                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey, Value = LHComboCommonValue.ComboAllValue });
+                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey.ToString(), Value = LHComboCommonValue.ComboAllValue });
 
             if (CacheEntity.SysDict.Values.ToList().Count > 0)
             {

@@ -32,7 +32,7 @@ namespace Midero.Client.Common.AutoCompleteData
             // cache enumeration order.
             var list = new List<Combox>();
             if (isAddAll)
-                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey, Value = LHComboCommonValue.ComboAllValue });
+                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey.ToString(), Value = LHComboCommonValue.ComboAllValue });
 
             // With an empty cache the result holds only the "all" entry, or nothing when isAddAll
             // is false.
@@ -66,7 +66,7 @@ namespace Midero.Client.Common.AutoCompleteData
         {
             var list = new List<Combox>();
             if (isAddAll)
-                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey, Value = LHComboCommonValue.ComboAllValue });
+                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey.ToString(), Value = LHComboCommonValue.ComboAllValue });
 
             if (CacheEntity.SysDict.Values.ToList().Count > 0)
             {
@@ -93,7 +93,7 @@ namespace Midero.Client.Common.AutoCompleteData
         {
             var list = new List<Combox>();
             if (isAddAll)
-                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey, Value = LHComboCommonValue.ComboAllValue });
+                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey.ToString(), Value = LHComboCommonValue.ComboAllValue });
 
             if (CacheEntity.SysDict.Values.ToList().Count > 0)
             {
@@ -120,7 +120,7 @@ namespace Midero.Client.Common.AutoCompleteData
         {
             var list = new List<Combox>();
             if (isAddAll)
-                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey, Value = LHComboCommonValue.ComboAllValue });
+                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey.ToString(), Value = LHComboCommonValue.ComboAllValue });
 
             if (CacheEntity.SysDict.Values.ToList().Count > 0)
             {
@@ -147,7 +147,7 @@ namespace Midero.Client.Common.AutoCompleteData
         {
             var list = new List<Combox>();
             if (isAddAll)
-                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey, Value = LHComboCommonValue.ComboAllValue });
+                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey.ToString(), Value = LHComboCommonValue.ComboAllValue });
 
             if (CacheEntity.SysDict.Values.ToList().Count > 0)
             {
@@ -178,7 +178,7 @@ namespace Midero.Client.Common.AutoCompleteData
             // the control here.
             var list = new List<Combox>();
             if (isAddAll)
-                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey, Value = LHComboCommonValue.ComboAllValue });
+                list.Add(new Combox { Key = LHComboCommonValue.ComboAllKey.ToString(), Value = LHComboCommonValue.ComboAllValue });
 
             if (CacheEntity.SysDict.Values.ToList().Count > 0)
             {

@@ -32,7 +32,7 @@ namespace Midero.Client.Common.AutoCompleteData
             // kept for every later call.
             if (datatable == null)
             {
-                List<object> objectList = Midero.Cache.CacheEntity.MatProducts.Values.ToList();
+                List<object> objectList = Midero.Cache.CacheEntity.MatProduct.Values.ToList();
                 Dictionary<string, string> mapping = new Dictionary<string, string>();
                 mapping.Add("materialCode", "materialCode");
                 mapping.Add("materialName", "materialName");

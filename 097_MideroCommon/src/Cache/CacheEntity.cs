@@ -124,6 +124,7 @@ namespace Midero.Cache
                 case CacheType.StationInfo:
                 case CacheType.CACHE_SELF:
                 case CacheType.CacheOrg:
+                case CacheType.B_ORGALL:
                     return orginzations;
                 case CacheType.SalesmanAccount:
                 case CacheType.TSalesmanAccount:
@@ -159,6 +160,7 @@ namespace Midero.Cache
                 case CacheType.MdmEffectiveType:
                 case CacheType.EffectiveType:
                 case CacheType.TMdmEffectiveType:
+                case CacheType.M_EFFECTIVE_TYPE:
                     return tEffectiveType;
                 case CacheType.LhFeeType:
                     return lhFeeType;

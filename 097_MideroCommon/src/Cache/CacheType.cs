@@ -13,6 +13,7 @@ namespace Midero.Cache
         StationInfo,
         CACHE_SELF,
         CacheOrg,
+        B_ORGALL,
         // 业务员/账号
         SalesmanAccount,
         TSalesmanAccount,
@@ -47,6 +48,7 @@ namespace Midero.Cache
         MdmEffectiveType,
         EffectiveType,
         TMdmEffectiveType,
+        M_EFFECTIVE_TYPE,
         // 收费类型、专递费价格分组
         LhFeeType,
         DeliveryFeePriceGroup,

@@ -61,7 +61,6 @@ namespace DevExpress.XtraGrid
     {
         public Padding Margin { get; set; }
         public bool Visible { get; set; }
-        public string TextStringFormat { get; set; } = "";
     }
 
     [ToolboxItem(true)]
@@ -71,7 +70,6 @@ namespace DevExpress.XtraGrid
         public const int InvalidRowHandle = int.MinValue;
         /// <summary>The handle of the row for entering a new record.</summary>
         public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         private object dataSource;
         private string dataMember = "";
@@ -91,12 +89,10 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; private set; }
         public ViewRepositoryCollection Views { get { return ViewCollection; } }
         public RepositoryItemCollection RepositoryItems { get; private set; }
-        public PersistentRepository ExternalRepository { get; set; }
         public GridLevelTree LevelTree { get; private set; }
         public ControlNavigator EmbeddedNavigator { get; private set; }
         public ToolTipController ToolTipController { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
-        public bool UseEmbeddedNavigator { get; set; }
         public Views.Base.BaseView DefaultView { get { return mainView; } }
 
         /// <summary>The rows to show: a DataTable, DataView, DataSet (with DataMember), BindingSource or a list of objects.</summary>
@@ -201,8 +197,6 @@ namespace DevExpress.XtraGrid
         public void ExportToXls(string filePath, XlsExportOptions options) { if (mainView != null) mainView.ExportToXls(filePath, options); }
         public void ExportToXlsx(string filePath) { if (mainView != null) mainView.ExportToXlsx(filePath); }
         public void ExportToXlsx(string filePath, XlsxExportOptions options) { if (mainView != null) mainView.ExportToXlsx(filePath, options); }
-
-        public BaseView GetViewAt(Point pt) { return mainView; }
 
         protected override void Dispose(bool disposing)
         {

@@ -25,7 +25,7 @@ namespace DevExpress.XtraGrid
         public object Tag { get; set; }
 
         /// <summary>The value computed for the rows the view shows (null for None/Custom).</summary>
-        public object SummaryValue { get; internal set; }
+        internal object SummaryValue { get; set; }
 
         public void SetSummary(SummaryItemType summaryType, string displayFormat)
         {

@@ -23,12 +23,9 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFocus { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
         public bool ShowCaption { get; set; } = true;
         public DefaultBoolean AllowMerge { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
-        public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
         public bool TabStop { get; set; } = true;
     }
 
@@ -71,7 +68,7 @@ namespace DevExpress.XtraGrid.Columns
         public string ToolTip { get; set; } = "";
         public object Tag { get; set; }
 
-        /// <summary>The caption shown in the header; with none set, the field name split into words.</summary>
+        /// <summary>The caption shown in the header (the field name when none is set).</summary>
         public string Caption { get { return caption ?? ""; } set { caption = value; Changed(); } }
 
         internal string GetCaption()
@@ -82,8 +79,6 @@ namespace DevExpress.XtraGrid.Columns
 
         /// <summary>The view the column belongs to (set when it is added to the view's Columns).</summary>
         public ColumnView View { get; internal set; }
-
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
 
         public bool Visible
         {
@@ -130,7 +125,6 @@ namespace DevExpress.XtraGrid.Columns
 
         /// <summary>The repository editor that shows and edits the cells of this column.</summary>
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
-        public RepositoryItem RealColumnEdit { get { return columnEdit; } }
 
         public UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; } = "";
@@ -151,8 +145,6 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         internal void SetSortOrder(ColumnSortOrder value) { sortOrder = value; }
-
-        public int SortIndex { get { return View == null ? -1 : View.SortInfo.IndexOf(this); } }
 
         /// <summary>Type of the column's values: the bound field's type, or the unbound type.</summary>
         public Type ColumnType

@@ -52,7 +52,13 @@ namespace DevExpress.XtraGrid
 
         public object Evaluate(Func<string, object> field) { return root == null ? null : root.Eval(field); }
 
-        public bool Fit(Func<string, object> field) { return root == null || ToBool(root.Eval(field)); }
+        /// <summary>Whether a row passes; a row whose values the expression can't compute (e.g. text in arithmetic) does not.</summary>
+        public bool Fit(Func<string, object> field)
+        {
+            if (root == null) return true;
+            try { return ToBool(root.Eval(field)); }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is DivideByZeroException) { return false; }
+        }
 
         private void Tokenize(string s)
         {

@@ -20,12 +20,11 @@ namespace DevExpress.XtraGrid
         private IBindingList watched;
 
         /// <summary>Raised after the source list changed on its own (rows added, removed, edited).</summary>
-        internal event EventHandler SourceChanged;
+        internal event ListChangedEventHandler SourceChanged;
 
         public IList List { get { return list; } }
         internal PropertyDescriptorCollection Properties { get { return props; } }
         internal int RowCount { get { return rows.Count; } }
-        public int ListSourceRowCount { get { return list == null ? 0 : list.Count; } }
 
         /// <summary>Takes a new data source (DataTable, DataView, DataSet, BindingSource, IList, IEnumerable or a Type).</summary>
         internal void SetDataSource(object source, string member)
@@ -50,7 +49,7 @@ namespace DevExpress.XtraGrid
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = ListBindingHelper.GetListItemProperties(list);
-            SourceChanged?.Invoke(this, EventArgs.Empty);
+            SourceChanged?.Invoke(this, e);
         }
 
         internal static IList ResolveList(object source, string member)

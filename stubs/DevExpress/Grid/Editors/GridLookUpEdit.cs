@@ -31,7 +31,6 @@ namespace DevExpress.XtraEditors.Repository
             }
         }
 
-
         private void BindView()
         {
             if (view != null && !IsLoading) view.SetDataSource(DataSource, null);

@@ -12,7 +12,6 @@ namespace DevExpress.XtraPrinting
 
         public TextExportMode TextExportMode { get; set; }
         public bool ShowGridLines { get; set; }
-        public string SheetName { get; set; } = "Sheet1";
     }
 
     public class XlsxExportOptions
@@ -23,7 +22,6 @@ namespace DevExpress.XtraPrinting
 
         public TextExportMode TextExportMode { get; set; }
         public bool ShowGridLines { get; set; }
-        public string SheetName { get; set; } = "Sheet1";
     }
 
     /// <summary>Xlsx options with the export kind (WYSIWYG writes what the view shows).</summary>

@@ -80,12 +80,7 @@ namespace DevExpress.XtraPivotGrid
     {
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowDataHeaders { get; set; } = true;
-        public bool ShowRowHeaders { get; set; } = true;
-        public bool ShowFilterHeaders { get; set; } = true;
-        public bool ShowRowGrandTotals { get; set; } = true;
-        public bool ShowColumnGrandTotals { get; set; } = true;
         public bool ShowRowGrandTotalHeader { get; set; } = true;
-        public bool ShowColumnGrandTotalHeader { get; set; } = true;
     }
 
     public class PivotFieldDisplayTextEventArgs : EventArgs
@@ -185,8 +180,8 @@ namespace DevExpress.XtraPivotGrid
             var comparer = new KeyComparer();
             var rowKeys = items.Select(r => rowsF.Select(f => value(r, f)).ToArray()).Distinct(comparer).OrderBy(k => k, comparer).ToList();
             var colKeys = items.Select(r => colsF.Select(f => value(r, f)).ToArray()).Distinct(comparer).OrderBy(k => k, comparer).ToList();
-            bool colTotal = colsF.Count > 0 && OptionsView.ShowColumnGrandTotals;
-            bool rowTotal = rowsF.Count > 0 && OptionsView.ShowRowGrandTotals;
+            bool colTotal = colsF.Count > 0;
+            bool rowTotal = rowsF.Count > 0;
             int dataCount = Math.Max(1, dataF.Count);
 
             headerLines = new List<string[]>();

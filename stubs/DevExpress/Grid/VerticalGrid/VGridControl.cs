@@ -89,7 +89,16 @@ namespace DevExpress.XtraVerticalGrid.Rows
 
         internal BaseRow ParentRow { get; set; }
 
-        public void AddRange(BaseRow[] rows) { foreach (var r in rows) Add(r); }
+        private int adding;
+
+        /// <summary>Adds the rows and lays the grid out once.</summary>
+        public void AddRange(BaseRow[] rows)
+        {
+            adding++;
+            try { foreach (var r in rows) Add(r); }
+            finally { adding--; }
+            Changed();
+        }
 
         public BaseRow this[string name] { get { return this.FirstOrDefault(r => r.Name == name); } }
 
@@ -107,6 +116,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
 
         private void Changed()
         {
+            if (adding > 0) return;
             var g = grid;
             for (var r = ParentRow; g == null && r != null; r = r.ParentRow) g = r.Owner;
             if (g != null) g.LayoutRows();

@@ -17,12 +17,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class OptionsBand
     {
         public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
         public bool AllowHotTrack { get; set; } = true;
-        public bool AllowPress { get; set; } = true;
         public bool ShowCaption { get; set; } = true;
-        public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     /// <summary>A header over a group of columns (or of child bands).</summary>
@@ -115,8 +111,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
         public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
 
-        public int VisibleBandCount { get { return this.Count(b => b.Visible); } }
-
         protected override void InsertItem(int index, GridBand item)
         {
             if (item.Collection != null && item.Collection != this) item.Collection.Remove(item);
@@ -205,8 +199,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
         public int RowIndex { get; set; }
         public int RowCount { get; set; } = 1;
-        public int ColIndex { get; set; }
-        public int ColVIndex { get { return ownerBand == null ? -1 : ownerBand.Columns.IndexOf(this); } }
         public bool AutoFillDown { get; set; }
     }
 
@@ -314,6 +306,5 @@ namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
     public class BandedGridHitInfo : GridHitInfo
     {
         public GridBand Band { get; set; }
-        public bool InBandPanel { get { return Band != null; } }
     }
 }

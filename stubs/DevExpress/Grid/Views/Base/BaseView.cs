@@ -19,7 +19,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Tag { get; set; }
         public string ViewCaption { get; set; } = "";
         public BorderStyles BorderStyle { get; set; }
-        public string LevelName { get; set; } = "";
 
         /// <summary>The control that shows this view (the designer sets it together with GridControl.MainView).</summary>
         public GridControl GridControl
@@ -36,9 +35,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public bool IsInitializing { get { return initCount > 0; } }
         public bool IsLockUpdate { get { return updateCount > 0 || initCount > 0; } }
-        public bool IsFocusedView { get { return gridControl != null && gridControl.FocusedView == this; } }
 
         public event EventHandler Click;
         public event EventHandler DoubleClick;
@@ -50,7 +47,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event KeyPressEventHandler KeyPress;
         public event EventHandler GotFocus;
         public event EventHandler LostFocus;
-        public event EventHandler DataSourceChanged;
 
         public virtual void BeginInit() { initCount++; }
 
@@ -84,8 +80,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>The control's data source seen by this view (set through the GridControl or the lookup editor that owns it).</summary>
         public virtual object DataSource { get { return null; } }
-
-        internal virtual void OnDataSourceChanged() { DataSourceChanged?.Invoke(this, EventArgs.Empty); }
 
         /// <summary>Gives the keyboard focus to the control that shows this view.</summary>
         public bool Focus()

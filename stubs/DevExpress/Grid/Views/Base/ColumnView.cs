@@ -20,16 +20,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ReadOnly { get; set; }
         public EditorShowMode EditorShowMode { get; set; }
         public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
-        public bool AutoPopulateColumns { get; set; } = true;
         public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
-        public bool AutoExpandAllGroups { get; set; }
-        public bool AllowFixedGroups { get; set; }
-        public bool SmartVertScrollBar { get; set; } = true;
     }
 
     public class ColumnViewOptionsSelection
@@ -38,26 +29,17 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool multiSelect;
         private GridMultiSelectMode multiSelectMode;
 
-        public ColumnViewOptionsSelection() { }
         internal ColumnViewOptionsSelection(BaseView view) { this.view = view; }
 
         public bool MultiSelect { get { return multiSelect; } set { multiSelect = value; if (view != null) view.LayoutChanged(); } }
         public GridMultiSelectMode MultiSelectMode { get { return multiSelectMode; } set { multiSelectMode = value; if (view != null) view.LayoutChanged(); } }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
         public int CheckBoxSelectorColumnWidth { get; set; }
-        public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; } = DefaultBoolean.Default;
-        public bool InvertSelection { get; set; }
     }
 
     public class ColumnViewOptionsFilter
     {
         public bool AllowFilterEditor { get; set; } = true;
-        public bool AllowColumnMRUFilterList { get; set; } = true;
-        public bool AllowMRUFilterList { get; set; } = true;
-        public bool AllowFilterIncrementalSearch { get; set; } = true;
-        public bool ShowAllTableValuesInFilterPopup { get; set; }
     }
 
     public class ColumnViewOptionsFind
@@ -65,18 +47,12 @@ namespace DevExpress.XtraGrid.Views.Base
         private readonly BaseView view;
         private bool alwaysVisible;
 
-        public ColumnViewOptionsFind() { }
         internal ColumnViewOptionsFind(BaseView view) { this.view = view; }
 
         /// <summary>Shows the find box over the rows (typing in it keeps the rows whose texts contain the words).</summary>
         public bool AlwaysVisible { get { return alwaysVisible; } set { alwaysVisible = value; if (view != null) view.LayoutChanged(); } }
         public bool ShowCloseButton { get; set; } = true;
-        public bool ShowFindButton { get; set; } = true;
         public bool ShowClearButton { get; set; } = true;
-        public string FindNullPrompt { get; set; } = "";
-        public string FindFilterColumns { get; set; } = "*";
-        public int FindDelay { get; set; } = 1000;
-        public bool HighlightFindResults { get; set; } = true;
     }
 
     /// <summary>The data side of a grid view: its rows (by row handle), cell values and texts, filter, sort, focus and selection.</summary>
@@ -91,7 +67,6 @@ namespace DevExpress.XtraGrid.Views.Base
         private int focusedRowHandle = GridControl.InvalidRowHandle;
         private GridColumn focusedColumn;
         private readonly SortedSet<int> selection = new SortedSet<int>();
-        private readonly Dictionary<string, string> columnErrors = new Dictionary<string, string>();
         private int lastRowCount;
 
         protected ColumnView()
@@ -102,7 +77,7 @@ namespace DevExpress.XtraGrid.Views.Base
             OptionsSelection = new ColumnViewOptionsSelection(this);
             OptionsFilter = new ColumnViewOptionsFilter();
             OptionsFind = new ColumnViewOptionsFind(this);
-            controller.SourceChanged += (s, e) => RefreshRows(false);
+            controller.SourceChanged += OnSourceChanged;
         }
 
         public GridColumnCollection Columns { get; private set; }
@@ -114,9 +89,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridDataController DataController { get { return controller; } }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event ValidateRowEventHandler ValidateRow;
@@ -126,7 +99,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler HiddenEditor;
         public event EventHandler RowCountChanged;
         public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
-        public event EventHandler ColumnFilterChanged;
 
         internal virtual GridColumn CreateColumn() { return new GridColumn(); }
         internal virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
@@ -142,8 +114,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dataMember = member ?? "";
             controller.SetDataSource(source, dataMember);
             selection.Clear();
-            if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && (controller.List != null || source is Type)) PopulateColumns();
-            OnDataSourceChanged();
+            if (Columns.Count == 0 && (controller.List != null || source is Type)) PopulateColumns();
             RefreshRows(true);
         }
 
@@ -234,6 +205,22 @@ namespace DevExpress.XtraGrid.Views.Base
             return controller.GetValue(row, name);
         }
 
+        private void OnSourceChanged(object sender, ListChangedEventArgs e)
+        {
+            RefreshRows(false);
+            var list = controller.List;
+            if (e.ListChangedType != ListChangedType.ItemAdded || list == null || e.NewIndex < 0 || e.NewIndex >= list.Count) return;
+            var drv = list[e.NewIndex] as DataRowView;
+            if (drv == null || !drv.IsNew) return;
+            int h = GetRowHandle(e.NewIndex);
+            if (h < 0) return;
+            FocusedRowHandle = h;
+            OnNewRowAdded(h);
+        }
+
+        /// <summary>Called for a row the source added through AddNew.</summary>
+        protected virtual void OnNewRowAdded(int rowHandle) { }
+
         /// <summary>Called after the rows were rebuilt; the grid shows the new row count.</summary>
         protected virtual void OnRowsChanged() { }
 
@@ -251,19 +238,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 filter = CriteriaEvaluator.Parse(value);
                 activeFilterString = value;
                 RefreshRows(false);
-                ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
         /// <summary>The active filter, or null when the view shows all rows.</summary>
         public DevExpress.Data.Filtering.CriteriaOperator ActiveFilterCriteria { get { return filter == null ? null : DevExpress.Data.Filtering.CriteriaOperator.Parse(activeFilterString); } }
-        public bool ActiveFilterEnabled { get; set; } = true;
-
-        public void ClearColumnsFilter()
-        {
-            AutoFilterValues.Clear();
-            ActiveFilterString = "";
-        }
 
         /// <summary>Text of the find panel: rows whose shown texts contain it stay.</summary>
         public string FindFilterText
@@ -271,8 +250,6 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return findText; }
             set { findText = value ?? ""; RefreshRows(false); }
         }
-
-        public void ApplyFindFilter(string text) { FindFilterText = text; }
 
         public void ClearSorting()
         {
@@ -312,8 +289,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 .OrderBy(x => x.c.StoredVisibleIndex).ThenBy(x => x.i).Select(x => x.c).ToList();
         }
 
-        public IList<GridColumn> VisibleColumns { get { return VisibleColumnsInternal; } }
-
         internal void OnColumnsChanged()
         {
             foreach (var c in Columns)
@@ -329,10 +304,8 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (focusedColumn == value) return;
-                var prev = focusedColumn;
                 focusedColumn = value;
                 OnFocusedCellChanged();
-                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value));
             }
         }
 
@@ -344,15 +317,10 @@ namespace DevExpress.XtraGrid.Views.Base
         #region rows and values
 
         public bool IsValidRowHandle(int rowHandle) { return controller.IsValidRowHandle(rowHandle); }
-        public bool IsDataRow(int rowHandle) { return controller.IsValidRowHandle(rowHandle); }
-        public bool IsGroupRow(int rowHandle) { return false; }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
 
         public int GetDataSourceRowIndex(int rowHandle) { return controller.GetListSourceRowIndex(rowHandle); }
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(focusedRowHandle); }
         public int GetRowHandle(int dataSourceRowIndex) { int h = controller.GetRowHandle(dataSourceRowIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
-        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
-        public int GetVisibleRowHandle(int visibleIndex) { return IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle; }
 
         /// <summary>The row object (a DataRowView for DataTable sources).</summary>
         public object GetRow(int rowHandle) { return controller.GetRow(rowHandle); }
@@ -382,13 +350,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return controller.GetValue(row, column.FieldName);
         }
 
-        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
-        {
-            var list = controller.List;
-            if (list == null || listSourceRowIndex < 0 || listSourceRowIndex >= list.Count) return null;
-            return controller.GetValue(list[listSourceRowIndex], fieldName);
-        }
-
         private object GetUnboundValue(GridColumn column, int listIndex, object row)
         {
             object value = null;
@@ -402,8 +363,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return e.Value;
         }
 
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
         public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, focusedColumn); }
 
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName)); }
@@ -445,7 +404,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(focusedRowHandle, fieldName); }
         public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(focusedRowHandle, column); }
-        public string GetFocusedDisplayText() { return GetRowCellDisplayText(focusedRowHandle, focusedColumn); }
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
@@ -457,12 +415,11 @@ namespace DevExpress.XtraGrid.Views.Base
             InvalidateRows();
         }
 
-        /// <summary>Writes the value into the row and raises CellValueChanging/CellValueChanged.</summary>
+        /// <summary>Writes the value into the row and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             var row = GetRow(rowHandle);
             if (row == null || column == null) return;
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             if (column.IsUnbound) CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), row, value, false));
             else controller.SetValue(row, column.FieldName, value);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
@@ -473,16 +430,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
         public void SetFocusedValue(object value) { SetRowCellValue(focusedRowHandle, focusedColumn, value); }
 
-        /// <summary>Handle of the first row whose value of the column equals <paramref name="value"/>, from <paramref name="startRowHandle"/> on.</summary>
-        public int LocateByValue(int startRowHandle, GridColumn column, object value)
-        {
-            for (int h = Math.Max(0, startRowHandle); h < RowCount; h++)
-                if (GridDataController.CompareValues(GetRowCellValue(h, column), value) == 0) return h;
-            return GridControl.InvalidRowHandle;
-        }
-
-        public int LocateByValue(string fieldName, object value) { return LocateByValue(0, Columns.ColumnByFieldName(fieldName), value); }
-
         public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
         {
             for (int h = Math.Max(0, startRowHandle); h < RowCount; h++)
@@ -490,41 +437,11 @@ namespace DevExpress.XtraGrid.Views.Base
             return GridControl.InvalidRowHandle;
         }
 
-        /// <summary>Removes the row from the data source (DataRowView or IList item).</summary>
-        public void DeleteRow(int rowHandle)
-        {
-            var row = GetRow(rowHandle);
-            if (row == null) return;
-            var drv = row as DataRowView;
-            if (drv != null) drv.Delete();
-            else if (controller.List != null && !controller.List.IsFixedSize) controller.List.Remove(row);
-            if (!(controller.List is IBindingList)) RefreshRows(false);
-        }
-
-        public void DeleteSelectedRows()
-        {
-            var rows = GetSelectedRows().Select(GetRow).Where(r => r != null).ToList();
-            foreach (var r in rows) { int h = controller.GetRowHandle(controller.List.IndexOf(r)); DeleteRow(h); }
-        }
-
         /// <summary>Repaints the rows after values changed.</summary>
         protected virtual void InvalidateRows() { }
 
-        public bool HasColumnErrors { get { return columnErrors.Count > 0; } }
-
-        public void SetColumnError(GridColumn column, string errorText)
-        {
-            string key = column == null ? "" : column.FieldName;
-            if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(key); else columnErrors[key] = errorText;
-        }
-
-        public string GetColumnError(GridColumn column)
-        {
-            string s;
-            return columnErrors.TryGetValue(column == null ? "" : column.FieldName, out s) ? s : "";
-        }
-
-        public void ClearColumnErrors() { columnErrors.Clear(); }
+        /// <summary>Column errors are never set in this grid (no code sets them), so there are none.</summary>
+        public bool HasColumnErrors { get { return false; } }
 
         #endregion
 
@@ -554,18 +471,13 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void OnFocusedCellChanged() { }
 
         public void MoveFirst() { if (RowCount > 0) FocusedRowHandle = 0; }
-        public void MoveLast() { if (RowCount > 0) FocusedRowHandle = RowCount - 1; }
         public void MoveNext() { MoveBy(1); }
-        public void MovePrev() { MoveBy(-1); }
         public void MoveBy(int delta)
         {
             if (RowCount == 0) return;
             int h = focusedRowHandle < 0 ? 0 : focusedRowHandle + delta;
             FocusedRowHandle = Math.Max(0, Math.Min(RowCount - 1, h));
         }
-
-        public bool IsFirstRow { get { return focusedRowHandle == 0; } }
-        public bool IsLastRow { get { return focusedRowHandle == RowCount - 1; } }
 
         #endregion
 
@@ -581,7 +493,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
 
-        public bool IsRowSelected(int rowHandle) { return GetSelectedRows().Contains(rowHandle); }
+        internal bool IsRowSelected(int rowHandle) { return GetSelectedRows().Contains(rowHandle); }
 
         public void SelectRow(int rowHandle)
         {
@@ -593,13 +505,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void UnselectRow(int rowHandle)
         {
             if (selection.Remove(rowHandle)) OnSelectionChanged(true);
-        }
-
-        public void SelectRange(int startRowHandle, int endRowHandle)
-        {
-            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++)
-                if (IsValidRowHandle(h)) selection.Add(h);
-            OnSelectionChanged(true);
         }
 
         public void SelectAll()
@@ -615,7 +520,7 @@ namespace DevExpress.XtraGrid.Views.Base
             OnSelectionChanged(true);
         }
 
-        public void InvertRowSelection(int rowHandle)
+        internal void InvertRowSelection(int rowHandle)
         {
             if (IsRowSelected(rowHandle)) UnselectRow(rowHandle); else SelectRow(rowHandle);
         }
@@ -644,8 +549,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>The value in the open editor (the focused cell's value when none is open).</summary>
         public virtual object EditingValue { get { return GetFocusedValue(); } set { SetFocusedValue(value); } }
-
-        public bool IsEditing { get { return ActiveEditor != null; } }
 
         /// <summary>Opens the editor of the focused cell when the column and view allow editing.</summary>
         public virtual void ShowEditor() { }

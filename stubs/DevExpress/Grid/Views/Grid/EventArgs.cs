@@ -43,7 +43,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; private set; }
         public AppearanceObject Appearance { get; private set; }
         public bool Selected { get; private set; }
-        public bool HighPriority { get; set; }
     }
 
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
@@ -120,7 +119,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class MasterRowGetChildListEventArgs : CustomMasterRowEventArgs
     {
         public MasterRowGetChildListEventArgs(int rowHandle, int relationIndex) : base(rowHandle, relationIndex) { }
-        public IList ChildList { get; set; }
     }
 
     public delegate void MasterRowGetChildListEventHandler(object sender, MasterRowGetChildListEventArgs e);
@@ -132,23 +130,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     public delegate void MasterRowGetLevelDefaultViewEventHandler(object sender, MasterRowGetLevelDefaultViewEventArgs e);
-
-    public class MasterRowGetRelationCountEventArgs : EventArgs
-    {
-        public MasterRowGetRelationCountEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; private set; }
-        public int RelationCount { get; set; }
-    }
-
-    public delegate void MasterRowGetRelationCountEventHandler(object sender, MasterRowGetRelationCountEventArgs e);
-
-    public class MasterRowGetRelationNameEventArgs : CustomMasterRowEventArgs
-    {
-        public MasterRowGetRelationNameEventArgs(int rowHandle, int relationIndex) : base(rowHandle, relationIndex) { }
-        public string RelationName { get; set; }
-    }
-
-    public delegate void MasterRowGetRelationNameEventHandler(object sender, MasterRowGetRelationNameEventArgs e);
 
     public class RowAllowEventArgs : EventArgs
     {
@@ -162,15 +143,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool Allow { get; set; }
     }
 
-    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
-
-    public class MasterRowCanExpandEventArgs : RowAllowEventArgs
-    {
-        public MasterRowCanExpandEventArgs(int rowHandle, int relationIndex, bool allow) : base(rowHandle, allow) { RelationIndex = relationIndex; }
-        public int RelationIndex { get; private set; }
-    }
-
-    public delegate void MasterRowCanExpandEventHandler(object sender, MasterRowCanExpandEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Drawing

@@ -22,7 +22,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly BaseView view;
         private bool columnAutoWidth = true, showFooter, showAutoFilterRow, showColumnHeaders = true, showIndicator = true, showBands = true;
 
-        public GridOptionsView() { }
         internal GridOptionsView(BaseView view) { this.view = view; }
 
         private void Set(ref bool field, bool value) { if (field == value) return; field = value; if (view != null) view.LayoutChanged(); }
@@ -42,8 +41,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool RowAutoHeight { get; set; }
         public bool AllowCellMerge { get; set; }
         public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public DefaultBoolean ShowHorizontalLines { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean ShowVerticalLines { get; set; } = DefaultBoolean.Default;
     }
 
     public class GridOptionsCustomization
@@ -53,13 +50,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowGroup { get; set; } = true;
         public bool AllowColumnMoving { get; set; } = true;
         public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
-        public bool AllowBandMoving { get; set; } = true;
-        public bool AllowBandResizing { get; set; } = true;
-        public bool AllowChangeColumnParent { get; set; }
-        public bool AllowChangeBandParent { get; set; }
-        public bool ShowBandsInCustomizationForm { get; set; } = true;
     }
 
     public class GridOptionsDetail
@@ -67,61 +57,40 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableMasterViewMode { get; set; } = true;
         public bool SmartDetailHeight { get; set; }
         public bool ShowDetailTabs { get; set; } = true;
-        public bool AllowExpandEmptyDetails { get; set; }
-        public bool AllowZoomDetail { get; set; } = true;
-        public bool AutoZoomDetail { get; set; }
-        public bool EnableDetailToolTip { get; set; }
     }
 
     public class GridOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
         public bool EnableFooterMenu { get; set; } = true;
-        public bool EnableGroupPanelMenu { get; set; } = true;
-        public bool ShowAutoFilterRowItem { get; set; } = true;
-        public bool ShowGroupSortSummaryItems { get; set; } = true;
-        public bool ShowDateTimeGroupIntervalItems { get; set; } = true;
     }
 
     public class GridOptionsClipboard
     {
         public DefaultBoolean CopyColumnHeaders { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean AllowCopy { get; set; } = DefaultBoolean.Default;
     }
 
     public class GridOptionsPrint
     {
         public bool AutoWidth { get; set; } = true;
         public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
         public bool PrintHorzLines { get; set; } = true;
         public bool PrintVertLines { get; set; } = true;
         public bool UsePrintStyles { get; set; } = true;
-        public bool PrintBandHeader { get; set; } = true;
-        public bool PrintGroupFooter { get; set; } = true;
-        public bool PrintDetails { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public bool ExpandAllDetails { get; set; }
     }
 
     public class OptionsColumnLayout
     {
         public bool AddNewColumns { get; set; } = true;
         public bool RemoveOldColumns { get; set; } = true;
-        public bool StoreAllOptions { get; set; }
-        public bool StoreAppearance { get; set; }
-        public bool StoreLayout { get; set; } = true;
     }
 
     public class OptionsLayoutGrid
     {
         public OptionsLayoutGrid() { Columns = new OptionsColumnLayout(); }
         public OptionsColumnLayout Columns { get; private set; }
-        public bool StoreAllOptions { get; set; }
-        public bool StoreAppearance { get; set; }
-        public bool StoreDataSettings { get; set; } = true;
-        public bool StoreVisualOptions { get; set; } = true;
     }
 
     /// <summary>Appearances of a grid view's parts.</summary>
@@ -133,19 +102,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject BandPanel { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
-        public AppearanceObject HorzLine { get; } = new AppearanceObject();
-        public AppearanceObject VertLine { get; } = new AppearanceObject();
-        public AppearanceObject FilterPanel { get; } = new AppearanceObject();
-        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
     }
 
     /// <summary>A table of rows and columns; a GridControl shows it in a DataGridView.</summary>
@@ -188,7 +149,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string ChildGridLevelName { get; set; } = "";
         public Rectangle CustomizationFormBounds { get; set; }
         public int RowHeight { get; set; }
-        public int GroupCount { get { return 0; } }
 
         /// <summary>Width of the row indicator (the cells left of the rows); -1 for the default.</summary>
         public int IndicatorWidth
@@ -212,13 +172,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event InitNewRowEventHandler InitNewRow;
         public event MasterRowGetChildListEventHandler MasterRowGetChildList;
         public event MasterRowGetLevelDefaultViewEventHandler MasterRowGetLevelDefaultView;
-        public event MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
-        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
-        public event MasterRowCanExpandEventHandler MasterRowExpanding;
         public event CustomMasterRowEventHandler MasterRowExpanded;
-        public event CustomMasterRowEventHandler MasterRowCollapsed;
 
         internal override GridColumn CreateColumn() { return new GridColumn(); }
+
+        /// <summary>A row added through the source's AddNew (a BindingSource or DataView) gets the code's defaults in InitNewRow.</summary>
+        protected override void OnNewRowAdded(int rowHandle) { InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle)); }
 
         #region attaching to the control
 
@@ -250,6 +209,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void OnRowsChanged()
         {
+            expandedRows.Clear();
             if (grid != null) grid.SyncRows();
         }
 
@@ -333,10 +293,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         #region rows, editing and layout
 
         public void RefreshRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle) && rowHandle < grid.RowCount) grid.InvalidateRow(rowHandle); }
-        public void RefreshRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
         public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
-        public void InvalidateRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
-        public void MakeRowVisible(int rowHandle) { if (grid != null) grid.MakeRowVisible(rowHandle); }
 
         /// <summary>Sets each visible column's width to fit its caption and texts.</summary>
         public void BestFitColumns()
@@ -362,9 +319,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>Groups are not drawn, so every row is always shown.</summary>
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ClearGrouping() { }
 
         public override BaseEdit ActiveEditor { get { return grid == null ? null : grid.Editor; } }
 
@@ -380,29 +334,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Writes the open editor's value into the focused cell.</summary>
         public override bool PostEditor() { return grid == null || grid.PostEditor(); }
 
-        /// <summary>Adds a row to the data source (DataView, IBindingList or IList) and focuses it.</summary>
-        public void AddNewRow()
-        {
-            var list = DataController.List;
-            if (list == null) return;
-            object row;
-            var bl = list as IBindingList;
-            if (bl != null && bl.AllowNew) row = bl.AddNew();
-            else
-            {
-                var type = list.GetType().IsGenericType ? list.GetType().GetGenericArguments()[0] : null;
-                if (type == null || list.IsFixedSize) return;
-                row = Activator.CreateInstance(type);
-                list.Add(row);
-            }
-            var drv = row as System.Data.DataRowView;
-            if (drv != null) drv.EndEdit();
-            RefreshRows(false);
-            int h = GetRowHandle(list.IndexOf(row));
-            FocusedRowHandle = h;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
-        }
-
         #endregion
 
         #region hit test
@@ -413,7 +344,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridHitInfo CalcHitInfo(Point pt)
         {
             var info = CreateHitInfo();
-            info.HitPoint = pt;
             if (grid != null) grid.FillHitInfo(info, pt);
             return info;
         }
@@ -424,21 +354,18 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         #region master-detail
 
-        /// <summary>Detail views are not drawn; the events still give the code its child list.</summary>
+        private readonly HashSet<int> expandedRows = new HashSet<int>();
+
+        /// <summary>Detail views are not drawn (there is none to return); expanding a row still raises the code's events.</summary>
         public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
 
-        public bool GetMasterRowExpanded(int rowHandle) { return false; }
-
-        public void SetMasterRowExpanded(int rowHandle, bool expand) { SetMasterRowExpanded(rowHandle, 0, expand); }
-
-        public void SetMasterRowExpanded(int rowHandle, int relationIndex, bool expand)
+        /// <summary>Marks a master row expanded and raises MasterRowGetChildList and MasterRowExpanded once for it.</summary>
+        public void SetMasterRowExpanded(int rowHandle, bool expand)
         {
-            if (!expand || !IsValidRowHandle(rowHandle)) return;
-            var allow = new MasterRowCanExpandEventArgs(rowHandle, relationIndex, true);
-            MasterRowExpanding?.Invoke(this, allow);
-            if (!allow.Allow) return;
-            MasterRowGetChildList?.Invoke(this, new MasterRowGetChildListEventArgs(rowHandle, relationIndex));
-            MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
+            if (!expand) { expandedRows.Remove(rowHandle); return; }
+            if (!IsValidRowHandle(rowHandle) || !expandedRows.Add(rowHandle)) return;
+            MasterRowGetChildList?.Invoke(this, new MasterRowGetChildListEventArgs(rowHandle, 0));
+            MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0));
         }
 
         #endregion

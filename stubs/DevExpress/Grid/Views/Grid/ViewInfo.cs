@@ -36,17 +36,10 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         }
 
         public GridHitTest HitTest { get; set; }
-        public Point HitPoint { get; set; }
         public int RowHandle { get; set; }
         public GridColumn Column { get; set; }
 
         public bool IsValid { get { return HitTest != GridHitTest.None; } }
-        public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
-        public bool InColumn { get { return HitTest == GridHitTest.Column; } }
-        public bool InColumnPanel { get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel; } }
-        public bool InDataRow { get { return InRow && RowHandle >= 0; } }
-        public bool InGroupRow { get { return false; } }
-        public bool InFooter { get { return HitTest == GridHitTest.Footer; } }
     }
 }

@@ -3,7 +3,7 @@ using System.Configuration;
 using System.Security.Cryptography;
 using System.Text;
 
-namespace NORRAREL.Framework.Client.CoreManager
+namespace NORRAREL.Framework.Client.Net
 {
     /// <summary>
     /// API 网关认证参数：随机数、时间戳、校验和（SHA1(AppSecret + nonce + curTime)）、报文摘要

@@ -1,0 +1,202 @@
+namespace C5.ET.Client.ElectronicTicket.UserControl
+{
+    partial class UcSendTicketBill
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panelTop = new DevExpress.XtraEditors.PanelControl();
+            this.btnSelect = new DevExpress.XtraEditors.SimpleButton();
+            this.btnExprot = new DevExpress.XtraEditors.SimpleButton();
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gvSendTicketBill = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colTicketStatus = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCustomerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCustomerMobilePhone = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCustomerProvinceName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRewardWaybillNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colConfirmDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCreateTime = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRewardStationName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.pagerControl1 = new NORRAREL.Framework.Client.CoreManager.PagerControl();
+            this.panelTop.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnSelect
+            // 
+            this.btnSelect.Location = new System.Drawing.Point(12, 9);
+            this.btnSelect.Name = "btnSelect";
+            this.btnSelect.Size = new System.Drawing.Size(70, 23);
+            this.btnSelect.Text = "查询";
+            this.btnSelect.Click += new System.EventHandler(this.btnSelect_Click);
+            this.panelTop.Controls.Add(this.btnSelect);
+            // 
+            // btnExprot
+            // 
+            this.btnExprot.Location = new System.Drawing.Point(90, 9);
+            this.btnExprot.Name = "btnExprot";
+            this.btnExprot.Size = new System.Drawing.Size(70, 23);
+            this.btnExprot.Text = "导出";
+            this.btnExprot.Click += new System.EventHandler(this.btnExprot_Click);
+            this.panelTop.Controls.Add(this.btnExprot);
+            // 
+            // panelTop
+            // 
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Name = "panelTop";
+            this.panelTop.Size = new System.Drawing.Size(900, 40);
+            this.panelTop.TabIndex = 0;
+            // 
+            // gridControl1
+            // 
+            this.gridControl1.DataSource = this.bindingSource1;
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gvSendTicketBill;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.TabIndex = 1;
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvSendTicketBill});
+            // 
+            // gvSendTicketBill
+            // 
+            this.gvSendTicketBill.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colTicketStatus,
+            this.colCustomerName,
+            this.colCustomerMobilePhone,
+            this.colCustomerProvinceName,
+            this.colRewardWaybillNo,
+            this.colAmount,
+            this.colConfirmDate,
+            this.colCreateTime,
+            this.colRewardStationName});
+            this.gvSendTicketBill.GridControl = this.gridControl1;
+            this.gvSendTicketBill.Name = "gvSendTicketBill";
+            this.gvSendTicketBill.OptionsView.ShowGroupPanel = false;
+            // 
+            // colTicketStatus
+            // 
+            this.colTicketStatus.Caption = "状态";
+            this.colTicketStatus.FieldName = "Status";
+            this.colTicketStatus.Name = "colTicketStatus";
+            this.colTicketStatus.Visible = true;
+            this.colTicketStatus.VisibleIndex = 0;
+            // 
+            // colCustomerName
+            // 
+            this.colCustomerName.Caption = "客户姓名";
+            this.colCustomerName.FieldName = "CustomerName";
+            this.colCustomerName.Name = "colCustomerName";
+            this.colCustomerName.Visible = true;
+            this.colCustomerName.VisibleIndex = 1;
+            // 
+            // colCustomerMobilePhone
+            // 
+            this.colCustomerMobilePhone.Caption = "手机号";
+            this.colCustomerMobilePhone.FieldName = "CustomerMobilePhone";
+            this.colCustomerMobilePhone.Name = "colCustomerMobilePhone";
+            this.colCustomerMobilePhone.Visible = true;
+            this.colCustomerMobilePhone.VisibleIndex = 2;
+            // 
+            // colCustomerProvinceName
+            // 
+            this.colCustomerProvinceName.Caption = "省份";
+            this.colCustomerProvinceName.FieldName = "CustomerProvinceName";
+            this.colCustomerProvinceName.Name = "colCustomerProvinceName";
+            this.colCustomerProvinceName.Visible = true;
+            this.colCustomerProvinceName.VisibleIndex = 3;
+            // 
+            // colRewardWaybillNo
+            // 
+            this.colRewardWaybillNo.Caption = "运单号";
+            this.colRewardWaybillNo.FieldName = "RewardWaybillNo";
+            this.colRewardWaybillNo.Name = "colRewardWaybillNo";
+            this.colRewardWaybillNo.Visible = true;
+            this.colRewardWaybillNo.VisibleIndex = 4;
+            // 
+            // colAmount
+            // 
+            this.colAmount.Caption = "金额";
+            this.colAmount.FieldName = "Amount";
+            this.colAmount.Name = "colAmount";
+            this.colAmount.Visible = true;
+            this.colAmount.VisibleIndex = 5;
+            // 
+            // colConfirmDate
+            // 
+            this.colConfirmDate.Caption = "确认时间";
+            this.colConfirmDate.FieldName = "ConfirmDate";
+            this.colConfirmDate.Name = "colConfirmDate";
+            this.colConfirmDate.Visible = true;
+            this.colConfirmDate.VisibleIndex = 6;
+            // 
+            // colCreateTime
+            // 
+            this.colCreateTime.Caption = "创建时间";
+            this.colCreateTime.FieldName = "CreateTime";
+            this.colCreateTime.Name = "colCreateTime";
+            this.colCreateTime.Visible = true;
+            this.colCreateTime.VisibleIndex = 7;
+            // 
+            // colRewardStationName
+            // 
+            this.colRewardStationName.Caption = "网点名称";
+            this.colRewardStationName.FieldName = "RewardStationName";
+            this.colRewardStationName.Name = "colRewardStationName";
+            this.colRewardStationName.Visible = true;
+            this.colRewardStationName.VisibleIndex = 8;
+            // 
+            // pagerControl1
+            // 
+            this.pagerControl1.BindingSource = this.bindingSource1;
+            this.pagerControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pagerControl1.Name = "pagerControl1";
+            this.pagerControl1.TabIndex = 2;
+            // 
+            // UcSendTicketBill
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.pagerControl1);
+            this.Controls.Add(this.panelTop);
+            this.Name = "UcSendTicketBill";
+            this.Size = new System.Drawing.Size(900, 500);
+            this.panelTop.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.PanelControl panelTop;
+        private DevExpress.XtraEditors.SimpleButton btnSelect;
+        private DevExpress.XtraEditors.SimpleButton btnExprot;
+        private System.Windows.Forms.BindingSource bindingSource1;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvSendTicketBill;
+        private DevExpress.XtraGrid.Columns.GridColumn colTicketStatus;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerMobilePhone;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerProvinceName;
+        private DevExpress.XtraGrid.Columns.GridColumn colRewardWaybillNo;
+        private DevExpress.XtraGrid.Columns.GridColumn colAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn colConfirmDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colCreateTime;
+        private DevExpress.XtraGrid.Columns.GridColumn colRewardStationName;
+        private NORRAREL.Framework.Client.CoreManager.PagerControl pagerControl1;
+    }
+}

@@ -1,0 +1,4 @@
+// Namespaces of this assembly that files of the tree import but that hold no type of their own;
+// each holds one internal marker so that the namespace exists in the assembly and those usings resolve.
+namespace C5.CRM.Client.Common.Common { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.Helper { internal static class NamespaceMarker { } }

@@ -1,0 +1,6 @@
+// Namespaces that files import without taking a type from them; each holds one internal type so that it exists in this assembly.
+namespace NORRAREL.Framework.Client.FileHelper { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.FileHelper.ABMExpress { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.FileHelper.Excel { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.FileHelper.Excel.SerializableExcel { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.BaseCache { internal static class NamespaceMarker { } }
