@@ -21,6 +21,7 @@ using C5.CRM.Service.Common;
 using System.Web;
 using System.Linq;
 using C5.CRM.Service.Contract.Model;
+using InsuredApplyInfo = CRM.Service.ArbitrationOffice.Contract.InsuredApplyInfo;
 using C5.CRM.Service.InformationSearch;
 
 namespace CRM.Service.ArbitrationOffice

@@ -15,23 +15,16 @@ namespace C5.ServiceHost
     using ServiceHost = System.ServiceModel.ServiceHost;
 
     /// <summary>
-    /// 服务宿主：为每个服务类打开一个 ServiceHost。服务契约 IXxx 的地址为 appSettings["ServiceBaseAddress"] + "/Xxx.svc"
-    /// （与客户端 ServiceInvoker 按模块地址加服务名的规则相同），更新服务在 appSettings["UpdateServiceAddress"]。
-    /// net.tcp 地址用 NetTcpBinding，http 地址用 WSHttpBinding，均无安全；appSettings["WcfCompression"] 配置时压缩消息。
+    /// 服务宿主：为 appSettings["Services"] 列出的每个服务类打开一个 ServiceHost（相当于 IIS 下各 .svc 文件）。
+    /// 服务契约 IXxx 的地址为 appSettings["ServiceBaseAddress"] + "/Xxx.svc"（与客户端 ServiceInvoker 按模块地址加服务名的规则相同），
+    /// 更新服务在 appSettings["UpdateServiceAddress"]。net.tcp 地址用 NetTcpBinding，http 地址用 WSHttpBinding，均无安全；
+    /// appSettings["WcfCompression"] 配置时压缩消息。
     /// </summary>
     public static class Program
     {
-        /// <summary>
-        /// 按服务地址规则承载的服务类
-        /// </summary>
-        public static readonly Type[] ServiceTypes =
-        {
-            typeof(C5.Framework.Service.SystemManager.SystemManagerService),
-        };
-
         public static void Main(string[] args)
         {
-            List<ServiceHost> hosts = Open(ConfigurationManager.AppSettings["ServiceBaseAddress"], ConfigurationManager.AppSettings["UpdateServiceAddress"]);
+            List<ServiceHost> hosts = Open(ConfiguredServices(), ConfigurationManager.AppSettings["ServiceBaseAddress"], ConfigurationManager.AppSettings["UpdateServiceAddress"]);
             foreach (ServiceHost host in hosts)
                 foreach (ServiceEndpoint endpoint in host.Description.Endpoints)
                     Console.WriteLine(endpoint.Address.Uri);
@@ -40,13 +33,32 @@ namespace C5.ServiceHost
         }
 
         /// <summary>
-        /// 打开所有服务
+        /// 配置的服务类（程序集限定名，以分号分隔）；程序目录下没有其程序集的服务不承载
         /// </summary>
-        public static List<ServiceHost> Open(string baseAddress, string updateAddress)
+        public static List<Type> ConfiguredServices()
+        {
+            List<Type> types = new List<Type>();
+            foreach (string name in ConfigurationManager.AppSettings["Services"].Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (name.Trim().Length == 0)
+                    continue;
+                Type type = Type.GetType(name.Trim());
+                if (type == null)
+                    Console.Error.WriteLine("未找到服务类，不承载：" + name.Trim());
+                else
+                    types.Add(type);
+            }
+            return types;
+        }
+
+        /// <summary>
+        /// 打开服务和更新服务
+        /// </summary>
+        public static List<ServiceHost> Open(IEnumerable<Type> serviceTypes, string baseAddress, string updateAddress)
         {
             string compression = ConfigurationManager.AppSettings["WcfCompression"];
             List<ServiceHost> hosts = new List<ServiceHost>();
-            foreach (Type serviceType in ServiceTypes)
+            foreach (Type serviceType in serviceTypes)
             {
                 ServiceHost host = new ServiceHost(serviceType);
                 foreach (Type contract in serviceType.GetInterfaces())

@@ -6,6 +6,7 @@ using CRM.Service.ArbitrationOffice.IDao;
 using CRM.Service.ArbitrationOffice.Contract;
 using NORRAREL.Framework.Data.Model;
 using C5.CRM.Service.Contract.Model;
+using InsuredApplyInfo = CRM.Service.ArbitrationOffice.Contract.InsuredApplyInfo;
 using NORRAREL.SecurityCenter.Core;
 using C5.Common;
 

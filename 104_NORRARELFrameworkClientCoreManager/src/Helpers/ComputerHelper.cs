@@ -6,7 +6,7 @@ using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 
-namespace C5.Framework.Client.Core
+namespace NORRAREL.Framework.Client.CoreManager
 {
     /// <summary>
     /// 本机信息（登录、上传单据时记录终端）。取不到WMI信息时用.NET能取到的值代替
