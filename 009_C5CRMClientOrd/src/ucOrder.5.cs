@@ -27,7 +27,7 @@ namespace C5.CRM.Client.Ord
                 return false;
             }
             string errorMsg = string.Empty;
-            if (!ValidationHelper.ValidateTel(s_acp_phone.Text, out errorMsg))
+            if (!ValidationHelper.ValidateTel(s_acp_phone.Text, ref errorMsg))
             {
                 CommonUI.ShowNoticeMessageBox(errorMsg, s_acp_phone);
                 return false;
@@ -49,7 +49,7 @@ namespace C5.CRM.Client.Ord
 
             if (!string.IsNullOrEmpty(s_acp_otherPhone.Text))
             {
-                if (!ValidationHelper.ValidateTel(s_acp_otherPhone.Text, out errorMsg))
+                if (!ValidationHelper.ValidateTel(s_acp_otherPhone.Text, ref errorMsg))
                 {
                     CommonUI.ShowNoticeMessageBox(errorMsg, s_acp_otherPhone);
                     return false;
@@ -187,7 +187,7 @@ namespace C5.CRM.Client.Ord
                         return false;
                     }
                     string errorMsg2 = string.Empty;
-                    if (!ValidationHelper.ValidateTel(r_acp_phone.Text, out errorMsg2))
+                    if (!ValidationHelper.ValidateTel(r_acp_phone.Text, ref errorMsg2))
                     {
                         CommonUI.ShowNoticeMessageBox(errorMsg2, r_acp_phone);
                         return false;

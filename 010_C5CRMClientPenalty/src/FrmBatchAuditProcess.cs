@@ -90,7 +90,7 @@ namespace C5.CRM.Client.Penalty
                 string errorText = string.Empty;
                 // The 700 limit is checked on the trimmed text. On failure focus moves to the memo
                 // and nothing is submitted.
-                if (!ValidationHelper.ValidateString(this.txtProcessContent.Text.Trim(), 700, out errorText))
+                if (!ValidationHelper.ValidateString(this.txtProcessContent.Text.Trim(), 700, ref errorText))
                 {
                     SetError(this.txtProcessContent, errorText);
                     return;

@@ -55,7 +55,7 @@ namespace C5.Exp.Client.SegmentInput
             try
             {
                 SegmentCriterion queryCriterion = new SegmentCriterion();
-                queryCriterion.CpuId = C5.Framework.Client.Core.ComputerHelper.GetCpuID();
+                queryCriterion.CpuId = ComputerHelper.GetCpuID();
                 // Window is the last three days of creation time up to now, on this machine's CPU
                 // id only.
                 queryCriterion.CreateStartTime = Convert.ToDateTime(DateTime.Now.AddDays(-3));

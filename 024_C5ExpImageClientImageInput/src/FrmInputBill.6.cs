@@ -17,7 +17,6 @@ using NORRAREL.SecurityCenter.Core;
 
 namespace C5.ExpImage.Client.ImageInput
 {
-    [View("/ImageInput/FrmInputBill")]
     public partial class FrmInputBill : FrmBase
     {
         /// <summary>

@@ -31,7 +31,6 @@ using NORRAREL.Framework.Core;
 
 namespace C5.ExpImage.Client.ImageInput
 {
-    [View("/ImageInput/FrmInputBill")]
     public partial class FrmInputBill : FrmBase
     {
         /// <summary>

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORRAREL.Framework.Client.SQLiteManager;
-using NORRAREL.Framework.Client.SQLiteManager.Sqlite;
+using SQLiteManager = C5.ExpImage.Client.Service.SQLiteHelper;
 using System.Data.SQLite;
 using System.Data;
 using NPOI.HSSF.Util;

@@ -63,7 +63,7 @@ namespace C5.ExpImage.Client.Service
             return new SQLiteConnection("Data Source=" + ConnectionString);
         }
 
-        public int ExecuteNonQuery(string sql, SQLiteParameter[] parameters)
+        public int ExecuteNonQuery(string sql, params SQLiteParameter[] parameters)
         {
             using (SQLiteConnection connection = CreateSqLiteConnection())
             {
@@ -80,7 +80,7 @@ namespace C5.ExpImage.Client.Service
             return CreateCommand((SQLiteConnection)transaction.Connection, transaction, sql, parameters).ExecuteNonQuery();
         }
 
-        public object ExecuteScalar(string sql, SQLiteParameter[] parameters)
+        public object ExecuteScalar(string sql, params SQLiteParameter[] parameters)
         {
             using (SQLiteConnection connection = CreateSqLiteConnection())
             {
@@ -92,7 +92,7 @@ namespace C5.ExpImage.Client.Service
         /// <summary>
         /// 读取器关闭时连接随之关闭
         /// </summary>
-        public SQLiteDataReader ExecuteReader(string sql, SQLiteParameter[] parameters)
+        public SQLiteDataReader ExecuteReader(string sql, params SQLiteParameter[] parameters)
         {
             SQLiteConnection connection = CreateSqLiteConnection();
             connection.Open();
@@ -104,6 +104,19 @@ namespace C5.ExpImage.Client.Service
             {
                 connection.Close();
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// 查询结果填充为DataTable
+        /// </summary>
+        public DataTable GetDataTable(string sql, params SQLiteParameter[] parameters)
+        {
+            using (SQLiteDataReader reader = ExecuteReader(sql, parameters))
+            {
+                DataTable table = new DataTable();
+                table.Load(reader);
+                return table;
             }
         }
 

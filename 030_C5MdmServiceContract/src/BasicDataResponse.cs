@@ -19,6 +19,10 @@ namespace C5.Mdm.Service.Contract
         /// 同步是否成功
         /// </summary>
         public int RetVal { get; set;}
+        /// <summary>同步成功（RetVal 取值）</summary>
+        public const int RT_SUCCESS = (int)C5.Mdm.Service.Contract.RetVal.Common;
+        /// <summary>有下一页（HavaNextPage 取值）</summary>
+        public const int HEVA = (int)HavaNextPageType.Have;
     }
 
     /// <summary>

@@ -1,6 +1,17 @@
 namespace C5.Mdm.Service.Contract
 {
-    public class ScanRuleInfo
+    /// <summary>
+    /// 条码扫描规则
+    /// </summary>
+    public class ScanRuleInfo : MdmBaseInfo
     {
+        /// <summary>前缀</summary>
+        public string Prefix { get; set; }
+        /// <summary>后缀</summary>
+        public string Postfix { get; set; }
+        /// <summary>条码长度</summary>
+        public string ScanLength { get; set; }
+        /// <summary>字符类型</summary>
+        public string CharType { get; set; }
     }
 }

@@ -394,7 +394,7 @@ namespace Midero.Client.CustomerProfit
                 req.moduleName = ModelType.结算.ToString();
                 string errors = null;
                 //查询
-                BasePageResponse<LhProfitDetail> response = Bll.GetProfitDetail(req,ref errors);
+                BasePageResponse<LhProfitDetail> response = Bll.GetProfitDetail(req,out errors);
                 //验证
                 if (!string.IsNullOrEmpty(errors))
                 {

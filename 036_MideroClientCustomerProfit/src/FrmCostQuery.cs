@@ -95,7 +95,7 @@ namespace Midero.Client.CustomerProfit
                     // The index is raised before each call, so the first request asks for page 1
                     // and currentPage always mirrors pageIndex.
                     request.currentPage = ++request.pageIndex;
-                    response = Bll.GetProfitBill(request, ref remoteErrMsg);
+                    response = Bll.GetProfitBill(request, out remoteErrMsg);
                     if (!string.IsNullOrEmpty(remoteErrMsg))
                     {
                         // The progress indicator is closed before the modal message is shown.
@@ -215,7 +215,7 @@ namespace Midero.Client.CustomerProfit
                 // The on-screen number query sends 0, and the detail export sends 1 on the same
                 // criterion.
                 wayBillNosCritertion.checkBill = 0;
-                this.Details = Bll.GetProfitDetailByNo(wayBillNosCritertion, ref errMsg);
+                this.Details = Bll.GetProfitDetailByNo(wayBillNosCritertion, out errMsg);
                 // The contrast box is cleared before the result is checked, so a failed query
                 // leaves it empty while the grid keeps its previous rows.
                 this.txtNoResultContrast.Text = "";
@@ -285,7 +285,7 @@ namespace Midero.Client.CustomerProfit
                             // differs: 1 here, while the screen query sends 0.
                             LhProfitFeeCriterion criterion = this.wayBillNosCritertion;
                             criterion.checkBill = 1;
-                            var dataList = Bll.GetProfitDetailByNo(criterion, ref errMsg);
+                            var dataList = Bll.GetProfitDetailByNo(criterion, out errMsg);
                             DataGridHelper.ExportExcel2(this.bdgvDetail,
                            "客户利润分析明细数据" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx", dataList);
                         }

@@ -251,7 +251,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                         {
                             // Message takes {0} as the entered text and {1} as the type's display
                             // name.
-                            CommonUI.ShowNoticeMessageBoxFoucs(string.Format(itemView.Message, edit.Text, m_barCodeType[(int)itemView.Type]), edit);
+                            CommonUI.ShowNoticeMessageBoxFoucs(string.Format(itemView.Message, edit.Text, m_barCodeType[(int)itemView.Type]), (Control)edit);
                             if (itemView.ValueEdit != null)
                             {
                                 edit.Text = string.Empty;
@@ -261,7 +261,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                         }
                         else
                         {
-                            CommonUI.ShowNoticeMessageBoxFoucs("条码错误", edit);
+                            CommonUI.ShowNoticeMessageBoxFoucs("条码错误", (Control)edit);
                         }
                     }
                     // Reached only when no item matched or a handler set Handled; it resets

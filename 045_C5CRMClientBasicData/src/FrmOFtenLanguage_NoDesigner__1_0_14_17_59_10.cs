@@ -151,13 +151,13 @@ namespace C5.CRM.Client.BasicData
 				return text;
 			}
 			string errContent = string.Empty;
-			if (!ValidationHelper.ValidateString(dataRow[EncryptedStrings.Get(16986)].ToString(), 100, out errContent))
+			if (!ValidationHelper.ValidateString(dataRow[EncryptedStrings.Get(16986)].ToString(), 100, ref errContent))
 			{
 				// Only the first failing field is recorded, so the cursor goes to the first error.
 				text2 += (string.IsNullOrEmpty(text2) ? EncryptedStrings.Get(16986) : string.Empty);
 				text = text + EncryptedStrings.Get(34912) + errContent + Environment.NewLine;
 			}
-			if (!ValidationHelper.ValidateStringCanSpecial(dataRow[EncryptedStrings.Get(6862)].ToString(), 400, out errContent))
+			if (!ValidationHelper.ValidateStringCanSpecial(dataRow[EncryptedStrings.Get(6862)].ToString(), 400, ref errContent))
 			{
 				text2 += (string.IsNullOrEmpty(text2) ? EncryptedStrings.Get(6862) : string.Empty);
 				text = text + EncryptedStrings.Get(34920) + errContent + Environment.NewLine;

@@ -2,3 +2,4 @@
 // each holds one internal marker so that the namespace exists in the assembly and those usings resolve.
 namespace C5.CRM.Client.Common.Common { internal static class NamespaceMarker { } }
 namespace C5.CRM.Client.Common.Helper { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.SkinControl { internal static class NamespaceMarker { } }

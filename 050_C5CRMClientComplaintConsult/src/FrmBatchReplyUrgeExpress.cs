@@ -259,7 +259,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     var msg = string.Empty;
                     // When 申请完结 is also checked the phone is validated here, and again in the
                     // 普通回复菜鸟 branch when only that box is checked, so each path checks it once.
-                    if (!ValidationHelper.ValidateTel(txtReplyPhone.Text, out msg))
+                    if (!ValidationHelper.ValidateTel(txtReplyPhone.Text, ref msg))
                     {
                         CommonUI.ShowMessageBox(msg);
                         return;
@@ -304,7 +304,7 @@ namespace C5.CRM.Client.ComplaintConsult
 
                     #region 到这里验证
                     string message = string.Empty;
-                    if (!ValidationHelper.ValidateTel(txtReplyPhone.Text, out message))
+                    if (!ValidationHelper.ValidateTel(txtReplyPhone.Text, ref message))
                     {
                         CommonUI.ShowMessageBox(message);
                         return;

@@ -373,12 +373,12 @@ namespace C5.CRM.Client.ComplaintConsult
                 SetError(txtCustomerPhone, "客户电话号码不能为空");
                 return false;
             }
-            if (!ValidationHelper.ValidateTel(txtCustomerPhone.Text, out error))
+            if (!ValidationHelper.ValidateTel(txtCustomerPhone.Text, ref error))
             {
                 SetError(txtCustomerPhone, error);
                 return false;
             }
-            if (!ValidationHelper.ValidateTelCanEmpty(txtOtherPhone.Text, out error))
+            if (!ValidationHelper.ValidateTelCanEmpty(txtOtherPhone.Text, ref error))
             {
                 SetError(txtOtherPhone, error);
                 return false;

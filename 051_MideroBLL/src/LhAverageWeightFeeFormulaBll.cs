@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.SecurityCenter.Core;
-using NORRAREL.Framework.Client.Dto.Base.Customer;
 using Midero.Entity;
 using NORRAREL.Framework.Core;
-using C5.Mdm.Client.Dto.Base.Region;
 using Midero.Cache;
 
 namespace Midero.BLL

@@ -1,10 +1,8 @@
 using Midero.Entity;
 using Midero.Entity.Common;
-using C5.Mdm.Client.Dto.Base.Region;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using NORRAREL.Framework.Client.Dto.Base.Customer;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.Framework.Core;
 namespace Midero.BLL

@@ -218,7 +218,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 new BaseCommon().SetError(this.txtPhone, "请输入正确的手机号码");
                 return false;
             }
-            if (!ValidationHelper.ValidateTel(this.txtPhone.Text, out msg))
+            if (!ValidationHelper.ValidateTel(this.txtPhone.Text, ref msg))
             {
                 new BaseCommon().SetError(this.txtPhone, "请输入正确的电话号码");
                 return false;

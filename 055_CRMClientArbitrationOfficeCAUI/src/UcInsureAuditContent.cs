@@ -190,7 +190,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 new BaseCommon().SetError(txtPhone, "联系方式只能输入数字跟-");
                 return false;
             }
-            if (!ValidationHelper.ValidateTel(txtPhone.Text, out pattern))
+            if (!ValidationHelper.ValidateTel(txtPhone.Text, ref pattern))
             {
                 new BaseCommon().SetError(txtPhone, "联系方式长度不正确");
                 return false;

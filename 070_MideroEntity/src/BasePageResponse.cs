@@ -63,5 +63,10 @@ namespace Midero.Entity
         /// 当页最后一个运单号
         /// </summary>
         public string waybillNO { get; set; }
+
+        /// <summary>
+        /// 均重标识
+        /// </summary>
+        public int averageFlag { get; set; }
     }
 }

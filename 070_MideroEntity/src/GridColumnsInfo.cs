@@ -13,5 +13,6 @@ namespace Midero.Entity
         /// </summary>
         public Int32 colspan { get; set; }
         public Int32 rowspan { get; set; }
+        public Int32 timeType { get; set; }
     }
 }

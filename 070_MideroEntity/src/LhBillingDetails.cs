@@ -41,6 +41,18 @@ namespace Midero.Entity
         { get; set; }
 
         /// <summary>
+        /// 创建时间（文本）
+        /// </summary>
+        public string createTimeStr
+        { get; set; }
+
+        /// <summary>
+        /// 应收金额
+        /// </summary>
+        public decimal receivableAmt
+        { get; set; }
+
+        /// <summary>
         /// 创建机构
         /// </summary>
         public string createOrgCode

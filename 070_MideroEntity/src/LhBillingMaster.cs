@@ -362,6 +362,8 @@ namespace Midero.Entity
 			}
 		}
 
+		public string createTimeStr { get; set; }
+
 		public int auditFlag
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

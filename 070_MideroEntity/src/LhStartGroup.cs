@@ -44,6 +44,10 @@ namespace Midero.Entity
             }
         }
 
+        public string orgCode { get; set; }
+
+        public string orgName { get; set; }
+
         public string groupName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -126,17 +126,17 @@ namespace C5.CRM.Client.Notification {
 
             string sFailureReason = string.Empty;
 
-            if (!ValidationHelper.ValidateString(row["NoticeConfigName"].ToString(), 50, out sFailureReason))
+            if (!ValidationHelper.ValidateString(row["NoticeConfigName"].ToString(), 50, ref sFailureReason))
             {
                 sFieldName += string.IsNullOrEmpty(sFieldName) ? "NoticeConfigName" : "";
                 sErrorMsg += "【用户提醒次数配置名称】" + sFailureReason + Environment.NewLine;
             }
-            if (!ValidationHelper.ValidateStringCanSpecial(row["NoticeType"].ToString(), 100, out sFailureReason))
+            if (!ValidationHelper.ValidateStringCanSpecial(row["NoticeType"].ToString(), 100, ref sFailureReason))
             {
                 sFieldName += string.IsNullOrEmpty(sFieldName) ? "NoticeType" : "";
                 sErrorMsg += "【提醒类型】" + sFailureReason + Environment.NewLine;
             }
-            if (!ValidationHelper.ValidateString(row["ComplaintLevel"].ToString(), 20, out sFailureReason))
+            if (!ValidationHelper.ValidateString(row["ComplaintLevel"].ToString(), 20, ref sFailureReason))
             {
                 sFieldName += string.IsNullOrEmpty(sFieldName) ? "ComplaintLevel" : "";
                 sErrorMsg += "【投诉提醒级别】" + sFailureReason + Environment.NewLine;

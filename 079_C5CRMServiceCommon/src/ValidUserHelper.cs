@@ -52,6 +52,8 @@ namespace C5.CRM.Service.Common
         {
             IntPtr token = IntPtr.Zero;
             IntPtr tokenDuplicate = IntPtr.Zero;
+            // 只有 Windows 有登录凭据（advapi32），其他系统上不模拟用户
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) return false;
 
             if (RevertToSelf())
             {

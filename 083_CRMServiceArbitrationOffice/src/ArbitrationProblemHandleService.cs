@@ -19,7 +19,7 @@ using C5.CRM.Service.Common;
 
 namespace CRM.Service.ArbitrationOffice
 {
-    public class ArbitrationProblemHandleService : IArbitrationProblemHandleService
+    public partial class ArbitrationProblemHandleService : IArbitrationProblemHandleService
     {
         #region 公共属性/私有变量
 
@@ -121,7 +121,7 @@ namespace CRM.Service.ArbitrationOffice
         /// <param name="oldLiabilitysInfo">原责任明细</param>
         /// <param name="liabilityReplyInfo">责任回复</param>
         /// <returns>结果</returns>
-        public ResponseBase LiabilityReplyReject(LiabilitysInfo liabilitysInfo, LiabilitysInfo oldLiabilitysInfo, LiabilityReplyInfo liabilityReplyInfo)
+        public ResponseBase LiabilityReplyReject(LiabilitysInfo liabilitysInfo, LiabilitysInfo oldLiabilitysInfo, LiabilityReplyInfo liabilityReplyInfo, int IntOldState)
         {
             ResponseBase result = new ResponseBase();
             if (string.IsNullOrEmpty(oldLiabilitysInfo.Id))
@@ -230,7 +230,7 @@ namespace CRM.Service.ArbitrationOffice
         /// <param name="oldLiabilitysInfo">原责任明细</param>
         /// <param name="liabilityReplyInfo">责任回复</param>
         /// <returns>结果</returns>
-        public ResponseBase LiabilityReplyCancel(LiabilitysInfo liabilitysInfo, LiabilitysInfo oldLiabilitysInfo, LiabilityReplyInfo liabilityReplyInfo)
+        public ResponseBase LiabilityReplyCancel(LiabilitysInfo liabilitysInfo, LiabilitysInfo oldLiabilitysInfo, LiabilityReplyInfo liabilityReplyInfo, int IntState)
         {
             ResponseBase result = new ResponseBase();
             if (string.IsNullOrEmpty(oldLiabilitysInfo.Id))

@@ -29,7 +29,7 @@ namespace CRM.Service.ArbitrationOffice
     /// <summary>
     /// 仲裁处业务接口
     /// </summary>
-    public class ArbitrationProblemService : IArbitrationProblemService
+    public partial class ArbitrationProblemService : IArbitrationProblemService
     {
         /// <summary>
         /// 仲裁处DAO操作
@@ -488,7 +488,7 @@ namespace CRM.Service.ArbitrationOffice
         /// <param name="isAppeal">是否是责任方申诉的</param>
         /// <param name="problem">根据申述被申诉主险是不是原因</param>
         /// <returns>返回状态</returns>
-        public ResponseBase SubmitComplaint(LiabilityReplyInfo replyInfo, LiabilitysInfo liabilitysInfos, LiabilitysInfo oldLiabilitysInfo, LiabilityReplyPicInfo liabilityReplyPicInfo, List<PictureInfo> pictureInfos, bool isAppeal,ProblemApplyInfo problem)
+        public ResponseBase SubmitComplaint(LiabilityReplyInfo replyInfo, LiabilitysInfo liabilitysInfos, LiabilitysInfo oldLiabilitysInfo, LiabilityReplyPicInfo liabilityReplyPicInfo, List<PictureInfo> pictureInfos, bool isAppeal,ProblemApplyInfo problem, List<LiabilityReplyPicInfo> listPics)
         {
             ResponseBase result = new ResponseBase();
 
@@ -2465,8 +2465,9 @@ namespace CRM.Service.ArbitrationOffice
         /// 分摊分单管理员或总公司审核
         /// </summary>
         /// <param name="problemApplyInfo">问题件修改信息</param>
-        public void ExamineUpdate(ProblemApplyInfo problemApplyInfo)
+        public int ExamineUpdate(ProblemApplyInfo problemApplyInfo)
         {
+            int result = 0;
             int arbitrage = (int)ApplyState.Arbitrage;
             int returnReply = (int)ApplyState.ReturnReply;
 
@@ -2480,6 +2481,7 @@ namespace CRM.Service.ArbitrationOffice
                 if (itemInfo.State != problemApplyInfo.State && itemInfo != null)
                 {
                     IproblemApplyDao.ExamineUpdate(problemApplyInfo);
+                    result = 1;
 
                     HistoryReportInfo historyReportInfo = SetHistoryReportInfo(problemApplyInfo);
                     IhistoryReportDao.InsertHistoryReportInfo(historyReportInfo);
@@ -2519,6 +2521,7 @@ namespace CRM.Service.ArbitrationOffice
                 session.RollBackTransaction();
                 ExceptionHelper.HandleException(ex);
             }
+            return result;
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace CRM.Service.ArbitrationOffice
     /// <summary>
     /// 问题件录入、审批服务
     /// </summary>
-    public class InsuredProblemService : IInsuredProblemService
+    public partial class InsuredProblemService : IInsuredProblemService
     {
         #region 属性
 
@@ -851,8 +851,9 @@ namespace CRM.Service.ArbitrationOffice
         /// </summary>
         /// <param name="insuredApplyInfo">保价理赔申请实体</param>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void InsuredExamineUpdate(InsuredApplyInfo insuredApplyInfo)
+        public int InsuredExamineUpdate(InsuredApplyInfo insuredApplyInfo)
         {
+            int result = 0;
             //开启事物
             IDalSession session = DaoManageFactory.CreateInstance().BeginTransaction();
             try
@@ -862,6 +863,7 @@ namespace CRM.Service.ArbitrationOffice
                 if (ProblemInsuredApplyDao.GetById(insuredApplyInfo).State != insuredApplyInfo.State)
                 {
                     ProblemInsuredApplyDao.InsuredExamineUpdate(insuredApplyInfo);
+                    result = 1;
                     HistoryReportInfo historyReportInfo = SetHistoryReportInfo(insuredApplyInfo);
                     HistoryReportDao.InsertHistoryReportInfo(historyReportInfo);
                 }
@@ -873,6 +875,7 @@ namespace CRM.Service.ArbitrationOffice
                 session.RollBackTransaction();
                 ExceptionHelper.HandleException(ex, PolicyEmnu.ServicePolicy);
             }
+            return result;
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace CRM.Service.ArbitrationOffice
     /// <summary>
     /// 网点管理IService实现
     /// </summary>
-    public class NetWorkManageService : INetWorkManageService
+    public partial class NetWorkManageService : INetWorkManageService
     {
 
         #region Dao相关

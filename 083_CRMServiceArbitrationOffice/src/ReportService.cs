@@ -16,7 +16,7 @@ using System.Text.RegularExpressions;
 
 namespace CRM.Service.ArbitrationOffice
 {
-    public class ReportService : IReportService
+    public partial class ReportService : IReportService
     {
         protected IReportDao IreportDao { get; set; }
 
@@ -357,7 +357,7 @@ namespace CRM.Service.ArbitrationOffice
                     // The export runs on its own thread, and this method returns without waiting
                     // for it. The returned name is where the workbook is expected to appear, not
                     // proof that it exists yet.
-                    ReportServiceToXlsThread thread = new ReportServiceToXlsThread(adress, filename: filePath, xlsfilename: fileName, obj: obj);
+                    ReportServiceToXlsThread thread = new ReportServiceToXlsThread(adress, filePath, fileName, obj);
                     thread.Start();
                     // Callers get the full local .xlsx path, not a URL, and use it to fetch the
                     // file later.

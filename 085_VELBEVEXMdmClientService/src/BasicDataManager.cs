@@ -756,7 +756,7 @@ namespace VELBEVEX.Mdm.Client.Service
                     GetBasicData<LhSalesmanAccountExt>(CacheType.PkSalesmanExt, "业务员扩展表");
                 }
                     
-                var dict = getDataDao.GetBasicData<TSysDict>(CacheType.TSysDict);
+                var dict = getDataDao.GetBasicData<Midero.Entity.TSysDict>(CacheType.TSysDict);
                 OnDownloadChanged($"业务员字典slq有【{dict?.Count ?? 0}】条数据");
                 cacheDao.GetCacheData(CacheType.TSysDict, dict);
                 GetBasicData<LhStationInfo>(CacheType.StationInfo, "网点");

@@ -24,7 +24,7 @@ namespace VELBEVEX.Mdm.Client.Service
             Address = ServiceConfigs.GetServiceElement("txcache").ServiceAddress;
             versionDao = new VersionDao();
         }
-        public void GetCacheData(CacheType cacheType, object model)
+        public void GetCacheData(CacheType cacheType, object model = null)
         {
             switch (cacheType)
             {
@@ -143,7 +143,7 @@ namespace VELBEVEX.Mdm.Client.Service
             IDbTransaction tran = conn.BeginTransaction();
             try
             {
-                List<LhStationInfo> ListOld = conn.Query<LhStationInfo>(selectSql, tran: tran).ToList();
+                List<LhStationInfo> ListOld = conn.Query<LhStationInfo>(selectSql, transaction: tran).ToList();
                 // The merged list is used only to fill the in-memory lookup after commit; the loop
                 // below writes just the incoming rows, so existing rows are never deleted.
                 ListOld.AddRange(addList);
@@ -215,7 +215,7 @@ namespace VELBEVEX.Mdm.Client.Service
             try
             {
                 List<TSysDict> ListOld = new List<TSysDict>();
-                ListOld = conn.Query<TSysDict>(selectSql, tran: tran).ToList();
+                ListOld = conn.Query<TSysDict>(selectSql, transaction: tran).ToList();
                 ListOld.AddRange(addList);
                 foreach (TSysDict model in addList)
                 {
@@ -284,7 +284,7 @@ namespace VELBEVEX.Mdm.Client.Service
                 // the lookup with it set; rows read from the table take whatever the mapping gives
                 // them.
                 addList.ForEach(f => f.TypeName = f.type);
-                List<TMdmDict> ListOld = conn.Query<TMdmDict>(selectSql, tran: tran).ToList();
+                List<TMdmDict> ListOld = conn.Query<TMdmDict>(selectSql, transaction: tran).ToList();
                 ListOld.AddRange(addList);
                 foreach (TMdmDict model in addList)
                 {
@@ -349,7 +349,7 @@ namespace VELBEVEX.Mdm.Client.Service
             IDbTransaction tran = conn.BeginTransaction();
             try
             {
-                List<TMdmDistrict> ListOld = conn.Query<TMdmDistrict>(selectSql, tran: tran).ToList();
+                List<TMdmDistrict> ListOld = conn.Query<TMdmDistrict>(selectSql, transaction: tran).ToList();
                 ListOld.AddRange(addList);
                 foreach (TMdmDistrict model in addList)
                 {
@@ -406,7 +406,7 @@ namespace VELBEVEX.Mdm.Client.Service
                 // Only accounts created by this station are read back, and line 392 caches only
                 // this station's accounts. Incoming accounts from other stations are still written
                 // to the table.
-                List<LhSalesmanAccount> ListOld = conn.Query<LhSalesmanAccount>(selectSql, new { stationCode = stationCode }, tran: tran).ToList();
+                List<LhSalesmanAccount> ListOld = conn.Query<LhSalesmanAccount>(selectSql, new { stationCode = stationCode }, transaction: tran).ToList();
                 ListOld.AddRange(addList);
                 foreach (LhSalesmanAccount model in addList)
                 {
@@ -464,7 +464,7 @@ namespace VELBEVEX.Mdm.Client.Service
             IDbTransaction tran = conn.BeginTransaction();
             try
             {
-                List<LhSalesmanAccountExt> ListOld = conn.Query<LhSalesmanAccountExt>(selectSql, tran: tran).ToList();
+                List<LhSalesmanAccountExt> ListOld = conn.Query<LhSalesmanAccountExt>(selectSql, transaction: tran).ToList();
                 ListOld.AddRange(addList);
                 foreach (LhSalesmanAccountExt model in addList)
                 {

@@ -21,4 +21,12 @@ namespace VELBEVEX.Mdm.Client.Service
         /// </summary>
         public const string CLIENT_EVMDB_DB = Const.DataSource;
     }
+
+    /// <summary>
+    /// 布尔配置项的字符串值（"0" 否）
+    /// </summary>
+    public static class BasicBooleanConvertValue
+    {
+        public const string FALSE_VALUE = "0";
+    }
 }

@@ -121,7 +121,7 @@ namespace VELBEVEX.Mdm.Client.Service
             try
             {
                 MdmVersionInfo version = new MdmVersionInfo();
-                version.BasicDataType = Client.Service.Contract.BasicDataType.SalesmanAccount.ToString();
+                version.BasicDataType = global::Client.Service.Contract.BasicDataType.SalesmanAccount.ToString();
                 version.StationCode = stationCode;
                 // The lookup is keyed by both data type and station code, so each station keeps
                 // its own version history.
@@ -162,7 +162,7 @@ namespace VELBEVEX.Mdm.Client.Service
             try
             {
                 MdmVersionInfo version = new MdmVersionInfo();
-                version.BasicDataType = Client.Service.Contract.BasicDataType.Dict.ToString();
+                version.BasicDataType = global::Client.Service.Contract.BasicDataType.Dict.ToString();
                 version.StationCode = NORRAREL.SecurityCenter.Core.AuthManager.AuthUserInfo.StationId;
                 // MdmVersion is fixed at 0, so the version sent is the stored Dict version unless
                 // that is negative, in which case 0 is sent.
@@ -209,7 +209,7 @@ namespace VELBEVEX.Mdm.Client.Service
             try
             {
                 MdmVersionInfo version = new MdmVersionInfo();
-                version.BasicDataType = Client.Service.Contract.BasicDataType.District.ToString();
+                version.BasicDataType = global::Client.Service.Contract.BasicDataType.District.ToString();
                 version.StationCode = NORRAREL.SecurityCenter.Core.AuthManager.AuthUserInfo.StationId;
                 long MdmVersion = 0;
                 long DictVersion = versionDao.FindMaxVersion(version);
@@ -254,7 +254,7 @@ namespace VELBEVEX.Mdm.Client.Service
             try
             {
                 MdmVersionInfo version = new MdmVersionInfo();
-                version.BasicDataType = Client.Service.Contract.BasicDataType.Org.ToString();
+                version.BasicDataType = global::Client.Service.Contract.BasicDataType.Org.ToString();
                 version.StationCode = NORRAREL.SecurityCenter.Core.AuthManager.AuthUserInfo.StationId;
                 long MdmVersion = 0;
                 long StationVersion = versionDao.FindMaxVersion(version);
@@ -303,7 +303,7 @@ namespace VELBEVEX.Mdm.Client.Service
             try
             {
                 MdmVersionInfo version = new MdmVersionInfo();
-                version.BasicDataType = Client.Service.Contract.BasicDataType.AccountExt.ToString();
+                version.BasicDataType = global::Client.Service.Contract.BasicDataType.AccountExt.ToString();
                 version.StationCode = NORRAREL.SecurityCenter.Core.AuthManager.AuthUserInfo.StationId;
                 long MdmVersion = 0;
                 long AccountExtVersion = versionDao.FindMaxVersion(version);

@@ -3,6 +3,7 @@ using System.Linq;
 using Smart.Data;
 using NORRAREL.Framework.Core;
 using NORRAREL.Framework.Client.Core.DBHelper;
+using C5.Common;
 using Client.Service.Contract;
 using System.Data;
 using NORRAREL.Framework.Core.Logging;

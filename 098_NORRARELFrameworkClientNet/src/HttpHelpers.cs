@@ -103,6 +103,17 @@ namespace NORRAREL.Framework.Client.Net
     }
 
     /// <summary>
+    /// JSON 接口：请求序列化后 POST，响应反序列化为 T；失败时记录日志并返回默认值
+    /// </summary>
+    public static class HttpHelper
+    {
+        public static T SendJsonData<T>(string url, object request)
+        {
+            return LHHttpHelper.SendJsonData<T>(url, request);
+        }
+    }
+
+    /// <summary>
     /// 新版 REST 服务的 JSON 接口：响应为 BodyResponse（status 为 "0" 时成功）
     /// </summary>
     public static class EncryptHttpHelper

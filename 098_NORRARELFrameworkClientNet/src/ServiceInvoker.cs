@@ -4,6 +4,7 @@ using System.Configuration;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using NORRAREL.Framework.WcfExtensions.Channels;
 using NORRAREL.Framework.WcfExtensions.Description;
 using NORRAREL.SecurityCenter.Core;
@@ -109,6 +110,9 @@ namespace NORRAREL.Framework.Client.Net
                 throw new ArgumentException("这个通道无法关闭", "proxy");
             }
 
+            //同步调用时清除界面线程的 SynchronizationContext，避免 Mono 下等待回到界面线程而挂起
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 return function(proxy);
@@ -125,7 +129,14 @@ namespace NORRAREL.Framework.Client.Net
             }
             finally
             {
-                communicationObj.Close();
+                try
+                {
+                    communicationObj.Close();
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(context);
+                }
             }
         }
 

@@ -17,7 +17,11 @@ namespace Smart.Data
 
         object ExecuteScalar(CommandType commandType, string commandText, params DbParameter[] parameters);
 
+        object ExecuteScalar(CommandType commandType, string commandText, int commandTimeout, params DbParameter[] parameters);
+
         DataSet ExecuteDataSet(CommandType commandType, string commandText, params DbParameter[] parameters);
+
+        DataSet ExecuteDataSet(CommandType commandType, string commandText, int commandTimeout, params DbParameter[] parameters);
 
         T ExecuteReader<T>(CommandType commandType, string commandText, Func<IDataReader, T> read, params DbParameter[] parameters);
 
@@ -96,9 +100,38 @@ namespace Smart.Data
                 return command.ExecuteScalar();
         }
 
+        /// <summary>
+        /// commandTimeout：命令超时（秒）
+        /// </summary>
+        public object ExecuteScalar(CommandType commandType, string commandText, int commandTimeout, params DbParameter[] parameters)
+        {
+            using (DbCommand command = CreateCommand(commandType, commandText, parameters))
+            {
+                command.CommandTimeout = commandTimeout;
+                return command.ExecuteScalar();
+            }
+        }
+
         public DataSet ExecuteDataSet(CommandType commandType, string commandText, params DbParameter[] parameters)
         {
             using (DbCommand command = CreateCommand(commandType, commandText, parameters))
+                return LoadDataSet(command);
+        }
+
+        /// <summary>
+        /// commandTimeout：命令超时（秒）
+        /// </summary>
+        public DataSet ExecuteDataSet(CommandType commandType, string commandText, int commandTimeout, params DbParameter[] parameters)
+        {
+            using (DbCommand command = CreateCommand(commandType, commandText, parameters))
+            {
+                command.CommandTimeout = commandTimeout;
+                return LoadDataSet(command);
+            }
+        }
+
+        private static DataSet LoadDataSet(DbCommand command)
+        {
             using (IDataReader reader = command.ExecuteReader())
             {
                 DataSet dataSet = new DataSet();

@@ -525,7 +525,7 @@ namespace C5.Mdm.Client.Service.Dao
                         // column. A number typed into either field finds the contact. The left
                         // join on CusAddress returns one row per address, so one customer can come
                         // back as several rows.
-                        dt =Dapper.SqlMapper.ExecuteDataTable(
+                        dt =Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          @"select s.id CustomerId, ct.id contactId, ca.Address, ca.CountId, ca.CityId 
                          from Customer s 
@@ -543,7 +543,7 @@ namespace C5.Mdm.Client.Service.Dao
                     {
                         parmList.Add(new NORRAREL.Framework.Client.DataAccess.ParameterInfo("Name", contactInfo.Name));
                         parmList.Add(new NORRAREL.Framework.Client.DataAccess.ParameterInfo("Phone", contactInfo.Mobilephone));
-                        dt = Dapper.SqlMapper.ExecuteDataTable(
+                        dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          @"select s.id CustomerId, ct.id contactId, ca.Address, ca.CountId, ca.CityId 
                          from Customer s 
@@ -593,7 +593,7 @@ namespace C5.Mdm.Client.Service.Dao
                 };
             try
             {
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          parmList.ChangeDynamicParameters());
@@ -1134,7 +1134,7 @@ namespace C5.Mdm.Client.Service.Dao
                 DynamicParameters dp = new DynamicParameters();
                 // A null query gives just "%", which matches every non-null address.
                 dp.Add("Query", query + "%");
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          dp);
@@ -1173,7 +1173,7 @@ namespace C5.Mdm.Client.Service.Dao
                 sql = sql + " or ct.Mobilephone like @Query))";
                 DynamicParameters dp = new DynamicParameters();
                 dp.Add("Query", query + "%");
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          dp);
@@ -1205,7 +1205,7 @@ namespace C5.Mdm.Client.Service.Dao
                 sql = sql + @""; 
                 DynamicParameters dp = new DynamicParameters();
                 dp.Add("Query", query + "%");
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          dp);
@@ -1236,7 +1236,7 @@ namespace C5.Mdm.Client.Service.Dao
                 string sql = @"select Id CustomerId,Code, Name, Type, OperateOrgId CustomerOrgId, OperateOrgId from Customer where type in(1,3,4) and statu in (0,1) and code like @Query";
                 DynamicParameters dp = new DynamicParameters();
                 dp.Add("Query", query + "%");
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          dp);
@@ -1268,7 +1268,7 @@ namespace C5.Mdm.Client.Service.Dao
                 string sql = @"select Name from Customer where stationCusCode = @Query and statu = 0";
                 DynamicParameters dp = new DynamicParameters();
                 dp.Add("Query", query);
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          dp);
@@ -1302,7 +1302,7 @@ namespace C5.Mdm.Client.Service.Dao
                 string sql = @"select Id CustomerId,Code, Name, Type, OperateOrgId CustomerOrgId , OperateOrgId from Customer where type in(1,3,4) and statu in (0,1) and stationCusCode like @Query";
                 DynamicParameters dp = new DynamicParameters();
                 dp.Add("Query", query + "%");
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          dp);
@@ -1347,7 +1347,7 @@ namespace C5.Mdm.Client.Service.Dao
                 }
                 // The order-by must come last because it carries the limit.
                 sql += ReceiveSqlOrderBy;
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          parmList.ChangeDynamicParameters());
@@ -1385,7 +1385,7 @@ namespace C5.Mdm.Client.Service.Dao
                     parmList.Add(new NORRAREL.Framework.Client.DataAccess.ParameterInfo(){Name="CustomerId",Value= customerId});
                 }
                 sql += ReceiveSqlOrderBy;
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          parmList.ChangeDynamicParameters());
@@ -1423,7 +1423,7 @@ namespace C5.Mdm.Client.Service.Dao
                     parmList.Add(new NORRAREL.Framework.Client.DataAccess.ParameterInfo(){Name="CustomerId",Value= customerId});
                 }
                 sql += ReceiveSqlOrderBy;
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          parmList.ChangeDynamicParameters());
@@ -1460,7 +1460,7 @@ namespace C5.Mdm.Client.Service.Dao
                 where  cr.status in (0,1) and ct.status in (0,1) and (ct.Phone like @Query";
                 sql = sql + " or ct.Mobilephone like @Query)";
                 NORRAREL.Framework.Client.DataAccess.ParameterInfo parmList = new NORRAREL.Framework.Client.DataAccess.ParameterInfo(){Name="Query", Value = query + "%"};
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          new List<NORRAREL.Framework.Client.DataAccess.ParameterInfo>() { parmList }.ChangeDynamicParameters());
@@ -1529,7 +1529,7 @@ namespace C5.Mdm.Client.Service.Dao
                 // code, type and statu only.
                 string getsql = @"select code, type,statu from Customer where ";
                 string sql = getsql + "statu in (0,1)";
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          sql,
                          null);
@@ -1563,7 +1563,7 @@ namespace C5.Mdm.Client.Service.Dao
                     new NORRAREL.Framework.Client.DataAccess.ParameterInfo("remark","3"),
                     new NORRAREL.Framework.Client.DataAccess.ParameterInfo("manageOrgCode",AuthUserInfo.StationId)
                 };
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          @"select Id CustomerId, Code, Name, Type, OperateOrgId CustomerOrgId, OperateOrgId from Customer 
                          where statu=@statu and used=@used and remark=@remark and manageOrgCode=@manageOrgCode",
@@ -1593,7 +1593,7 @@ namespace C5.Mdm.Client.Service.Dao
                     new NORRAREL.Framework.Client.DataAccess.ParameterInfo("statu","0"),
                     new NORRAREL.Framework.Client.DataAccess.ParameterInfo("used","1")
                 };
-                DataTable dt = Dapper.SqlMapper.ExecuteDataTable(
+                DataTable dt = Dapper.Data.DbConnectionExtensions.ExecuteDataTable(
                          conn,
                          @"select Id CustomerId, Code, Name, Type, OperateOrgId CustomerOrgId, OperateOrgId from Customer 
                          where statu=@statu and used=@used",

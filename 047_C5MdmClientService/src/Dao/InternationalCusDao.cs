@@ -7,6 +7,7 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using Ionic.Zip;
+using ZipFile = Ionic.Zip.ZipFile;
 using Newtonsoft.Json;
 using Midero.Cache;
 using Midero.Entity;

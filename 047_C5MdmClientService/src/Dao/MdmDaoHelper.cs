@@ -8,7 +8,7 @@ namespace C5.Mdm.Client.Service.Dao
     /// DAO辅助类.
     /// 获得DAO实例的统一入口
     /// </summary>
-    public class MdmDaoHelper
+    public partial class MdmDaoHelper
     {
         /// <summary>
         /// 获得PSS的数据层操作类的实例

@@ -681,7 +681,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 return false;
             }
             //电话号码
-            if (!ValidationHelper.ValidateTel(this.txtTelephone.Text, out errorString))
+            if (!ValidationHelper.ValidateTel(this.txtTelephone.Text, ref errorString))
             {
                 SetError(this.txtTelephone, errorString);
                 return false;

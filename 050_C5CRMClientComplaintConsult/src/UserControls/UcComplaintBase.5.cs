@@ -279,14 +279,14 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 return false;
             }
             //电话有效性验证
-            if (!ValidationHelper.ValidateTel(this.txtTelephone.Text, out errorMsg))
+            if (!ValidationHelper.ValidateTel(this.txtTelephone.Text, ref errorMsg))
             {
                 SetError(this.txtTelephone, errorMsg);
                 return false;
             }
 
             //其他电话有效性验证
-            if (!ValidationHelper.ValidateTelCanEmpty(this.txtOtherPhone.Text, out errorMsg))
+            if (!ValidationHelper.ValidateTelCanEmpty(this.txtOtherPhone.Text, ref errorMsg))
             {
                 SetError(this.txtOtherPhone, errorMsg);
                 return false;

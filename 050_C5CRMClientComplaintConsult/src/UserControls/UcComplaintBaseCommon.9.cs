@@ -84,12 +84,12 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             }
             // The format check runs after the empty and length checks, so it always sees non-empty
             // text of at most 60 characters.
-            if (!ValidationHelper.ValidateTel(txtTelephone.Text, out message))
+            if (!ValidationHelper.ValidateTel(txtTelephone.Text, ref message))
             {
                 this.SetError(txtTelephone, message);
                 return false;
             }
-            if (!ValidationHelper.ValidateTelCanEmpty(txtOtherPhone.Text, out message))
+            if (!ValidationHelper.ValidateTelCanEmpty(txtOtherPhone.Text, ref message))
             {
                 this.SetError(txtOtherPhone, message);
                 return false;

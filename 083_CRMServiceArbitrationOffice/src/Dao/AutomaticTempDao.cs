@@ -191,5 +191,9 @@ namespace CRM.Service.ArbitrationOffice.Dao
         #region 自动生成区
 
         #endregion
+        public int InsertAutomaticTemp()
+        {
+            return ExecuteUpdate(WrapStatementName("InsertAutomaticTemp"), null);
+        }
     }
 }

@@ -60,5 +60,9 @@ namespace CRM.Service.ArbitrationOffice.Dao
             return this.ExecuteQueryForList<HistoryReportInfo>(sql,ApplyId);
 
         }
+        public IList<HistoryReportInfo> HistoryReportFindWorry(string ApplyId)
+        {
+            return ExecuteQueryForList<HistoryReportInfo>(WrapStatementName("HistoryReportFindWorry"), ApplyId);
+        }
     }
 }

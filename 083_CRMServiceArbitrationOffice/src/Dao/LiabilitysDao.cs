@@ -390,5 +390,9 @@ namespace CRM.Service.ArbitrationOffice.Dao
             return this.ExecuteUpdate(sqlMapName, obj);
         }
         #endregion
+        public IList<LiabilitysEmployeeInfo> FindForEmployeeExport(LiabilitysCriterion obj)
+        {
+            return ExecuteQueryForList<LiabilitysEmployeeInfo>(WrapStatementName("FindForEmployeeExport"), obj);
+        }
     }
 }

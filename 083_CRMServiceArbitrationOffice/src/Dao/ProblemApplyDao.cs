@@ -628,5 +628,58 @@ namespace CRM.Service.ArbitrationOffice.Dao
             return base.ExecuteQueryForList<ProblemApplyInfo>(sqlId, no);
         } 
         
+        public IList<ArbitrationConsultInfo> FindArbitrationConsultInfo(ArbitrationConsultCriterion criterion)
+        {
+            return ExecuteQueryForList<ArbitrationConsultInfo>(WrapStatementName("FindArbitrationConsultInfo"), criterion);
+        }
+
+        public int AbnormalStationTimeUpdate(ProblemApplyInfo obj)
+        {
+            return ExecuteUpdate(WrapStatementName("AbnormalStationTimeUpdate"), obj);
+        }
+
+        public PageData<ProblemApplyInfo> ProblemApplyFindPageSHG(PageCriterion<ProblemApplyCriterion> obj)
+        {
+            return ExecuteQueryForPageList<ProblemApplyInfo, ProblemApplyCriterion>(WrapStatementName("ProblemApplyFindPageSHG"), obj);
+        }
+
+        public IList<ProblemApplyInfo> ProblemApplyFindPageSHGExport(ProblemApplyCriterion obj)
+        {
+            return ExecuteQueryForList<ProblemApplyInfo>(WrapStatementName("ProblemApplyFindPageSHGExport"), obj);
+        }
+
+        public int UpdateReferListByTime(ProblemApplyCriterion obj)
+        {
+            return ExecuteUpdate(WrapStatementName("UpdateReferListByTime"), obj);
+        }
+
+        public IList<ProblemApplyInfo> FindWorryInfo(ProblemApplyCriterion obj)
+        {
+            return ExecuteQueryForList<ProblemApplyInfo>(WrapStatementName("FindWorryInfo"), obj);
+        }
+
+        public int UpdateWorryInfo(ProblemApplyInfo obj)
+        {
+            return ExecuteUpdate(WrapStatementName("UpdateWorryInfo"), obj);
+        }
+
+        public IList<RemindInfo> SelectRemindInfo(string remindType)
+        {
+            return ExecuteQueryForList<RemindInfo>(WrapStatementName("SelectRemindInfo"), remindType);
+        }
+
+        public IList<RecordingsUploadInfo> GetRecordingsByApplyId(string applyId)
+        {
+            return ExecuteQueryForList<RecordingsUploadInfo>(WrapStatementName("GetRecordingsByApplyId"), applyId);
+        }
+
+        public IList<NMProblemApplyPicInfo> GetProblemApplyPicInfo(string problemId)
+        {
+            return ExecuteQueryForList<NMProblemApplyPicInfo>(WrapStatementName("GetProblemApplyPicInfo"), problemId);
+        }
+        public IList<System.Collections.IDictionary> GetWorkOrderStatistical(ProblemApplyCriterion obj)
+        {
+            return ExecuteQueryForList<System.Collections.IDictionary>(WrapStatementName("GetWorkOrderStatistical"), obj);
+        }
     }
 }

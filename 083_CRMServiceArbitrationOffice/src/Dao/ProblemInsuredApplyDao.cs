@@ -9,6 +9,7 @@ using C5.CRM.Service.Contract.Model;
 using InsuredApplyInfo = CRM.Service.ArbitrationOffice.Contract.InsuredApplyInfo;
 using NORRAREL.SecurityCenter.Core;
 using C5.Common;
+using NORRAREL.Framework.Client.CoreManager;
 
 namespace CRM.Service.ArbitrationOffice.Dao
 {

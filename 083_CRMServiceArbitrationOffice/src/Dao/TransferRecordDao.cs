@@ -69,5 +69,14 @@ namespace CRM.Service.ArbitrationOffice.Dao
             }
             return this.ExecuteQueryForPageList<TransferRecordInfo, TransferRecordCriterion>(this.WrapStatementName("FindPage"), obj);
         }
+        public PageData<TransferRecordInfo> FindCollectPage(PageCriterion<TransferRecordCriterion> criterion)
+        {
+            return this.ExecuteQueryForPageList<TransferRecordInfo, TransferRecordCriterion>(this.WrapStatementName("FindCollectPage"), criterion);
+        }
+
+        public IList<TransferRecordInfo> FindCollect(TransferRecordCriterion obj)
+        {
+            return this.ExecuteQueryForList<TransferRecordInfo>(this.WrapStatementName("FindCollect"), obj);
+        }
     }
 }

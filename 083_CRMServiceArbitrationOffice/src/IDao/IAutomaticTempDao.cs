@@ -30,5 +30,9 @@ namespace CRM.Service.ArbitrationOffice.IDao
         /// Deletes by application id, so it can remove several rows at once.
         /// </summary>
         void DeleteById(string applyId);
+        /// <summary>
+        /// 插入分单缓存表，返回插入的条数
+        /// </summary>
+        int InsertAutomaticTemp();
     }
 }

@@ -15,5 +15,9 @@ namespace CRM.Service.ArbitrationOffice.IDao
         /// Reads the report dates for one application, kept apart from the full history list above.
         /// </summary>
         IList<HistoryReportInfo> GetHistoryReportDate(string ApplyId);
+        /// <summary>
+        /// 接件员处理信息
+        /// </summary>
+        IList<HistoryReportInfo> HistoryReportFindWorry(string ApplyId);
     }
 }

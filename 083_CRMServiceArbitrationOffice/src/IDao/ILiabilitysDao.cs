@@ -95,5 +95,9 @@ namespace CRM.Service.ArbitrationOffice.IDao
         /// Returns the number of rows changed, so zero means nothing matched.
         /// </summary>
         int UpdateStateAppleReject(LiabilitysInfo obj);
+        /// <summary>
+        /// 工号责任明细导出
+        /// </summary>
+        IList<LiabilitysEmployeeInfo> FindForEmployeeExport(LiabilitysCriterion obj);
     }
 }

@@ -112,5 +112,49 @@ namespace CRM.Service.ArbitrationOffice.IDao
         /// Looks up claims by bag number; the same bag can match several claims.
         /// </summary>
         IList<ProblemApplyInfo> FindBagNo(string no);
+        /// <summary>
+        /// 查询仲裁咨询
+        /// </summary>
+        IList<ArbitrationConsultInfo> FindArbitrationConsultInfo(ArbitrationConsultCriterion criterion);
+        /// <summary>
+        /// 修改异常站件时效
+        /// </summary>
+        int AbnormalStationTimeUpdate(ProblemApplyInfo obj);
+        /// <summary>
+        /// 问题件查询（工号角色为站点管理员的）
+        /// </summary>
+        PageData<ProblemApplyInfo> ProblemApplyFindPageSHG(PageCriterion<ProblemApplyCriterion> obj);
+        /// <summary>
+        /// 问题件导出（工号角色为站点管理员的）
+        /// </summary>
+        IList<ProblemApplyInfo> ProblemApplyFindPageSHGExport(ProblemApplyCriterion obj);
+        /// <summary>
+        /// 推送状态改为1
+        /// </summary>
+        int UpdateReferListByTime(ProblemApplyCriterion obj);
+        /// <summary>
+        /// 无忧件查询
+        /// </summary>
+        IList<ProblemApplyInfo> FindWorryInfo(ProblemApplyCriterion obj);
+        /// <summary>
+        /// 无忧件修改
+        /// </summary>
+        int UpdateWorryInfo(ProblemApplyInfo obj);
+        /// <summary>
+        /// 提醒信息
+        /// </summary>
+        IList<RemindInfo> SelectRemindInfo(string remindType);
+        /// <summary>
+        /// 问题件的录音
+        /// </summary>
+        IList<RecordingsUploadInfo> GetRecordingsByApplyId(string applyId);
+        /// <summary>
+        /// 申诉提交的图片
+        /// </summary>
+        IList<NMProblemApplyPicInfo> GetProblemApplyPicInfo(string problemId);
+        /// <summary>
+        /// 工单统计报表（每行一个字段名到值的字典）
+        /// </summary>
+        IList<System.Collections.IDictionary> GetWorkOrderStatistical(ProblemApplyCriterion obj);
     }
 }

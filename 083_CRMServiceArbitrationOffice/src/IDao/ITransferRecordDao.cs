@@ -48,5 +48,10 @@ namespace CRM.Service.ArbitrationOffice.IDao
         /// </summary>
         /// <param name="obj"></param>
         void Delete(TransferRecordInfo obj);
+        /// <summary>
+        /// 件量统计（本月汇总）
+        /// </summary>
+        PageData<TransferRecordInfo> FindCollectPage(PageCriterion<TransferRecordCriterion> criterion);
+        IList<TransferRecordInfo> FindCollect(TransferRecordCriterion obj);
     }
 }

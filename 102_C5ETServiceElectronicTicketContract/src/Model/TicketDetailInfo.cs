@@ -8,7 +8,7 @@ namespace C5.ET.Service.ElectronicTicket.Contract.Model
     /// </summary>
     public class TicketDetailInfo
     {
-        public double Amount { get; set; }
+        public double? Amount { get; set; }
         public string CountStationCode { get; set; }
         public string CountStationName { get; set; }
         public string CustomerId { get; set; }

@@ -471,6 +471,14 @@ namespace NORRAREL.Framework.Client.CoreManager
         }
 
         /// <summary>
+        /// 打开视图；args 是调用方创建该视图时用的构造参数
+        /// </summary>
+        public void LoadView(FrmBase view, string title, object[] args)
+        {
+            LoadView(view, title, 0);
+        }
+
+        /// <summary>
         /// 打开网页视图，同标题的视图已打开时切换到它
         /// </summary>
         public void LoadView(FrmBase view, string title, string url)

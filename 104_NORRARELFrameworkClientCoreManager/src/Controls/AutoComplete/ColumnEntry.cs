@@ -28,6 +28,12 @@ namespace NORRAREL.Framework.Client.CoreManager
             Alignment = alignment;
         }
 
+        public ColumnEntry(string fieldName, string caption, int width, DevExpress.Utils.HorzAlignment alignment)
+            : this(fieldName, caption, width, alignment == DevExpress.Utils.HorzAlignment.Far ? HorizontalAlignment.Right
+                : alignment == DevExpress.Utils.HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left)
+        {
+        }
+
         /// <summary>
         /// 绑定的字段名
         /// </summary>

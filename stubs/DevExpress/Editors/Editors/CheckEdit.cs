@@ -22,6 +22,7 @@ namespace DevExpress.XtraEditors
         private IStyleController styleController;
         private SuperToolTip superTip;
         private int updating;
+        private CheckState raisedState = CheckState.Unchecked;
 
         public CheckEdit()
         {
@@ -65,7 +66,20 @@ namespace DevExpress.XtraEditors
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
-            if (properties == null || updating > 0) return;
+            RaiseStateChanged();
+        }
+
+        // Mono's Checked setter raises only OnCheckedChanged; raisedState keeps one change from firing twice.
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            RaiseStateChanged();
+        }
+
+        private void RaiseStateChanged()
+        {
+            if (properties == null || updating > 0 || CheckState == raisedState) return;
+            raisedState = CheckState;
             if (Checked && properties.RadioGroupIndex >= 0 && Parent != null)
                 foreach (Control c in Parent.Controls)
                 {

@@ -260,6 +260,20 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; private set; }
         public FormBorderEffect FormBorderEffect { get; set; }
+
+        private bool closeBox = true;
+
+        /// <summary>false: the title bar has no close button (window class style CS_NOCLOSE).</summary>
+        public bool CloseBox
+        {
+            get { return closeBox; }
+            set { if (closeBox == value) return; closeBox = value; if (IsHandleCreated) RecreateHandle(); }
+        }
+
+        protected override CreateParams CreateParams
+        {
+            get { CreateParams cp = base.CreateParams; if (!closeBox) cp.ClassStyle |= 0x200; return cp; }
+        }
     }
 
     public class XtraUserControl : UserControl
