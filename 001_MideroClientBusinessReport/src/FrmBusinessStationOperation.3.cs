@@ -11,7 +11,6 @@ namespace Midero.Client.BusinessReport
     /// <summary>
     /// 营业部运营月度对比
     /// </summary>
-    [View("/BusinessReport/FrmBusinessStationOperation")]
     public partial class FrmBusinessStationOperation : FrmBase
     {
     }

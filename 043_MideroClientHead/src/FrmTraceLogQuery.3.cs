@@ -16,7 +16,6 @@ using Midero.Entity;
 
 namespace Midero.Client.Head
 {
-    [View("/Head/FrmTraceLogQuery")]
     public partial class FrmTraceLogQuery : FrmBase
     {
         /// <summary>

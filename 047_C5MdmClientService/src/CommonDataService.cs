@@ -464,7 +464,7 @@ namespace C5.Mdm.Client.Service
                 var dict = new Dictionary<string, string>();
                 dict.Add("name", "name");
                 dict.Add("code", "code");
-                dt = list.ListToDataTable(dict);
+                dt = ListDataTableHelper.ListToDataTable(list, dict);
                 if (dt == null)
                 {
                     return null;
@@ -485,7 +485,7 @@ namespace C5.Mdm.Client.Service
                 var dict = new Dictionary<string, string>();
                 dict.Add("name", "name");
                 dict.Add("code", "code");
-                dt = list.ListToDataTable(dict);
+                dt = ListDataTableHelper.ListToDataTable(list, dict);
                 if (dt == null)
                 {
                     return null;

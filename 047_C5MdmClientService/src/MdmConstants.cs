@@ -19,6 +19,8 @@ namespace C5.Mdm.Client.Service
         public const string MdmConstantsCustomerSettingUploadMethodClient = "Client";
         /// <summary>客户端与集成的所属模块</summary>
         public const string ClientAndIntegrationType = "1',2','3',4";
+        /// <summary>基础资料服务地址配置键</summary>
+        public const string MdmServiceUrl = BaseRegularSettingKeys.MdmBasicDataService;
     }
 
     /// <summary>

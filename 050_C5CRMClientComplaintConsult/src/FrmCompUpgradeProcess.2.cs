@@ -473,11 +473,11 @@ namespace C5.CRM.Client.ComplaintConsult
         }
         public string GetAddProblemBatchTel(string mobileId)
         {
-            return waybillNoBiz.GetAddProblemBatchTel(mobileId, out CopyMobileId);
+            return waybillNoBiz.GetAddProblemBatchTel(mobileId, ref CopyMobileId);
         }
         public string GetIssueDealTel(string mobile)
         {
-            return waybillNoBiz.GetIssueDealTel(mobile, out CopyMobileId);
+            return waybillNoBiz.GetIssueDealTel(mobile, ref CopyMobileId);
         }
         public void ShowImageForm(string id)
         {

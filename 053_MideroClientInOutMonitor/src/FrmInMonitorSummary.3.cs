@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.Layout;
 
 namespace Midero.Client.InOutMonitor
 {
-    [View("/InOutMonitor/FrmInMonitorSummary")]
     public partial class FrmInMonitorSummary : FrmBase
     {
         #region click

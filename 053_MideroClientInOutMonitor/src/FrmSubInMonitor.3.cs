@@ -16,7 +16,6 @@ using C5.Mdm.Service.Contract.ViewObject;
 
 namespace Midero.Client.InOutMonitor
 {
-    [View("/InOutMonitor/FrmSubInMonitor")]
     public partial class FrmSubInMonitor : FrmBase
     {
         /// <summary>

@@ -62,6 +62,7 @@ namespace NORRAREL.Framework.Core
         UserInterfacePolicy,
         WebServiceClientWCF,
         WinForm,
-        _Default
+        _Default,
+        Policy1
     }
 }

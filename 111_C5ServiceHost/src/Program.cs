@@ -52,7 +52,7 @@ namespace C5.ServiceHost
         }
 
         /// <summary>
-        /// 打开服务和更新服务
+        /// 打开服务和更新服务（updateAddress 为空时只打开服务）
         /// </summary>
         public static List<ServiceHost> Open(IEnumerable<Type> serviceTypes, string baseAddress, string updateAddress)
         {
@@ -73,11 +73,14 @@ namespace C5.ServiceHost
                 host.Open();
                 hosts.Add(host);
             }
-            // 更新程序（EVRETIA_Update）不压缩消息，契约没有声明错误类型
-            ServiceHost updateHost = new ServiceHost(typeof(C5.Framework.Client.Updater.Service.UpdateService));
-            AddEndpoint(updateHost, typeof(C5.Framework.Client.Updater.Service.IUpdateService), updateAddress, null);
-            updateHost.Open();
-            hosts.Add(updateHost);
+            // 更新程序（EVRETIA_Update）不压缩消息，契约没有声明错误类型；没有配置地址时不承载
+            if (!string.IsNullOrEmpty(updateAddress))
+            {
+                ServiceHost updateHost = new ServiceHost(typeof(C5.Framework.Client.Updater.Service.UpdateService));
+                AddEndpoint(updateHost, typeof(C5.Framework.Client.Updater.Service.IUpdateService), updateAddress, null);
+                updateHost.Open();
+                hosts.Add(updateHost);
+            }
             return hosts;
         }
 

@@ -16,7 +16,7 @@ namespace C5.Mdm.Client.Service.Dao
     /// Reads the whole dictionary from the master-data web API and keeps it in DataCache under
     /// "NewDic" for twelve hours; lookups by type filter that cached table.
     /// </summary>
-    public class DictDao : IDao.IDictDao
+    public partial class DictDao : IDao.IDictDao
     {
         /// <summary>
         /// API服务地址

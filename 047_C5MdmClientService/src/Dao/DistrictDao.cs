@@ -16,7 +16,7 @@ namespace C5.Mdm.Client.Service.Dao
     /// Serves countries, provinces, cities and fourth-level districts. Each endpoint is cached for
     /// twelve hours under its own key.
     /// </summary>
-    public class DistrictDao : IDao.IDistrictDao
+    public partial class DistrictDao : IDao.IDistrictDao
     {
         /// <summary>
         /// API服务地址

@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using C5.Mdm.Client.Service;
+using C5.Mdm.Client.Service.Controls;
+using C5.Mdm.Service.Contract;
+using NORRAREL.Framework.Client.CoreManager;
+using Xunit;
+
+namespace Tests.Mdm
+{
+    /// <summary>
+    /// C5.Mdm.Client.Service：日志屏幕由菜单路由打开并显示本地日志；条码解析规则
+    /// </summary>
+    public class MdmClientServiceTests
+    {
+        [Fact]
+        public void LoggerRouteOpensAndShowsTheLocalLog()
+        {
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "temp");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "logger.txt"), "download finished");
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/Mdm/Logger", "C5.Mdm.Client.Service", "日志");
+                Form view = main.FindView("/Mdm/Logger").MdiChild;
+                Assert.IsType<FrmLogger>(view);
+                Assert.Contains("download finished", view.Controls.Find("textBox1", true)[0].Text);
+            }
+        }
+
+        [Fact]
+        public void BarcodeMustMatchLengthPrefixPostfixAndCharType()
+        {
+            ScanRuleInfo rule = new ScanRuleInfo { ScanLength = "8", Prefix = "HJ", Postfix = "Z", CharType = "1" };
+            Assert.True(BarcodeHelper.IsMeetRules(rule, "HJ12345Z"));
+            Assert.False(BarcodeHelper.IsMeetRules(rule, "HJ1234AZ"));   // 去掉前后缀后须全为数字
+            Assert.False(BarcodeHelper.IsMeetRules(rule, "HJ123456Z"));  // 长度不符
+        }
+
+        [Fact]
+        public void BarcodeWithoutPrefixRuleMustBeDigits()
+        {
+            ScanRuleInfo rule = new ScanRuleInfo { ScanLength = "4", CharType = "3" };
+            Assert.True(BarcodeHelper.IsMeetRules(rule, "1234"));
+            Assert.False(BarcodeHelper.IsMeetRules(rule, "12A4"));
+        }
+    }
+}
