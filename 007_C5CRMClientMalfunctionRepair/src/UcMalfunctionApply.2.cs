@@ -12,9 +12,7 @@ using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using System.Text.RegularExpressions;
 using DevExpress.XtraVerticalGrid;
-using C5.MdmServiceRI;
 using C5.CRM.Service.MalfunctionRepair.Contract;
-using C5.Common.Client.Common;
 using NORRAREL.Framework.Client.DataAccess;
 namespace C5.CRM.Client.MalfunctionRepair
 {

@@ -607,7 +607,7 @@ namespace C5.Exp.Client.SegmentInput
                     // The sort text goes through SafeSortField here as well, because it is spliced
                     // into the SQL rather than bound.
                     string sql = DBHelper.GetPageSelectSql("T_C5_INPUT_SEGMENT", "*", SafeSortField(sortField), where,
-                                                            pageCriterion.BeginIndex, pageCriterion.PageSize, null);
+                                                            pageCriterion.PageIndex + 1, pageCriterion.PageSize, null);
                     return helper.ExecuteReader(CommandType.Text, sql, dr =>
                     {
                         IList<SegmentInfo> list = new List<SegmentInfo>();

@@ -342,6 +342,7 @@ namespace C5.ExpImage.Client.ImageInput
             //
             // xtraTabPage2
             //
+            this.xtraTabPage2.Controls.Add(this.upLoadFail);
             this.xtraTabPage2.Name = "xtraTabPage2";
             this.xtraTabPage2.Size = new System.Drawing.Size(1136, 725);
             this.xtraTabPage2.Text = "  未上传成功数据操作";

@@ -27,6 +27,10 @@ namespace C5.Mdm.Service.Contract
         public string ManageOrgCode { get; set; }
         /// <summary>管理网点Id</summary>
         public string ManageOrgId { get; set; }
+        /// <summary>始发网点Id</summary>
+        public string OriginOrgId { get; set; }
+        /// <summary>始发网点编码</summary>
+        public string OriginOrgCode { get; set; }
         /// <summary>操作网点Id</summary>
         public string OperateOrgId { get; set; }
         /// <summary>操作网点编码</summary>

@@ -145,6 +145,10 @@ namespace Express
             BaseSettings.Instance().SetValue(UserName, AuthUserInfo.LoginName);
             BaseSettings.Instance().SetValue(StationId, AuthUserInfo.StationId);
 
+            // 上传失败的客户资料
+            ThreadHelper.CreateInstance().Init<C5.Mdm.Client.Service.UploadErrorCustomerThread>(60);
+            ThreadHelper.CreateInstance().Start<C5.Mdm.Client.Service.UploadErrorCustomerThread>();
+
             // 快速键初始化
             Assembly assembly = Assembly.LoadFrom("Express.Business.dll");
             InitTaskBase task = assembly.CreateInstance("NORRAREL.Express.Business.BaseData.InitExpressKey") as InitTaskBase;
@@ -170,13 +174,20 @@ namespace Express
         {
             // 缺少的组件文件使 LoadFrom 抛出异常，与 Express.Business.dll 一样由下面的 catch 处理
             InitTaskBase initGbcscmsEnv = null, initJudgeBittest2 = null, initVipMember = null, initErrorMsg = null, initDataClient = null,
-                initMscentre = null, initProcessTask = null, initTimeInfo = null, initConsumableMgt = null, initMenuSetting = null;
+                initMscentre = null, initProcessTask = null, initTimeInfo = null, initConsumableMgt = null, initMenuSetting = null,
+                initMdmBasicData = null, initConcentratArea = null, initMdmDownloadBasic = null;
             Assembly assemblyExpressBusiness = null;
 
             try
             {
             Assembly CoreCommon = Assembly.LoadFrom("C5.Common.Core.dll");
             initGbcscmsEnv = CoreCommon.CreateInstance("C5.Common.Core.InitGbcscmsEnv") as InitTaskBase;
+
+            // 主数据：组织机构、菜单跳转、共享客服、基础资料
+            Assembly assemblyMdm = Assembly.LoadFrom("C5.Mdm.Client.Service.dll");
+            initMdmBasicData = assemblyMdm.CreateInstance("C5.Mdm.Client.Service.InitMdmBasicDataTask") as InitTaskBase;
+            initConcentratArea = assemblyMdm.CreateInstance("C5.Mdm.Client.Service.InitConcentratAreaTask") as InitTaskBase;
+            initMdmDownloadBasic = assemblyMdm.CreateInstance("C5.Mdm.Client.Service.DownloadBasicTask") as InitTaskBase;
 
             Assembly assemblyExpressBase = Assembly.LoadFrom("NORRAREL.Express.Base.dll");
             initJudgeBittest2 = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitSystemControl") as InitTaskBase;
@@ -217,6 +228,7 @@ namespace Express
                             new InitMenuTask(),
                             initProcessTask,
                             new InitDataBaseTask(),
+                            initMdmBasicData, initConcentratArea, initMdmDownloadBasic,
                             initMenuSetting,
                             initVipMember,
                             initMscentre,
@@ -256,6 +268,8 @@ namespace Express
                             initMscentre,
                             initErrorMsg,
                             new InitMenuTask(),
+                            new InitDataBaseTask(),
+                            initMdmBasicData, initConcentratArea, initMdmDownloadBasic,
                             initTimeInfo,
                             initConsumableMgt,
                             new TransInitTask()};

@@ -16,6 +16,7 @@ using C5.Common.Client;
 using C5.Mdm.Client.Service;
 using C5.Mdm.Service.Contract;
 using CRM.Client.ArbitrationOffice.Business.Service;
+using CommonDataService = CRM.Client.ArbitrationOffice.Business.Service.CommonDataService;
 using CRM.Service.ArbitrationOffice.Contract;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Ribbon.Gallery;

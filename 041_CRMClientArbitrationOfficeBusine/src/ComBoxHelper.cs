@@ -3,6 +3,7 @@ using C5.Common.Client;
 using C5.Mdm.Client.Service;
 using C5.Mdm.Service.Contract;
 using CRM.Client.ArbitrationOffice.Business.Service;
+using CommonDataService = CRM.Client.ArbitrationOffice.Business.Service.CommonDataService;
 using CRM.Service.ArbitrationOffice.Contract;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -1339,10 +1340,10 @@ namespace CRM.Client.ArbitrationOffice.Business
                 // upper-case names used elsewhere.
                 var dtAoDict = CommonDataService.FindAoDictTable().Copy();
                 StringBuilder strBuider = new StringBuilder();
-                strBuider.Append(string.Format("Type ='{0}' AND DeleteTag='N'", DictType.RejectCutOff));
+                strBuider.Append(string.Format("Type ='{0}' AND DELETE_TAG='N'", DictType.RejectCutOff));
 
                 dtAoDict.DefaultView.RowFilter = strBuider.ToString();
-                dtAoDict.DefaultView.Sort = "SortNumber ASC";
+                dtAoDict.DefaultView.Sort = "SORT_NUMBER ASC";
                 DataTable dt = dtAoDict.DefaultView.ToTable();
                 if (isAddAll)
                 {

@@ -274,7 +274,7 @@ namespace CRM.Client.ArbitrationOffice.Business
         protected ValidationItem FindItemByList(BaseEdit edit)
         {
             // Throws if the editor was never registered; callers only pass editors that were.
-            var list = m_NameByType[edit];
+            var list = m_NameByType[(Control)edit];
             return list.FirstOrDefault(it => BarcodeHelper.Vaildate(it.Edit.Text, it.Type));
         }
         /// <summary>

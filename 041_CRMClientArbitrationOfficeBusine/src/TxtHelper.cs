@@ -15,7 +15,7 @@ namespace CRM.Client.ArbitrationOffice.Business
         /// call, which triggers the daily stamp and trim.
         /// </summary>
         public static string Id = "";
-        public static string strRoute = Application.StartupPath;
+        public static string strRoute = System.Windows.Forms.Application.StartupPath;
         public static bool CheckColor(string id, string fileName)
         {
             try

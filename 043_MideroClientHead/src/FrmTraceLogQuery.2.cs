@@ -83,7 +83,7 @@ namespace Midero.Client.Head
 
                         // A non-empty message ends the whole query and leaves the grid bound to
                         // its old data source, since the binding below is never reached.
-                        ResultMap map = logBill.GetCheckBillSuccess(req, ref mes);
+                        ResultMap map = logBill.GetCheckBillSuccess(req, out mes);
                         if (!string.IsNullOrEmpty(mes))
                         {
                             HideProgress();
@@ -234,7 +234,7 @@ namespace Midero.Client.Head
                     // the criteria directly rather than wrapping it in a page request.
                     if (critertion.pageIndex != 1)
                         critertion.versionNoLog = 2;
-                    ResultMap map = logBill.getDevLog(critertion, ref msg);
+                    ResultMap map = logBill.getDevLog(critertion, out msg);
                     if (!string.IsNullOrEmpty(msg))
                     {
                         HideProgress();
@@ -381,7 +381,7 @@ namespace Midero.Client.Head
                     req.versionNoLog = 2;
 
 
-                ResultMap map = logBill.GetCheckBillFail(req, ref msg);
+                ResultMap map = logBill.GetCheckBillFail(req, out msg);
                 if (!string.IsNullOrEmpty(msg))
                 {
                     HideProgress();

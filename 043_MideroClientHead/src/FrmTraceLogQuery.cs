@@ -137,7 +137,7 @@ namespace Midero.Client.Head
                 string message = string.Empty;
                 // The service reports failure through message rather than an exception. Any
                 // non-empty message aborts before the list is bound.
-                LoginLogs = Bll.GetLoginLogList(c, ref message);
+                LoginLogs = Bll.GetLoginLogList(c, out message);
                 if (!string.IsNullOrEmpty(message))
                 {
                     base.HideProgress();
@@ -213,7 +213,7 @@ namespace Midero.Client.Head
                 if (xtraTabControl2.SelectedTabPage == xtraTabPage5 || xtraTabControl2.SelectedTabPage==xtraTabPage7)
                 {
                     string message = string.Empty;
-                    TraceLogs = Bll.GetTraceLogList(c, ref message);
+                    TraceLogs = Bll.GetTraceLogList(c, out message);
                     // Both derived lists are replaced before the error check. After a failed query
                     // the inbound and web lists are therefore empty rather than holding the
                     // previous run's rows.

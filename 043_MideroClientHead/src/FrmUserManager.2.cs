@@ -214,7 +214,7 @@ namespace Midero.Client.Head
                     pageRequest.currentPage = pageRequest.pageIndex;
                     if (pageRequest.pageIndex != 1)
                         pageRequest.versionNoLog = 2;
-                    resultMap = LhUnionOpBll.FindStationBindingInfo(pageRequest, ref errInfo);
+                    resultMap = LhUnionOpBll.FindStationBindingInfo(pageRequest, out errInfo);
                     if (!string.IsNullOrEmpty(errInfo))
                     {
                         HideProgress();
@@ -316,7 +316,7 @@ namespace Midero.Client.Head
             }
             ShowProgress("删除中...");
             string errInfo = string.Empty;
-            LhUnionOpBll.DeleteStationBinding(updList, ref errInfo);
+            LhUnionOpBll.DeleteStationBinding(updList, out errInfo);
             if (!string.IsNullOrEmpty(errInfo))
             {
                 HideProgress();
@@ -607,7 +607,7 @@ namespace Midero.Client.Head
                     foreach (var lhUn in inserList)
                     {
                         string error = string.Empty;
-                        lhUnionOpBll.SaveStationBinding(lhUn, ref error);
+                        lhUnionOpBll.SaveStationBinding(lhUn, out error);
                         if (!string.IsNullOrEmpty(error))
                         {
                             failure += 1;
@@ -746,7 +746,7 @@ namespace Midero.Client.Head
                 if (rs == DialogResult.Yes)
                 {
                     string msg = null;
-                    var d = LhUnionOpBll.DelOrgRelation(lhOrgRelations, ref msg);
+                    var d = LhUnionOpBll.DelOrgRelation(lhOrgRelations, out msg);
                     if (d)
                     {
                         CommonUI.ShowNoticeMessageBox("删除成功！");

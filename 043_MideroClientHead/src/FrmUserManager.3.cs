@@ -155,7 +155,7 @@ namespace Midero.Client.Head
                     string msg = "";
                     // The list is reloaded only when the delete succeeds. On failure, the returned
                     // message is shown as an error.
-                    bool mark = chargBll.DelCharg(info, ref msg);
+                    bool mark = chargBll.DelCharg(info, out msg);
                     if (mark)
                     {
                         //删除成功了
@@ -199,7 +199,7 @@ namespace Midero.Client.Head
                 List<string> stCodes = GetStationCodes(txtStationInfo, 20);
                 cus.stationCodes = stCodes;
                 string mgs = "";
-                chargeList = chargBll.GetChargList(ref mgs, cus);
+                chargeList = chargBll.GetChargList(out mgs, cus);
                 if (string.IsNullOrEmpty(mgs))
                 {
                     bdsCharg.DataSource = chargeList;
@@ -383,7 +383,7 @@ namespace Midero.Client.Head
                     if (dr == DialogResult.Yes)
                     {
                         string msg = "";
-                        bool mark = chargBll.DelChargSub(info, ref msg);
+                        bool mark = chargBll.DelChargSub(info, out msg);
                         if (mark)
                         {
                             //删除成功了
@@ -419,7 +419,7 @@ namespace Midero.Client.Head
                     cus.stationCode = txtSubOrg.Tag.ToString();
                 }
                 string mgs = "";
-                chargeListSub = chargBll.GetChargListForSub(ref mgs, cus);
+                chargeListSub = chargBll.GetChargListForSub(out mgs, cus);
                 if (string.IsNullOrEmpty(mgs))
                 {
                     bdsSubOrg.DataSource = chargeListSub;

@@ -117,7 +117,7 @@ namespace C5.CRM.Client.Common
             }
             // The merged list is written to cefupdate.xml under the application path, replacing
             // any earlier file.
-            VersionHelper.Serialiaze(Path.Combine(Config.AppPath, "cefupdate.xml"), updateInfo);
+            VersionHelper.Serialiaze<UpdateInfo>(Path.Combine(Config.AppPath, "cefupdate.xml"), updateInfo);
             
         }
 

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Reflection;
 using System.IO;
 using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.Framework.Client.BaseConfig;
 using NORRAREL.SecurityCenter.Core;
 
 namespace C5.CRM.Client.Common

@@ -24,7 +24,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindBigProblem()
         {
-            return CrmBaseDataService.FindBigProblem(true);
+            return new BigProblemDao().FindAll(true);
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindBigKnowledge()
         {
-            return CrmBaseDataService.FindBigKnowledge(true);
+            return new BigKnowledgeDao().FindAll(true);
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindMidKnowledge()
         {
-            return CrmBaseDataService.FindMidKnowledge(true);
+            return new MiddleKnowledgeDao().FindAll(true);
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindSmallKnowledge()
         {
-            return CrmBaseDataService.FindSmallKnowledge(true);
+            return new SmallKnowledgeDao().FindAll(true);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindSmallProblem()
         {
-            return CrmBaseDataService.FindSmallProblem(true);
+            return new SmallProblemDao().FindAll(true);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindComplaintSource()
         {
-            return CrmBaseDataService.FindComplaintSource(true);
+            return new ComplaintSourceDao().FindAll(true);
         }
 
 
@@ -205,7 +205,7 @@ namespace C5.CRM.Client.Common
         /// </summary>
         public static DataTable FindOftenLanguageConfig()
         {
-            return CrmBaseDataService.FindOftenLanguageConfig(true);
+            return new OftenLanguageConfigDao().FindAll(true);
         }
 
 
@@ -238,7 +238,7 @@ namespace C5.CRM.Client.Common
             // Each call filters the table's shared DefaultView, replacing any RowFilter an earlier
             // call left there. ToTable copies out the filtered rows so the caller's result does
             // not change when the next call resets the filter.
-            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
             if (!isSuperManager)
             {
                 // Non-super managers see only staff at their own station whose supervisor is the
@@ -264,7 +264,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindBeforUserInfoByHead(string headUserCode)
         {
-            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
             // BEFORE_OR_BACK '1' marks maintenance (forwarding) staff and '0' marks follow-up
             // staff, as the sibling methods use them.
             dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
@@ -289,7 +289,7 @@ namespace C5.CRM.Client.Common
         /// <param name="complaintType"></param>
         /// <returns></returns>
         public static DataTable FindHeadUser(ComplaintType complaintType) {
-            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
 
             //优质服务直接获取站点领导
             if (complaintType == (ComplaintType.OptimumService))
@@ -323,7 +323,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindBackStaffByComplaint(ComplaintType complaintType)
         {
-            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
             // COMPLAINT_TYPE is compared unquoted as a number here, while most other columns are
             // compared as quoted strings.
             dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
@@ -338,7 +338,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindBackStaffUserInfo()
         {
-            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
             dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
                                  string.Format("AND BEFORE_OR_BACK='{0}' ", 0) +
                                  string.Format("AND HEAD_USER_CODE='{0}' ", AuthManager.AuthUserInfo.LoginName) +
@@ -352,7 +352,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindAllBackStaffUserInfo()
         {
-            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
             dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
                                  string.Format("AND BEFORE_OR_BACK='{0}' ", 0) +
                                  string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
@@ -372,7 +372,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindAllBeforeStaffUserInfo()
         {
-            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
             dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
                                  string.Format("AND BEFORE_OR_BACK='{0}' ", 1) +
                                  string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
@@ -384,7 +384,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindAllBeforeStaffHeader()
         {
-            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
             dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
                                  string.Format("AND BEFORE_OR_BACK='{0}' ", 1) +
                                  string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
@@ -404,7 +404,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindOrderChannel()
         {
-            return CrmBaseDataService.FindOrderChannel(true);
+            return new OrderChannelDao().FindAll(true);
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindGoodsType()
         {
-            return CrmBaseDataService.FindGoodType(true);
+            return new GoodTypeDao().FindAll(true);
         }
 
         /// <summary>
@@ -422,7 +422,7 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindAllHeadUser()
         {
-            var dataView = CrmBaseDataService.FindStaffConfig(true).DefaultView;
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
             dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
                                  string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId);
 

@@ -8,7 +8,6 @@ using C5.CRM.Common.OrderChannle;
 using C5.CRM.Common.Resources;
 using C5.CRM.Service.Contract;
 using C5.Mdm.Client.Service;
-using C5.Mdm.Client.Service.UserManagant;
 using C5.Mdm.Service.Contract.UserManagant;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -19,8 +18,6 @@ using C5.Common.Client;
 using C5.Common;
 using System.Data;
 using System.Linq;
-using C5.Mdm.Client.Service.LogisticsCenter;
-using C5.Mdm.Client.Service.OrganizationArchitecture;
 using C5.Mdm.Service.Contract.LogisticsNetwork;
 using C5.Mdm.Service.Contract.OrganizationArchitecture;
 

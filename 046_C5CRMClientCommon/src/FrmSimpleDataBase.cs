@@ -43,7 +43,7 @@ namespace C5.CRM.Client.Common
             string selectCommand = SelectCommandString;
             string sWhere = "";
             this.SetParameter(ref sWhere);
-            return NORRAREL.Framework.Client.DataAccess.WcfDataAccessHelper.ExecuteDataset(selectCommand + sWhere, C5.Common.DataBaseName.CRM, new string[] { TableName }, ParameterInfos);
+            return WcfDataAccessHelper.ExecuteDataset(selectCommand + sWhere, C5.Common.DataBaseName.CRM, new string[] { TableName }, ParameterInfos);
         }
         public virtual DataSet Fill(ref int totalRecord)
         {
@@ -51,7 +51,7 @@ namespace C5.CRM.Client.Common
             string selectCommand = SelectCommandString;
             string sWhere = "";
             this.SetParameter(ref sWhere);
-            return NORRAREL.Framework.Client.DataAccess.WcfDataAccessHelper.ExecuteDataset(selectCommand + sWhere, C5.Common.DataBaseName.CRM, new string[] { TableName }, ParameterInfos);
+            return WcfDataAccessHelper.ExecuteDataset(selectCommand + sWhere, C5.Common.DataBaseName.CRM, new string[] { TableName }, ParameterInfos);
         }
         /// <summary>
         /// 设置Fill的参数,默认返回所有未删除的行

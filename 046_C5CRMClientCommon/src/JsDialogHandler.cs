@@ -75,7 +75,7 @@ namespace C5.CRM.Client.Common
 
 			// This handler can run off the WinForms UI thread, so the form is used to marshal the
 			// message boxes. The explicit cast throws if browserControl is not a Control.
-			var frm = ((Control)browserControl as ChromiumWebBrowser)?.FindForm();
+			var frm = ((System.Windows.Forms.Control)browserControl as ChromiumWebBrowser)?.FindForm();
 			switch (dialogType)
 			{
 				case CefJsDialogType.Alert://页面提示弹出框

@@ -3,3 +3,5 @@
 namespace C5.CRM.Client.Common.Common { internal static class NamespaceMarker { } }
 namespace C5.CRM.Client.Common.Helper { internal static class NamespaceMarker { } }
 namespace C5.CRM.Client.Common.SkinControl { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.App { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.CommonData { internal static class NamespaceMarker { } }

@@ -1392,7 +1392,7 @@ namespace C5.CRM.Client.Common
                 {
                     // Other numbers are trimmed and upper-cased before validation. The validator's
                     // message is shown as given.
-                    if (!BarcodeHelper.Vaildate(this.txtWaybillNo.Text.Trim().ToUpper(), C5.Mdm.Service.Contract.BarCodeType.WaybillNo,out strMessage))
+                    if (!BarcodeHelper.Vaildate(this.txtWaybillNo.Text.Trim().ToUpper(), C5.Mdm.Service.Contract.BarCodeType.WaybillNo,ref strMessage))
                     {
                         CommonUI.ShowNoticeMessageBox(strMessage);
                         this.txtWaybillNo.Focus();

@@ -17,6 +17,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using FastReport;
 using Midero.Client.Common;
+using AutoCompleteData = Midero.Client.Common.AutoCompleteData;
 
 namespace Midero.Client.Mat
 {
@@ -459,7 +460,7 @@ namespace Midero.Client.Mat
                         return;
                     }
                     //获取账户使用信息
-                    var accountDetails = _detailBll.GetAccountsDetail(item.stockNo, ref errorMsg);
+                    var accountDetails = _detailBll.GetAccountsDetail(item.stockNo, out errorMsg);
                     // The header row is added only when both the account and at least one usage
                     // detail exist. Otherwise the slip prints without header data.
                     if (account != null && accountDetails.Count > 0)

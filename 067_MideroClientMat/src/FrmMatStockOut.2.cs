@@ -47,7 +47,7 @@ namespace Midero.Client.Mat
                 // Every line is stamped with the monthly-settlement change type before saving,
                 // whatever type it carried when added.
                 matStock.ForEach(p => p.changeType = MatChangesType.月结出库);
-                matStockOut.Details = matStock;
+                matStockOut.details = matStock;
                 string errMsg = null;
                 // Failure is reported only through errMsg; an empty or null message means the
                 // issue and its lines were saved.
@@ -102,7 +102,7 @@ namespace Midero.Client.Mat
                         // Only the first account-detail row for this stock-out number feeds the
                         // slip; if none exist or the account is missing, the detail table stays
                         // empty and the slip prints without its header figures.
-                        List<LhSalesmanAccountDetails> deDetails = _detailBll.GetAccountsDetail(matStockOut.stockOutNo, ref errMsg);
+                        List<LhSalesmanAccountDetails> deDetails = _detailBll.GetAccountsDetail(matStockOut.stockOutNo, out errMsg);
                         if (lhSalesmanAccount!=null && deDetails.Count > 0)
                         {
                             // The staff column shows the code and the name joined by a hyphen, for

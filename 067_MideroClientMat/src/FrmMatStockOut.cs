@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Midero.BLL;
 using Midero.Cache;
 using Midero.Client.Common;
+using AutoCompleteData = Midero.Client.Common.AutoCompleteData;
 using Midero.Entity;
 using Midero.Common;
 using Midero.Entity.Criterion;
@@ -430,7 +431,7 @@ namespace Midero.Client.Mat
             };
 
             string errorMsg = default(string);
-            MatPriceDetail matPrice = _priceDetailBll.GetStockOutPrice(matCerterion, ref errorMsg);
+            MatPriceDetail matPrice = _priceDetailBll.GetStockOutPrice(matCerterion, out errorMsg);
             // A non-empty error message from the price lookup takes precedence; a null price with
             // no error means the item simply has no price for this recipient and cannot be issued.
             if (!string.IsNullOrEmpty(errorMsg))

@@ -16,6 +16,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using Midero.Client.Common;
+using AutoCompleteData = Midero.Client.Common.AutoCompleteData;
 using NORRAREL.Framework.Client.CoreManager;
 using DevExpress.XtraEditors.Controls;
 using Midero.BLL;

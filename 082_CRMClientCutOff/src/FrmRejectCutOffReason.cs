@@ -77,7 +77,7 @@ namespace CRM.Client.CutOff
 
             EnumBindHelper.InitLookUpEdit(cbbBizType, typeof(CutOffBizType), false);
             EnumBindHelper.InitRepositoryItemLookUpEdit(gccbBizType, typeof(CutOffBizType));
-            ComBoxHelper.InitRejectCutOffReason(cbbRejectCutOffReason,true);
+            new ComBoxHelper().InitRejectCutOffReason(cbbRejectCutOffReason,true);
         }
 
         /// <summary>

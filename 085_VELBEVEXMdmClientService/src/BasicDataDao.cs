@@ -1,4 +1,5 @@
 using Client.Service.Contract;
+using CustomerInfo = C5.Mdm.Service.Contract.CustomerInfo;
 using Dapper;
 using Smart.Data;
 using System;

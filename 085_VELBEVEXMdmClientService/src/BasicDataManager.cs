@@ -5,6 +5,7 @@ using System.Text;
 using C5.Common.Client;
 using VELBEVEX.Mdm.Client.Service.Model;
 using Client.Service.Contract;
+using CustomerInfo = C5.Mdm.Service.Contract.CustomerInfo;
 using NORRAREL.Framework.Core;
 using NORRAREL.Framework.Utility;
 using NORRAREL.Framework.Client.Net;

@@ -2,6 +2,7 @@ using System;
 using System.Data.Common;
 using Client.Service;
 using Client.Service.Contract;
+using C5.Mdm.Service.Contract;
 using Smart.Data;
 using Client.ClientOperation;
 

@@ -1,6 +1,7 @@
 using System;
 using Client.Service;
 using Client.Service.Contract;
+using CustomerContactInfo = C5.Mdm.Service.Contract.CustomerContactInfo;
 using Smart.Data;
 using Client.ClientOperation;
 using System.Data.Common;

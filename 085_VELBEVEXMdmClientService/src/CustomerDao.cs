@@ -1,4 +1,5 @@
 using Client.Service.Contract;
+using C5.Mdm.Service.Contract;
 using Dapper;
 using Dapper.Data;
 using System;

@@ -15,6 +15,8 @@ namespace Smart.Data
 
         int ExecuteNonQuery(CommandType commandType, string commandText, params DbParameter[] parameters);
 
+        int ExecuteNonQuery(CommandType commandType, string commandText, int commandTimeout, params DbParameter[] parameters);
+
         object ExecuteScalar(CommandType commandType, string commandText, params DbParameter[] parameters);
 
         object ExecuteScalar(CommandType commandType, string commandText, int commandTimeout, params DbParameter[] parameters);
@@ -92,6 +94,18 @@ namespace Smart.Data
         {
             using (DbCommand command = CreateCommand(commandType, commandText, parameters))
                 return command.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// commandTimeout：命令超时（秒）
+        /// </summary>
+        public int ExecuteNonQuery(CommandType commandType, string commandText, int commandTimeout, params DbParameter[] parameters)
+        {
+            using (DbCommand command = CreateCommand(commandType, commandText, parameters))
+            {
+                command.CommandTimeout = commandTimeout;
+                return command.ExecuteNonQuery();
+            }
         }
 
         public object ExecuteScalar(CommandType commandType, string commandText, params DbParameter[] parameters)

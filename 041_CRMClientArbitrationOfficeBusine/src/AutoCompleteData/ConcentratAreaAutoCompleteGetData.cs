@@ -70,7 +70,7 @@ namespace CRM.Client.ArbitrationOffice.Business.AutoCompleteData
             {
                 // The table is rebuilt on each call, so the returned view carries only this call's
                 // filter.
-                datatable = list.ToDataTable();
+                datatable = ListToDataTable.ToDataTable(list);
 
                 // Escaping keeps a quote or wildcard typed by the user from breaking the filter
                 // expression; for example "a%b" becomes "a[%]b".

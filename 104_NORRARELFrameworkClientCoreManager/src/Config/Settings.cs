@@ -114,6 +114,15 @@ namespace NORRAREL.Framework.Client.CoreManager
         }
 
         /// <summary>
+        /// 取整数值，未配置或不是整数时为 0
+        /// </summary>
+        public int GetInt(string key)
+        {
+            int value;
+            return int.TryParse(GetString(key), out value) ? value : 0;
+        }
+
+        /// <summary>
         /// 把这些配置项恢复为默认值并保存
         /// </summary>
         public void SetDefaultValue(string[] keys)

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using C5.Common.Client;
+using C5.Framework.Service.SystemManager;
+using VELBEVEX.Mdm.Client.Service;
+using Xunit;
+
+namespace Tests.Velbevex
+{
+    /// <summary>
+    /// 085 基础参数下载任务的独立部署开关
+    /// </summary>
+    public class VelbevexMdmTasksTests
+    {
+        // 网络参数未下发 IfRealMdmStation 时按 False 处理，不下载基础资料
+        [Fact]
+        public void DownJGMdmTaskSkipsDownloadWhenNetworkSwitchIsAbsent()
+        {
+            Assert.Equal("网络【斜线】独立部署的网点设置【True】，开市启动基础资料不下载...",
+                RunDownJGMdmTask(new List<SystemParamInfo>()));
+        }
+
+        // 网络为 1、本地不是 1：提示后直接返回，不进入下载
+        [Fact]
+        public void DownJGMdmTaskReturnsWhenOnlyNetworkSwitchIsOn()
+        {
+            Assert.Equal("网络【斜线】独立部署的网点设置【True】，本地【斜线】独立部署的网点设置【False】下载基础资料...",
+                RunDownJGMdmTask(new List<SystemParamInfo> { new SystemParamInfo { Key = "IfRealMdmStation", Value = "1" } }));
+        }
+
+        private static string RunDownJGMdmTask(IList<SystemParamInfo> parameters)
+        {
+            var saved = SystemData.SystemParamInfos;
+            SystemData.SystemParamInfos = parameters;
+            try
+            {
+                var messages = new List<string>();
+                var task = new DownJGMdmTask();
+                task.Message += messages.Add;
+                task.Do();
+                return messages[messages.Count - 1];
+            }
+            finally
+            {
+                SystemData.SystemParamInfos = saved;
+            }
+        }
+    }
+}
