@@ -9,6 +9,7 @@ using C5.CRM.Service.Contract;
 using C5.ExpImage.Client.Service;
 using C5.ExpImage.Service.Contract;
 using C5.Mdm.Client.Service;
+using C5.Mdm.Client.Service.AutoCompleteData;
 using C5.Mdm.Service.Contract;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;

@@ -78,5 +78,11 @@ namespace C5.ExpImage.Client.ImageInput
     {
         public static string Error_Bill = "您输入的运单格式不正确";
         public static string Save_Bill_Success = "保存成功";
+        public static string SendCity_Null = "寄件地址市不能为空";
+        public static string SendCountry_Null = "寄件地址区县不能为空";
+        public static string ReceiveCity_Null = "收件地址市不能为空";
+        public static string ReceiveCounty_Null = "收件地址区/县不能为空";
+        public static string ReceiveAddress_Null = "收件地址不能为空";
+        public static string DesOrg_Null = "目的站不能为空";
     }
 }

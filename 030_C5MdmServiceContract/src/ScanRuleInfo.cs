@@ -13,5 +13,11 @@ namespace C5.Mdm.Service.Contract
         public string ScanLength { get; set; }
         /// <summary>字符类型</summary>
         public string CharType { get; set; }
+        /// <summary>备注</summary>
+        public string Remark { get; set; }
+        /// <summary>是否启用</summary>
+        public string Used { get; set; }
+        /// <summary>物料编码</summary>
+        public string MatCode { get; set; }
     }
 }

@@ -44,7 +44,7 @@ namespace C5.CRM.Client.Common
         /// 获取问题大类
         /// </summary>
         /// <returns></returns>
-        public static DataTable FindBigProblem(int typeCode, int complaintType)
+        public static DataTable FindBigProblemByParameter(int typeCode, int complaintType)
         {
             var dataView = FindBigProblem().DefaultView;
             // All three values are quoted, so the columns are compared as strings in the filter

@@ -23,8 +23,9 @@ namespace Tests.Services
         public ServicesFixture()
         {
             Directory.CreateDirectory(Folder);
-            string db = Path.Combine(Folder, "services.db");
-            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + db))
+            // Enlist=N: the connections take no part in an ambient transaction that another test may leave on a thread
+            string connectionString = "Data Source=" + Path.Combine(Folder, "services.db") + ";Enlist=N";
+            using (SQLiteConnection connection = new SQLiteConnection(connectionString))
             {
                 connection.Open();
                 SQLiteCommand command = connection.CreateCommand();
@@ -56,7 +57,7 @@ INSERT INTO T_SYSTEM_PARAMS VALUES ('1', 'KEY_A', 'A'), ('2', 'KEY_B', 'B');";
             foreach (string name in new[] { "default", "DAOSCANNING", "OracleCrm" })
             {
                 contexts += "<context id='" + name + "'" + (name == "default" ? " default='true'" : "") + "><database><provider name='SQLite3'/><dataSource name='" + name
-                    + "' connectionString='Data Source=" + db + "'/></database><daoSessionHandler id='SqlMap'><property name='resource' value='SqlMap.config'/></daoSessionHandler></context>";
+                    + "' connectionString='" + connectionString + "'/></database><daoSessionHandler id='SqlMap'><property name='resource' value='SqlMap.config'/></daoSessionHandler></context>";
             }
             File.WriteAllText(Path.Combine(Folder, "dao.config"), "<daoConfig>" + contexts + "</daoConfig>");
 
