@@ -175,7 +175,7 @@ namespace Express
             // 缺少的组件文件使 LoadFrom 抛出异常，与 Express.Business.dll 一样由下面的 catch 处理
             InitTaskBase initGbcscmsEnv = null, initJudgeBittest2 = null, initVipMember = null, initErrorMsg = null, initDataClient = null,
                 initMscentre = null, initProcessTask = null, initTimeInfo = null, initConsumableMgt = null, initMenuSetting = null,
-                initMdmBasicData = null, initConcentratArea = null, initMdmDownloadBasic = null;
+                initMdmBasicData = null, initConcentratArea = null, initMdmDownloadBasic = null, initImageInputDB = null, initImageDownloadBasic = null;
             Assembly assemblyExpressBusiness = null;
 
             try
@@ -188,6 +188,11 @@ namespace Express
             initMdmBasicData = assemblyMdm.CreateInstance("C5.Mdm.Client.Service.InitMdmBasicDataTask") as InitTaskBase;
             initConcentratArea = assemblyMdm.CreateInstance("C5.Mdm.Client.Service.InitConcentratAreaTask") as InitTaskBase;
             initMdmDownloadBasic = assemblyMdm.CreateInstance("C5.Mdm.Client.Service.DownloadBasicTask") as InitTaskBase;
+
+            // 影像录入：本地输入库、基础数据库
+            Assembly assemblyExpImage = Assembly.LoadFrom("C5.ExpImage.Client.Service.dll");
+            initImageInputDB = assemblyExpImage.CreateInstance("C5.ExpImage.Client.Service.ImageInputDBTask") as InitTaskBase;
+            initImageDownloadBasic = assemblyExpImage.CreateInstance("C5.ExpImage.Client.Service.DownloadBasicTask") as InitTaskBase;
 
             Assembly assemblyExpressBase = Assembly.LoadFrom("NORRAREL.Express.Base.dll");
             initJudgeBittest2 = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitSystemControl") as InitTaskBase;
@@ -228,7 +233,7 @@ namespace Express
                             new InitMenuTask(),
                             initProcessTask,
                             new InitDataBaseTask(),
-                            initMdmBasicData, initConcentratArea, initMdmDownloadBasic,
+                            initMdmBasicData, initConcentratArea, initMdmDownloadBasic, initImageInputDB, initImageDownloadBasic,
                             initMenuSetting,
                             initVipMember,
                             initMscentre,
@@ -269,7 +274,7 @@ namespace Express
                             initErrorMsg,
                             new InitMenuTask(),
                             new InitDataBaseTask(),
-                            initMdmBasicData, initConcentratArea, initMdmDownloadBasic,
+                            initMdmBasicData, initConcentratArea, initMdmDownloadBasic, initImageInputDB, initImageDownloadBasic,
                             initTimeInfo,
                             initConsumableMgt,
                             new TransInitTask()};

@@ -23,12 +23,12 @@ namespace Midero.Client.Head
         /// already-readable name back into GetCodeName.
         /// </summary>
         void OnLoadData(){
-            foreach (LhTraceLog f in lhTraceLogs){
+            foreach (LhTraceLog f in Details){
                 f.stationName = NameHelper.GetCodeName(f.stationName, f.stationCode);
             }
             // Groups are keyed by code and province together, so one code spread over several
             // provinces yields one summary row per province.
-            var query = from b in lhTraceLogs
+            var query = from b in Details
                         group b by new { b.code, b.provinceName } into g
                         select new LhTraceLogMaster
                         {

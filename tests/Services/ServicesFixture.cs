@@ -22,9 +22,17 @@ namespace Tests.Services
 
         public ServicesFixture()
         {
+            // on a thread of its own: another test may leave a completed ambient transaction on the runner's thread,
+            // and opening a connection reads Transaction.Current
+            System.Threading.Thread setUp = new System.Threading.Thread(SetUp);
+            setUp.Start();
+            setUp.Join();
+        }
+
+        private static void SetUp()
+        {
             Directory.CreateDirectory(Folder);
-            // Enlist=N: the connections take no part in an ambient transaction that another test may leave on a thread
-            string connectionString = "Data Source=" + Path.Combine(Folder, "services.db") + ";Enlist=N";
+            string connectionString = "Data Source=" + Path.Combine(Folder, "services.db");
             using (SQLiteConnection connection = new SQLiteConnection(connectionString))
             {
                 connection.Open();

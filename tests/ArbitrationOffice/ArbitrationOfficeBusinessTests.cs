@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CRM.Client.ArbitrationOffice.Business;
+using DevExpress.XtraEditors;
+using NORRAREL.Framework.Client.DataAccess;
+using Tests.Services;
+using Xunit;
+
+namespace Tests.ArbitrationOffice
+{
+    /// <summary>
+    /// CRM.Client.ArbitrationOffice.Business：AO字典下拉（拒绝截单原因）经数据访问服务取数；已查看运单的本地记录
+    /// </summary>
+    [Collection("Services")]
+    public class ArbitrationOfficeBusinessTests
+    {
+        /// <summary>
+        /// 服务端的 AO_DICT 表（数据访问服务的替身）
+        /// </summary>
+        public class AoDictDataAccess : IDataAccessService
+        {
+            public DataSet ExecuteDataset(string sql, string dbName, string[] tableNames, CommandType commandType, int commandTimeout, ParameterInfo[] parameters)
+            {
+                DataTable table = new DataTable(tableNames[0]);
+                table.Columns.Add("TYPE");
+                table.Columns.Add("CODE");
+                table.Columns.Add("NAME");
+                table.Columns.Add("DELETE_TAG");
+                table.Columns.Add("SORT_NUMBER", typeof(decimal));
+                table.Rows.Add("RejectCutOff", "R2", "地址不详", "N", 2m);
+                table.Rows.Add("RejectCutOff", "R1", "已派送", "N", 1m);
+                table.Rows.Add("RejectCutOff", "R3", "停用原因", "Y", 0m);
+                table.Rows.Add("ManageArea", "M1", "华东", "N", 0m);
+                DataSet ds = new DataSet();
+                ds.Tables.Add(table);
+                return ds;
+            }
+
+            public int ExecuteNonQuery(string sql, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
+            public int UpdateDataset(string dbName, DataAdapterInfo dataAdapterInfo, DataSet dataSet) { throw new NotSupportedException(); }
+            public DataSet FillSchema(string sql, string dbName, CommandType commandType) { throw new NotSupportedException(); }
+            public PageData ExecutePageQuery(PageCriterion pageCriterion, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
+            public int ExecuteBatch(List<BatchParamInfo> updates, string dbName, bool isTrans) { throw new NotSupportedException(); }
+        }
+
+        [Fact]
+        public void RejectCutOffReasonListsUndeletedReasonsInSortOrderAfterAll()
+        {
+            using (ServicesFixture.Host(null, typeof(AoDictDataAccess)))
+            using (LookUpEdit edit = new LookUpEdit())
+            {
+                new ComBoxHelper().InitRejectCutOffReason(edit, true);
+                DataTable dt = (DataTable)edit.Properties.DataSource;
+                Assert.Equal(new[] { "R1", "R2" }, dt.Rows.Cast<DataRow>().Skip(1).Select(r => r["CODE"].ToString()));
+                Assert.Equal(3, dt.Rows.Count);   // 首行为“全部”
+            }
+        }
+
+        [Fact]
+        public void WaybillIsNewOnceThenMarkedAsSeen()
+        {
+            string file = "seen" + Guid.NewGuid().ToString("N");
+            string waybillNo = DateTime.Now.Ticks.ToString();
+            try
+            {
+                Assert.False(TxtHelper.CheckWaybillNo(waybillNo, file));
+                Assert.True(TxtHelper.CheckWaybillNo(waybillNo, file));
+                Assert.Contains(waybillNo, TxtHelper.ReadTxt(file));
+            }
+            finally
+            {
+                File.Delete(Path.Combine(Application.StartupPath, file + ".txt"));
+            }
+        }
+    }
+}
