@@ -633,6 +633,25 @@ on DMS_AFTERPROBLEM_SSTYPE.SSTYPEID=DMS_AFTERPROBLEM_ASTYPE.SSTYPEID";
             return null;
         }
 
+        /// <summary>
+        /// 异常损毁件常用语：总部常用语中使用范围为 oftenlevel 的已发布记录（NAME、REFERRED）
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static DataTable FindOftenLanguageByExceptionDamage(int oftenlevel)
+        {
+            string sql = @"SELECT A.NAME,A.REFERRED FROM TP_OFTEN_LANGUAGE_HEADQUARTERS A WHERE A.IS_PUBLISH=1 AND A.USE_RANGE=:UseRange ORDER BY A.SERIAL_NO";
+            var dbFactory = new DbFactory(DataBaseName.CRM);
+            IDbConnection dbConnection = dbFactory.CreateDbConnection();
+            try
+            {
+                return ChangeDataType(dbConnection.ExecuteDataTable(sql, new { UseRange = oftenlevel }));
+            }
+            finally
+            {
+                dbFactory.Release(dbConnection);
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataTable FindOftenLanguageByID(int id)
         {

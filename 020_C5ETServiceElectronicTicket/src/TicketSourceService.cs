@@ -14,6 +14,7 @@ using NORRAREL.Framework.Data.Model;
 using NORRAREL.SecurityCenter.Core;
 using C5.Common;
 using IDaoManager = IBatisNet.DataAccess.IDaoManager;
+using IDalSession = IBatisNet.Common.IDalSession;
 
 namespace C5.ET.Service.ElectronicTicket
 {

@@ -627,5 +627,44 @@ namespace Midero.BLL
         {
             return new Midero.Dal.LhSalesmanAccountDao().SettleObjectComplete(code);
         }
+
+        /// <summary>
+        /// 按账户编号查询账户（含本人余额），失败时 error 为服务端信息
+        /// </summary>
+        public LhSalesmanAccount GetAccountsEmpBalance(string code, ref string error)
+        {
+            LhSalesmanAccount account = new LhSalesmanAccount();
+            account.code = code;
+            account.createOrgCode = AuthManager.AuthUserInfo.StationId;
+            account.actionName = "查询账户余额";
+            account.moduleName = ModelType.MatAssets.ToString();
+            ResultMap resultMap = LHHttpHelper.SendJsonData(accountAddress + "AccountOpt/Find", account);
+            if (resultMap.status != 200)
+            {
+                error = resultMap.message;
+                return null;
+            }
+            List<LhSalesmanAccount> accounts = resultMap.GetDefaultData<List<LhSalesmanAccount>>();
+            return accounts == null ? null : accounts.FirstOrDefault(a => a.code == code);
+        }
+
+        /// <summary>
+        /// 按账户编号更新账户总余额
+        /// </summary>
+        public void UpdateYtodbTotalAmount(List<string> codes)
+        {
+            try
+            {
+                BaseRequestModel request = new BaseRequestModel();
+                request.defaultString = Newtonsoft.Json.JsonConvert.SerializeObject(codes);
+                request.actionName = "更新账户总余额";
+                request.moduleName = ModelType.MatAssets.ToString();
+                LHHttpHelper.SendJsonData(accountAddress + "AccountOpt/UpdateYtodbTotalAmount", request);
+            }
+            catch (Exception ex)
+            {
+                NORRAREL.Framework.Core.Logger.Write(ex.Message);
+            }
+        }
     }
 }

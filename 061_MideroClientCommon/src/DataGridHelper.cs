@@ -85,7 +85,7 @@ namespace Midero.Client.Common
         /// <param name="list"></param>
         /// <param name="gridView"></param>
         /// <returns></returns>
-        public static bool Export<T>(List<T> list, GridView gridView, string fileName, string filePath, bool isShowExportDialog = true)
+        public static bool Export<T>(List<T> list, GridView gridView, string fileName, string filePath = "", bool isShowExportDialog = true)
         {
 
             if (list == null || list.Count < 1)

@@ -6,7 +6,7 @@ namespace Midero.Client.Common
    /// <summary>
    /// Code and name lookups in the cached system dictionary for type CodMonitorPayType.
    /// </summary>
-   public  class FindNameCommon
+   public static class FindNameCommon
     {
 
         /// <summary>
@@ -51,6 +51,24 @@ namespace Midero.Client.Common
                     return sysdict[0].name;
             }
             return null;
+        }
+
+            /// <summary>
+        /// 通过站点编码从缓存找站点名称，找不到时返回编码
+        /// </summary>
+        public static string FindStationName(this string code)
+        {
+            var station = Midero.Cache.CacheEntity.GetName<Midero.Entity.LhStationInfo>(code, Midero.Cache.CacheType.StationNO);
+            return station != null ? station.name : code;
+        }
+        /// <summary>
+        /// 通过操作类型编码找名称，找不到时返回编码
+        /// </summary>
+        public static string FindOpName(this string code)
+        {
+            var dicts = new SysDictBll().GetSysDict("OPERATE_TYPE");
+            var dict = dicts == null ? null : dicts.FirstOrDefault(l => l.code == code);
+            return dict != null ? dict.name : code;
         }
 
     }

@@ -4,7 +4,6 @@ namespace Midero.Client.Common.CommonClass { internal static class NamespaceMark
 namespace Midero.Client.Common.CustomCtrl.NORRARELHelper { internal static class NamespaceMarker { } }
 namespace Midero.Client.Common.CustomCtrl.Transfer { internal static class NamespaceMarker { } }
 namespace Midero.Client.Common.CustomForm.Control { internal static class NamespaceMarker { } }
-namespace Midero.Client.Common.DataTransformExtension { internal static class NamespaceMarker { } }
 namespace Midero.Client.Common.Emums { internal static class NamespaceMarker { } }
 namespace Midero.Client.Common.Excel { internal static class NamespaceMarker { } }
 namespace Midero.Client.Common.Function { internal static class NamespaceMarker { } }

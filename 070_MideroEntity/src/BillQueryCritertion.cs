@@ -261,5 +261,23 @@ namespace Midero.Entity
 			get;
 			set;
 		}
+
+		/// <summary>
+		/// 页数
+		/// </summary>
+		public int pageIndex
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// 每页数量
+		/// </summary>
+		public int pageSize
+		{
+			get;
+			set;
+		}
 	}
 }

@@ -15,6 +15,10 @@ namespace Midero.Entity
         public string id { get; set; }
         public string stockOutNo { get; set; }
         public string purchaseOrgCode { get; set; }
+        /// <summary>
+        /// 变动类型
+        /// </summary>
+        public MatChangesType changeType { get; set; }
 	    /// <summary>
         /// 物料编号
         /// </summary>

@@ -64,6 +64,15 @@ namespace NORRAREL.Framework.Data.DataAccess
             return pageData;
         }
 
+        /// <summary>
+        /// 分页查询，排序另取：语句 orderStatementName 以分页条件为参数取排序串（放入 OrderbyString），再按上面的方式取页和总数。
+        /// </summary>
+        protected PageData<TResult> ExecuteQueryForPageList<TResult, TCriterion>(string statementName, string orderStatementName, PageCriterion<TCriterion> criterion)
+        {
+            criterion.OrderbyString = GetLocalSqlMap().QueryForObject<string>(orderStatementName, criterion);
+            return ExecuteQueryForPageList<TResult, TCriterion>(statementName, criterion);
+        }
+
         protected object ExecuteInsert(string statementName, object parameterObject)
         {
             return GetLocalSqlMap().Insert(statementName, parameterObject);

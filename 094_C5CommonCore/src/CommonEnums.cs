@@ -33,7 +33,17 @@ namespace C5.Common
         /// 是
         /// </summary>
         [EnumDescription("是")]
-        Yes = 1
+        Yes = 1,
+        /// <summary>
+        /// 审核
+        /// </summary>
+        [EnumDescription("审核")]
+        Audit = 2,
+        /// <summary>
+        /// 失败
+        /// </summary>
+        [EnumDescription("失败")]
+        Failure = 3
     }
 
     /// <summary>

@@ -12,7 +12,7 @@ using IBatisNet.Common.Utilities;
 using IBatisNet.DataMapper;
 using IBatisNet.DataMapper.Configuration;
 
-namespace IBatisNet.DataAccess
+namespace IBatisNet.Common
 {
     /// <summary>The unit of work a DAO manager hands out.</summary>
     public interface IDalSession : IDisposable
@@ -27,6 +27,14 @@ namespace IBatisNet.DataAccess
 
         /// <summary>Marks the work done: Dispose then commits instead of rolling back.</summary>
         void Complete();
+    }
+}
+
+namespace IBatisNet.DataAccess
+{
+    /// <summary>The unit of work a DAO manager hands out (the session of IBatisNet.Common).</summary>
+    public interface IDalSession : IBatisNet.Common.IDalSession
+    {
     }
 
     public interface IDaoManager

@@ -9,5 +9,15 @@ namespace C5.CRM.Service.Contract.Model
     public class EvaluationInfo
     {
         public string Waybillno { get; set; }
+
+        /// <summary>
+        /// 评价状态（EvaluationState 枚举值）
+        /// </summary>
+        public int EvaluationState { get; set; }
+
+        /// <summary>
+        /// 评价人电话
+        /// </summary>
+        public string EvaluationTel { get; set; }
     }
 }

@@ -63,5 +63,16 @@ namespace C5.CRM.Service.Contract.Model
     /// </summary>
     public class EvaluationDetailInfo
     {
+        public string Waybillno { get; set; }
+
+        /// <summary>
+        /// 评价项
+        /// </summary>
+        public int ItemType { get; set; }
+
+        /// <summary>
+        /// 评价结果
+        /// </summary>
+        public int Result { get; set; }
     }
 }

@@ -17,7 +17,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         /// <summary>
         /// yyyy-MM-dd HH:mm:ss
         /// </summary>
-        public static string FormatTime(DateTime time)
+        public static string FormatTime(this DateTime time)
         {
             return time.ToString("yyyy-MM-dd HH:mm:ss");
         }

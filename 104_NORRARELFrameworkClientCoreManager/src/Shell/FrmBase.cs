@@ -29,6 +29,11 @@ namespace NORRAREL.Framework.Client.CoreManager
         /// </summary>
         public Image PreviewImage { get; set; }
 
+        /// <summary>
+        /// 打开时页签插在当前选中页签之后（否则加在最后）
+        /// </summary>
+        public bool InsertAfterSelectedPage { get; set; }
+
         #region 进度
 
         /// <summary>

@@ -654,8 +654,12 @@ namespace NORRAREL.Framework.Client.CoreManager
                 views.Remove(info);
                 tabStrip.Items.Remove(info.Tab);
             };
+            ViewInfo selected = view.InsertAfterSelectedPage ? views.FirstOrDefault(v => v.Tab.Checked) : null;
             views.Add(info);
-            tabStrip.Items.Add(info.Tab);
+            if (selected != null)
+                tabStrip.Items.Insert(tabStrip.Items.IndexOf(selected.Tab) + 1, info.Tab);
+            else
+                tabStrip.Items.Add(info.Tab);
 
             view.Text = title;
             view.MdiParent = this;
