@@ -1,5 +1,4 @@
 using C5.CRM.Client.Common;
-using C5.CRM.Client.CrmCommon;
 using C5.CRM.Service.Contract;
 using C5.CRM.Service.Contract.DataContract;
 using C5.Common.Client;

@@ -131,7 +131,7 @@ namespace C5.CRM.Client.HeadlessPackage
                 {
                     ShowProgress("正在保存录单信息...");
                     HeadlessPackageInfo headlessPackageInfo = GetInfo();
-                    var imageInfo = headlessPackageInfo.imageStream.Select(p => new ImageInfo { imgBase64 = p }).ToArray();
+                    var imageInfo = headlessPackageInfo.imageStream.Select(p => new ImageInfo { data = p }).ToArray();
                     IList<string> picList = new List<string>();
                     #region 上传图片
                     if (imageInfo.Count() > 0)

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using NORRAREL.Framework.Client;
 using NORRAREL.Framework.Core;
-using C5.CRM.Service.Server.Model;
 using C5.CRM.Service.Contract;
 using NORRAREL.Framework.Client.CoreManager;
 using C5.Mdm.Client.Service;

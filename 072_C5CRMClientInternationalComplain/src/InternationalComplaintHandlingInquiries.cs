@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using C5.CRM.Client.Common;
-using C5.CRM.Client.InternationlInformationSearch;
 using C5.CRM.Client.Service;
 using C5.CRM.Service.Contract.IService;
 using C5.CRM.Service.Contract.Model;
@@ -248,7 +247,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                     PageSize = pageSize,
                     OrderField = "CrmInternationalComplaint.ID",
                     Criterion = GetConditions(),
-                    OrderType = OrderType.Descending
+                    OrderType = OrderType.Desc
                 };
 
                 var criterion = JsonConvert.SerializeObject(pageCriterion);

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using C5.Common;
 using C5.Common.Client;
 using C5.CRM.Client.Common;
-using C5.CRM.Client.InternationlInformationSearch;
 using C5.CRM.Client.Service;
 using C5.CRM.Common;
 using C5.CRM.Service.Contract.IService;

@@ -15,7 +15,6 @@ using NORRAREL.WDGJ.Client.CommonBusiness;
 
 namespace C5.CRM.Client.IssueExpress
 {
-    [View("/IssueExpress/FrmAddSuperArea")]
     public partial class FrmAddSuperArea : FrmBase
     {
         /// <summary>

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using C5.CRM.Client.Service;
-using C5.CRM.Client.Service.Complaint;
 using C5.CRM.Common.Enums;
 using C5.CRM.Common.String;
 using C5.CRM.Service.Contract.IService;
