@@ -14,10 +14,7 @@ namespace C5.ET.Client.ElectronicTicket.Common
         /// </summary>
         public static string EncryptMd5Utf8(string input)
         {
-            using (MD5 md5 = MD5.Create())
-            {
-                return Convert.ToBase64String(md5.ComputeHash(Encoding.UTF8.GetBytes(input)));
-            }
+            return NORRAREL.Framework.Core.SecurityHelper.EncryptMd5Utf8(input);
         }
     }
 
