@@ -338,7 +338,7 @@ namespace Midero.Client.BusinessReport
                 {
                     // A null list means the call failed and msg holds the reason. An empty list
                     // still binds and clears the grid.
-                    List<LhBrJournalInfo> list = businessReportBll.GetBusinessSum(critertion, ref msg);
+                    List<LhBrJournalInfo> list = businessReportBll.GetBusinessSum(critertion, out msg);
                     if (list != null)
                     {
                         foreach (var lst in list)

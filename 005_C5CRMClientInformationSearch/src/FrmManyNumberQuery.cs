@@ -823,6 +823,18 @@ namespace C5.CRM.Client.InformationSearch
         }
 
         /// <summary>
+        /// 关闭页面按钮
+        /// </summary>
+        private void xtraTabControl1_CloseButtonClick(object sender, EventArgs e)
+        {
+            DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs arg = (DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)e;
+            DevExpress.XtraTab.XtraTabPage page = (DevExpress.XtraTab.XtraTabPage)arg.Page;
+            page.Controls.Clear();
+            xtraTabControl1.TabPages.Remove(page);
+            page.Dispose();
+        }
+
+        /// <summary>
         /// 根据网点编码返回网点相关信息
         /// </summary>
         /// <param name="stationCode">网点编码</param>

@@ -5,6 +5,7 @@ using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.Framework.Core;
 using C5.CRM.Service.Contract.Model;
+using PhoneRequest = C5.CRM.Service.Contract.Model.PhoneRequest;
 
 namespace C5.CRM.Client.Ord
 {

@@ -38,6 +38,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using NORRAREL.Framework.Client.FileHelper;
 
+using OrderType = C5.CRM.Common.Enum.OrderType;
+
 namespace C5.CRM.Client.Ord
 {
 
@@ -128,7 +130,7 @@ namespace C5.CRM.Client.Ord
                 }
             }
             OrderReportCriterion.OrderType = (int)OrderType.NORMEL_CUSTOMER;
-            OrderReportCriterion.DeleteTag =Convert.ToByte( DeleteTagType.UNDELETED);
+            OrderReportCriterion.DeleteTag =Convert.ToByte( DeleteTagType.Notdelete);
             // Tag holds the station codes set by the station picker. When the displayed text
             // equals the user's own station name, the user's own station id is used in place of
             // the Tag list.

@@ -86,7 +86,7 @@ namespace C5.CRM.Client.Ord
                 // This branch adds a creation-time range and limits results to orders created by
                 // the logged-in user, AuthUserInfo.LoginName.
                 case "电话":
-                    ParamList.Add(new ParameterInfo("CREATE_USER_CODE", AuthUserInfo.LoginName));
+                    ParamList.Add(new ParameterInfo("CREATE_USER_CODE", AuthManager.AuthUserInfo.LoginName));
                     totalSql.Append(string.Format("(SENDER_MOBILE like '%'+@SenderMobile+'%' or SENDER_PHONE like  '%'+@SenderPhone+'%')"));
                     whereSql.Append(string.Format("(SENDER_MOBILE like '%'+@SenderMobile+'%' or SENDER_PHONE like  '%'+@SenderPhone+'%')"));
                     ParamList.Add(new ParameterInfo("CreateStartTime", criterion.CreateStartTime));
@@ -160,7 +160,7 @@ namespace C5.CRM.Client.Ord
                     }
                     // The organisation name always comes from the current login's station, never
                     // from the row's CREATE_ORG_CODE.
-                    orderInfo.CreateOrgName = AuthUserInfo.StationName;
+                    orderInfo.CreateOrgName = AuthManager.AuthUserInfo.StationName;
                     orderInfo.OrderCreateTime = row["OrderCreateTime"] as DateTime?;
                     orderInfo.SenderName = row["SenderName"] as string;
                     orderInfo.SenderMobile = row["SenderMobile"] as string;
@@ -221,7 +221,7 @@ namespace C5.CRM.Client.Ord
                     {
                         orderInfo.CreateUserName = UserDataService.FindUserByCode(orderInfo.CreateUserCode);
                     }
-                    orderInfo.CreateOrgName = AuthUserInfo.StationName;
+                    orderInfo.CreateOrgName = AuthManager.AuthUserInfo.StationName;
                     orderInfo.OrderCreateTime = row["OrderCreateTime"] as DateTime?;
                     orderInfo.SenderName = row["SenderName"] as string;
                     orderInfo.SenderMobile = row["SenderMobile"] as string;
@@ -254,8 +254,8 @@ namespace C5.CRM.Client.Ord
             dbArgs.Add("Id", obj.Id);
             dbArgs.Add("SystemTime", CoreTime.SystemTime);
             // StationCode is filled from the login name, and SiteId from the station id.
-            dbArgs.Add("StationCode", AuthUserInfo.LoginName);
-            dbArgs.Add("SiteId", AuthUserInfo.StationId);
+            dbArgs.Add("StationCode", AuthManager.AuthUserInfo.LoginName);
+            dbArgs.Add("SiteId", AuthManager.AuthUserInfo.StationId);
             dbArgs.Add("SenderName", obj.SenderName);
             dbArgs.Add("SenderAddress", obj.SenderAddress);
             dbArgs.Add("SenderMobile", obj.SenderMobile);
@@ -370,7 +370,7 @@ namespace C5.CRM.Client.Ord
                     info.CreateOrgCode = row[2] as string;
                     // As in FindPage, the organisation name comes from the login's station, not
                     // from the row.
-                    info.CreateOrgName = AuthUserInfo.StationName;
+                    info.CreateOrgName = AuthManager.AuthUserInfo.StationName;
 
                     //寄件人姓名
                     info.SenderName = row[3] as string;
@@ -605,7 +605,7 @@ namespace C5.CRM.Client.Ord
         {
             string sql = @"Exec Sp_OrderTotalCountByStationId @StationId";
             List<ParameterInfo> ParameterInfos = new List<ParameterInfo>();
-            ParameterInfos.Add(new ParameterInfo("StationId", AuthUserInfo.StationId));
+            ParameterInfos.Add(new ParameterInfo("StationId", AuthManager.AuthUserInfo.StationId));
             DataTable dt = WcfDataAccessHelper.ExecuteDataset(sql, DataBaseName.CRM, new string[] { "OrderTotalCount" }, ParameterInfos).Tables[0];
             return dt;
         }

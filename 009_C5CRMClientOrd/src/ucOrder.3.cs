@@ -47,7 +47,7 @@ namespace C5.CRM.Client.Ord
             {
                 // Must come before any Text assignment below. Each enable after it must be
                 // matched, or auto-complete stays dead for the rest of the screen.
-                base.SetAutoCompleteTriggersEnabled(false);
+                SetAutoCompleteTriggersEnabled(false);
                 //获取电话，内线，客户编码，地址，姓名
 
                 s_acp_phone.Text = drv[FormTextHelper.SRCUSTOMERPHONE] as string;
@@ -112,7 +112,7 @@ namespace C5.CRM.Client.Ord
                 r_acp_otherPhone.AutoCompleteGetData = new C5.Mdm.Client.Service.AutoCompleteData.ReceiveAutoCompleteGetDataByPhone(CustomerId);
                 // Turned back on before the focus moves, so the name field behaves normally once
                 // it has focus.
-                base.SetAutoCompleteTriggersEnabled(true);
+                SetAutoCompleteTriggersEnabled(true);
                 // After a pick the cursor goes to the sender name, skipping the second phone and
                 // the customer code.
                 JumpFocus(s_txt_name);
@@ -164,14 +164,14 @@ namespace C5.CRM.Client.Ord
             DataRowView drv = obj as DataRowView;
             if (drv != null)
             {
-                base.SetAutoCompleteTriggersEnabled(false);
+                SetAutoCompleteTriggersEnabled(false);
                 s_acp_saleMan.Text = drv[FormTextHelper.SDSHORTNAME] as string;
                 s_acp_saleMan.Tag = drv[FormTextHelper.SDID] as string;
                 SaleManCode = drv[FormTextHelper.SDPARENTID] as string;
                 // Focus moves while triggers are still off, unlike the sender fill, which turns
                 // them on first.
                 JumpFocus(r_acp_phone);
-                base.SetAutoCompleteTriggersEnabled(true);
+                SetAutoCompleteTriggersEnabled(true);
 
             }
 
@@ -214,7 +214,7 @@ namespace C5.CRM.Client.Ord
             DataRowView drv = obj as DataRowView;
             if (drv != null)
             {
-                base.SetAutoCompleteTriggersEnabled(false);
+                SetAutoCompleteTriggersEnabled(false);
                 r_acp_city.Text = drv[FormTextHelper.SDSHORTNAME] as string;
                 r_acp_city.Tag = drv[FormTextHelper.SDID] as string;
                 RecProvinceId = drv[FormTextHelper.SDBMPROVINCEALIAS] as string;
@@ -224,7 +224,7 @@ namespace C5.CRM.Client.Ord
                 r_acp_area.AutoCompleteGetData = new C5.Mdm.Client.Service.AutoCompleteData.AreaAutoCompleteGetData(C5.Mdm.Client.Service.AutoCompleteData.AreaAutoCompleteGetData.SearchType.district,
                     drv[FormTextHelper.SDID] as string);
                 JumpFocus(r_acp_area);
-                base.SetAutoCompleteTriggersEnabled(true);
+                SetAutoCompleteTriggersEnabled(true);
                 // The city code is set after triggers are back on. Any handler fired during the
                 // focus change still sees the previous code.
                 r_acp_city_code = drv[FormTextHelper.SDPARENTID] as string;
@@ -243,11 +243,11 @@ namespace C5.CRM.Client.Ord
             DataRowView drv = obj as DataRowView;
             if (drv != null)
             {
-                base.SetAutoCompleteTriggersEnabled(false);
+                SetAutoCompleteTriggersEnabled(false);
                 r_acp_area.Text = drv[FormTextHelper.SDSHORTNAME] as string;
                 r_acp_area.Tag = drv[FormTextHelper.SDID] as string;
                 JumpFocus(r_txt_address);
-                base.SetAutoCompleteTriggersEnabled(true);
+                SetAutoCompleteTriggersEnabled(true);
                 r_acp_area_code = drv[FormTextHelper.SDPARENTID] as string;
             }
         }

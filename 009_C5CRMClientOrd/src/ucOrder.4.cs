@@ -379,6 +379,10 @@ namespace C5.CRM.Client.Ord
 
             return goodsFee;
         }
+        private bool gt;
+
+        private bool gu;
+
         /// <summary>
         /// 是否保存收件人信息
         /// </summary>
@@ -503,7 +507,7 @@ namespace C5.CRM.Client.Ord
                     CommonUI.ShowNoticeMessageBox("落地网点编码为空，不能下单");
                     return;
                 }
-                RDO_Order rdoOrder = SetC5OrderInfo(orderInfo);//C5数据
+                C5OrderInfo rdoOrder = SetC5OrderInfo(orderInfo);//C5数据
                 //提交订单
                 ServiceInvoker.Invoke<ICalderenOrderService>(a => a.SaveOrder(rdoOrder, AuthManager.CurrentUser.EmpCode), ModuleName.CRM);
                 //清除客户资料

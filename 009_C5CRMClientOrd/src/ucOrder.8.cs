@@ -186,20 +186,5 @@ namespace C5.CRM.Client.Ord
         }
 
         #endregion
-
-        /// <summary> 
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            // The components container is null when the designer created no components, so it is
-            // only disposed when present and when called from Dispose().
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -29,7 +29,13 @@ namespace C5.CRM.Client.Ord
     /// </summary>
     public partial class ucOrder : UcBaseControl
     {
-
+        /// <summary>
+        /// 取系统参数（键值配置），未配置时为空
+        /// </summary>
+        private string GetKeyValProfiles(string key)
+        {
+            return C5.Common.Client.SystemData.GetStringValue(key, string.Empty);
+        }
     }
 
     public partial class ucOrder

@@ -26,7 +26,6 @@ namespace C5.Mdm.Service.Contract.ItemDetailInformationService { internal static
 namespace C5.Mdm.Service.Contract.LogisticsNetwork { internal static class NamespaceMarker { } }
 namespace C5.Mdm.Service.Contract.MDMModel { internal static class NamespaceMarker { } }
 namespace C5.Mdm.Service.Contract.MdmGeo { internal static class NamespaceMarker { } }
-namespace C5.Mdm.Service.Contract.Model { internal static class NamespaceMarker { } }
 namespace C5.Mdm.Service.Contract.Model.Criterion { internal static class NamespaceMarker { } }
 namespace C5.Mdm.Service.Contract.Model.Request { internal static class NamespaceMarker { } }
 namespace C5.Mdm.Service.Contract.Model.Response { internal static class NamespaceMarker { } }

@@ -24,3 +24,4 @@ namespace CRM.Application.Contract { internal static class NamespaceMarker { } }
 namespace CRM.Service.Insured.Contract { internal static class NamespaceMarker { } }
 namespace CRM.Service.OperationsOrder.Contract { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Configuration { internal static class NamespaceMarker { } }
+namespace CRM.Service.ArbitrationOffice.Seedwork { internal static class NamespaceMarker { } }

@@ -13,7 +13,7 @@ namespace C5.CRM.Cefsharp.MyJsEvent
             UcComplaintApplyEnd.ComplaintApplyReplyContent = replyContent;
             UcComplaintApplyEnd.CancelOrSubmit = cancelOrSubmit;
 
-            foreach (Form f in Application.OpenForms)
+            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
             {
                 if (f.Name.Equals("FrmStationApplyComplete"))
                 {

@@ -15,6 +15,7 @@ using C5.CRM.Client.Config;
 using C5.CRM.Client.Config.Common;
 using C5.CRM.Service.Contract.Model.Response;
 using C5.CRM.Cefsharp.MyJsEvent.HeadlessManage.Model;
+using System.Windows.Forms;
 
 namespace C5.CRM.Cefsharp.MyJsEvent
 {

@@ -63,6 +63,19 @@ namespace C5.CRM.Cefsharp.MyJsEvent
             FrmCefSharp.UIThreadContext.Send(callback, null);
         }
 
+        /// <summary>
+        /// 客户表（code、name 列）转组织信息
+        /// </summary>
+        private List<OrgInfo> ConvertToModel(DataTable dt)
+        {
+            List<OrgInfo> list = new List<OrgInfo>();
+            if (dt == null)
+                return list;
+            foreach (DataRow row in dt.Rows)
+                list.Add(new OrgInfo { code = Convert.ToString(row["code"]), name = Convert.ToString(row["name"]) });
+            return list;
+        }
+
         public string getcustominfo()
         {
             try

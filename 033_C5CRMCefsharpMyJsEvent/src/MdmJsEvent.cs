@@ -1147,6 +1147,14 @@ namespace C5.CRM.Cefsharp.MyJsEvent
             
         }
 
+        /// <summary>
+        /// 打开菜单地址（与圆钉 IMEvent 的打开方式相同）
+        /// </summary>
+        private void loadViewCheck(string url, object append, string isSecret, string menuId)
+        {
+            new NORRAREL.Framework.Client.WebIM.IMEvent().loadViewCheck(url, append, isSecret, menuId);
+        }
+
         public void OpenMenuCheck(string typeCode, string env, object append)
         {
             try

@@ -1,4 +1,5 @@
 using System;
+using Midero.Client.InOutMonitor;
 using System.Windows.Forms;
 using Midero.BLL;
 using DevExpress.XtraEditors.Controls;

@@ -1,4 +1,5 @@
 using System;
+using Midero.Client.InOutMonitor;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -79,7 +80,7 @@ namespace Midero.Client.BillSettle
                         // The criterion's wayBillNos is overwritten with each batch, so after the
                         // loop it holds only the last batch, which is never null.
                         _pageCritertion.wayBillNos = list;
-                        List<LhBillingDetails> details1 = _billingDetailsBll.FindLhBillingByWaybillnos(_pageCritertion, ref message);
+                        List<LhBillingDetails> details1 = _billingDetailsBll.FindLhBillingByWaybillnos(_pageCritertion, out message);
 
                         // A non-empty message from any batch abandons the whole search. Rows
                         // collected from earlier batches are not bound to the grid.
@@ -247,7 +248,7 @@ namespace Midero.Client.BillSettle
             {
                 // Only rows that pass the grid's current filter are exported. The timestamp goes
                 // down to milliseconds so that repeated exports get different file names.
-                IList<LhBillingDetails> selectedDetails = DataGridHelper.GetFilterDatas<LhBillingDetails>(this.gvContrastOrderDes, details);
+                List<LhBillingDetails> selectedDetails = DataGridHelper.GetFilterDatas<LhBillingDetails>(this.gvContrastOrderDes, details);
                 if (DataGridHelper.Export<LhBillingDetails>(selectedDetails, this.gvContrastOrderDes, "订单目的地比对明细数据"
                     + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".xlsx", "", true))
                 {

@@ -15,7 +15,6 @@ namespace Midero.Client.BillSettle
     /// <summary>
     /// 市场部与大票部数据对比表
     /// </summary>
-    [ViewAttribute("/BillSettle/FrmContralDataContrast")]
     public partial class FrmContralDataContrast : FrmBase
     {
         /// <summary>

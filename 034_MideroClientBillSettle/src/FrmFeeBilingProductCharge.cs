@@ -1,4 +1,5 @@
 using System;
+using Midero.Client.InOutMonitor;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;

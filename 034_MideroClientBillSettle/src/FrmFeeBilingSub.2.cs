@@ -15,7 +15,6 @@ namespace Midero.Client.BillSettle
     /// <summary>
     /// 里程计费明细表_计费分公司
     /// </summary>
-    [View("/BillSettle/FrmFeeBilingSub")]
     public partial class FrmFeeBilingSub : FrmBase
     {
         #region 查询条件信息

@@ -73,7 +73,7 @@ namespace Midero.Client.BillSettle
                         int action = 0;
                         // Summary per settlement party. An error message ends the query with a
                         // notice and leaves the grid unchanged.
-                        List<LhBillingMaster> Masters = _billingDetailsBll.getSumDetailNew(basePage, ref errorMes, ref action);
+                        List<LhBillingMaster> Masters = _billingDetailsBll.getSumDetailNew(basePage, out errorMes, out action);
                         if (!string.IsNullOrEmpty(errorMes))
                         {
                             HideProgress(); CommonUI.ShowNoticeMessageBox(errorMes);
@@ -129,7 +129,7 @@ namespace Midero.Client.BillSettle
                         _pageQueryCritertion.actionName = "查询快递费按运单号";
                         _pageQueryCritertion.moduleName = ModelType.快递费计费.ToString();
                         _pageQueryCritertion.isCentQuery = (int)CommonStatus.disable;
-                        list = _billingDetailsBll.GetWaybillNos(_pageQueryCritertion, ref errMsg);
+                        list = _billingDetailsBll.GetWaybillNos(_pageQueryCritertion, out errMsg);
                     }
                     else if (xtraTabControl2.SelectedTabPage==xtraTabPageFail)
                     {
@@ -137,7 +137,7 @@ namespace Midero.Client.BillSettle
                         _pageFailCritertion.actionName = "查询快递费按运单号";
                         _pageFailCritertion.moduleName = ModelType.快递费计费.ToString();
                         _pageFailCritertion.isCentQuery = (int)CommonStatus.disable;
-                        list = _billingDetailsBll.GetWaybillNos(_pageFailCritertion, ref errMsg);
+                        list = _billingDetailsBll.GetWaybillNos(_pageFailCritertion, out errMsg);
                     }
                     // Results by waybill number are shown unpaged, so both pagers are hidden.
                     pagerControl1.Visible = false;

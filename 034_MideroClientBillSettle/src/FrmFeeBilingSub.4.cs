@@ -27,12 +27,6 @@ namespace Midero.Client.BillSettle
     {
         #region 变量
 
-        private bool isSuccess = false;
-
-        /// <summary>
-        /// 导入进度窗口
-        /// </summary>
-        CusProgressBarControlForm _progressBar;
 
         #endregion
 
@@ -109,7 +103,7 @@ namespace Midero.Client.BillSettle
                                 singlebill.settCodes = list;
                             }
                             string result = string.Empty;
-                            _billingDetailsBll.createSinglebill(singlebill, ref result);
+                            _billingDetailsBll.createSinglebill(singlebill, out result);
                             if (!string.IsNullOrEmpty(result))
                             {
                                 base.HideProgress();
@@ -200,7 +194,7 @@ namespace Midero.Client.BillSettle
                         _pageMasterCritertion.settCodes = settCodeList;
                         _pageMasterCritertion.queryTab = 0;
                         string result = string.Empty;
-                        _billingDetailsBll.createSinglebill(_pageMasterCritertion, ref result);
+                        _billingDetailsBll.createSinglebill(_pageMasterCritertion, out result);
                         if (!string.IsNullOrEmpty(result))
                         {
                             base.HideProgress();
@@ -301,7 +295,7 @@ namespace Midero.Client.BillSettle
                     billCriterion.wayBillNos = strWayBillNos;
                     billCriterion.createOrgCode = AuthManager.AuthUserInfo.StationId;
                     string value = string.Empty;
-                    string res = _billingDetailsBll.FindFailReason(billCriterion, ref value);
+                    string res = _billingDetailsBll.FindFailReason(billCriterion, out value);
                     if (!string.IsNullOrEmpty(value))
                         CommonUI.ShowNoticeMessageBox(value);
                     var mouse = MousePosition;
@@ -346,7 +340,7 @@ namespace Midero.Client.BillSettle
                     billCriterion.menuName = MenuNameType.FRMFEEBILINGSUB.ToString();
                     billCriterion.moduleName = ModelType.BILLSETTLE.ToString();
                     billCriterion.actionName = "调整差异后获取该单号信息";
-                    List<LhBillingDetails> lhDetails = _billingDetailsBll.GetWaybillNos(billCriterion, ref err);
+                    List<LhBillingDetails> lhDetails = _billingDetailsBll.GetWaybillNos(billCriterion, out err);
                     if (!string.IsNullOrEmpty(err))
                     {
                         base.HideProgress();

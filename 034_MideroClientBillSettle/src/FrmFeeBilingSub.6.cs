@@ -285,7 +285,7 @@ namespace Midero.Client.BillSettle
                 string err = string.Empty;
                 // Errors come back through err rather than as exceptions. An empty err means the
                 // server accepted the batch, and no success message is shown.
-                _billingDetailsBll.onlineAdjustment(pageReq, ref err);
+                _billingDetailsBll.onlineAdjustment(pageReq, out err);
                 if (!string.IsNullOrEmpty(err))
                 {
                     CommonUI.ShowNoticeMessageBox(err);

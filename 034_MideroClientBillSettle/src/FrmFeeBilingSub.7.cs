@@ -430,9 +430,9 @@ namespace Midero.Client.BillSettle
                 // thread. Exceptions are swallowed and no message is shown for them.
                 this.Invoke(new Action(() =>
                 {
-                    if (error != null && !string.IsNullOrEmpty(error.ReturnMessage))
+                    if (!string.IsNullOrEmpty(error))
                     {
-                        CommonUI.ShowNoticeMessageBox(error.ReturnMessage);
+                        CommonUI.ShowNoticeMessageBox(error);
                     }
                     else
                     {

@@ -103,7 +103,7 @@ namespace Midero.Client.BillSettle
                     // for both the record total and the page total.
                     if (req.critertion.wayBillNos != null && req.critertion.wayBillNos.Count > 0)
                     {
-                        byError = _billingDetailsBll.GetWaybillNos(_pageFailCritertion, ref message);
+                        byError = _billingDetailsBll.GetWaybillNos(_pageFailCritertion, out message);
                         // Totals are taken only on the first page and reused on later pages, so
                         // they keep the counts from when the query started.
                         if (pageIndex == 1)
@@ -174,7 +174,7 @@ namespace Midero.Client.BillSettle
                     List<LhBillingDetails> flags = new List<LhBillingDetails>();
                     if (req.critertion.wayBillNos != null && req.critertion.wayBillNos.Count > 0)
                     {
-                        flags = _billingDetailsBll.GetWaybillNos(_pageFailCritertion, ref message);
+                        flags = _billingDetailsBll.GetWaybillNos(_pageFailCritertion, out message);
                         if (pageIndex == 1)
                         {
                             DataCount1 = req.critertion.wayBillNos.Count;

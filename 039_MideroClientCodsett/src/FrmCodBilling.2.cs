@@ -1,4 +1,5 @@
 using System;
+using Midero.Client.InOutMonitor;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -232,7 +233,7 @@ namespace Midero.Client.Codsett
                 {
                     string message = string.Empty;
                     //保存新获取的数据
-                    var failList = DetailBll.UpdateCodAdjust(LhStlCodSignDetailsList, ref message, true);
+                    var failList = DetailBll.UpdateCodAdjust(LhStlCodSignDetailsList, out message, true);
                     if (failList == null && string.IsNullOrEmpty(message))
                     {
                         iSuccessCount = LhStlCodSignDetailsList.Count;
@@ -481,7 +482,7 @@ namespace Midero.Client.Codsett
                 {
                     ShowProgress("生成代收到付账单中...");
                     string errorMsg = string.Empty;
-                    MasterBll.CreateBill(critertion, ref errorMsg);
+                    MasterBll.CreateBill(critertion, out errorMsg);
                     if (!string.IsNullOrEmpty(errorMsg))
                     {
                         HideProgress();

@@ -256,7 +256,7 @@ namespace Midero.Client.Codsett
                 if (pmList.Count > 0)
                 {
                     var buBody = string.Empty;
-                    var buList = DetailBll.UpdateJgStatus(pmList, ref buBody);
+                    var buList = DetailBll.UpdateJgStatus(pmList, out buBody);
                     // A null list together with a message means the whole batch failed on the
                     // server side, so the message is shown; a non-null list with a message holds
                     // the individual rows the update refused.
@@ -717,7 +717,7 @@ namespace Midero.Client.Codsett
                     var buBody = string.Empty;
                     // Same contract as the network update: a null list with a message is a batch
                     // failure, a list with a message holds refused rows.
-                    var buList = DetailBll.UpdateCusStatus(pmList, ref buBody);
+                    var buList = DetailBll.UpdateCusStatus(pmList, out buBody);
                     if (buList == null && !string.IsNullOrEmpty(buBody))
                     {
                         _progressBar.Hide();

@@ -17,6 +17,7 @@ using NORRAREL.Framework.Client.CoreManager;
 using Midero.Client.Common;
 using Midero.Client.Common.CustomForm;
 using NORRAREL.SecurityCenter.Core;
+using EnumItems = Midero.Entity.EnumItems;
 
 namespace Midero.Client.Codsett
 {
@@ -343,7 +344,7 @@ namespace Midero.Client.Codsett
                 string error = null;//返回的错误信息
                 var req = new BasePageReq<BillQueryCritertion>();
                 req.critertion = critertion;
-                var results = DetailBll.GetCodDetails(req, ref error) ?? new List<LhStlCodSignDetails>();
+                var results = DetailBll.GetCodDetails(req, out error) ?? new List<LhStlCodSignDetails>();
                 if (!string.IsNullOrEmpty(error))
                 {
                     HideProgress();

@@ -163,7 +163,7 @@ namespace Midero.Client.Codsett
                     _pageQueryCritertion.menuName = MenuNameType.代收到付进港件汇总.ToString();
                     _pageQueryCritertion.moduleName = ModelType.CodesettShow.ToString();
                     _pageQueryCritertion.actionName = "代收到付进港件按单号查询";
-                    lhStlCodInmonitor = _bll.FindCodInmonitorByWaybillnos(_pageQueryCritertion, ref msg);
+                    lhStlCodInmonitor = _bll.FindCodInmonitorByWaybillnos(_pageQueryCritertion, out msg);
                     if (!string.IsNullOrEmpty(msg))
                     {
                         HideProgress();
@@ -248,7 +248,7 @@ namespace Midero.Client.Codsett
                     // Only follow-up pages send versionNoLog = 2. The first page is sent without
                     // it.
                     if (pageReq.pageIndex != 1) pageReq.versionNoLog = 2;
-                    resultMap = _bll.FindLhCodInmonitor(pageReq, ref msg);
+                    resultMap = _bll.FindLhCodInmonitor(pageReq, out msg);
                     if (!string.IsNullOrEmpty(msg))
                     {
                         HideProgress();

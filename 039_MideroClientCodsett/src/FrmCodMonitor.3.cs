@@ -694,7 +694,6 @@ namespace Midero.Client.Codsett
             }
         }
 
-        bool isDoubleClick = false;
         /// <summary>
         /// 出港监控汇总
         /// </summary>

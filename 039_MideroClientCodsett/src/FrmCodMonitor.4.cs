@@ -52,7 +52,7 @@ namespace Midero.Client.Codsett
                     moduleName = ModelType.COD.ToString(),
                     actionName = "业务员收钱查询单号是否存在"
                 };
-                var result = _bll.FindCodInmonitorByWaybillnos(paramInfo, ref msg);
+                var result = _bll.FindCodInmonitorByWaybillnos(paramInfo, out msg);
                 if (!string.IsNullOrEmpty(msg))
                 {
                     CommonUI.ShowNoticeMessageBox(msg);
@@ -644,7 +644,7 @@ namespace Midero.Client.Codsett
                             critertion.moduleName = ModelType.COD.ToString();
                             critertion.actionName = "业务员收钱查询单号是否存在";
                             string msg = string.Empty;
-                            var result = _bll.FindCodInmonitorByWaybillnos(critertion, ref msg);
+                            var result = _bll.FindCodInmonitorByWaybillnos(critertion, out msg);
                             if (result != null && result.Count > 0)
                             {
                                 //得到账户收款编码
@@ -673,7 +673,7 @@ namespace Midero.Client.Codsett
                             temps.AddRange(lstInMonitor);
                             lstInMonitor.RemoveRange(0, lstInMonitor.Count);
                         }
-                        var tempResult = _bll.VolumeCollectMoney(temps, ref message, num);
+                        var tempResult = _bll.VolumeCollectMoney(temps, out message, num);
                         
                         // A null result with a message stops the loop, so later batches are not
                         // sent.
@@ -864,7 +864,7 @@ namespace Midero.Client.Codsett
                     }
                     // The whole list goes in one call as batch 1, without the 5000-row split used
                     // by the import.
-                    var result = _bll.VolumeCollectMoney(codList, ref errorMsg, 1);
+                    var result = _bll.VolumeCollectMoney(codList, out errorMsg, 1);
                     HideProgress();
                     // A null result with a message means the call failed. A result with a message
                     // lists rejected rows, shown on the failure tab. No message means every row

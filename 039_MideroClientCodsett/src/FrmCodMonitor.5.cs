@@ -57,7 +57,7 @@ namespace Midero.Client.Codsett
 
                 // One waybill number per line with no trailing break, so three rows give two
                 // "\r\n" separators.
-                string names = string.Join("\r\n", serverData.Select(it => it.WaybillNo));
+                string names = string.Join("\r\n", serverData.Select(it => it.waybillNo));
                 Clipboard.SetText(names);
                 using (AlertControl ac = BaseHelper.ShowNotice("单号已复制"))
                 {

@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
 using NORRAREL.Framework.Client.Net;
+using AutoCompleteData = Midero.Client.Common.AutoCompleteData;
 namespace Midero.Client.Codsett
 {
     [View("/Codsett/FrmCodMonitor")]

@@ -19,6 +19,21 @@ namespace C5.Common.Client
         /// </summary>
         public int Key { get; set; }
         public string Value { get; set; }
+        public string Text { get; set; }
+        public string Name { get; set; }
+
+        public EnumComBoxInfo()
+        {
+        }
+
+        /// <summary>
+        /// 由枚举描述构造：Key 为枚举值，Value/Text/Name 为显示文本
+        /// </summary>
+        public EnumComBoxInfo(EnumDescription description)
+        {
+            Key = description.EnumValue;
+            Value = Text = Name = description.EnumDisplayText;
+        }
     }
 
     /// <summary>
@@ -36,9 +51,9 @@ namespace C5.Common.Client
     /// <summary>
     /// Fills DevExpress lookups and radio groups from the EnumDescription texts of an enum type.
     /// </summary>
-    public class EnumBindHelper
+    public static class EnumBindHelper
     {
-        public static void InitLookUpEdit(LookUpEdit lookUpEdit, Type type)
+        public static void InitLookUpEdit(this LookUpEdit lookUpEdit, Type type)
         {
             // Defaults to adding the "all" entry at the top.
             InitLookUpEdit(lookUpEdit, type, true);
@@ -49,7 +64,7 @@ namespace C5.Common.Client
         /// the first enum entry is selected. On any failure the data source is cleared and the
         /// exception is handed to ExceptionHelper.
         /// </summary>
-        public static void InitLookUpEdit(LookUpEdit lookUpEdit, Type type, bool addAll)
+        public static void InitLookUpEdit(this LookUpEdit lookUpEdit, Type type, bool addAll)
         {
             try
             {
@@ -135,7 +150,7 @@ namespace C5.Common.Client
         /// Has no "all" entry and sets no selection. Columns are not cleared, so each repeat call
         /// adds another Value column.
         /// </summary>
-        public static void InitRepositoryItemLookUpEdit(RepositoryItemLookUpEdit lookUpEdit, Type type)
+        public static void InitRepositoryItemLookUpEdit(this RepositoryItemLookUpEdit lookUpEdit, Type type)
         {
             lookUpEdit.NullText = string.Empty;
             try
@@ -162,7 +177,7 @@ namespace C5.Common.Client
         {
         }
 
-        public static void InitRadioGroup(RadioGroup radioGroup, Type type)
+        public static void InitRadioGroup(this RadioGroup radioGroup, Type type)
         {
             try
             {

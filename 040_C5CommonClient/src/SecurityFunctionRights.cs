@@ -27,5 +27,15 @@ namespace C5.Common.Client
         /// 业务前台
         /// </summary>
         public static string CustomerManager = "8163";
+
+        /// <summary>
+        /// 国际投诉组长查询界面（菜单地址）
+        /// </summary>
+        public static string UcInternationalComplaintQueryForLeader = "C5.CRM.Client.InternationalComplaintConsult.UcInternationalComplaintQueryForLeader";
+
+        /// <summary>
+        /// 国际投诉数据导出权限
+        /// </summary>
+        public static string InternationalComplaintDataExport = "InternationalComplaintDataExport";
     }
 }

@@ -3,7 +3,7 @@ namespace CRM.Client.ArbitrationOffice.Business
     /// <summary>
     /// 图片信息配置
     /// </summary>
-    public class ImageConfiguration
+    internal class ImageConfiguration
     {
         /// <summary>
         /// 图片格式

@@ -13,7 +13,7 @@ namespace C5.CRM.Common
         /// <typeparam name="T">枚举类型名</typeparam>
         /// <param name="enumValue">枚举值</param>
         /// <returns></returns>
-        public static string GetEnumDisplayText<T>(int? enumValue)
+        public static string GetEnumDisplayText<T>(this int? enumValue)
         {
             // The descriptions are read from the EnumDescription attributes of T, so a member
             // without one cannot be matched here.
@@ -31,6 +31,14 @@ namespace C5.CRM.Common
             // The empty string stands for both a null and an unknown code, so callers cannot tell
             // those two apart.
             return "";
+        }
+
+        /// <summary>
+        /// 根据枚举类型及枚举值得到枚举文本
+        /// </summary>
+        public static string GetEnumDisplayText<T>(this int enumValue)
+        {
+            return GetEnumDisplayText<T>((int?)enumValue);
         }
 
 

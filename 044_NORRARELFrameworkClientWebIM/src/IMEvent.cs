@@ -1,4 +1,5 @@
 using C5.Mdm.Service.Contract.BasicData;
+using DownLoadInfo = C5.Mdm.Service.Contract.BasicData.DownLoadInfo;
 using CefSharp;
 using CefSharp.WinForms;
 using DevExpress.Utils;
@@ -503,7 +504,7 @@ namespace NORRAREL.Framework.Client.WebIM
 				{
 					clientType = "2";
 				}
-				DataTable dt = C5.Mdm.Client.Service.OrgDataService.FindAllMenuSettings();
+				DataTable dt = global::C5.Mdm.Client.Service.OrgDataService.FindAllMenuSettings();
 			    Logger.Write(
 			        "菜单配置总数量:" + dt.Rows.Count + "；参数拼接："+ 
 			        "busiTypeCode = '" + typeCode + "' AND clientType = '" + clientType + "' AND ifShare = '" + ifShare + "';ENV:"+env);

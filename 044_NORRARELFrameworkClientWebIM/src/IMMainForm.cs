@@ -199,8 +199,8 @@ namespace NORRAREL.Framework.Client.WebIM
                 // Cef is not shut down automatically when the process exits.
                 CefSharpSettings.ShutdownOnExit = false;
                 //浏览器初始化
-                Cef.Initialize(settings);
-                Cef.EnableHighDPISupport();
+                CefSharp.Cef.Initialize(settings);
+                CefSharp.Cef.EnableHighDPISupport();
             }
             catch (Exception ex)
             {
@@ -2990,7 +2990,7 @@ namespace NORRAREL.Framework.Client.WebIM
                 picIMinout.Image = Resources.IMin_z;
                 NORRAREL.Framework.Client.CoreManager.FrmMainParent.PopUPIM = true;
                 FrmMainParent.GetFrmMain.NIM_LoginComplete();
-                ((NORRAREL.Framework.Client.CoreManager.Settings)NORRAREL.Framework.Client.CoreManager.BaseSettings.Instance()).SetValue("PopUPIM", "Yes");
+                ((NORRAREL.Framework.Client.CoreManager.Settings)NORRAREL.Framework.Client.BaseConfig.BaseSettings.Instance()).SetValue("PopUPIM", "Yes");
             }
             else
             {
@@ -2998,7 +2998,7 @@ namespace NORRAREL.Framework.Client.WebIM
                 picIMinout.Image = Resources.IMin_z;
                 NORRAREL.Framework.Client.CoreManager.FrmMainParent.PopUPIM = false;
                 FrmMainParent.GetFrmMain.NIM_LoginComplete();
-                ((NORRAREL.Framework.Client.CoreManager.Settings)NORRAREL.Framework.Client.CoreManager.BaseSettings.Instance()).SetValue("PopUPIM", "No");
+                ((NORRAREL.Framework.Client.CoreManager.Settings)NORRAREL.Framework.Client.BaseConfig.BaseSettings.Instance()).SetValue("PopUPIM", "No");
             }
         }
 

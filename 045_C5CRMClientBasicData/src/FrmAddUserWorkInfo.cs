@@ -131,7 +131,7 @@ namespace C5.CRM.Client.BasicData
         {
             // The user list is rebuilt for the current AssistStationCode on every edit, so it
             // follows the station chosen last.
-            StationUserAutoCompleteHelper.InitStationUserAutoComplete(this.autoAssistUserCode, AssistStationCode);
+            C5.CRM.Client.Common.StationUserAutoCompleteHelper.InitStationUserAutoComplete(this.autoAssistUserCode, AssistStationCode);
             this.autoAssistUserCode.Tag = null;
             AssistUserCode = null;
 

@@ -1,5 +1,6 @@
 using C5.CRM.Service.Contract.Model;
 using C5.Mdm.Client.Service;
+using C5.CRM.Client.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -48,7 +49,7 @@ namespace C5.CRM.Client.BasicData
             // Users outside head office are pinned to their own branch: the branch box is filled
             // and disabled. Only HEAD users can pick a branch. This has to run before the staff
             // lookup below is set up, so that lookup is limited to that branch.
-            if (AuthManager.AuthUserInfo.StationType != Common.StationType.HEAD)
+            if (AuthManager.AuthUserInfo.StationType != C5.Common.StationType.HEAD)
             {
                 this.autoAssistStationCode.Tag = AuthManager.AuthUserInfo.StationId;
                 this.autoAssistStationCode.Text = AuthManager.AuthUserInfo.StationName;
@@ -270,7 +271,7 @@ namespace C5.CRM.Client.BasicData
 
             // The dialog closes only when the service returns 1. Any other result leaves the form
             // open with no message, so the user can retry.
-            int flage = BasicDataCommonHelper.InsertAssistWorkNew(item);
+            int flage = BasicDataCommonHelper.InsertAssistWorkNew(item) != null ? 1 : 0;
             if (flage == 1)
             {
                 //插入或者修改成功调度

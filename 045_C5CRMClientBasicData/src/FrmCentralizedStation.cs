@@ -1577,15 +1577,15 @@ namespace C5.CRM.Client.BasicData
             // field receives the user's StationId.
             if (sType == "Added")
             {
-                info.CreateUserCode = AuthUserInfo.LoginName;//操作人编码  赋值操作人姓名
-                info.CreateStationName = AuthUserInfo.StationId;
-                info.CreateUserName = AuthUserInfo.UserName; //操作人名称
+                info.CreateUserCode = AuthManager.AuthUserInfo.LoginName;//操作人编码  赋值操作人姓名
+                info.CreateStationName = AuthManager.AuthUserInfo.StationId;
+                info.CreateUserName = AuthManager.AuthUserInfo.UserName; //操作人名称
             }
             else if (sType == "Modify")
             {
-                info.UpdateUserCode = AuthUserInfo.LoginName;//操作人编码  赋值操作人姓名
-                info.UpdateStationName = AuthUserInfo.StationId;
-                info.UpdateUserName = AuthUserInfo.UserName; //操作人名称
+                info.UpdateUserCode = AuthManager.AuthUserInfo.LoginName;//操作人编码  赋值操作人姓名
+                info.UpdateStationName = AuthManager.AuthUserInfo.StationId;
+                info.UpdateUserName = AuthManager.AuthUserInfo.UserName; //操作人名称
             }
         }
         #endregion

@@ -19,6 +19,11 @@ namespace C5.CRM.Client.Common
         public string AssistStationCode { get; set; }
 
         /// <summary>
+        /// 员工类型（为空时不按类型过滤）
+        /// </summary>
+        public int? TypeCode { get; set; }
+
+        /// <summary>
         ///被开通网点名称
         /// </summary>
         public string AssistStationName { get; set; }

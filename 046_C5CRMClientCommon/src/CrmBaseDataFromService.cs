@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -7,6 +8,7 @@ using C5.CRM.Common;
 using C5.CRM.Service.Contract;
 using C5.Mdm.Client.Service;
 using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.Framework.Client.DataAccess;
 using NORRAREL.Framework.Utility;
 using CrmBaseDataService = C5.CRM.Client.Service.CrmBaseDataService;
 using AuthManager = NORRAREL.SecurityCenter.Core.AuthManager;
@@ -118,6 +120,27 @@ namespace C5.CRM.Client.Common
             // This matches on the middle topic's own ID, not on its parent topic. It returns null
             // when nothing matches.
             return FindMidKnowledge().Select(string.Format("DELETE_TAG='{0}' AND ID='{1}'", 0, id)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 中知识类及其所属大知识类：Id（中类ID）、Title（大类标题）、Keyword（中类标题）
+        /// </summary>
+        public static DataTable FindBigAndMidKnowledge()
+        {
+            var result = new DataTable();
+            result.Columns.Add("Id");
+            result.Columns.Add("Title");
+            result.Columns.Add("Keyword");
+            var bigs = FindBigKnowledge().Select("DELETE_TAG='0'");
+            foreach (DataRow mid in FindMidKnowledge().Select("DELETE_TAG='0'"))
+            {
+                var big = bigs.FirstOrDefault(b => b["ID"].ToString() == mid["BIG_KNOWLEDGE_ID"].ToString());
+                if (big != null)
+                {
+                    result.Rows.Add(mid["ID"], big["BIG_KNOWLEDGE_TITLE"], mid["MID_KNOWLEDGE_TITLE"]);
+                }
+            }
+            return result;
         }
 
         /// <summary>
@@ -394,6 +417,73 @@ namespace C5.CRM.Client.Common
             return dataTable.AsEnumerable()
                 .GroupBy(row => new { HeadUserCode = row.Field<string>("HEAD_USER_CODE"), HeadUserName = row.Field<string>("HEAD_USER_NAME") })
                 .ToList().ListToDataTable();
+        }
+
+        #endregion
+
+        #region 国际问题类型
+
+        /// <summary>
+        /// 国际中类维护用的问题大类（Crm_BigProblem_All）
+        /// </summary>
+        public static DataTable FindBigProblemMid()
+        {
+            return WcfDataAccessHelper.ExecuteDataset("SELECT * FROM Crm_BigProblem_All", new[] { "Crm_BigProblem_All" },
+                new List<ParameterInfo>()).Tables[0];
+        }
+
+        /// <summary>
+        /// 根据ID获取国际问题大类（Crm_BigProblem_All）
+        /// </summary>
+        public static DataRow FindBigProblemByIdMid(string id)
+        {
+            return FindBigProblemMid().Select(string.Format("Id='{0}'", id)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 根据业务类型获取国际问题大类（Crm_BigProblem_All）
+        /// </summary>
+        public static DataTable FindBigProblemByParameterMid(int typeCode)
+        {
+            var dataView = FindBigProblemMid().DefaultView;
+            dataView.RowFilter = string.Format("TypeCode='{0}'", typeCode);
+            return dataView.ToTable();
+        }
+
+        /// <summary>
+        /// 国际小类维护用的问题大类（t_bse_tc_int_big_problem_qhd）
+        /// </summary>
+        public static DataTable FindBigProblemSmall()
+        {
+            return WcfDataAccessHelper.ExecuteDataset("SELECT * FROM t_bse_tc_int_big_problem_qhd WHERE is_delete = 0",
+                new[] { "t_bse_tc_int_big_problem_qhd" }, new List<ParameterInfo>()).Tables[0];
+        }
+
+        /// <summary>
+        /// 国际小类维护用的问题中类（t_bse_tc_int_mid_problem_qhd）
+        /// </summary>
+        public static DataTable FindMidProblemSmall()
+        {
+            return WcfDataAccessHelper.ExecuteDataset("SELECT * FROM t_bse_tc_int_mid_problem_qhd WHERE is_delete = 0",
+                new[] { "t_bse_tc_int_mid_problem_qhd" }, new List<ParameterInfo>()).Tables[0];
+        }
+
+        /// <summary>
+        /// 根据ID获取国际问题大类（t_bse_tc_int_big_problem_qhd）
+        /// </summary>
+        public static DataRow FindBigProblemByIdSmall(string id)
+        {
+            return FindBigProblemSmall().Select(string.Format("id='{0}'", id)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 根据问题大类获取国际问题中类
+        /// </summary>
+        public static DataTable FindBigProblemByParameterSmall(int bigProblemId)
+        {
+            var dataView = FindMidProblemSmall().DefaultView;
+            dataView.RowFilter = string.Format("big_problem_id='{0}'", bigProblemId);
+            return dataView.ToTable();
         }
 
         #endregion

@@ -29,14 +29,14 @@ namespace C5.CRM.Client.Common
     /// top. Methods marked Synchronized lock on the CrmComboBoxHelper type, so any two of them
     /// never run at the same time, even for different controls.
     /// </summary>
-    public class CrmComboBoxHelper
+    public static class CrmComboBoxHelper
     {
         #region 大类小类
 
         /// <summary>
         /// 大类
         /// </summary>
-        public static void InitBigType(LookUpEdit lookUpEdit)
+        public static void InitBigType(this LookUpEdit lookUpEdit)
         {
             InitBigType(lookUpEdit, BusinessType.NONE, null, true);
         }
@@ -46,7 +46,7 @@ namespace C5.CRM.Client.Common
         /// </summary>
         /// <param name="lookUpEdit">lookUpEdit控件</param>
         /// <param name="isAddAll">是否添加全部选项</param>
-        public static void InitBigType(LookUpEdit lookUpEdit, bool isAddAll)
+        public static void InitBigType(this LookUpEdit lookUpEdit, bool isAddAll)
         {
             InitBigType(lookUpEdit, BusinessType.NONE, null, isAddAll);
         }
@@ -57,7 +57,7 @@ namespace C5.CRM.Client.Common
         /// <param name="lookUpEdit">lookUpEdit控件</param>
         /// <param name="businessType">业务类型</param>
         /// <param name="isAddAll">是否添加全部选项</param>
-        public static void InitBigType(LookUpEdit lookUpEdit, BusinessType businessType, bool isAddAll)
+        public static void InitBigType(this LookUpEdit lookUpEdit, BusinessType businessType, bool isAddAll)
         {
             InitBigType(lookUpEdit, businessType, null, isAddAll);
         }
@@ -67,7 +67,7 @@ namespace C5.CRM.Client.Common
         /// </summary>
         /// <param name="lookUpEdit">lookUpEdit控件</param>
         /// <param name="businessType">业务类型</param>
-        public static void InitBigType(LookUpEdit lookUpEdit, BusinessType businessType)
+        public static void InitBigType(this LookUpEdit lookUpEdit, BusinessType businessType)
         {
             InitBigType(lookUpEdit, businessType, null, true);
         }
@@ -78,7 +78,7 @@ namespace C5.CRM.Client.Common
         /// <param name="lookUpEdit">lookUpEdit控件</param>
         /// <param name="businessType">业务类型</param>
         /// <param name="deptCode">部门编码</param>
-        public static void InitBigType(LookUpEdit lookUpEdit, BusinessType businessType, string deptCode)
+        public static void InitBigType(this LookUpEdit lookUpEdit, BusinessType businessType, string deptCode)
         {
             InitBigType(lookUpEdit, businessType, deptCode, true);
         }
@@ -91,7 +91,7 @@ namespace C5.CRM.Client.Common
         /// <param name="deptCode"></param>
         /// <param name="isAddAll">是否添加全部选项</param>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public static void InitBigType(LookUpEdit lookUpEdit, BusinessType businessType, string deptCode, bool isAddAll)
+        public static void InitBigType(this LookUpEdit lookUpEdit, BusinessType businessType, string deptCode, bool isAddAll)
         {
             try
             {
@@ -200,7 +200,7 @@ namespace C5.CRM.Client.Common
         /// <param name="businessType">业务类型</param>
         /// <param name="complaintType">投诉类型</param>
         /// <param name="isAddAll">是否添加全部选项</param>
-        public static void InitBigType(LookUpEdit lookUpEdit, BusinessType businessType, ComplaintType complaintType, bool isAddAll)
+        public static void InitBigType(this LookUpEdit lookUpEdit, BusinessType businessType, ComplaintType complaintType, bool isAddAll)
         {
             // The enum is passed as its integer value to the overload that filters on
             // COMPLAINT_TYPE.
@@ -215,7 +215,7 @@ namespace C5.CRM.Client.Common
         /// <param name="complaintType">投诉类型</param>
         /// <param name="isAddAll">是否添加全部选项</param>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public static void InitBigType(LookUpEdit lookUpEdit, BusinessType businessType, int complaintType, bool isAddAll)
+        public static void InitBigType(this LookUpEdit lookUpEdit, BusinessType businessType, int complaintType, bool isAddAll)
         {
             try
             {
@@ -441,7 +441,7 @@ namespace C5.CRM.Client.Common
         /// 大类
         /// </summary>
         /// <param name="lookUpEdit"></param>
-        public static void InitBigType(RepositoryItemLookUpEdit lookUpEdit)
+        public static void InitBigType(this RepositoryItemLookUpEdit lookUpEdit)
         {
             // Grid repository editors default to no "all" row.
             InitBigType(lookUpEdit, false);
@@ -453,7 +453,7 @@ namespace C5.CRM.Client.Common
         /// <param name="lookUpEdit"></param>
         /// <param name="isAddAll"></param>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public static void InitBigType(RepositoryItemLookUpEdit lookUpEdit, bool isAddAll)
+        public static void InitBigType(this RepositoryItemLookUpEdit lookUpEdit, bool isAddAll)
         {
             try
             {
@@ -752,7 +752,7 @@ namespace C5.CRM.Client.Common
         /// <param name="lookUpEdit"></param>
         /// <param name="typeCode"></param>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public static void InitBigType(LookUpEdit lookUpEdit, string typeCode, bool isAddAll)
+        public static void InitBigType(this LookUpEdit lookUpEdit, string typeCode, bool isAddAll)
         {
             try
             {
@@ -795,7 +795,7 @@ namespace C5.CRM.Client.Common
         /// </summary>
         /// <param name="lookUpEdit"></param>
         /// <param name="bigProblem"></param>
-        public static void InitSmallType(LookUpEdit lookUpEdit, string bigProblem)
+        public static void InitSmallType(this LookUpEdit lookUpEdit, string bigProblem)
         {
             // This conversion runs outside any try, so bad text throws FormatException straight to
             // the caller instead of through ExceptionHelper.
@@ -808,7 +808,7 @@ namespace C5.CRM.Client.Common
         /// </summary>
         /// <param name="lookUpEdit"></param>
         /// <param name="bigProblem"></param>
-        public static void InitSmallType(LookUpEdit lookUpEdit, int bigProblem)
+        public static void InitSmallType(this LookUpEdit lookUpEdit, int bigProblem)
         {
             // Plain form controls default to including the "all" row.
             InitSmallType(lookUpEdit, bigProblem, true);
@@ -820,7 +820,7 @@ namespace C5.CRM.Client.Common
         /// <param name="lookUpEdit"></param>
         /// <param name="bigProblem"></param>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public static void InitSmallType(LookUpEdit lookUpEdit, int bigProblem, bool isAddAll)
+        public static void InitSmallType(this LookUpEdit lookUpEdit, int bigProblem, bool isAddAll)
         {
             try
             {
@@ -855,7 +855,7 @@ namespace C5.CRM.Client.Common
         /// 初始化小类
         /// </summary>
         /// <param name="lookUpEdit"></param>
-        public static void InitSmallType(RepositoryItemLookUpEdit lookUpEdit)
+        public static void InitSmallType(this RepositoryItemLookUpEdit lookUpEdit)
         {
             InitSmallType(lookUpEdit, false);
         }
@@ -866,7 +866,7 @@ namespace C5.CRM.Client.Common
         /// <param name="lookUpEdit"></param>
         /// <param name="isAddAll"></param>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public static void InitSmallType(RepositoryItemLookUpEdit lookUpEdit, bool isAddAll)
+        public static void InitSmallType(this RepositoryItemLookUpEdit lookUpEdit, bool isAddAll)
         {
             try
             {
@@ -901,7 +901,7 @@ namespace C5.CRM.Client.Common
         /// 投诉来源
         /// </summary>
         /// <param name="lookUpEdit"></param>
-        public static void InitComplaintSource(LookUpEdit lookUpEdit)
+        public static void InitComplaintSource(this LookUpEdit lookUpEdit)
         {
             // Form controls default to including the "all" row, whereas repository items default
             // to leaving it out.
@@ -914,7 +914,7 @@ namespace C5.CRM.Client.Common
         /// <param name="lookUpEdit"></param>
         /// <param name="isAddAll"></param>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public static void InitComplaintSource(LookUpEdit lookUpEdit, bool isAddAll)
+        public static void InitComplaintSource(this LookUpEdit lookUpEdit, bool isAddAll)
         {
             try
             {
@@ -951,7 +951,7 @@ namespace C5.CRM.Client.Common
         /// <param name="lookUpEdit"></param>
         /// <param name="isAddAll"></param>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public static void InitComplaintSource(LookUpEdit lookUpEdit, ComplaintType complaintType, bool isAddAll)
+        public static void InitComplaintSource(this LookUpEdit lookUpEdit, ComplaintType complaintType, bool isAddAll)
         {
             try
             {
@@ -991,7 +991,7 @@ namespace C5.CRM.Client.Common
         /// 投诉来源
         /// </summary>
         /// <param name="lookUpEdit"></param>
-        public static void InitComplaintSource(RepositoryItemLookUpEdit lookUpEdit)
+        public static void InitComplaintSource(this RepositoryItemLookUpEdit lookUpEdit)
         {
             InitComplaintSource(lookUpEdit, false);
         }
@@ -1002,7 +1002,7 @@ namespace C5.CRM.Client.Common
         /// <param name="lookUpEdit"></param>
         /// <param name="isAddAll"></param>
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public static void InitComplaintSource(RepositoryItemLookUpEdit lookUpEdit, bool isAddAll)
+        public static void InitComplaintSource(this RepositoryItemLookUpEdit lookUpEdit, bool isAddAll)
         {
             try
             {
@@ -1661,7 +1661,7 @@ namespace C5.CRM.Client.Common
         /// </summary>
         /// <param name="lookUpEdit"></param>
         /// <param name="type"></param>
-        public static void InitProcessCategoryLookUpEdit(LookUpEdit lookUpEdit, Type type, bool isRegisStation)
+        public static void InitProcessCategoryLookUpEdit(this LookUpEdit lookUpEdit, Type type, bool isRegisStation)
         {
             try
             {
@@ -1717,7 +1717,7 @@ namespace C5.CRM.Client.Common
         /// 订单渠道类型
         /// </summary>
         /// <param name="lookUpEdit"></param>
-        public static void InitOrderChannel(LookUpEdit lookUpEdit)
+        public static void InitOrderChannel(this LookUpEdit lookUpEdit)
         {
             InitOrderChannel(lookUpEdit, true);
         }
@@ -1727,7 +1727,7 @@ namespace C5.CRM.Client.Common
         /// </summary>
         /// <param name="lookUpEdit"></param>
         /// <param name="isAddAll"></param>
-        public static void InitOrderChannel(LookUpEdit lookUpEdit, bool isAddAll)
+        public static void InitOrderChannel(this LookUpEdit lookUpEdit, bool isAddAll)
         {
             try
             {
@@ -1763,7 +1763,7 @@ namespace C5.CRM.Client.Common
         /// 订单渠道
         /// </summary>
         /// <param name="lookUpEdit"></param>
-        public static void InitOrderChannel(RepositoryItemLookUpEdit lookUpEdit)
+        public static void InitOrderChannel(this RepositoryItemLookUpEdit lookUpEdit)
         {
             // Grid repository editors default to no "all" row.
             InitOrderChannel(lookUpEdit, false);
@@ -1774,7 +1774,7 @@ namespace C5.CRM.Client.Common
         /// </summary>
         /// <param name="lookUpEdit"></param>
         /// <param name="isAddAll"></param>
-        public static void InitOrderChannel(RepositoryItemLookUpEdit lookUpEdit, bool isAddAll)
+        public static void InitOrderChannel(this RepositoryItemLookUpEdit lookUpEdit, bool isAddAll)
         {
             try
             {
@@ -1794,6 +1794,50 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.DisplayMember = "ORDER_CHANNEL_NAME";
 
                 lookUpEdit.Columns.Add(new LookUpColumnInfo("ORDER_CHANNEL_NAME", "订单渠道"));
+            }
+            catch (Exception ex)
+            {
+                lookUpEdit.DataSource = null;
+                ExceptionHelper.HandleException(ex, PolicyEmnu.ExceptionShieldAndThrow);
+            }
+        }
+        #endregion
+
+        #region 国际问题类型
+        /// <summary>
+        /// 国际问题大类（表格显示）
+        /// </summary>
+        public static void InitInternationalBigType(RepositoryItemLookUpEdit lookUpEdit)
+        {
+            InitInternationalType(lookUpEdit, CrmBaseDataService.FindInternationalBigProblem, "comproblemtypeid", "comproblemtypenm", "大类");
+        }
+
+        /// <summary>
+        /// 国际问题中类（表格显示）
+        /// </summary>
+        public static void InitInternationalMidType(RepositoryItemLookUpEdit lookUpEdit)
+        {
+            InitInternationalType(lookUpEdit, CrmBaseDataService.FindInternationalMidProblem, "comproblemtypeid", "comproblemtypenm", "中类");
+        }
+
+        /// <summary>
+        /// 国际问题小类（表格显示）
+        /// </summary>
+        public static void InitInternationalSmallType(RepositoryItemLookUpEdit lookUpEdit)
+        {
+            InitInternationalType(lookUpEdit, CrmBaseDataService.FindInternationalSmallProblem, "SSTYPEID", "TYPENAME", "小类");
+        }
+
+        private static void InitInternationalType(RepositoryItemLookUpEdit lookUpEdit, Func<DataTable> find, string valueMember, string displayMember, string caption)
+        {
+            try
+            {
+                lookUpEdit.NullText = string.Empty;
+                lookUpEdit.Columns.Clear();
+                lookUpEdit.DataSource = find();
+                lookUpEdit.ValueMember = valueMember;
+                lookUpEdit.DisplayMember = displayMember;
+                lookUpEdit.Columns.Add(new LookUpColumnInfo(displayMember, caption));
             }
             catch (Exception ex)
             {

@@ -202,6 +202,127 @@ namespace C5.CRM.Client.Common
                 ExceptionHelper.HandleException(ex);
             }
         }
+        /// <summary>
+        /// 初始化国际问题大类（国际中类维护）
+        /// </summary>
+        /// <param name="lookUpEdit"></param>
+        /// <param name="typeCode">业务类型，全部时不过滤</param>
+        /// <param name="isAddAll"></param>
+        public static void InitBigTypeMid(LookUpEdit lookUpEdit, string typeCode, bool isAddAll)
+        {
+            try
+            {
+                lookUpEdit.Properties.NullText = string.Empty;
+                lookUpEdit.Properties.Columns.Clear();
+                DataTable dt = Convert.ToInt32(typeCode) == ComboCommonValue.ComboAllKey
+                    ? CrmBaseDataFromService.FindBigProblemMid()
+                    : CrmBaseDataFromService.FindBigProblemByParameterMid(Convert.ToInt32(typeCode));
+
+                // 增加全部
+                if (isAddAll)
+                {
+                    DataRow newRowAll = dt.NewRow();
+                    newRowAll["Id"] = ComboCommonValue.ComboAllKey;
+                    newRowAll["ProblemName"] = ComboCommonValue.ComboAllValue;
+                    dt.Rows.InsertAt(newRowAll, 0);
+                }
+
+                lookUpEdit.Properties.DataSource = dt;//数据源
+                lookUpEdit.Properties.ValueMember = "Id";
+                lookUpEdit.Properties.DisplayMember = "ProblemName";
+                lookUpEdit.Properties.Columns.Add(new LookUpColumnInfo("ProblemName", "大类"));
+                lookUpEdit.EditValue = dt.Rows[0]["Id"];
+                lookUpEdit.ItemIndex = 0;
+            }
+            catch (System.Exception ex)
+            {
+                lookUpEdit.Properties.DataSource = null;
+                ExceptionHelper.HandleException(ex);
+            }
+        }
+
+        /// <summary>
+        /// 初始化国际问题中类（国际小类维护）
+        /// </summary>
+        /// <param name="lookUpEdit"></param>
+        /// <param name="typeCode">业务类型，全部时不过滤</param>
+        /// <param name="isAddAll"></param>
+        public static void InitBigTypeSmall(LookUpEdit lookUpEdit, string typeCode, bool isAddAll)
+        {
+            try
+            {
+                lookUpEdit.Properties.NullText = string.Empty;
+                lookUpEdit.Properties.Columns.Clear();
+                DataTable dt = CrmBaseDataFromService.FindMidProblemSmall();
+                if (Convert.ToInt32(typeCode) != ComboCommonValue.ComboAllKey)
+                {
+                    var dataView = dt.DefaultView;
+                    dataView.RowFilter = string.Format("type_code='{0}'", typeCode);
+                    dt = dataView.ToTable();
+                }
+
+                // 增加全部
+                if (isAddAll)
+                {
+                    DataRow newRowAll = dt.NewRow();
+                    newRowAll["id"] = ComboCommonValue.ComboAllKey;
+                    newRowAll["problem_name"] = ComboCommonValue.ComboAllValue;
+                    dt.Rows.InsertAt(newRowAll, 0);
+                }
+
+                lookUpEdit.Properties.DataSource = dt;//数据源
+                lookUpEdit.Properties.ValueMember = "id";
+                lookUpEdit.Properties.DisplayMember = "problem_name";
+                lookUpEdit.Properties.Columns.Add(new LookUpColumnInfo("problem_name", "中类"));
+                lookUpEdit.EditValue = dt.Rows[0]["id"];
+                lookUpEdit.ItemIndex = 0;
+            }
+            catch (System.Exception ex)
+            {
+                lookUpEdit.Properties.DataSource = null;
+                ExceptionHelper.HandleException(ex);
+            }
+        }
+
+        /// <summary>
+        /// 上级为全部时清空下级问题类型，只留“全部”
+        /// </summary>
+        /// <param name="lookUpEdit"></param>
+        /// <param name="bigProblem">上级问题（全部）</param>
+        /// <param name="isAddAll"></param>
+        public static void InitBigTypeSmallClear(LookUpEdit lookUpEdit, int bigProblem, bool isAddAll)
+        {
+            InitTypeClear(lookUpEdit, isAddAll);
+        }
+
+        /// <summary>
+        /// 中类为全部时清空小类，只留“全部”
+        /// </summary>
+        /// <param name="lookUpEdit"></param>
+        /// <param name="midProblem">中类（全部）</param>
+        /// <param name="isAddAll"></param>
+        public static void InitSmallTypeSmallClear(LookUpEdit lookUpEdit, int midProblem, bool isAddAll)
+        {
+            InitTypeClear(lookUpEdit, isAddAll);
+        }
+
+        private static void InitTypeClear(LookUpEdit lookUpEdit, bool isAddAll)
+        {
+            lookUpEdit.Properties.NullText = string.Empty;
+            lookUpEdit.Properties.Columns.Clear();
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Id", typeof(int));
+            dt.Columns.Add("Description", typeof(string));
+            if (isAddAll)
+            {
+                dt.Rows.Add(ComboCommonValue.ComboAllKey, ComboCommonValue.ComboAllValue);
+            }
+            lookUpEdit.Properties.DataSource = dt;
+            lookUpEdit.Properties.ValueMember = "Id";
+            lookUpEdit.Properties.DisplayMember = "Description";
+            lookUpEdit.Properties.Columns.Add(new LookUpColumnInfo("Description", "名称"));
+            lookUpEdit.EditValue = isAddAll ? (object)ComboCommonValue.ComboAllKey : null;
+        }
         #endregion
 
         #region 小类

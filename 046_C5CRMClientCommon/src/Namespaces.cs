@@ -5,3 +5,9 @@ namespace C5.CRM.Client.Common.Helper { internal static class NamespaceMarker { 
 namespace C5.CRM.Client.Common.SkinControl { internal static class NamespaceMarker { } }
 namespace C5.CRM.Client.Common.App { internal static class NamespaceMarker { } }
 namespace C5.CRM.Client.Common.CommonData { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.AutoComplete { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.Model { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.Utility { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.UI { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.Service { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.ComboxHelper { internal static class NamespaceMarker { } }

@@ -39,6 +39,19 @@ namespace C5.CRM.Client.Common
         }
 
         /// <summary>
+        /// 构造：只取某一类型的员工
+        /// </summary>
+        /// <param name="station">网点编码</param>
+        /// <param name="type">员工类型</param>
+        public StationUserAutoCompleteGetData(string station, int type)
+        {
+            stationCode = station;
+            typeCode = type;
+        }
+
+        private int? typeCode;
+
+        /// <summary>
         /// 获取数据库自动联想数据
         /// </summary>
         /// <param name="keyValue"></param>
@@ -53,6 +66,7 @@ namespace C5.CRM.Client.Common
             }
             AssistWorkRequest request = new AssistWorkRequest();
             request.AssistStationCode = stationCode;
+            request.TypeCode = typeCode;
             // Only the station code is set. The server is asked for the full staff list of the
             // station, and the typed text filters that list locally.
             datatable = FindCompalintAssistUserList(request);
@@ -129,6 +143,7 @@ namespace C5.CRM.Client.Common
         {
             AssistWorkRequest request = new AssistWorkRequest();
             request.AssistStationCode=stationCode;
+            request.TypeCode = typeCode;
             datatable = FindCompalintAssistUserList(request);
 
             if (datatable == null || datatable.Rows.Count == 0)

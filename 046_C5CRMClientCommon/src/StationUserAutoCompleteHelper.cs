@@ -5,6 +5,16 @@ namespace C5.CRM.Client.Common
     public class StationUserAutoCompleteHelper
     {
         /// <summary>
+        /// 员工编号列
+        /// </summary>
+        public const string USERCODE = "AssistUserCode";
+
+        /// <summary>
+        /// 员工姓名列
+        /// </summary>
+        public const string USERNAME = "AssistUserName";
+
+        /// <summary>
         /// 初始化网点员工联想文本框
         /// </summary>
         public static void InitStationUserAutoComplete(AutoCompleteTextBox textBox,string stationCode)
@@ -25,7 +35,7 @@ namespace C5.CRM.Client.Common
         /// 自动提取文本框基本构造
         /// </summary>
         /// <param name="textBox">文本框</param>
-        private static void InitAutoComplete(AutoCompleteTextBox textBox)
+        internal static void InitAutoComplete(AutoCompleteTextBox textBox)
         {
             textBox.NoSelectClear = false;// 不选时是否清除数据
 
@@ -56,6 +66,25 @@ namespace C5.CRM.Client.Common
             triggers.Add(new ShortCutTrigger(Keys.Escape, TriggerState.KeyPress));
 
             return triggers;
+        }
+    }
+
+    /// <summary>
+    /// 网点员工联想（按员工类型）
+    /// </summary>
+    public class StationUserAutoCompleteHelperNew
+    {
+        /// <summary>
+        /// 初始化网点某一类型员工的联想文本框
+        /// </summary>
+        public static void InitStationUserAutoComplete(AutoCompleteTextBox textBox, string stationCode, int typeCode)
+        {
+            StationUserAutoCompleteHelper.InitAutoComplete(textBox);
+            textBox.AutoCompleteGetData = new StationUserAutoCompleteGetData(stationCode, typeCode);
+            ColumnEntryCollection cols = new ColumnEntryCollection();
+            cols.Add(new ColumnEntry("员工编号", StationUserAutoCompleteHelper.USERCODE, 100, 0));
+            cols.Add(new ColumnEntry("员工姓名", StationUserAutoCompleteHelper.USERNAME, 120, 1));
+            textBox.Columns = cols;
         }
     }
 }

@@ -268,6 +268,24 @@ namespace C5.CRM.Client.Common
             btnCall_Click(null, null);
         }
 
+        /// <summary>
+        /// 用指定坐席号外呼（呼叫中心 OnClickCall 接口），成功返回 true
+        /// </summary>
+        public bool Callout(string phone, string seatNo)
+        {
+            try
+            {
+                BodyResponse<NewAddressResponse> addressInfo = EncryptHttpHelper.OpenHttpRequest<NewAddressResponse, NewCallCenterRequest>(hostNorrarelC5Portal + "/v2/basic/im/call/detail", new NewCallCenterRequest());
+                JustCallResultInfo result = HttpHelpers.PostHttpResult(string.Format(addressInfo.Data.callAddress + "/userweb/index.php?module=traffic&action=OnClickCall&extension={0}&phone={1}", seatNo, phone));
+                return result != null && !string.IsNullOrEmpty(result.Data) && new NewJustCallResponse(result.Data).Code == "0";
+            }
+            catch (Exception e)
+            {
+                Logger.Write("坐席外呼失败：" + e);
+                return false;
+            }
+        }
+
         private Task<JavascriptResponse> TaskWebBrowser(string telephone)
         {
             return webBrowser.EvaluateScriptAsync(string.Format("OnClickCall({0})", JsonConvert.SerializeObject(telephone ?? string.Empty)));

@@ -14,6 +14,15 @@ namespace C5.Mdm.Client.Service
     public class MdmAutoCompleteHelper
     {
         /// <summary>
+        /// 网点自动补全数据的列名
+        /// </summary>
+        public static class StationColumns
+        {
+            public const string code = "CODE";
+            public const string name = "NAME";
+        }
+
+        /// <summary>
         /// 初始化网点用户自动补全控件
         /// </summary>
         /// <param name="textBox">远航文本框</param>

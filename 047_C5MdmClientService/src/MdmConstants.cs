@@ -24,6 +24,19 @@ namespace C5.Mdm.Client.Service
     }
 
     /// <summary>
+    /// 网点自动补全（InitStationAutoComplete）数据行的列名
+    /// </summary>
+    public static class MdmHRColumns
+    {
+        /// <summary>网点名称</summary>
+        public const string StationName = "NAME";
+        /// <summary>网点编码</summary>
+        public const string StationId = "CODE";
+        /// <summary>网点类型</summary>
+        public const string StationType = "TYPE";
+    }
+
+    /// <summary>
     /// 基础资料下载地址（相对 ServiceUrlConstants.BASE_URL）
     /// </summary>
     public static class BasicDataUrlConstant

@@ -18,7 +18,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace C5.Mdm.Client.Service
 {
-    public class MdmGridLookUpEditHelper
+    public static class MdmGridLookUpEditHelper
     {
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace C5.Mdm.Client.Service
         /// <summary>
         /// Stores the station CODE, so it pairs with InitStationContact, which takes that code.
         /// </summary>
-        public static void InitStation(RepositoryItemLookUpEdit lookUpEdit)
+        public static void InitStation(this RepositoryItemLookUpEdit lookUpEdit)
         {
             try
             {

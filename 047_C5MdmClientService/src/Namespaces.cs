@@ -4,3 +4,5 @@ namespace C5.Mdm.Client.Service.Util { internal static class NamespaceDoc { } }
 namespace C5.Mdm.Client.Service.Properties { internal static class NamespaceDoc { } }
 namespace C5.Mdm.Client.Service.IService { internal static class NamespaceDoc { } }
 namespace C5.Mdm.Client.Service.Cache { internal static class NamespaceDoc { } }
+namespace C5.Mdm.Client.Util { internal static class NamespaceDoc { } }
+namespace C5.Mdm.Client.UI { internal static class NamespaceDoc { } }

@@ -130,9 +130,4 @@ namespace C5.CRM.Client.ComplaintConsult
         public string AssistStationCode { get; set; }
     }
 
-    public class CrmComplaintApplyFileIdResponse
-    {
-        public string Id { get; set; }
-        public string Url { get; set; }
-    }
 }

@@ -951,5 +951,69 @@ namespace C5.CRM.Client.ComplaintConsult
         }
 
         #endregion
+        #region 短信、会员
+
+        private static string hostComplaintVipIp = ServiceConfigs.GetServiceElement("ComplaintVipAddress").ServiceAddress;
+
+        /// <summary>
+        /// 查询网点服务电话，没有服务电话时返回 null
+        /// </summary>
+        public static IxlavikBdStationInfo FindStationPhone(string stationCode)
+        {
+            IxlavikBdStationRequest stationRequest = new IxlavikBdStationRequest();
+            stationRequest.StationCode = stationCode;
+            IxlavikBdStationInfo stationInfo = Request<IxlavikBdStationInfo, IxlavikBdStationRequest>(hostC5OpenIp + "/v1/basic/smsMessageSend/findStationPhone", stationRequest);
+            return stationInfo != null && !string.IsNullOrEmpty(stationInfo.ServeTel) ? stationInfo : null;
+        }
+
+        /// <summary>
+        /// 普通投诉下发短信（模板类型已写入请求的 MessageModelType）
+        /// </summary>
+        public static void SendGeneralComplaintMessage(SmsMessageRequestInfo smsMessageRequest, int messageModelType)
+        {
+            Request<string, SmsMessageRequestInfo>(hostC5OpenIp + "/v1/basic/smsMessageSend/sendGeneralComplaintMessage", smsMessageRequest);
+        }
+
+        /// <summary>
+        /// 淘宝投诉下发短信（模板类型已写入请求的 MessageModelType）
+        /// </summary>
+        public static void SendTaoBaoComplaintMessage(SmsMessageRequestInfo smsMessageRequest, int messageModelType)
+        {
+            Request<string, SmsMessageRequestInfo>(hostC5OpenIp + "/v1/basic/smsMessageSend/sendTaoBaoComplaintMessage", smsMessageRequest);
+        }
+
+        /// <summary>
+        /// 按电话查询会员信息
+        /// </summary>
+        public static VipMemberResponse GetVipUserInfo(CustomerTelRequest customerTelRequest)
+        {
+            return Request<VipMemberResponse, CustomerTelRequest>(hostComplaintVipIp + "/v1/complaint/problem/get/vip", customerTelRequest);
+        }
+
+        /// <summary>
+        /// 发送请求：状态不是成功时提示服务端消息并返回默认值
+        /// </summary>
+        private static TResult Request<TResult, TRequest>(string url, TRequest request)
+        {
+            try
+            {
+                var responseBody = EncryptHttpHelper.OpenHttpRequest<TResult, TRequest>(url, request);
+                if (responseBody != null && responseBody.status == RequestHelper.Success_Code)
+                {
+                    return responseBody.Data;
+                }
+                if (responseBody != null)
+                {
+                    CoreManager.CommonUI.ShowNoticeMessageBox(responseBody.message);
+                }
+            }
+            catch (Exception exp)
+            {
+                CoreManager.CommonUI.HandleUIException(exp);
+            }
+            return default(TResult);
+        }
+
+        #endregion
     }
 }

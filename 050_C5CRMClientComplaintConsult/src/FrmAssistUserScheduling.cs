@@ -196,7 +196,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 if (openFileDialog.SafeFileName != null)
                 {
                     Data = new DataTable();
-                    if (AsposeUtil.ExcelFileToDataTable(fileName, ref dataTable, ref info))
+                    if (AsposeUtil.ExcelFileToDataTable(fileName, out dataTable, out info))
                     {
                         // A table with no rows or only one row holds nothing but the header, so
                         // there is nothing to import.

@@ -23,9 +23,6 @@ using System.Security.Permissions;
 using NORRAREL.WDGJ.Client.CommonBusiness;
 using CefSharp.WinForms;
 using CefSharp;
-using Prefix = C5.CRM.Cefsharp.MyJsEvent.Prefix;
-using Extension = C5.CRM.Cefsharp.MyJsEvent.Extension;
-using ISO6391 = C5.CRM.Cefsharp.MyJsEvent.ISO6391;
 using C5.Common;
 using C5.Mdm.Service.Contract.Model;
 using NORRAREL.WDGJ.Client.CommonBusiness.Request;
@@ -403,7 +400,7 @@ namespace C5.CRM.Client.ComplaintConsult
             var type = BarcodeHelper.GetBarCodeType(searchTxtWaybillNo.Text.Trim().ToUpper());
             if (!string.IsNullOrEmpty(searchTxtWaybillNo.Text) && !searchTxtWaybillNo.Text.Trim().ToUpper().StartsWith("CRM") && type != BarCodeType.BillQueryOrder)
             {
-                if (!BarcodeHelper.Vaildate(string .IsNullOrWhiteSpace(searchTxtWaybillNo.Text)?null:searchTxtWaybillNo.Text.Trim().ToUpper(), BarCodeType.BillCode, out error))
+                if (!BarcodeHelper.Vaildate(string .IsNullOrWhiteSpace(searchTxtWaybillNo.Text)?null:searchTxtWaybillNo.Text.Trim().ToUpper(), BarCodeType.BillCode, ref error))
                 {
                     SetError(searchTxtWaybillNo, error);
                     return false;

@@ -24,7 +24,6 @@ namespace C5.CRM.Client.ComplaintConsult
     /// <summary>
     /// 淘宝投诉工单处理窗体
     /// </summary>
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmComTaoBaoProcess : FrmBase
     {

@@ -9,7 +9,6 @@ namespace C5.CRM.Client.ComplaintConsult
     /// 淘宝投诉界面
     /// </summary>
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
-    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     public partial class FrmComTaoBaoProcess : FrmBase
     {
         private void InitializeComponentPart5()

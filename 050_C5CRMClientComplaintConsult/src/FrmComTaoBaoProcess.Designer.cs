@@ -14,7 +14,6 @@ namespace C5.CRM.Client.ComplaintConsult
     /// <summary>
     /// 投诉工单处理模块
     /// </summary>
-    [System.Runtime.InteropServices.ComVisible(true)]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]    
     public partial class FrmComTaoBaoProcess : NORRAREL.Framework.Client.CoreManager.FrmBase
     {

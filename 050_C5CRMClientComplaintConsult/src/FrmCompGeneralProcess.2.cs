@@ -22,7 +22,6 @@ using NORRAREL.Framework.Core;
 using NORRAREL.Framework.Utility;
 using NORRAREL.SecurityCenter.Core;
 using NORRAREL.WDGJ.Client.CommonBusiness;
-using HelperUrl = C5.CRM.Common.HelperUrl;
 using C5.CRM.Client.Service;
 
 namespace C5.CRM.Client.ComplaintConsult

@@ -61,7 +61,6 @@ using C5.CRM.Client.Core.Struct;
 using NORRAREL.Framework.Cef.Core;
 using System.Security.Permissions;
 using C5.CRM.Client.ComplaintConsult.BusinessTripCommon;
-using static C5.CRM.Common.Utils.Enumerate.Constant;
 using System.Security.Principal;
 using C5.CRM.Client.Ord.OrdReturn.Query;
 using System.Windows.Automation.Provider;
@@ -73,7 +72,6 @@ using C5.CRM.Client.ComplaintConsult.Common.UserDefinedType;
 using System.Windows.Automation;
 using C5.CRM.Client.ComplaintConsult.Common.Receivedque;
 using C5.CRM.Client.Ord.OrdReturn.BLL;
-using MyJsObject = C5.CRM.Client.ComplaintConsult.CompBeforeEvent.MyJsObject;
 
 namespace C5.CRM.Client.ComplaintConsult
 {

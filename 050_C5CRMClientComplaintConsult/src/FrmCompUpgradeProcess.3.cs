@@ -9,7 +9,6 @@ using C5.CRM.Service.Contract.Request.Complaint;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using NORRAREL.Framework.Client.CoreManager;
-using CommonUserControl = C5.CRM.Client.Common.CommonUserControl;
 using NORRAREL.WDGJ.Client.CommonBusiness;
 using NORRAREL.WDGJ.Client.CommonBusiness.CommonUserControl;
 using C5.CRM.Client.ComplaintConsult.MyJsEvent;

@@ -29,7 +29,7 @@ namespace C5.CRM.Client.ComplaintConsult
             // Encryption is on only when the DevOrPro setting equals "pro" in any letter case; a
             // missing setting gives null and leaves it off.
             isEncrypt = SystemData.GetStringValue("DevOrPro")?.ToLower() == "pro";
-            string url = "http://203.0.113.10:3000/h5-web/c5-report/complaint/station/complaintDetail";
+            string url = SystemData.GetStringValue("ComplaintDetailH5Url") + "/h5-web/c5-report/complaint/station/complaintDetail";
             // ComplaintProblemInfo must be set before ShowPage is called, or this line throws.
             url += "?id=" + ComplaintProblemInfo.Id;
             // The field is passed by ref so the helper can assign the browser, which must happen

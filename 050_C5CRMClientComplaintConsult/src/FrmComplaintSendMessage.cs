@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using C5.CRM.Service.Contract.Model;
 using NORRAREL.Framework.Client.CoreManager;
 using C5.Common;

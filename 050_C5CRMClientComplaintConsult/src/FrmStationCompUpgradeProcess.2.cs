@@ -24,7 +24,6 @@ using NORRAREL.Framework.Client.FileHelper;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.Framework.Core;
 using NORRAREL.Framework.Utility;
-using ComplaintStationReplay = C5.CRM.Service.Contract.Model.ComplaintStationReplay;
 using Newtonsoft.Json;
 using NORRAREL.WDGJ.Client.CommonBusiness;
 using System.Security.Permissions;

@@ -64,7 +64,6 @@ using Newtonsoft.Json.Converters;
 
 namespace C5.CRM.Client.ComplaintConsult
 {
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmStationUrgeExpressProcess : FrmBase
     {

@@ -86,7 +86,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 //============GridControl的combox绑定数据==============
                 //业务范围combox
                 EnumBindHelper.InitRepositoryItemLookUpEdit(this.gccbBusinessTypeCode,
-                new Type[] { typeof(BusinessType) });
+                typeof(BusinessType));
                 //投诉来源
                 CrmComboBoxHelper.InitComplaintSource(this.gccbComplaintSource);
                 //问题大类

@@ -56,5 +56,39 @@ namespace Midero.BLL
             }
 
         }
+
+        /// <summary>
+        /// 门超大合一汇总查询
+        /// </summary>
+        public ResultMap GetUltraZoneSum(BasePageReq<ExpUltraZoneCritertion> request, ref string error)
+        {
+            return Query(Address + "/baiq/expuntrazone/sum", request, ref error);
+        }
+
+        /// <summary>
+        /// 门超大合一明细查询
+        /// </summary>
+        public ResultMap GetUltraZoneDetails(BasePageReq<ExpUltraZoneCritertion> request, ref string error)
+        {
+            return Query(Address + "/baiq/expuntrazone/details", request, ref error);
+        }
+
+        private static ResultMap Query(string url, BasePageReq<ExpUltraZoneCritertion> request, ref string error)
+        {
+            ResultMap result = LHHttpHelper.SendJsonData(url, request);
+            if (result.status != 200)
+            {
+                error = result.message;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 生成账单
+        /// </summary>
+        public bool CreateBill(ExpUltraZoneCritertion critertion)
+        {
+            return LHHttpHelper.SendJsonData(Address + "/baiq/expuntrazone/createBill", critertion).status == 200;
+        }
     }
 }

@@ -109,7 +109,7 @@ namespace Midero.BLL
         /// <param name="listFormulas">价格列表</param>
         /// <param name="list"></param>
         /// <returns></returns>
-        public bool SaveFeeFormula(List<LhAverageWeightFeeFormula> listFormulas, out List<LhAverageWeightFeeFormula> list)
+        public bool SaveFeeFormula(List<LhAverageWeightFeeFormula> listFormulas, ref List<LhAverageWeightFeeFormula> list)
         {
             try
             {
@@ -143,7 +143,7 @@ namespace Midero.BLL
         /// <param name="updateReq"></param>
         /// <param name="list"></param>
         /// <returns></returns>
-        public bool SaveFeeFormula(UpdatePriceRequest updateReq, out List<LhAverageWeightFeeFormula> list)
+        public bool SaveFeeFormula(UpdatePriceRequest updateReq, ref List<LhAverageWeightFeeFormula> list)
         {
             try
             {

@@ -315,7 +315,7 @@ namespace Midero.BLL
         /// </summary>
         /// <param name="details"></param>
         /// <param name="error"></param>
-        public List<LhBillingDetails> SaveAllAdjustDetailVariance(List<LhBillingDetails> details, out string error, string name, int num)
+        public List<LhBillingDetails> SaveAllAdjustDetailVariance(List<LhBillingDetails> details, ref string error, string name, int num)
         {
             error = string.Empty;
             BaseRequestModel brm = new BaseRequestModel();
@@ -602,7 +602,7 @@ namespace Midero.BLL
         /// <param name="req"></param>
         /// <param name="error"></param>
         /// <returns></returns>
-        public ResultMap FindOrderDesContrast(BasePageReq<BillQueryCritertion> req, out string error)
+        public ResultMap FindOrderDesContrast(BasePageReq<BillQueryCritertion> req, ref string error)
         {
             error = string.Empty;
             ResultMap response = LHHttpHelper.SendJsonData(Address + "bill/getOrderDesDifferences", req);
@@ -744,7 +744,7 @@ namespace Midero.BLL
             return null;
         }
 
-        public List<LhBillingDetails> BillingNotFallLibraryByProduct(BillQueryCritertion critertion, out string error)
+        public List<LhBillingDetails> BillingNotFallLibraryByProduct(BillQueryCritertion critertion, ref string error)
         {
             error = string.Empty;
             ResultMap response = LHHttpHelper.SendJsonData(Address + "bill/reBillingByProduct", critertion);
@@ -785,7 +785,7 @@ namespace Midero.BLL
         }
 
 
-        public List<LhBillingDetails> CreateSubBill(List<LhBillingDetails> details, out string error)
+        public List<LhBillingDetails> CreateSubBill(List<LhBillingDetails> details, ref string error)
         {
             error = string.Empty;
             ResultMap response = LHHttpHelper.SendJsonData(Address + "bill/createSubBill", details);
@@ -1413,6 +1413,30 @@ namespace Midero.BLL
                 error = response.message;
         }
 
-
+        /// <summary>
+        /// 下载导出文件：把导出条件（JSON）提交到 critertion.critertion.downloadUrl，返回的文件写入 fileName
+        /// </summary>
+        /// <param name="critertion">导出条件</param>
+        /// <param name="fileName">保存路径</param>
+        /// <param name="monthLastDate">取不到文件时的提示，成功时为空</param>
+        public void GetDownload(Midero.Entity.Export.ListCriterion critertion, string fileName, out string monthLastDate)
+        {
+            monthLastDate = string.Empty;
+            try
+            {
+                using (var client = new System.Net.WebClient())
+                {
+                    client.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
+                    byte[] data = client.UploadData(critertion.critertion.downloadUrl, "POST",
+                        System.Text.Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(critertion)));
+                    System.IO.File.WriteAllBytes(fileName, data);
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Write("下载导出文件失败：" + ex);
+                monthLastDate = ex.Message;
+            }
+        }
     }
 }

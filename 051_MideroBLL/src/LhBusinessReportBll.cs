@@ -91,7 +91,7 @@ namespace Midero.BLL
         /// <param name="report"></param>
         /// <param name="error"></param>
         /// <returns></returns>
-        public bool AddBusinessReport(LhBrJournalInfo report, out string error)
+        public bool AddBusinessReport(LhBrJournalInfo report, ref string error)
         {
             error = "";
             report.menuName = MenuNameType.BusinessReport.ToString();
@@ -265,7 +265,7 @@ namespace Midero.BLL
         /// <param name="report"></param>
         /// <param name="error"></param>
         /// <returns></returns>
-        public LhBrBusinessAmount GetBusinessAmount(LhBrBusinessAmount report, out string error)
+        public LhBrBusinessAmount GetBusinessAmount(LhBrBusinessAmount report, ref string error)
         {
             try
             {

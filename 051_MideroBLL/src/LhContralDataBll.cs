@@ -16,7 +16,7 @@ namespace Midero.BLL
         /// An empty service message on failure is reported as a login timeout. Exceptions go
         /// through HandleException and also put their message in error.
         /// </summary>
-        public ResultMap GetAllContralDataPage(BasePageReq<BillQueryCritertion> critertion, out string error)
+        public ResultMap GetAllContralDataPage(BasePageReq<BillQueryCritertion> critertion, ref string error)
         {
             try
             {
@@ -53,7 +53,7 @@ namespace Midero.BLL
         /// <param name="waybillNos"></param>
         /// <param name="error"></param>
         /// <returns></returns>
-        public List<LhContralDataInfo> GetAllContralData(BillQueryCritertion critertion, List<string> waybillNos, out string error)
+        public List<LhContralDataInfo> GetAllContralData(BillQueryCritertion critertion, List<string> waybillNos, ref string error)
         {
             List<LhContralDataInfo> lsResult = new List<LhContralDataInfo>();
             error = string.Empty;
@@ -132,7 +132,7 @@ namespace Midero.BLL
         /// <param name="critertion"></param>
         /// <param name="error"></param>
         /// <returns></returns>
-        public bool ContralCharging(BillQueryCritertion critertion, out string error)
+        public bool ContralCharging(BillQueryCritertion critertion, ref string error)
         {
             error = "";
             ResultMap response = LHHttpHelper.SendJsonData(Address + "center/omitbilling", critertion);
@@ -150,7 +150,7 @@ namespace Midero.BLL
         /// <param name="waybillNos"></param>
         /// <param name="error"></param>
         /// <returns></returns>
-        public List<LhOneStopPram> GetMarketByBillNos(BillQueryCritertion critertion, List<string> waybillNos, out string error)
+        public List<LhOneStopPram> GetMarketByBillNos(BillQueryCritertion critertion, List<string> waybillNos, ref string error)
         {
             error = "";
             List<LhOneStopPram> lsResult = new List<LhOneStopPram>();

@@ -18,7 +18,7 @@ namespace Midero.BLL
         /// 更新目的组组员关系
         /// </summary>
         /// <returns></returns>
-        public bool UpdateGroupRelation(List<LhEndOrg> list,out string error)
+        public bool UpdateGroupRelation(List<LhEndOrg> list,ref string error)
         {
             error = "";
             try
@@ -56,7 +56,7 @@ namespace Midero.BLL
         /// 删除目的组组员关系
         /// </summary>
         /// <returns></returns>
-        public bool DeleteGroupRelation(List<LhEndOrg> list,out string error)
+        public bool DeleteGroupRelation(List<LhEndOrg> list,ref string error)
         {
             error = "";
             try

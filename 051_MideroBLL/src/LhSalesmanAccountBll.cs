@@ -491,7 +491,7 @@ namespace Midero.BLL
         /// targetObjectCode. error holds the server message whatever the status, or "编辑异常" after an
         /// exception, which includes an empty list.
         /// </summary>
-        public bool AccountSettObjectManager(List<LhSalesmanAccount> accountList, out string error)
+        public bool AccountSettObjectManager(List<LhSalesmanAccount> accountList, ref string error)
         {
             try
             {
@@ -664,6 +664,99 @@ namespace Midero.BLL
             catch (Exception ex)
             {
                 NORRAREL.Framework.Core.Logger.Write(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// 分页查询账户；失败时 error 为服务端消息
+        /// </summary>
+        public ResultMap FindAccounts(BasePageReq<LhSalesmanAccount> req, ref string error)
+        {
+            ResultMap resultMap = LHHttpHelper.SendJsonData(accountAddress + "AccountOpt/FindPage", req);
+            if (resultMap.status != 200)
+            {
+                error = resultMap.message;
+            }
+            return resultMap;
+        }
+
+        /// <summary>
+        /// 停用/恢复账户（账户的 inService）
+        /// </summary>
+        public bool AccountUpadateOptFlag(LhSalesmanAccount account)
+        {
+            return Send("AccountOpt/UpdateOptFlag", account);
+        }
+
+        /// <summary>
+        /// 设置账户余额预警（编码与 empWarningFee）
+        /// </summary>
+        public bool AccountUpdateWarning(LhSalesmanAccount account)
+        {
+            return Send("AccountOpt/UpdateWarning", account);
+        }
+
+        /// <summary>
+        /// 更新缓存中的账户
+        /// </summary>
+        public void UpdateAccount(LhSalesmanAccount account)
+        {
+            CacheEntity.SalesmanAccounts[account.code] = account;
+        }
+
+        /// <summary>
+        /// 从核心同步网点的本部员工账户，返回更新的账户数；失败时 error 为服务端消息
+        /// </summary>
+        public int BtnUpdateAccount(string stationCode, ref string error)
+        {
+            AccountCritertion critertion = new AccountCritertion();
+            critertion.blongOrg = stationCode;
+            critertion.actionName = "同步账户";
+            critertion.moduleName = ModelType.同城件快递费计算引擎.ToString();
+            ResultMap resultMap = LHHttpHelper.SendJsonData(accountAddress + "AccountOpt/SyncAccount", critertion);
+            if (resultMap.status != 200)
+            {
+                error = resultMap.message;
+                return 0;
+            }
+            return resultMap.GetDefaultData<int>();
+        }
+
+        /// <summary>
+        /// 设置账户结款方式（defaultString 为账户列表 JSON）
+        /// </summary>
+        public bool AccountUpdateSettType(BaseRequestModel requestModel)
+        {
+            return Send("AccountOpt/UpdateSettType", requestModel);
+        }
+
+        /// <summary>
+        /// 禁用（code 为 "1"）或恢复（"0"）账户
+        /// </summary>
+        public bool AccountUpadateState(AccountCritertion critertion)
+        {
+            return Send("AccountOpt/UpdateState", critertion);
+        }
+
+        /// <summary>
+        /// 派件价格匹配账户：账户编号或名称
+        /// </summary>
+        public List<LhSalesmanAccount> GetAccountsByDeliveryPrice(MatProductCritertion critertion)
+        {
+            return GetAccountsByMatPrice(critertion);
+        }
+
+        private bool Send(string action, object request)
+        {
+            try
+            {
+                return LHHttpHelper.SendJsonData(accountAddress + action, request).status == 200;
+            }
+            catch (Exception ex)
+            {
+                NORRAREL.Framework.Core.Logger.Write(ex.Message);
+                HandleException(ex);
+                return false;
             }
         }
     }

@@ -20,7 +20,6 @@ using System.Data;
 
 namespace CRM.Client.ArbitrationOffice.UI
 {
-    [View("/ArbitrationProblem/FrmArbitrationHandleDetailForStationNew")]
     public partial class FrmArbitrationHandleDetailForStationNew : FrmBase
     {
         #region 提交申诉

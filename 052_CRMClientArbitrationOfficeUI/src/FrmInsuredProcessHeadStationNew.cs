@@ -11,6 +11,7 @@ using CRM.Service.ArbitrationOffice.Contract.IService;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.SecurityCenter.Core;
 using C5.Common;
+using InsuredApplyInfo = CRM.Service.ArbitrationOffice.Contract.InsuredApplyInfo;
 
 namespace CRM.Client.ArbitrationOffice.UI {
     /// <summary>

@@ -10,6 +10,7 @@ using NORRAREL.Framework.Client.Net;
 using C5.CRM.Service.Contract;
 using C5.Common;
 using Newtonsoft.Json;
+using InsuredApplyInfo = CRM.Service.ArbitrationOffice.Contract.InsuredApplyInfo;
 
 namespace CRM.Client.ArbitrationOffice.UI
 {

@@ -39,7 +39,6 @@ namespace CRM.Client.ArbitrationOffice.UI
     /// <summary>
     /// 责任查询高级查询面板
     /// </summary>
-    [ComVisible(true)]
     public partial class UcSearchLiabilityAdvanced : UcBaseControl
     {
         #region 事件

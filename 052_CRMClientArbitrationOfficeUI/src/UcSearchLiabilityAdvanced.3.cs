@@ -30,7 +30,6 @@ using C5.Common.Framework.DataAccess.Common.Extesion;
 
 namespace CRM.Client.ArbitrationOffice.UI
 {
-    [System.Runtime.InteropServices.ComVisible(true)]
     public partial class UcSearchLiabilityAdvanced : UcBaseControl
     {
 

@@ -177,7 +177,7 @@ namespace Midero.Client.InOutMonitor
             }
             critertion.createOrgCode = code;
             string errorMessage = string.Empty;
-            var summaryDict = InOutBll.GetArrivalSummaryData(critertion, ref errorMessage);
+            var summaryDict = InOutBll.GetArrivalSummaryData(critertion, out errorMessage);
             // When the service reports an error, the message is shown and this outlet keeps its
             // default counts. The caller still adds the row to the summary.
             if (!string.IsNullOrEmpty(errorMessage))
@@ -227,7 +227,7 @@ namespace Midero.Client.InOutMonitor
             critertion.endTime = endTime;
             critertion.createOrgCode = code;
             string errorMessage = string.Empty;
-            var summaryDict = InOutBll.GetArrivalSummaryExcp(critertion, ref errorMessage);
+            var summaryDict = InOutBll.GetArrivalSummaryExcp(critertion, out errorMessage);
             if (!string.IsNullOrEmpty(errorMessage))
             {
                 CommonUI.ShowNoticeMessageBox(errorMessage);

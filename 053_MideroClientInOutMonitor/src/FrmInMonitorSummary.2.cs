@@ -24,7 +24,6 @@ namespace Midero.Client.InOutMonitor
 {
     public partial class FrmInMonitorSummary : FrmBase
     {
-        AutoCompleteTextBox txtFiltStation;
 
         #region 明细数据
 

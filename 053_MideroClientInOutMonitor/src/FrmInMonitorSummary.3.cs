@@ -23,18 +23,6 @@ namespace Midero.Client.InOutMonitor
     public partial class FrmInMonitorSummary : FrmBase
     {
         #region click
-        /// <summary>
-        /// Runs on every hub change; EditValue is assumed non-null.
-        /// </summary>
-        private void lukCenter_EditValueChanged(object sender, EventArgs e)
-        {
-            // IndexOf returns -1 when lhEffectiveTime.expClasses is not among this hub's type 0
-            // shifts, and the selector receives that value. The list is ordered by expClasses so
-            // each index matches the selector's item order.
-            expClasses.SelectedIndex = lhEffectiveTimes.ToList().Where(s => s.extremeOrgCode == lukCenter.EditValue.ToString() && s.type == 0)
-                .OrderBy(o => o.expClasses).ToList().Select(s => s.expClasses).ToList()
-                .IndexOf(lhEffectiveTime.expClasses);
-        }
         #endregion
     }
 }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Midero.Client.Common;
 using NORRAREL.Framework.Client.CoreManager;
 using Midero.Entity;
+using EnumComBoxInfo = Midero.Client.Common.EnumComBoxInfo;
 using Midero.BLL;
 using Midero.Client.InOutMonitor.CustomControl;
 using DevExpress.XtraCharts;
@@ -311,7 +312,7 @@ namespace Midero.Client.InOutMonitor
                 LhRequest request = new LhRequest();
                 request.createOrgCode = orgcode;
                 string errMsg = string.Empty;
-                var effes = InOutBll.GetEffectiveTimes(request, ref errMsg);
+                var effes = InOutBll.GetEffectiveTimes(request, out errMsg);
                 // A service error stops setup. Shift mode stays checked, but no shifts are loaded.
                 if (!string.IsNullOrEmpty(errMsg))
                 {

@@ -105,7 +105,7 @@ namespace Midero.Client.InOutMonitor
                     createOrgCode = orgcode
                 };
                 string errorMessage = string.Empty;
-                var list = InOutBll.GetEffectiveTimes(GetEffectiveTimes, ref errorMessage);
+                var list = InOutBll.GetEffectiveTimes(GetEffectiveTimes, out errorMessage);
 
                 if (!string.IsNullOrEmpty(errorMessage))
                 {
@@ -157,7 +157,7 @@ namespace Midero.Client.InOutMonitor
                 };
                 string errorMessage = string.Empty;
                 //根据不同的网点类型，调取不同的基础资料API
-                var res = InOutBll.GetBasicDataEffective(request, ref errorMessage);
+                var res = InOutBll.GetBasicDataEffective(request, out errorMessage);
                 if (!string.IsNullOrEmpty(errorMessage))
                 {
                     CommonUI.ShowNoticeMessageBox(errorMessage);
@@ -426,7 +426,7 @@ namespace Midero.Client.InOutMonitor
             req.scanEmp = AuthManager.AuthUserInfo.UserCode;
 
             string errorMessage = string.Empty;
-            var result = InOutBll.SendMMYZ(req, ref errorMessage);
+            var result = InOutBll.SendMMYZ(req, out errorMessage);
             if (!string.IsNullOrEmpty(errorMessage))
             {
                 CommonUI.ShowNoticeMessageBox(errorMessage);

@@ -45,7 +45,7 @@ namespace Midero.Client.InOutMonitor
                 var result = string.Empty;
                 var critertion = new ThreeCodeCritertion();
                 critertion.waybillNo.Add(waybillNo);
-                ThreeCodes = InOutBll.GetThreeCodes(critertion, ref result);
+                ThreeCodes = InOutBll.GetThreeCodes(critertion, out result);
                 // A non-empty error text is shown as a notice and nothing is laid out, even if
                 // codes were returned.
                 if (!string.IsNullOrEmpty(result))

@@ -28,7 +28,6 @@ namespace C5.CRM.Service.Contract.IncreValuesService { internal static class Nam
 namespace C5.CRM.Service.Contract.ItemRelationService { internal static class NamespaceMarker { } }
 namespace C5.CRM.Service.Contract.LogicalDelete { internal static class NamespaceMarker { } }
 namespace C5.CRM.Service.Contract.MemberInfoService { internal static class NamespaceMarker { } }
-namespace C5.CRM.Service.Contract.Model.ArbitrationOffice { internal static class NamespaceMarker { } }
 namespace C5.CRM.Service.Contract.Model.BranchEvents { internal static class NamespaceMarker { } }
 namespace C5.CRM.Service.Contract.Model.BussinessGuide { internal static class NamespaceMarker { } }
 namespace C5.CRM.Service.Contract.Model.ComplaintApplyFile { internal static class NamespaceMarker { } }

@@ -44,6 +44,27 @@ namespace Midero.Client.Common
         public static int Y = 0;
 
         /// <summary>
+        /// GridViewInit / BindingDataSource 的初始化方式
+        /// </summary>
+        public static class GridVietInitType
+        {
+            /// <summary>
+            /// 默认初始化（智能筛选）
+            /// </summary>
+            public const int FocusedType = 0;
+
+            /// <summary>
+            /// 单元格多选
+            /// </summary>
+            public const int HiddenMenuType = 1;
+
+            /// <summary>
+            /// 直接绑定
+            /// </summary>
+            public const int AlwaysType = 0;
+        }
+
+        /// <summary>
         ///  GridView显示
         /// </summary>
         /// <param name="e"></param>

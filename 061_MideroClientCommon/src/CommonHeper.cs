@@ -548,6 +548,21 @@ namespace Midero.Client.Common
                 new ColumnEntry("名称", "name", 120,HorizontalAlignment.Right)
             };
         }
+
+        /// <summary>
+        /// 机构选择（本网点及下级机构）
+        /// </summary>
+        /// <param name="textBox"></param>
+        public static void InitBranch(AutoCompleteTextBox textBox)
+        {
+            InitAutoComplete(textBox);
+            textBox.AutoCompleteGetData = new BranchDataComplete();
+            textBox.Columns = new ColumnEntryCollection()
+            {
+                new ColumnEntry("代码", "code", 60,HorizontalAlignment.Left),
+                new ColumnEntry("名称", "name", 120,HorizontalAlignment.Right)
+            };
+        }
         /// <summary>
         /// 菜单自动补全
         /// </summary>

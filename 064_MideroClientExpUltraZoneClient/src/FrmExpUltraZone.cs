@@ -337,7 +337,7 @@ namespace Midero.Client.ExpUltraZoneClient
                 {
                     // This writes the focused row's customer into Sett_Code on the shared criteria
                     // whenever the dialog closes, whether or not the change succeeded.
-                    critertion.Sett_Code = model.settCode;
+                    critertion.SettCode = model.settCode;
                     //关闭后刷新超区费明细列表
                     if (frmSettCode.isSuccess)
                     {
@@ -663,7 +663,7 @@ namespace Midero.Client.ExpUltraZoneClient
                               extInfo;
                 DataTable dt = null;
                 string errorInfo = null;
-                if (AsposeUtil.ExcelFileToDataTable(filePath, ref dt, ref errorInfo))
+                if (AsposeUtil.ExcelFileToDataTable(filePath, out dt, out errorInfo))
                 {
 
                     // Row 0 is the header. A sheet with only a header, or nothing at all, counts

@@ -15,7 +15,6 @@ namespace Midero.Client.ExpUltraZoneClient
     /// <summary>
     /// 入超区
     /// </summary>
-    [View("/ExpUltraZone/FrmInExpress")]
     public partial class FrmInExpress : FrmBase
     {
         /// <summary>

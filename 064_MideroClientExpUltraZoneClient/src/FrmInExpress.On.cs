@@ -452,7 +452,7 @@ namespace Midero.Client.ExpUltraZoneClient
                     FindDataByWayBillNos(errorList, critertion, result, frontList);
                 }
                 //返回的单号
-                List<string> queryResult = frontList.Select(x => x.WayBillNo).Distinct().ToList();
+                List<string> queryResult = frontList.Select(x => x.WaybillNo).Distinct().ToList();
                 //不存在的单号
                 List<string> notExistList = new List<string>();
                 foreach (var item in errorList)

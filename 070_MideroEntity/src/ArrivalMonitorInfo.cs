@@ -55,6 +55,11 @@ namespace Midero.Entity
         ///最后节点操作机构
         /// </summary>     
         public string currrentOrg { get; set; }
+
+        /// <summary>
+        /// 所属页面：1 已到未派，2 已派未签，3 当日已到未派，4 当日已派未签
+        /// </summary>
+        public int pageType { get; set; }
         /// <summary>
         ///最后操作人
         /// </summary>     

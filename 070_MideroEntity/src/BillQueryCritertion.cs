@@ -279,5 +279,60 @@ namespace Midero.Entity
 			get;
 			set;
 		}
+
+		/// <summary>
+		/// 仅统计条数标记
+		/// </summary>
+		public int onlyCountFlag { get; set; }
+
+		/// <summary>
+		/// 重量类型
+		/// </summary>
+		public int weightType { get; set; }
+
+		/// <summary>
+		/// 线上调整标记
+		/// </summary>
+		public int onlineAdjust { get; set; }
+
+		/// <summary>
+		/// 目的站类型
+		/// </summary>
+		public int desOrgType { get; set; }
+
+		/// <summary>
+		/// 结算对象类型
+		/// </summary>
+		public int codeType { get; set; }
+
+		/// <summary>
+		/// 导出函件标记
+		/// </summary>
+		public int exportLetter { get; set; }
+
+		/// <summary>
+		/// 导出标记
+		/// </summary>
+		public int export { get; set; }
+
+		/// <summary>
+		/// 时效类型
+		/// </summary>
+		public string effectiveType { get; set; }
+
+		/// <summary>
+		/// 是否中心查询（1 是，0 否）
+		/// </summary>
+		public int isCentQuery { get; set; }
+
+		/// <summary>
+		/// 查询来源页签（1 明细，0 汇总）
+		/// </summary>
+		public int queryTab { get; set; }
+
+		/// <summary>
+		/// 限定的省份名称
+		/// </summary>
+		public List<string> provinces { get; set; }
 	}
 }

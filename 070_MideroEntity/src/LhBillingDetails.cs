@@ -301,7 +301,7 @@ namespace Midero.Entity
         /// <summary>
         /// onestop生成时间
         /// </summary>
-        public DateTime oneStopTime
+        public DateTime? oneStopTime
         { get; set; }
 
         /// <summary>
@@ -1149,6 +1149,90 @@ namespace Midero.Entity
         /// 操作码是否有对应的站点
         /// </summary>
         public int noCodeFlg
+        { get; set; }
+
+        /// <summary>
+        /// 调整结算对象编码（仅编码）
+        /// </summary>
+        public string adjustSettCodec
+        { get; set; }
+
+        /// <summary>
+        /// 调整时效类型编码
+        /// </summary>
+        public string adjustEffectiveTypeCode
+        { get; set; }
+
+        /// <summary>
+        /// 调整目的站编码
+        /// </summary>
+        public string adjustDesOrgCode
+        { get; set; }
+
+        /// <summary>
+        /// 总部费用
+        /// </summary>
+        public decimal hqFee
+        { get; set; }
+
+        /// <summary>
+        /// 均重费用
+        /// </summary>
+        public double averageWeightFee
+        { get; set; }
+
+        /// <summary>
+        /// 驿站点费用
+        /// </summary>
+        public decimal yzdAmt
+        { get; set; }
+
+        /// <summary>
+        /// 园区附加费
+        /// </summary>
+        public decimal yqAddAmount
+        { get; set; }
+
+        /// <summary>
+        /// 超区费
+        /// </summary>
+        public decimal ultFeeAmt
+        { get; set; }
+
+        /// <summary>
+        /// 扩展金额7
+        /// </summary>
+        public decimal extend7
+        { get; set; }
+
+        /// <summary>
+        /// 赔付金额
+        /// </summary>
+        public decimal compensateAmt
+        { get; set; }
+
+        /// <summary>
+        /// 补收退回金额
+        /// </summary>
+        public decimal bsBackAmt
+        { get; set; }
+
+        /// <summary>
+        /// 退回冲销金额
+        /// </summary>
+        public decimal backReverseAmt
+        { get; set; }
+
+        /// <summary>
+        /// 附加金额
+        /// </summary>
+        public decimal addAmount
+        { get; set; }
+
+        /// <summary>
+        /// 始发中心重量
+        /// </summary>
+        public decimal originCentWeight
         { get; set; }
 
         #endregion

@@ -427,6 +427,21 @@ namespace Midero.Entity
 			}
 		}
 
+		/// <summary>
+		/// 总部费用
+		/// </summary>
+		public decimal hqFee { get; set; }
+
+		/// <summary>
+		/// 总部费用合计
+		/// </summary>
+		public decimal hqFeeAll { get; set; }
+
+		/// <summary>
+		/// 是否符合均重规则（0 否）
+		/// </summary>
+		public int averageFlag { get; set; }
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public LhBillingMaster()
 		{

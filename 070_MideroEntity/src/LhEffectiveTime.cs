@@ -28,6 +28,11 @@ namespace Midero.Entity
         public int expClasses { get; set; }
 
         /// <summary>
+        /// 时效类型（0：派件班次时间）
+        /// </summary>
+        public int type { get; set; }
+
+        /// <summary>
         /// 目的地级别名称
         /// </summary>
         public string expClassesName

@@ -404,6 +404,9 @@ namespace Midero.Entity
         [EnumDescription("门超大合一")]
         门超大合一 = 119,
         [EnumDescription("问题件管理")]
-        问题件管理 = 120
+        问题件管理 = 120,
+        C1 = 121,
+        [EnumDescription("快递费结算与客户账单管理")]
+        快递费结算与客户账单管理 = 122
     }
 }

@@ -126,6 +126,9 @@ namespace Midero.Entity
         [EnumDescription("运单模块")]
         运单模块 = 62,
         [EnumDescription("量化")]
-        量化 = 63
+        量化 = 63,
+        [EnumDescription("转运中心")]
+        转运中心 = 64,
+        BillSettle = 65
     }
 }

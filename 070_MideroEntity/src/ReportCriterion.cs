@@ -55,5 +55,10 @@ namespace Midero.Entity
         /// Each inner list is one row of grid columns, so one column layout can span several rows.
         /// </summary>
         public List<List<GridColumnsInfo>> gridColumns { get; set; }
+
+        /// <summary>
+        /// 导出编码
+        /// </summary>
+        public string exportCode { get; set; }
     }
 }

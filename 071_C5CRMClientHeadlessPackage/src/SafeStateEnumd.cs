@@ -23,7 +23,12 @@ namespace C5.CRM.Client.HeadlessPackage
         /// 已确认
         /// </summary>
         [EnumDescription("已确认")]
-        Confirmed = 2
+        Confirmed = 2,
+
+        // 列表着色与"我方认领"查询所用的名称(未列入下拉框)
+        WaitHandle = NoClaim,
+        Processing = Claimed,
+        Finish = Confirmed
     }
 
     /// <summary>

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using NORRAREL.Framework.Client.CoreManager;
 using C5.Mdm.Client.Service;
+using DownLoadInfo = C5.Mdm.Service.Contract.BasicData.DownLoadInfo;
 using C5.Mdm.Service.Contract.BasicData.DownLoadInfo;
 using NORRAREL.SecurityCenter.Core;
 using NORRAREL.Framework.Core;
@@ -79,10 +80,11 @@ namespace C5.CRM.Client.IssueExpress
             try
             {
                 FrmAddSuperArea frmSuperTemplet = new FrmAddSuperArea(wayBillNo);
-                FrmMainParent_Base frmMainBase = FrmMainParent.GetFrmMain;
+                FrmMainBase frmMainBase = FrmMainParent.GetFrmMain;
 
                 frmMainBase.Invoke(new Action(() =>
                 {
+                    new DuplicateViewCloser { frmMainBase = frmMainBase, frmSuperTemplet = frmSuperTemplet }.CloseSameTitledWindowsAndLoad();
                 }));
             }
             catch (Exception ex)
@@ -96,12 +98,13 @@ namespace C5.CRM.Client.IssueExpress
             try
             {
                 FrmSuperTemplet frmSuperTemplet = new FrmSuperTemplet();
-                FrmMainParent_Base frmMainBase = FrmMainParent.GetFrmMain;
+                FrmMainBase frmMainBase = FrmMainParent.GetFrmMain;
 
                 frmMainBase.Invoke(new Action(() =>
                 {
                     frmSuperTemplet.Text = FormUtil.FormatFormCaption(@"/Issue/FrmSuperTemplet");
                     frmSuperTemplet.ActiveRefresh = ComeForFormOpening;
+                    new SuperTemplateLoader { frmMainBase = frmMainBase, frmSuperTemplet = frmSuperTemplet }.LoadSuperTemplate();
                 }));
             }
             catch (Exception ex)

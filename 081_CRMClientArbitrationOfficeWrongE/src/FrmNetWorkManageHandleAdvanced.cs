@@ -18,6 +18,7 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using NORRAREL.Framework.Core;
 using CRM.Client.ArbitrationOffice.Business.Service;
+using CommonDataService = CRM.Client.ArbitrationOffice.Business.Service.CommonDataService;
 using CRM.Client.ArbitrationOffice.WrongExpress.UserControls;
 using NORRAREL.Framework.Utility;
 using C5.CRM.Client.InformationSearch;

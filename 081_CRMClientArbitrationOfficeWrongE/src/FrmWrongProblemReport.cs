@@ -86,7 +86,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
             {
                 try
                 {
-                    ResponseBase response = ServiceInvoker.Invoke<INetWorkManageService, ResponseBase>(service => service.InsertProblemReportInfo(info), C5.Common.ModuleName.CRM);
+                    ResponseBase response = ServiceInvoker.Invoke<INetWorkManageService, ResponseBase>(service => service.InsertProblemReportInfo(Newtonsoft.Json.JsonConvert.SerializeObject(info)), C5.Common.ModuleName.CRM);
                     // A non-zero RetVal is a failure. The entered data is kept so the user can
                     // correct it and resubmit; the fields are cleared only on success.
                     if (response.RetVal != 0)

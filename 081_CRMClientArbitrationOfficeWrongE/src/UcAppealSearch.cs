@@ -389,9 +389,9 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
             EnumBindHelper.InitLookUpEdit(cbbAppealState, typeof(ProcessLiabilitysState));
             EnumBindHelper.InitRepositoryItemLookUpEdit(cbAppealState, typeof(ProcessLiabilitysState));
 
-            ComBoxHelper.InitProcessTypeRepositoryItemLookUpEdit(gccProcessType);
-            ComBoxHelper.InitProcessTypeRepositoryItemLookUpEdit(repositoryItemLookUpEdit1);
-            ComBoxHelper.InitProcessType(this.cbbReportType, true);
+            new ComBoxHelper().InitProcessTypeRepositoryItemLookUpEdit(gccProcessType);
+            new ComBoxHelper().InitProcessTypeRepositoryItemLookUpEdit(repositoryItemLookUpEdit1);
+            new ComBoxHelper().InitProcessType(this.cbbReportType, true);
             // The pager fills bindingSource1, which is the grid's data source. This link is set
             // here because the designer leaves BindingSource null.
             this.pagerControl1.BindingSource = this.bindingSource1;

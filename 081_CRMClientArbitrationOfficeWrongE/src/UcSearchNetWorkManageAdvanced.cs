@@ -36,6 +36,7 @@ using NORRAREL.Framework.Client.DataAccess;
 using C5.Common.Client;
 using System.Collections.Generic;
 using CRM.Client.ArbitrationOffice.Business.Service;
+using CommonDataService = CRM.Client.ArbitrationOffice.Business.Service.CommonDataService;
 namespace CRM.Client.ArbitrationOffice.WrongExpress
 {
     public class UcSearchNetWorkManageAdvanced : UcBaseControl
@@ -424,8 +425,8 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
             #endregion
 
             #region 错单类型
-            ComBoxHelper.InitProcessTypeRepositoryItemLookUpEdit(this.repositoryItemLookUpEdit1);
-            ComBoxHelper.InitProcessType(luReportType, true);
+            new ComBoxHelper().InitProcessTypeRepositoryItemLookUpEdit(this.repositoryItemLookUpEdit1);
+            new ComBoxHelper().InitProcessType(luReportType, true);
             #endregion
             #region 数量类型
             EnumBindHelper.InitRepositoryItemLookUpEdit(repositoryItemLookUpEdit3, typeof(ItemNumberType));
@@ -705,7 +706,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
                     return;
                 }
 
-                var fileAddress = BaseCommon.SplitFileAddress(result.Source.Name);
+                var fileAddress = new BaseCommon().SplitFileAddress(result.Source.Name);
 
                 long collectingNumber = 0;
                 long recordNumber = 0;

@@ -37,3 +37,5 @@ namespace NORRAREL.Framework.Core.Utils { internal static class NamespaceMarker 
 namespace NORRAREL.Framework.Configuration { internal static class NamespaceMarker { } }
 namespace NORRAREL.Security { internal static class NamespaceMarker { } }
 namespace NORRAREL.Security.Encrypt { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Logging { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.RuntimeInfo { internal static class NamespaceMarker { } }

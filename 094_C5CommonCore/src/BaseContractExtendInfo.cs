@@ -5,25 +5,25 @@ namespace C5.Common
     /// </summary>
     public class BaseContractExtendInfo
     {
-        private string extend1;
-        private string extend2;
+        private object extend1;
+        private object extend2;
         private string extend3;
         private string extend4;
         private string extend5;
 
         /// <summary>
-        /// 扩展字段1
+        /// 扩展字段1（任意值：金额、日期、文本）
         /// </summary>
-        public string Extend1
+        public object Extend1
         {
             get { return extend1; }
             set { extend1 = value; }
         }
 
         /// <summary>
-        /// 扩展字段2
+        /// 扩展字段2（任意值：日期、选项值、文本）
         /// </summary>
-        public string Extend2
+        public object Extend2
         {
             get { return extend2; }
             set { extend2 = value; }

@@ -62,6 +62,22 @@ namespace NORRAREL.Framework.Utility
         }
 
         /// <summary>
+        /// 显示文本（同 EnumDisplayText）
+        /// </summary>
+        public string Text
+        {
+            get { return EnumDisplayText; }
+        }
+
+        /// <summary>
+        /// 枚举值（同 EnumValue）
+        /// </summary>
+        public int Value
+        {
+            get { return EnumValue; }
+        }
+
+        /// <summary>
         /// 枚举成员名
         /// </summary>
         public string FieldName

@@ -13,7 +13,7 @@ namespace NORRAREL.Framework.Utility
         /// </summary>
         /// <typeparam name="T">枚举类型</typeparam>
         /// <param name="value">值</param>
-        public static T GetEnumByValue<T>(object value)
+        public static T GetEnumByValue<T>(this object value)
         {
             if (value == null || value == DBNull.Value)
             {

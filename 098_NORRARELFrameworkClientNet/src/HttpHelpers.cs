@@ -121,9 +121,9 @@ namespace NORRAREL.Framework.Client.Net
         /// <summary>
         /// 提交请求（请求可省略）；HTTP 失败或网络异常时记录日志并返回 null
         /// </summary>
-        public static BodyResponse<TResult> OpenHttpRequest<TResult, TRequest>(string url, TRequest request = default(TRequest))
+        public static BodyResponse<TResult> OpenHttpRequest<TResult, TRequest>(string url, TRequest criterion = default(TRequest))
         {
-            return BodyHttp.Open<TResult>(url, request, true);
+            return BodyHttp.Open<TResult>(url, criterion, true);
         }
     }
 

@@ -13,7 +13,7 @@ namespace NORRAREL.Framework.Client.Net
 {
     /// <summary>
     /// WCF 服务调用：按模块名和契约缓存通道工厂，每次调用创建通道、调用后关闭，超时和通讯异常时中止通道。
-    /// 地址取自 ServiceConfigs：依次按模块名、服务名（契约名去掉前缀 I）、CRM 模块查找，
+    /// 地址取自 ServiceConfigs：依次按服务名（契约名去掉前缀 I）、模块名、CRM 模块查找，
     /// 不以 .svc/.asmx 结尾的地址再加上 “/服务名.svc”。net.tcp 地址用 NetTcpBinding，http 地址用 WSHttpBinding。
     /// appSettings["WcfCompression"]（GZip 或 Deflate）配置时，所有调用压缩消息。
     /// </summary>
@@ -79,13 +79,13 @@ namespace NORRAREL.Framework.Client.Net
         }
 
         /// <summary>
-        /// 服务地址：模块名、服务名、CRM 模块依次查找 ServiceConfigs
+        /// 服务地址：服务名、模块名、CRM 模块依次查找 ServiceConfigs
         /// </summary>
         internal static string GetServiceAddress(string modelName, Type contract)
         {
             string serviceName = contract.Name.StartsWith("I") ? contract.Name.Substring(1) : contract.Name;
-            ServiceElement element = ServiceConfigs.GetServiceElement(modelName)
-                ?? ServiceConfigs.GetServiceElement(serviceName)
+            ServiceElement element = ServiceConfigs.GetServiceElement(serviceName)
+                ?? ServiceConfigs.GetServiceElement(modelName)
                 ?? ServiceConfigs.GetServiceElement(C5.Common.ModuleName.CRM);
             if (element == null || string.IsNullOrEmpty(element.ServiceAddress))
                 throw new InvalidOperationException("服务地址未配置: " + modelName + " / " + serviceName);
@@ -163,13 +163,15 @@ namespace NORRAREL.Framework.Client.Net
     }
 
     /// <summary>
-    /// 创建可多次调用的服务代理（与 ServiceInvoker 共用通道工厂），由调用方负责关闭
+    /// 创建可多次调用的服务代理（与 ServiceInvoker 共用通道工厂）
     /// </summary>
     public static class ServiceProxyFactory
     {
         public static T Create<T>(string modelName)
         {
-            return ServiceInvoker.GetChannelFactory<T>(modelName, false).CreateChannel();
+            //调用期间去掉界面线程的同步上下文，避免 Mono 下同步调用挂起
+            object channel = ServiceInvoker.GetChannelFactory<T>(modelName, false).CreateChannel();
+            return (T)new ServiceFactory.ContextFreeProxy(typeof(T), channel).GetTransparentProxy();
         }
     }
 
@@ -211,6 +213,11 @@ namespace NORRAREL.Framework.Client.Net
         internal ClientProxy(EndpointName endpointName)
         {
             this.endpointName = endpointName;
+        }
+
+        public void Invoke(Action<T> action)
+        {
+            Invoke<object>(channel => { action(channel); return null; });
         }
 
         public TResult Invoke<TResult>(Func<T, TResult> function)

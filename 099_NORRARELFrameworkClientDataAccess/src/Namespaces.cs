@@ -10,3 +10,4 @@ namespace NORRAREL.Framework.Client.DataAccess.Duties { internal static class Na
 namespace NORRAREL.Framework.Client.DataAccess.Model { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Client.DataAccess.Service.Authority { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Client.DataAccess.Service.FrmSetting { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.DataAccess.Enumeration { internal static class NamespaceMarker { } }

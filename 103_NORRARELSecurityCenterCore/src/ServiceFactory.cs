@@ -10,6 +10,9 @@ using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Xml;
 
+// 客户端的服务调用（NORRAREL.Framework.Client.Net）同样去掉同步上下文
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("NORRAREL.Framework.Client.Net")]
+
 namespace NORRAREL.SecurityCenter.Core
 {
     /// <summary>
@@ -86,7 +89,7 @@ namespace NORRAREL.SecurityCenter.Core
         /// <summary>
         /// 调用期间去掉同步上下文：Mono 的 WCF 在界面线程上同步调用时，应答会排到 WinForms 同步上下文而死锁
         /// </summary>
-        private class ContextFreeProxy : RealProxy
+        internal class ContextFreeProxy : RealProxy
         {
             private readonly object channel;
 

@@ -20,7 +20,7 @@ namespace NORRAREL.WDGJ.Client.CommonBusiness
             try
             {
                 List<string> users = ShowIMBiz.GetStationUsers(stationCodes);
-                var states = users.Count > 0 ? ShowIMBiz.GetOnlineStatus(users) : new List<C5.CRM.Service.Contract.Model.OnlineStatus>();
+                var states = users.Count > 0 ? ShowIMBiz.GetOnlineStatus(users) : new List<global::C5.CRM.Service.Contract.Model.OnlineStatus>();
                 foreach (string user in users)
                 {
                     var state = states.FirstOrDefault(s => s.UserCode == user);

@@ -354,7 +354,7 @@ namespace NORRAREL.WDGJ.Client.CommonBusiness
         {
             try
             {
-                var str = ServiceInvoker.Invoke<IInformationSearchService, string>(service => service.FindStationByCode(stationCode), C5.Common.ModuleName.CRM);
+                var str = ServiceInvoker.Invoke<IInformationSearchService, string>(service => service.FindStationByCode(stationCode), global::C5.Common.ModuleName.CRM);
                 var info = JsonConvert.DeserializeObject<StationDataAbnormalInfo>(str ?? "");
                 return info?.StationDataInfos?.FirstOrDefault();
             }

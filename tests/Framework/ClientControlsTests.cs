@@ -73,7 +73,7 @@ namespace Tests
             var box = new AutoCompleteTextBox
             {
                 AutoCompleteGetData = data,
-                Columns = new ColumnEntryCollection { new ColumnEntry("CODE", "编码", 80, 0) },
+                Columns = new ColumnEntryCollection { new ColumnEntry("编码", "CODE", 80, 0) },
                 Triggers = new AutoCompleteTriggerCollection { new TextLengthTrigger(2), new ShortCutTrigger(Keys.Escape, TriggerState.Close) }
             };
             box.ItemSelected += item => selected = item;

@@ -21,6 +21,7 @@ namespace CRM.Client.ArbitrationOffice.Business.Service
         private static readonly object syncRoot = new object();
         private static DataTable aoDictTable;
         private static DataTable arbitrateUserTable;
+        private static DataTable processTypeTable;
         private static readonly Dictionary<string, List<HpGoodsInfo>> goodsCache = new Dictionary<string, List<HpGoodsInfo>>();
 
         /// <summary>
@@ -165,6 +166,44 @@ namespace CRM.Client.ArbitrationOffice.Business.Service
         {
             AoDictInfo info = FindDictByCode(code);
             return info == null || info.Amercement == null ? string.Empty : info.Amercement.ToString();
+        }
+
+        /// <summary>
+        /// 错件处理类型(T_EDI_PHONE_EXCEPTION_TYPE)
+        /// </summary>
+        private static DataRow FindProcessType(string typeCode)
+        {
+            lock (syncRoot)
+            {
+                if (processTypeTable == null)
+                {
+                    processTypeTable = Query("SELECT * FROM T_EDI_PHONE_EXCEPTION_TYPE", "T_EDI_PHONE_EXCEPTION_TYPE");
+                }
+            }
+            return processTypeTable.AsEnumerable().FirstOrDefault(r => r["ID"].ToString() == typeCode);
+        }
+
+        /// <summary>
+        /// 处理类型的赔偿方：是否中心(IS_CENTER)为“是”时返回 "Center"
+        /// </summary>
+        public static string FindTwinLiabilysStation(string typeCode)
+        {
+            DataRow row = FindProcessType(typeCode);
+            return row != null && row["IS_CENTER"].ToString() == ((int)ItemNumberType.Yes).ToString() ? "Center" : string.Empty;
+        }
+
+        /// <summary>
+        /// 处理类型的批量驳回(EXTEND_1)：“是”/“否”，未设置时为空
+        /// </summary>
+        public static string FindBatchReject(string typeCode)
+        {
+            DataRow row = FindProcessType(typeCode);
+            string value = row == null ? string.Empty : row["EXTEND_1"].ToString();
+            if (value == ((int)ItemNumberType.Yes).ToString())
+            {
+                return "是";
+            }
+            return value == ((int)ItemNumberType.No).ToString() ? "否" : string.Empty;
         }
 
         /// <summary>

@@ -16,6 +16,11 @@ namespace C5.CRM.Common.Enum
         /// 电话下单手续费
         /// </summary>
         [EnumDescription("电话下单手续费")]
-        PhoneOrderAutoPenalty =20
+        PhoneOrderAutoPenalty =20,
+        /// <summary>
+        /// 普通客户（运营延误考核）
+        /// </summary>
+        [EnumDescription("普通客户")]
+        NORMEL_CUSTOMER = 30
     }
 }

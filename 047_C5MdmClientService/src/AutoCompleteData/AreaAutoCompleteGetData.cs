@@ -190,6 +190,11 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
                         }
                     }
                 case SearchType.Town:
+                case SearchType.ParentId:
+                case SearchType.district:
+                case SearchType.SearchByCity:
+                case SearchType.市区:
+                case SearchType.Area:
                     {
                         if (datatable == null)
                         {
@@ -284,7 +289,17 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
             //查询二级城市
             CCity,
             //查询二级城市-区域
-            CArea
+            CArea,
+            //按上级（城市）ID查区县
+            ParentId,
+            //按城市查区县
+            district,
+            //市区（不限城市）
+            市区,
+            //按城市查区县
+            SearchByCity,
+            //按城市查区县
+            Area
         }
     }
 }

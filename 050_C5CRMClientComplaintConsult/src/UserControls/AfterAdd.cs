@@ -23,7 +23,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         Add,
         Edit,
         View,
-        OnlyRead
+        OnlyRead,
+        None
     }
 
     /// <summary>
@@ -42,7 +43,28 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// <summary>
         /// 当前用户在网点
         /// </summary>
-        Station
-
+        Station,
+        /// <summary>未指定</summary>
+        Unknown,
+        /// <summary>无</summary>
+        None,
+        /// <summary>前台</summary>
+        FrontDesk,
+        /// <summary>信息台</summary>
+        InformationDeskTop,
+        /// <summary>呼叫中心</summary>
+        CallCenter,
+        /// <summary>外呼</summary>
+        OutCall,
+        /// <summary>投诉</summary>
+        Complaint,
+        /// <summary>投诉咨询</summary>
+        ComplaintConsult,
+        /// <summary>网点</summary>
+        Network,
+        /// <summary>总部</summary>
+        Headquarters,
+        /// <summary>复核登记（总部）</summary>
+        ReviewRegHeader
     }
 }

@@ -335,7 +335,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             else
             {
                 //运单号有效性验证
-                if (!Mdm.BarcodeHelper.Vaildate(string.IsNullOrWhiteSpace(this.txtWaybillNo.Text) ? null : this.txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.NO, out errorMsg))
+                if (!Mdm.Client.Service.BarcodeHelper.Vaildate(string.IsNullOrWhiteSpace(this.txtWaybillNo.Text) ? null : this.txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.NO, ref errorMsg))
                 {
                     SetError(this.txtWaybillNo, errorMsg);
                     return false;

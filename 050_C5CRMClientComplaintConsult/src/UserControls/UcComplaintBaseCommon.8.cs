@@ -12,7 +12,6 @@ using C5.CRM.Client.Common;
 using C5.CRM.Common;
 using C5.CRM.Contract.Events;
 using C5.CRM.Client.Common.KeyCode;
-using SH = C5.CRM.Client.Common.CrmShareVariable;
 using C5.Mdm.Client.Service;
 using C5.Mdm.Constants;
 using System.Collections.Generic;
@@ -20,11 +19,8 @@ using System;
 using C5.CRM.Client.Service.Model;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
-using StringBuilderEx = NORRAREL.Framework.Client.CoreManager.StringBuilderEx;
 using ICONST = C5.CRM.Client.ComplaintConsult.Constant;
 using NORRAREL.SecurityCenter.Core;
-using NORRAREL.Framework.Core.Logger;
-using CM = C5.CRM.Client.ComplaintConsult.ComplaintModel.ClassModelOperation;
 using DevExpress.XtraEditors.Controls;
 namespace C5.CRM.Client.ComplaintConsult.UserControls
 {
@@ -39,8 +35,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// </summary>
         private void OnDoGetCustomerName()
         {
-            if (DoGetCustomerName != null)
-                DoGetCustomerName();
+            if (anq != null)
+                anq();
         }
 
         /// <summary>
@@ -48,8 +44,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// </summary>
         private void OnDoGetCustomerPhone()
         {
-            if (DoGetCustomerPhone != null)
-                DoGetCustomerPhone();
+            if (anr != null)
+                anr();
         }
 
         private void btnAddOtherPhone_Click(object sender, EventArgs e)

@@ -133,7 +133,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     return false;
                 }
             }
-            else if (!BarcodeHelper.Vaildate(txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.Standard, out message))
+            else if (!BarcodeHelper.Vaildate(txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.Standard, ref message))
             {
                 this.SetError(txtWaybillNo, message);
                 return false;
@@ -419,15 +419,5 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             }
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            // The designer components are released only on an explicit dispose, not during
-            // finalization.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -30,7 +30,6 @@ using C5.Mdm.Service.Contract.Model;
 using System.Net.Sockets;
 using NORRAREL.Framework.Client.Net.Security;
 using NORRAREL.Framework.Data.Security;
-using C5.CRM.Client.Common.Config;
 using System.Collections;
 
 namespace C5.CRM.Client.ComplaintConsult.UserControls
@@ -416,7 +415,6 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
 
         #region 控件
 
-        private IContainer components;
         protected SimpleButton btnListenRecord;
         protected CheckEdit chkDuty;
         protected AutoCompleteTextBox autotxtDutyStation;

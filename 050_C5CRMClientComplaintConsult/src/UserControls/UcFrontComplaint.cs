@@ -3,8 +3,6 @@ using C5.CRM.Service.Contract;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using C5.NORRAREL.Ord.Service.Contract.Result;
-using C5.NORRAREL.Ord.Service.Contract.Request;
 using NORRAREL.Framework.Client.CoreManager;
 using C5.CRM.Client.Common;
 using NORRAREL.Framework.Client.Net;

@@ -31,10 +31,6 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
 {
     public partial class UcGeneralComplaintQuery : UcBaseControl
     {
-        /// <summary>
-        /// 供应商投诉问题查询对象
-        /// </summary>
-        public ComplaintProblemCriterion ComplaintProblemCriterion { get; set; }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void gvComplaintProblem_RowStyle(object sender, RowStyleEventArgs e)

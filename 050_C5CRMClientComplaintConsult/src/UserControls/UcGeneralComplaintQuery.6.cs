@@ -369,20 +369,6 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 }
             }
         }
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            // Designer components are released only when disposing is true, so they are not
-            // touched from a finalizer.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
     #endregion
 }

@@ -158,7 +158,6 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         #endregion
 
         #region 控件
-        private IContainer components;
         private PagerControl pagerControl1;
         private BindingSource complaintProblemInfoBindingSource;
         private GroupControl groupControl1;

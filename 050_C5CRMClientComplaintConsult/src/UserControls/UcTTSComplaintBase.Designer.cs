@@ -4,18 +4,6 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
 {
     partial class UcTTSComplaintBase
     {
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
         public virtual bool ValidationData()
         {
             this.errorProvider1.Clear();

@@ -181,7 +181,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     txtWaybillNo.SelectAll();
                     return false;
                 }
-                if (!BarcodeHelper.Vaildate(txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.Waybill, out exceptionMsg))
+                if (!BarcodeHelper.Vaildate(txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.Waybill, ref exceptionMsg))
                 {
                     CommonUI.ShowNoticeMessageBox(exceptionMsg);
                     txtWaybillNo.Focus();
@@ -282,7 +282,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 return false;
             }
             // 运单
-            else if (!BarcodeHelper.Vaildate(string.IsNullOrWhiteSpace(this.txtWaybillNo.Text) ? null : this.txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.Waybill, out exceptionMsg))
+            else if (!BarcodeHelper.Vaildate(string.IsNullOrWhiteSpace(this.txtWaybillNo.Text) ? null : this.txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.Waybill, ref exceptionMsg))
             {
                 SetError(txtWaybillNo, exceptionMsg);
                 return false;

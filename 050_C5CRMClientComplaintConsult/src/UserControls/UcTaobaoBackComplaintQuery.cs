@@ -165,8 +165,6 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         private LookUpEdit cbbRemindersStatus;
         private LabelControl labelControl16;
 
-        public string RegisterStationCode { get; set; }
-        public ComplaintProblemCriterion ComplaintProblemCriterion { get; set; }
 
         /// <summary>
         /// 点击查看按钮事件
@@ -174,7 +172,6 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         public event Action<ComplaintProblemInfo> ComplaintSelected;
 
 
-        public String CurrentStationType { get; set; }
         public UcTaobaoBackComplaintQuery()
         {
             InitializeComponent();

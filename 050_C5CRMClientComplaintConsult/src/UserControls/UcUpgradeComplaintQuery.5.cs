@@ -21,10 +21,6 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
     /// </summary>
     public partial class UcUpgradeComplaintQuery : UcBaseControl
     {
-        /// <summary>
-        /// 查询实体
-        /// </summary>
-        public ComplaintProblemCriterion ComplaintProblemCriterion { get; set; }
 
         /// <summary>
         /// 导出客诉信息

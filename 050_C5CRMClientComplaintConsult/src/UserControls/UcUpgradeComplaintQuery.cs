@@ -28,7 +28,6 @@ using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Data;
 using NORRAREL.Framework.Utility;
 using NORRAREL.SecurityCenter.Core;
-using static C5.CRM.Common.UICommUtil;
 using C5.Common.Entity;
 using C5.Common.Client;
 

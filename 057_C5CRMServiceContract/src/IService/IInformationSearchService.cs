@@ -18,6 +18,20 @@ namespace C5.CRM.Service.Contract.IService
         [FaultContract(typeof(WcfServiceFault))]
         [OperationContract]
         string FindWaybillImageInfo(string imgId);
+
+        /// <summary>
+        /// 标准运费查询（寄件城市、收件城市、寄件区县、收件区县、重量）
+        /// </summary>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string StandardRateQuery(string sendCityCode, string recCityCode, string sendAreaCode, string recAreaCode, int weight);
+
+        /// <summary>
+        /// 标准运费查询（第二运价网络，参数同 StandardRateQuery）
+        /// </summary>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract]
+        string ABNetStandardRateQuery(string sendCityCode, string recCityCode, string sendAreaCode, string recAreaCode, int weight);
         /// <summary>
         /// 内部调度通知分页查询
         /// </summary>

@@ -1535,5 +1535,30 @@ namespace C5.CRM.Service.Contract.Model
         private Nullable<int> m_OrderTag;
 
         #endregion
+
+        /// <summary>
+        /// 客户类型（组长查询条件）
+        /// </summary>
+        public int? customerType { get; set; }
+
+        /// <summary>
+        /// 投诉大类（组长查询条件）
+        /// </summary>
+        public int? complaintBigType { get; set; }
+
+        /// <summary>
+        /// 投诉/咨询（组长查询条件）
+        /// </summary>
+        public int? complaintType { get; set; }
+
+        /// <summary>
+        /// 投诉子类（组长查询条件）
+        /// </summary>
+        public int? subcomplaintType { get; set; }
+
+        /// <summary>
+        /// 领导批示标记（组长查询条件）
+        /// </summary>
+        public int? leadFlag { get; set; }
     }
 }

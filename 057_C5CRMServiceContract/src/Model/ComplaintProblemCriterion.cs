@@ -1485,5 +1485,90 @@ namespace C5.CRM.Service.Contract.Model
         /// </summary>
         public int? IsValidConnect { get; set; }
 
+        /// <summary>
+        /// 页码（从1开始）
+        /// </summary>
+        public int? PageNo { get; set; }
+
+        /// <summary>
+        /// 每页条数
+        /// </summary>
+        public int? Limit { get; set; }
+
+        /// <summary>
+        /// 投诉时间起
+        /// </summary>
+        public DateTime? ComplaintTimeBegin { get; set; }
+
+        /// <summary>
+        /// 投诉时间止
+        /// </summary>
+        public DateTime? ComplaintTimeEnd { get; set; }
+
+        /// <summary>
+        /// 完结时间起
+        /// </summary>
+        public DateTime? CompleteTimeBegin { get; set; }
+
+        /// <summary>
+        /// 完结时间止
+        /// </summary>
+        public DateTime? CompleteTimeEnd { get; set; }
+
+        /// <summary>
+        /// 物品价值起
+        /// </summary>
+        public decimal? GoodsValueStart { get; set; }
+
+        /// <summary>
+        /// 物品价值止
+        /// </summary>
+        public decimal? GoodsValueEnd { get; set; }
+
+        /// <summary>
+        /// 受理人
+        /// </summary>
+        public List<string> AcceptUserCodeList { get; set; }
+
+        /// <summary>
+        /// 协助人
+        /// </summary>
+        public string AssistUserCode { get; set; }
+
+        /// <summary>
+        /// 订单标签
+        /// </summary>
+        public int? OrderTagSearch { get; set; }
+
+        /// <summary>
+        /// 快递员标签
+        /// </summary>
+        public int? CourierTagId { get; set; }
+
+        /// <summary>
+        /// 客户
+        /// </summary>
+        public string CustomerId { get; set; }
+
+        /// <summary>
+        /// 责任单号
+        /// </summary>
+        public string DutyCode { get; set; }
+
+        /// <summary>
+        /// 超时
+        /// </summary>
+        public string OverTime { get; set; }
+
+        /// <summary>
+        /// 回访解决状态（其他）
+        /// </summary>
+        public int? ReturnResolvedStatusOtherSearch { get; set; }
+
+        /// <summary>
+        /// 网点
+        /// </summary>
+        public string StationCode { get; set; }
+
     }
 }

@@ -83,6 +83,7 @@ namespace C5.CRM.Service.Contract.Model
         public int IsApplyAssist { get; set; }
         public int? IsHaveDuty { get; set; }
         public int IsPunish { get; set; }
+        public int? IsTwiceComplaint { get; set; }
         public string JgTraceCollectTime { get; set; }
         public string JgTraceDeliveryEmpCode { get; set; }
         public string JgTraceDeliveryEmpMobile { get; set; }

@@ -17,7 +17,7 @@ namespace C5.CRM.Service.Contract.Model
         public string ComplaintStationCode { get; set; }
         public string ComplaintStationName { get; set; }
         public string ComplaintStationType { get; set; }
-        public string ComplaintTime { get; set; }
+        public DateTime? ComplaintTime { get; set; }
         public int ComplaintType { get; set; }
         public int DeleteTag { get; set; }
         public string Id { get; set; }

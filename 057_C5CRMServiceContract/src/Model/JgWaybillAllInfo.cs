@@ -49,6 +49,10 @@ namespace C5.CRM.Service.Contract.Model
 
         public IList<LHMaterielInfo> LHMaterielInfo { get; set; }//绿色通道信息
 
+        public IList<LHMaterielInfo> MaterielInfo { get; set; }//物料申购信息
+
+        public IList<JgServiceTraceResponceInfo> WaybillPathInfo { get; set; }//运单轨迹信息
+
         /// <summary>
         /// Filled only when the collection and claim sources are used.
         /// </summary>

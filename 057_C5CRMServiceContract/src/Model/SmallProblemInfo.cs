@@ -11,7 +11,7 @@ namespace C5.CRM.Service.Contract.Model
         public int BusinessBigProblemId { get; set; }
         public string ComplaintLevel { get; set; }
         public string CreateStationCode { get; set; }
-        public string CreateTime { get; set; }
+        public DateTime CreateTime { get; set; }
         public string CreateUserCode { get; set; }
         public string CreateUserName { get; set; }
         public int DeleteTag { get; set; }
@@ -22,7 +22,7 @@ namespace C5.CRM.Service.Contract.Model
         public string Remark { get; set; }
         public int SerialNo { get; set; }
         public string UpdateStationCode { get; set; }
-        public string UpdateTime { get; set; }
+        public DateTime UpdateTime { get; set; }
         public string UpdateUserCode { get; set; }
         public string UpdateUserName { get; set; }
         public long VersionNo { get; set; }

@@ -128,7 +128,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress.UserControls
                         sbHtml.Append(string.Format(@"<div style='text-align:center'><strong>责任件复核人员答复       {0}    {1}</strong></div>", HtmlText(liabilityReplyInfo.ArbitrageUserCode), HtmlText(liabilityReplyInfo.ArbitrageUserName)));
 
                         #region  复核回复
-                        sbHtml.Append(@"</td></tr><tr><td colspan='4'><div>复核回复日期    <strong>" + HtmlText(BaseCommon.GetDafaultTime(liabilityReplyInfo.ArbitrageReplyDate)) + "</strong></div></td></tr>");
+                        sbHtml.Append(@"</td></tr><tr><td colspan='4'><div>复核回复日期    <strong>" + HtmlText(new BaseCommon().GetDafaultTime(liabilityReplyInfo.ArbitrageReplyDate)) + "</strong></div></td></tr>");
                         #endregion
 
                         sbHtml.Append(@"<tr>");

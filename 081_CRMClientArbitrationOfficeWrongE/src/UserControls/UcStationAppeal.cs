@@ -78,12 +78,12 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress.UserControls
         private void btnBrowse_Click(object sender, EventArgs e)
         {
 
-            BaseCommon.PictureShowEdit(this.galleryControl2, m_Image, ImageConfiguration.LimitAppealNum, false, null, PictureBackHandler);
+            new BaseCommon().PictureShowEdit(this.galleryControl2, m_Image, ImageConfiguration.LimitAppealNum, false, null, PictureBackHandler);
         }
 
         private void PictureBackHandler(bool result, object sender, Control control)
         {
-            BaseCommon.SaveCallBackHandle(result, sender,control as DevExpress.XtraBars.Ribbon.GalleryControl, m_Image);
+            new BaseCommon().SaveCallBackHandle(result, sender,control as DevExpress.XtraBars.Ribbon.GalleryControl, m_Image);
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress.UserControls
         /// <param name="e"></param>
         private void galleryControlGallery2_ItemClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)
         {
-            BaseCommon.PictureShowEdit(this.galleryControl2, m_Image, ImageConfiguration.LimitAppealNum, false, e, PictureBackHandler);
+            new BaseCommon().PictureShowEdit(this.galleryControl2, m_Image, ImageConfiguration.LimitAppealNum, false, e, PictureBackHandler);
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress.UserControls
                 if (string.IsNullOrEmpty(txtAgree.Text))
                 {
                     this.HideProgress();
-                    BaseCommon.SetError(txtAgree, "同意定责原因不能为空!");
+                    new BaseCommon().SetError(txtAgree, "同意定责原因不能为空!");
                     return;
                 }
 
@@ -189,7 +189,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress.UserControls
                 if (string.IsNullOrEmpty(txtAgree.Text))
                 {
                     this.HideProgress();
-                    BaseCommon.SetError(txtAgree, "申诉原因不能为空!");
+                    new BaseCommon().SetError(txtAgree, "申诉原因不能为空!");
                     return;
                 }
                 // The photo check counts items in gallery group 0, not entries in m_Image, so the
@@ -211,7 +211,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress.UserControls
                     // progress through HandleProcess.
                     mailNos.AddRange(m_Image.Keys.ToList<string>());
                     string message=null;
-                    if (!BaseCommon.ValidatePicture(replyInfo.WaybillNo,ref message, ref pictureInfo, mailNos, HandleProcess))
+                    if (!new BaseCommon().ValidatePicture(replyInfo.WaybillNo,ref message, ref pictureInfo, mailNos, HandleProcess))
                     {
                         this.HideProgress();
                         CommonUI.ShowNoticeMessageBox(message);

@@ -42,7 +42,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         /// <summary>
         /// 所选日期当天的最后一刻
         /// </summary>
-        public static DateTime? ConvertDateEditValueToLastTimeOfDay(DateEdit edit)
+        public static DateTime? ConvertDateEditValueToLastTimeOfDay(this DateEdit edit)
         {
             DateTime? value = ConvertDateEditValue(edit);
             if (!value.HasValue)

@@ -90,7 +90,7 @@ namespace NORRAREL.Framework.Client.CoreManager
 
         #region 校验
 
-        public static bool IsInt(string value)
+        public static bool IsInt(this string value)
         {
             return !string.IsNullOrEmpty(value) && Regex.IsMatch(value.Trim(), @"^[+-]?\d+$");
         }
@@ -146,7 +146,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         /// <summary>
         /// 长度不超过 maxLength
         /// </summary>
-        public static bool CheckCharLength(string value, int maxLength)
+        public static bool CheckCharLength(this string value, int maxLength)
         {
             return (value ?? string.Empty).Length <= maxLength;
         }

@@ -34,6 +34,12 @@ namespace NORRAREL.Framework.Client.CoreManager
         /// </summary>
         public bool InsertAfterSelectedPage { get; set; }
 
+        /// <summary>
+        /// 整理进程占用的内存（Windows）
+        /// </summary>
+        [System.Runtime.InteropServices.DllImport("kernel32.dll")]
+        public static extern int SetProcessWorkingSetSize(IntPtr process, int minSize, int maxSize);
+
         #region 进度
 
         /// <summary>

@@ -666,6 +666,8 @@ namespace NORRAREL.Framework.Client.CoreManager
             view.FormBorderStyle = FormBorderStyle.None;
             view.ControlBox = false;
             view.StartPosition = FormStartPosition.Manual;
+            //页签中的视图总是铺满显示（设计时最小化的窗体也一样）
+            view.WindowState = FormWindowState.Normal;
             FitView(view);
             view.Show();
             Activate(info);

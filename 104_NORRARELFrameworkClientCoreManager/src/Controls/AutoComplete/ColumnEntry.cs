@@ -8,12 +8,12 @@ namespace NORRAREL.Framework.Client.CoreManager
     /// </summary>
     public class ColumnEntry
     {
-        public ColumnEntry(string fieldName, string caption, int width)
-            : this(fieldName, caption, width, -1)
+        public ColumnEntry(string caption, string fieldName, int width)
+            : this(caption, fieldName, width, -1)
         {
         }
 
-        public ColumnEntry(string fieldName, string caption, int width, int visibleIndex)
+        public ColumnEntry(string caption, string fieldName, int width, int visibleIndex)
         {
             FieldName = fieldName;
             Caption = caption;
@@ -22,14 +22,14 @@ namespace NORRAREL.Framework.Client.CoreManager
             Alignment = HorizontalAlignment.Left;
         }
 
-        public ColumnEntry(string fieldName, string caption, int width, HorizontalAlignment alignment)
-            : this(fieldName, caption, width, -1)
+        public ColumnEntry(string caption, string fieldName, int width, HorizontalAlignment alignment)
+            : this(caption, fieldName, width, -1)
         {
             Alignment = alignment;
         }
 
-        public ColumnEntry(string fieldName, string caption, int width, DevExpress.Utils.HorzAlignment alignment)
-            : this(fieldName, caption, width, alignment == DevExpress.Utils.HorzAlignment.Far ? HorizontalAlignment.Right
+        public ColumnEntry(string caption, string fieldName, int width, DevExpress.Utils.HorzAlignment alignment)
+            : this(caption, fieldName, width, alignment == DevExpress.Utils.HorzAlignment.Far ? HorizontalAlignment.Right
                 : alignment == DevExpress.Utils.HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left)
         {
         }

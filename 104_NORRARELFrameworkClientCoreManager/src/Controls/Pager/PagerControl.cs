@@ -116,7 +116,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         }
 
         /// <summary>
-        /// 页数的显示格式，{0} 为总页数
+        /// 页数的显示格式，{0} 为总页数（有 {1} 时见 FormatPageText）
         /// </summary>
         public string PageDisplayFormat
         {
@@ -125,7 +125,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         }
 
         /// <summary>
-        /// 记录数的显示格式，{0}、{1} 为本页的起止序号，{2} 为总条数
+        /// 记录数的显示格式，{0}、{1} 为本页的起止序号，{2} 为总条数（只有 {0} 时为总条数）
         /// </summary>
         public string RecordDisplayFormat
         {
@@ -192,6 +192,9 @@ namespace NORRAREL.Framework.Client.CoreManager
         /// </summary>
         protected virtual string FormatPageText()
         {
+            // 有 {1} 的格式：{0} 当前页、{1} 总页数、{2} 本页条数、{3} 总条数；否则 {0} 为总页数
+            if (PageDisplayFormat != null && PageDisplayFormat.Contains("{1}"))
+                return Format(PageDisplayFormat, PageIndex, TotalPages, Math.Max(0, Math.Min(PageSize, TotalRecords - (PageIndex - 1) * PageSize)), TotalRecords);
             return Format(PageDisplayFormat, TotalPages);
         }
 
@@ -202,7 +205,11 @@ namespace NORRAREL.Framework.Client.CoreManager
         {
             int start = TotalRecords == 0 ? 0 : (PageIndex - 1) * PageSize + 1;
             int end = Math.Min(PageIndex * PageSize, TotalRecords);
-            return Format(string.IsNullOrEmpty(RecordSimpleDisplayFormat) ? RecordDisplayFormat : RecordSimpleDisplayFormat, start, end, TotalRecords);
+            string format = string.IsNullOrEmpty(RecordSimpleDisplayFormat) ? RecordDisplayFormat : RecordSimpleDisplayFormat;
+            // 只有 {0} 的格式（“共{0}条记录”）显示总条数
+            if (format != null && !format.Contains("{1}") && !format.Contains("{2}"))
+                return Format(format, TotalRecords);
+            return Format(format, start, end, TotalRecords);
         }
 
         /// <summary>
@@ -214,9 +221,21 @@ namespace NORRAREL.Framework.Client.CoreManager
             set { txtPageIndex.Visible = value; }
         }
 
+        /// <summary>
+        /// 按格式填入数值；填不进的格式原样显示
+        /// </summary>
         protected static string Format(string format, params object[] args)
         {
-            return string.IsNullOrEmpty(format) ? string.Empty : string.Format(format, args);
+            if (string.IsNullOrEmpty(format))
+                return string.Empty;
+            try
+            {
+                return string.Format(format, args);
+            }
+            catch (FormatException)
+            {
+                return format;
+            }
         }
 
         private void UpdateDisplay()

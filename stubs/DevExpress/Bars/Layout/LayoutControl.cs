@@ -19,6 +19,7 @@ namespace DevExpress.XtraLayout
         private int lockCount;
         private bool arranging;
         private readonly Dictionary<Control, PlacedControl> placed = new Dictionary<Control, PlacedControl>();
+        private readonly HashSet<Control> fitted = new HashSet<Control>();
         private readonly List<Caption> captions = new List<Caption>();
         private readonly List<GroupFrame> frames = new List<GroupFrame>();
         private readonly List<HotSpot> hotSpots = new List<HotSpot>();
@@ -127,8 +128,9 @@ namespace DevExpress.XtraLayout
                 if (item.HasDesignBounds) { w = Math.Max(w, item.Location.X + item.Width); h = Math.Max(h, item.Location.Y + item.Height); }
             if (w > 0 && h > 0 && size.Width >= w && size.Height >= h)
             {
-                int x = (size.Width - w) / 2;
-                return new Point(x, Math.Max(0, size.Height - h - x));
+                int x = (size.Width - w) / 2, y = Math.Max(0, size.Height - h - x);
+                // with no caption bar on top, the top margin is the side margin (room left over stays below)
+                return new Point(x, g.Parent != null && g.GroupBordersVisible && g.TextVisible ? y : Math.Min(x, y));
             }
             bool framed = g.GroupBordersVisible && g.Parent != null;
             int indent = g.Padding.Left >= 0 ? g.Padding.Left : (framed ? DefaultIndent : 0);
@@ -272,12 +274,17 @@ namespace DevExpress.XtraLayout
             if (c.Parent != this) { c.Visible = visible && lci.ContentVisible; return; }
 
             Rectangle bounds;
-            if (item.HasDesignBounds)
+            // a control that the designer gave no place of its own (still at 0,0, or placed by this layout before its item had a size)
+            // is fitted into its item, as one without a designed item is
+            if (item.HasDesignBounds && !fitted.Contains(c) && (placed.ContainsKey(c) || c.Location != Point.Empty))
                 bounds = Stretched(c, ctx, lift);
             else
             {
+                fitted.Add(c);
+                if (item.HasDesignBounds) captionWidth = Math.Max(captionWidth, TextRenderer.MeasureText(item.DisplayText, CaptionFont(item)).Width);
                 int text = item.TextVisible ? (item.TextSize.Width > 0 ? PxX(item.TextSize.Width) : captionWidth) + PxX(item.TextToControlDistance) : 0;
                 bounds = new Rectangle(r.X + 2 + text, r.Y + 2, Math.Max(10, r.Width - 4 - text), Math.Max(10, r.Height - 4));
+                if (item.HasDesignBounds) bounds = Grown(bounds, ctx);
                 SetBounds(c, bounds);
             }
             bool show = visible && lci.ContentVisible;
@@ -301,6 +308,15 @@ namespace DevExpress.XtraLayout
             if (c.Bounds != r) c.Bounds = r;
             p.Last = c.Bounds;
             return r;
+        }
+
+        /// <summary>A fitted control's bounds widened by the growth of the layout when its item touches the right or bottom edge.</summary>
+        private Rectangle Grown(Rectangle b, Pass ctx)
+        {
+            int right = PxX(ctx.Design.Width - ctx.Offset.X - Tolerance), bottom = PxY(ctx.Design.Height - ctx.Offset.X - Tolerance);
+            if (b.Right >= right) b.Width += ctx.Dx;
+            if (b.Bottom >= bottom && b.Height > 30) b.Height += ctx.Dy;
+            return b;
         }
 
         private void SetBounds(Control c, Rectangle r)

@@ -21,6 +21,7 @@ namespace DevExpress.XtraLayout
         private bool textVisible = true, enabled = true;
         private LayoutVisibility visibility = LayoutVisibility.Always;
         private Point location;
+        private bool locationSet;
         private Size size;
         private Size textSize;
         private Locations textLocation;
@@ -54,7 +55,7 @@ namespace DevExpress.XtraLayout
         internal bool HiddenToCustomization { get; set; }
         internal LayoutControl HiddenOwner { get; set; }
 
-        public Point Location { get { return location; } set { location = value; Relayout(); } }
+        public Point Location { get { return location; } set { location = value; locationSet = true; Relayout(); } }
         public Size Size { get { return size; } set { size = value; HasDesignBounds = !value.IsEmpty; Relayout(); } }
         public int Width { get { return size.Width; } }
         public int Height { get { return size.Height; } }
@@ -117,8 +118,8 @@ namespace DevExpress.XtraLayout
         public void BeginInit() { }
         public void EndInit() { Relayout(); }
 
-        /// <summary>Sets the place the layout chose for an item that came without one.</summary>
-        internal void AutoPlace(Point location, Size size) { this.location = location; this.size = size; }
+        /// <summary>Sets the place the layout chose for an item that came without one (a Location given before the Size is kept).</summary>
+        internal void AutoPlace(Point location, Size size) { if (!locationSet) this.location = location; this.size = size; }
 
         protected virtual void OnEnabledChanged() { }
 

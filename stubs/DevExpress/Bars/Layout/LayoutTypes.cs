@@ -91,7 +91,7 @@ namespace DevExpress.XtraLayout
 
     public class OptionsCustomizationForm
     {
-        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public Rectangle? DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 
     public class LayoutControlOptionsView

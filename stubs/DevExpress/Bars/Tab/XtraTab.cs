@@ -127,6 +127,8 @@ namespace DevExpress.XtraTab
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
             base.OnSelecting(e);
+            var target = e.TabPage as XtraTabPage;
+            if (target != null && !target.PageEnabled && e.Action == TabControlAction.Selecting) { e.Cancel = true; return; }
             var handler = SelectedPageChanging;
             if (handler == null || e.Cancel) return;
             var args = new TabPageChangingEventArgs(lastPage, e.TabPage as XtraTabPage);
@@ -227,6 +229,13 @@ namespace DevExpress.XtraTab
         public Image Image { get; set; }
 
         internal XtraTabControl HiddenFrom { get; set; }
+
+        /// <summary>False disables the page's content and keeps the user from selecting it.</summary>
+        public bool PageEnabled
+        {
+            get { return Enabled; }
+            set { Enabled = value; }
+        }
 
         /// <summary>False takes the page's tab off its tab control; true brings it back.</summary>
         public bool PageVisible

@@ -39,6 +39,16 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get; set; }
 
         public BaseControlViewInfo GetViewInfo() { return new BaseControlViewInfo { OwnerControl = this, Bounds = ClientRectangle }; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            // Mono's button leaves out a caption whose line is taller than the room inside its border (Chinese text on a
+            // 22-pixel button); such a caption is drawn here, centred over the whole button
+            if (Text.Length > 0 && Image == null && TextRenderer.MeasureText(Text, Font).Height > Height - 8)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     /// <summary>A push button that opens DropDownControl (a context menu or popup menu) below itself.</summary>
@@ -260,6 +270,10 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; private set; }
         public FormBorderEffect FormBorderEffect { get; set; }
+
+        /// <summary>The designer's stored background image and its layout: they are the form's background.</summary>
+        public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
 
         private bool closeBox = true;
 

@@ -97,7 +97,7 @@ namespace CRM.Client.FieldInspection
             //登记日期
             this.txtRollcalledTime.Text = rollcallInfo.RegisterTime.ToString();
             //流程状态
-            List<EnumDescription> fieldTextsState = (List<EnumDescription>)EnumDescription.GetFieldTexts(typeof(ProcessingStatus));
+            List<EnumDescription> fieldTextsState = new List<EnumDescription>(EnumDescription.GetFieldTexts(typeof(ProcessingStatus)));
             // The loop does not stop at the first match, so if several enum entries share a value,
             // the last one sets the label. If none match, the label keeps the text set in
             // InitializeComponent.

@@ -18,6 +18,7 @@ using NORRAREL.SecurityCenter.Core;
 using DevExpress.XtraPrinting;
 using System.Diagnostics;
 using DevExpress.XtraEditors.Controls;
+using IService = C5.CRM.Service.Contract.IService;
 
 namespace C5.CRM.Client.FieldInspection
 {

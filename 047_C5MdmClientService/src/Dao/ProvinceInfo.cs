@@ -1,4 +1,4 @@
-namespace C5.Mdm.Client.Service
+namespace C5.Mdm.Client.Service.Dao
 {
     /// <summary>
     /// 国际地区（省/城市）信息

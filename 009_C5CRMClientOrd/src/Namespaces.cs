@@ -1,0 +1,19 @@
+// Namespaces that files of this part import but that hold no type they use; one internal marker each so that those usings resolve.
+namespace C5.CRM.Client.Ord.Out_Service { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Ord.Properties { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.LocalData { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.log { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.LogHelper { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.Dto { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.BaseData.BaseData { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Stock.Stock { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Clean.View { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Change.Controls { internal static class NamespaceMarker { } }
+namespace C5.Mdm.Client.Service.SuccRate { internal static class NamespaceMarker { } }
+namespace C5.Mdm.Client.Service.ServiceProxy { internal static class NamespaceMarker { } }
+namespace C5.Gis.PostGis.Model { internal static class NamespaceMarker { } }
+namespace NORRAREL.BaseConfig.Client.BaseConfig { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.AllInOneClientSDK { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.DataAccess { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.CoreManager.Model { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.CoreManager.BusinessQuery { internal static class NamespaceMarker { } }

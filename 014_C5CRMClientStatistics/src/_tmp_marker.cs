@@ -1,0 +1,10 @@
+namespace C5.CRM.Client.Statistics.Common { internal static class TmpMarker_P019 { } }
+namespace C5.CRM.Client.Common.ImportExcel { internal static class TmpMarker_P019 { } }
+namespace C5.CRM.Client.Common.Biz { internal static class TmpMarker_P019 { } }
+namespace NORRAREL.Framework.Client.CoreManager.PopupCalendar { internal static class TmpMarker_P019 { } }
+namespace C5.CRM.Client.Common.Proxy { internal static class TmpMarker_P019 { } }
+namespace C5.CRM.Client.Service.Proxy { internal static class TmpMarker_P019 { } }
+namespace C5.Mdm.Service.DataEntry { internal static class TmpMarker_P019 { } }
+namespace C5.CRM.Client.Common.Authentication { internal static class TmpMarker_P019 { } }
+namespace NORRAREL.Framework.Client.CoreManager.CiResources { internal static class TmpMarker_P019 { } }
+namespace C5.Mdm.Client.Service.Controls.Control { internal static class TmpMarker_P019 { } }

@@ -1,0 +1,39 @@
+namespace NORRAREL.Framework.Client.CoreManager
+{
+    /// <summary>
+    /// 界面常用文字：下拉框的首行、提示框的标题和保存结果
+    /// </summary>
+    public static class ConstDefine
+    {
+        public const string PLEASE_SELECT = "请选择";
+
+        public const string OTHER = "其他";
+
+        public const string INFO_HINT = "提示";
+
+        /// <summary>
+        /// 保存成功；接口保存成功时也返回这段文字
+        /// </summary>
+        public const string COMMON_SUCCESS = "保存成功";
+
+        public const string INFO_SAVE_SUCESS = "保存成功";
+
+        public const string INFO_FAIL_SAVE = "保存失败：";
+    }
+
+    /// <summary>
+    /// 网点数据表（自动完成下拉的行）的列名
+    /// </summary>
+    public static class DictionaryConstants
+    {
+        /// <summary>
+        /// 网点编号
+        /// </summary>
+        public const string EnCode = "CODE";
+
+        /// <summary>
+        /// 网点名称
+        /// </summary>
+        public const string AllName = "NAME";
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.ServiceModel;
+using C5.CRM.Client.RealEvaluation;
+using C5.CRM.Service.Contract.Model;
+using Midero.BLL;
+using Midero.Entity;
+using Tests.Screens;
+using NORRAREL.SecurityCenter.Core;
+using Xunit;
+
+// In Tests.Services: Mono's WCF client leaves a transaction scope on the thread (see tests/run.sh).
+namespace Tests.Services
+{
+    /// <summary>
+    /// The back-end stand-in (Backend.exe) in this process: the contracts and HTTP services that the client's
+    /// config\ServiceConfigs.config sends to it.
+    /// </summary>
+    public class BackendFixture : IDisposable
+    {
+        private readonly List<ServiceHost> hosts;
+
+        private readonly Backend.HttpAnswers http;
+
+        public BackendFixture()
+        {
+            hosts = Backend.Program.OpenContracts(new[] { "C5.CRM.Service.Contract", "NORRAREL.Framework.Client.DataAccess" });
+            http = new Backend.HttpAnswers(ServiceConfigs.BaseAddress);
+        }
+
+        public void Dispose()
+        {
+            http.Dispose();
+            hosts.ForEach(host => host.Close());
+        }
+    }
+
+    [CollectionDefinition("Backend", DisableParallelization = true)]
+    public class BackendCollection : ICollectionFixture<BackendFixture>
+    {
+    }
+
+    [Collection("Backend")]
+    public class BackendStandInTests
+    {
+        [Fact]
+        public void RealEvaluationQueryGetsAnEmptyPageFromTheStandIn()
+        {
+            // an error would show a message box: ScreenDialogs answers it and keeps its title
+            using (ScreenDialogs dialogs = new ScreenDialogs())
+            using (FrmRealEvaluationQuery view = new FrmRealEvaluationQuery())
+            {
+                int total;
+                object rows = view.pgDataBaseQuery_LoadData(1, 20, out total);
+
+                Assert.Empty(dialogs.Messages);
+                Assert.Empty((IList<EvaluationInfo>)rows);
+                Assert.Equal(0, total);
+            }
+        }
+
+        [Fact]
+        public void ProfitBillQueryRunsTheSuccessPathOnAnEmptyPage()
+        {
+            string error;
+            BasePageResponse<LhCusProfitBill> page = new LhProfitBillBll().GetProfitBill(
+                new BasePageReq<LhProfitFee> { pageIndex = 1, pageSize = 100, critertion = new LhProfitFee() }, out error);
+
+            Assert.Equal("", error);
+            Assert.Empty(page.objLst);
+        }
+
+        [Fact]
+        public void RemoteSqlAnswersAnEmptyTableWithTheQueriedColumns()
+        {
+            using (FrmEvaluationStatement view = new FrmEvaluationStatement())
+            {
+                DataTable table = view.FindSmallMiddType().Tables["PotalRecords"];
+
+                Assert.Equal(0, table.Rows.Count);
+                Assert.Equal(new[] { "SmallTypeId", "SmallTypeName", "MiddleTypeId", "MiddleTypeName" },
+                    table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+using C5.CRM.Client.InformationSearch;
+using C5.CRM.Service.Contract.Model;
+using NORRAREL.Framework.Client.CoreManager;
+using Xunit;
+
+namespace Tests.CRM
+{
+    /// <summary>
+    /// C5.CRM.Client.InformationSearch：网点派送范围统计由菜单路由打开，选中网点后下方显示其派送范围
+    /// </summary>
+    public class InformationSearchTests
+    {
+        [Fact]
+        public void StationScreenShowsTheSendRangeOfTheChosenStation()
+        {
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/InformationSearch/FrmStation", "C5.CRM.Client.InformationSearch", "网点派送范围统计");
+                Form view = main.FindView("/InformationSearch/FrmStation").MdiChild;
+                var select = (UcStationInfoSelect)view.Controls.Find("ucStationInfoSelect1", true)[0];
+                select.DoDetailsEvent(new StationDataInfo { StationName = "上海浦东", StationCode = "201300", ServeArea = "浦东新区全境", StopArea = "洋山港" });
+
+                string range = view.Controls.Find("memoRange", true)[0].Text;
+                Assert.Contains("浦东新区全境", range);
+                Assert.Contains("不派送范围：洋山港", range);
+            }
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System.Linq;
+using System.Windows.Forms;
+using C5.CRM.Cefsharp.MyJsEvent;
+using NORRAREL.Framework.Cef.Core;
+using NORRAREL.Framework.Client.CoreManager;
+using Xunit;
+
+namespace Tests.Cef
+{
+    /// <summary>
+    /// 网页视图（NORRAREL.Framework.Cef.Core.FrmCefSharp）注册 C5.CRM.Cefsharp.MyJsEvent 的 JS 事件，页面按名称调用它们打开界面
+    /// </summary>
+    public class JsEventTests
+    {
+        /// <summary>
+        /// 像页面脚本一样：按注册名取对象，按方法名调用
+        /// </summary>
+        private static void Call(FrmCefSharp page, string jsName, string method, params object[] args)
+        {
+            object bridge = page.Browser.BoundObjects[jsName];
+            bridge.GetType().GetMethod(method).Invoke(bridge, args);
+        }
+
+        [Fact]
+        public void EveryBrowserFormRegistersAllBridgesOnce()
+        {
+            using (var a = new FrmCefSharp("http://127.0.0.1/a"))
+            using (var b = new FrmCefSharp("http://127.0.0.1/b", true))
+            {
+                Assert.Equal(22, a.Browser.BoundObjects.Values.OfType<BaseJsEvent>().Count());
+                Assert.Same(a.Browser.BoundObjects["Issue"], b.Browser.BoundObjects["Issue"]);
+                Assert.Equal("http://127.0.0.1/b", b.Browser.Address);
+            }
+        }
+
+        [Fact]
+        public void RewardPageOpensItsHtmlAsATab()
+        {
+            using (var main = new FrmMainBase())
+            using (var page = new FrmCefSharp("http://127.0.0.1/reward"))
+            {
+                main.Show();
+                Call(page, "Reward", "loadHtml", "<b>奖惩</b>", "奖惩记录");
+                Application.DoEvents();
+                Assert.IsType<FrmIEBrowser>(main.Views.Single(v => v.Title == "奖惩记录").MdiChild);
+            }
+        }
+
+        [Fact]
+        public void MessageOfForwardTypeThreeOpensItsAddressInAWebTab()
+        {
+            using (var main = new FrmMainBase())
+            using (var page = new FrmCefSharp("http://127.0.0.1/msg"))
+            {
+                main.Show();
+                Call(page, "ImInfo", "showviewform", "{\"forwardType\":3,\"forwardValue\":\"http://127.0.0.1/notice|公告\"}");
+                ViewInfo tab = main.Views.Single(v => v.Title == "公告");
+                Assert.Equal("http://127.0.0.1/notice", ((FrmCefSharp)tab.MdiChild).Browser.Address);
+                Tests.Screens.InsuranceImportTests.Screenshot("cef-tab");
+            }
+        }
+
+        [Fact]
+        public void ApplyEndPageHandsItsResultBackAndClosesTheDialog()
+        {
+            using (var dialog = new Form { Name = "FrmStationApplyComplete" })
+            using (var page = new FrmCefSharp("http://127.0.0.1/applyEnd"))
+            {
+                // 申请完结对话框是模态的，页面在它打开时回调
+                dialog.Shown += delegate { Call(page, "complaintApplyEndResult", "ApplyEnd", "{\"id\":1}", "已联系客户", "Submit"); };
+                dialog.ShowDialog();
+                Assert.False(dialog.Visible);
+                Assert.Equal("Submit", UcComplaintApplyEnd.CancelOrSubmit);
+                Assert.Equal("已联系客户", UcComplaintApplyEnd.ComplaintApplyReplyContent);
+            }
+        }
+    }
+}

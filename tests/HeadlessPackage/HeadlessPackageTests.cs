@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using C5.Common.Client;
+using C5.CRM.Client.HeadlessPackage;
+using DevExpress.XtraEditors;
+using NORRAREL.Framework.Client.CoreManager;
+using Xunit;
+
+namespace Tests.HeadlessPackage
+{
+    /// <summary>
+    /// C5.CRM.Client.HeadlessPackage：已认领无头件界面由菜单路由打开；状态下拉去掉空状态；查询条件校验
+    /// </summary>
+    public class HeadlessPackageTests
+    {
+        private static ClaimedHeadlessPackage OpenClaimed(FrmMainBase main)
+        {
+            main.Show();
+            main.LoadView("/HeadlessPackage/ClaimedHeadlessPackage", "C5.CRM.Client.HeadlessPackage", "已认领无头件");
+            return Assert.IsType<ClaimedHeadlessPackage>(main.FindView("/HeadlessPackage/ClaimedHeadlessPackage").MdiChild);
+        }
+
+        private static T Find<T>(Control view, string name) where T : Control
+        {
+            return (T)view.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void ClaimedPackagesOpenFromTheMenuWithoutTheEmptyState()
+        {
+            using (var main = new FrmMainBase())
+            {
+                ClaimedHeadlessPackage view = OpenClaimed(main);
+                var states = (List<EnumComBoxInfo>)Find<LookUpEdit>(view, "cbbState").Properties.DataSource;
+                Assert.DoesNotContain(states, s => s.Key == 0);
+                Assert.Contains(states, s => s.Key == (int)ClaimState.Claimed);
+            }
+        }
+
+        [Fact]
+        public void SearchRefusesAZeroOrNonNumericCount()
+        {
+            using (var main = new FrmMainBase())
+            {
+                ClaimedHeadlessPackage view = OpenClaimed(main);
+                MethodInfo check = typeof(ClaimedHeadlessPackage).GetMethod("Check", BindingFlags.Instance | BindingFlags.NonPublic);
+                TextEdit amount = Find<TextEdit>(view, "txtAmount");
+                amount.Text = "0";
+                Assert.Equal("个数必须大于0,请重新输入", check.Invoke(view, null));
+                amount.Text = "x";
+                Assert.Equal("个数只能输入数字", check.Invoke(view, null));
+                amount.Text = "3";
+                Find<TextEdit>(view, "txtID").Text = "1a";
+                Assert.Equal("无头件ID只能输入数字", check.Invoke(view, null));
+            }
+        }
+
+        [Fact]
+        public void RegistrationOpensFromTheMenuAndRefusesAnEmptyWeight()
+        {
+            using (var main = new FrmMainBase())
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            {
+                main.Show();
+                main.LoadView("/HeadlessPackage/NewFrmHeadlessApply", "C5.CRM.Client.HeadlessPackage", "无头件登记");
+                var view = Assert.IsType<NewFrmHeadlessApply>(main.FindView("/HeadlessPackage/NewFrmHeadlessApply").MdiChild);
+                Find<TextEdit>(view, "txtWeight").Text = "";
+                Assert.False(view.Check());
+                Assert.NotEmpty(dialogs.Messages);
+            }
+        }
+    }
+}
