@@ -179,7 +179,7 @@ namespace C5.CRM.Client.QualityInspection
             // decides the button caption per row.
             if (e.Column.Name == "col_Opreation")
             {
-                ButtonEditViewInfo info = e.Cell.ViewInfo as ButtonEditViewInfo;
+                ButtonEditViewInfo info = ((DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo)e.Cell).ViewInfo as ButtonEditViewInfo;
                 // The unboxing casts assume QualityState is a non-null int; a DBNull or other
                 // boxed type would throw while painting.
                 if ((int)e.CellValue == (int)QualityStatus.Unchecked)

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTabbedMdi;
 using System.Reflection;
+using ParameterInfo = NORRAREL.Framework.Client.DataAccess.ParameterInfo;
 using NORRAREL.Framework.Client.CoreManager;
 using C5.Mdm.Client.Service;
 using C5.CRM.Client.Common;

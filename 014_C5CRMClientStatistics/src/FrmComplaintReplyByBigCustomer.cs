@@ -148,7 +148,7 @@ namespace C5.CRM.Client.Statistics
                     // 15 gives 4 pages.
                     totalRecords = pageData.TotalRecords;
 
-                    List<ComplaintProblemInfo> model = pageData.DataBody;
+                    IList<ComplaintProblemInfo> model = pageData.DataBody;
                     return model;
                 }
             }

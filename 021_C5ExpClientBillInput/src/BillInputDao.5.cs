@@ -6,6 +6,7 @@ using NORRAREL.Framework.Client.DataAccess;
 using Dapper;
 using Dapper.Data;
 using System.Reflection;
+using ParameterInfo = NORRAREL.Framework.Client.DataAccess.ParameterInfo;
 using C5.Common;
 using C5.Framework.Service.SystemManager.CodeMap;
 using NORRAREL.Framework.Client.Net;
@@ -562,7 +563,7 @@ namespace C5.Exp.Client.BillInput
                         sql = sql.Replace("[currentRow]", pageCriterion.PageSize.ToString());
                         sql = sql.Replace("[private]", sortField);
 
-                        IList<RequestWaybillInputInfo> mlist = SqlMapper.ExecuteReader<IList<RequestWaybillInputInfo>>(
+                        IList<RequestWaybillInputInfo> mlist = DbConnectionExtensions.ExecuteReader<IList<RequestWaybillInputInfo>>(
                         dbConn, sql, 
                         reader =>
                         {

@@ -4,7 +4,7 @@ using static NORRAREL.SecurityCenter.Core.AuthManager;
 
 namespace C5.Exp.Client.BillInput
 {
-    public class BillInputParamsHelper
+    public partial class BillInputParamsHelper
     {
         public static string UpdateSql;
 

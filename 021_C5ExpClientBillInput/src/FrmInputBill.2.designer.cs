@@ -3,7 +3,6 @@ namespace C5.Exp.Client.BillInput
     using System;
     using StringTable = global::btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9;
 
-    [NORRAREL.Framework.Client.CoreManager.View("/BillInput/FrmInputBill")]
     public partial class FrmInputBill : NORRAREL.Framework.Client.CoreManager.FrmBase
     { 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

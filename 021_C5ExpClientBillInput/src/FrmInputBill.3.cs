@@ -21,7 +21,6 @@ using C5.Mdm.Client.Service;
 
 namespace C5.Exp.Client.BillInput
 {
-    [View("/BillInput/FrmInputBill")]
     public partial class FrmInputBill : FrmBase
     {
         /// <summary>

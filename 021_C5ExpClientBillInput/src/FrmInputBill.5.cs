@@ -43,19 +43,8 @@ using C5.Exp.Client.Const;
 
 namespace C5.Exp.Client.BillInput
 {
-    [NORRAREL.Framework.Client.CoreManager.View("/BillInput/FrmInputBill")]
     public partial class FrmInputBill : FrmBase
     {
-        /// <summary>
-        /// Every control on this screen, including the tab pages and their user controls, exists
-        /// only after InitializeComponent returns, so any constructor code that touches a control
-        /// must come after that call.
-        /// </summary>
-        public FrmInputBill()
-        {
-            this.InitializeComponent();
-        }
-
         /// <summary>
         /// Builds every control and layout item first, then suspends layout before setting
         /// properties. InitializeComponentPart2 to Part6 run last and rely on these fields already

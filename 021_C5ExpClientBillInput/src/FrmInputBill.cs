@@ -23,6 +23,7 @@ using Newtonsoft.Json.Linq;
 using NPOI.HSSF.UserModel;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.Net;
+using NORRAREL.Framework.Client.BaseConfig;
 using NORRAREL.Framework.Security.Client;
 
 namespace C5.Exp.Client.BillInput

@@ -7,6 +7,7 @@ using System.Drawing;
 using C5.Exp.Service.Contract;
 using C5.Mdm.Client.Service;
 using C5.Mdm.Service.Contract;
+using C5.Common.Client;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

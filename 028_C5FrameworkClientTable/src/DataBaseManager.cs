@@ -12,6 +12,8 @@ using NORRAREL.Framework.Client.CoreManager;
 using System.Data.SqlClient;
 using System.Resources;
 using MySql.Data.MySqlClient;
+using Dapper.Data;
+using C5.Common;
 
 namespace C5.Framework.Client.Table
 {
@@ -290,6 +292,53 @@ namespace C5.Framework.Client.Table
         // Unlike CreateDataBase, exceptions are not caught here and reach the caller.
         int intVersionNo = GetVersionNo();
         UpdateNextDataBase(intVersionNo);
+        CreateOrderTable();
+    }
+
+    /// <summary>
+    /// 客户端订单表（本地库 CRM 的 CRM_ORDER：订单录入、订单上报）
+    /// </summary>
+    private const string CreateOrderTableSql = "CREATE TABLE IF NOT EXISTS CRM_ORDER ("
+            + "Id TEXT PRIMARY KEY, CREATE_USER_CODE TEXT, CREATE_ORG_CODE TEXT, CREATE_TIME TEXT, "
+            + "SENDER_NAME TEXT, SENDER_ADDRESS TEXT, SENDER_MOBILE TEXT, SENDER_PHONE TEXT, "
+            + "SENDER_POSTAL_CODE TEXT, SENDER_PROV_ID TEXT, SENDER_PROV_NAME TEXT, SENDER_CITY_ID TEXT, "
+            + "SENDER_CITY_NAME TEXT, SENDER_COUNTY_ID TEXT, SENDER_COUNTY_NAME TEXT, "
+            + "RECIPIENT_NAME TEXT, RECIPIENT_ADDRESS TEXT, RECIPIENT_MOBILE TEXT, RECIPIENT_PHONE TEXT, "
+            + "RECIPIENT_POSTAL_CODE TEXT, RECIPIENT_PROV_ID TEXT, RECIPIENT_PROV_NAME TEXT, "
+            + "RECIPIENT_CITY_ID TEXT, RECIPIENT_CITY_NAME TEXT, RECIPIENT_COUNTY_ID TEXT, "
+            + "RECIPIENT_COUNTY_NAME TEXT, GOODS_NAME TEXT, GOODS_QTY TEXT, GOODS_WEIGHT TEXT, "
+            + "GOODS_LENGTH TEXT, GOODS_WIDTH TEXT, GOODS_HEIGHT TEXT, REMARK TEXT, "
+            + "ACCEPT_EMP_CODE TEXT, ACCEPT_EMP_NAME TEXT, ACCEPT_ORG_CODE TEXT, ACCEPT_ORG_NAME TEXT, "
+            + "ORDER_CREATE_TIME TEXT, MODIFY_ORG_CODE TEXT, MODIFY_TIME TEXT, UPLOAD_STATUS INTEGER, "
+            + "UPLOAD_MESSAGE TEXT, IS_CANCEL_ORDER TEXT, COMPUTER_CPU_ID TEXT "
+            + ")";
+
+    /// <summary>
+    /// 创建本地订单表；失败只记日志，不影响登录
+    /// </summary>
+    private void CreateOrderTable()
+    {
+        try
+        {
+            var dbFactory = new DbFactory(DataBaseName.CRM);
+            IDbConnection conn = dbFactory.CreateDbConnection();
+            try
+            {
+                using (IDbCommand cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = CreateOrderTableSql;
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            finally
+            {
+                dbFactory.Release(conn);
+            }
+        }
+        catch (Exception ex)
+        {
+            Logger.Write("创建本地订单表失败：" + ex);
+        }
     }
   }
 }

@@ -48,3 +48,4 @@ namespace C5.Mdm.Service.Contract.WebService { internal static class NamespaceMa
 // Namespaces that no part holds, imported by files here without taking a type from them.
 namespace C5.Mdm.Common.Utils { internal static class NamespaceMarker { } }
 namespace NORRAREL.C5.Core.Contract.C5_Basedata { internal static class NamespaceMarker { } }
+namespace C5.Mdm.Service.DataEntry { internal static class NamespaceMarker { } }

@@ -1014,6 +1014,14 @@ namespace CRM.Client.ArbitrationOffice.Business
         }
 
         /// <summary>
+        /// 按上传文件类别显示图片（投诉申请的图片数上限为 LimitAppealNum）
+        /// </summary>
+        public void PictureShowEdit(object sender, Dictionary<string, ImageCollectionInfo> imageDict, UploadFileType fileType, bool isReadOnly, GalleryItemClickEventArgs e, SaveImageCallBack handle)
+        {
+            PictureShowEdit(sender, imageDict, CRM.Service.ArbitrationOffice.Contract.ImageConfiguration.LimitAppealNum, isReadOnly, e, handle);
+        }
+
+        /// <summary>
         /// PhotoView病单完成显示图片
         /// </summary>
         /// <param name="sender">图片容器</param>

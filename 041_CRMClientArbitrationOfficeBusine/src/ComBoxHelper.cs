@@ -209,6 +209,51 @@ namespace CRM.Client.ArbitrationOffice.Business
         }
 
         /// <summary>
+        /// 仲裁依据（与 AccordingTypeAutoCompleteGetData 同一字典）
+        /// </summary>
+        public void InitAccordingType(DevExpress.XtraEditors.LookUpEdit lookUpEdit, Boolean isAddAll = true, IDictionary<string, bool> functionRight = null)
+        {
+            lookUpEdit.Properties.NullText = string.Empty;
+            lookUpEdit.Properties.Columns.Clear();
+            try
+            {
+                var dtAoDict = CommonDataService.FindAoDictTable();
+
+                StringBuilder strBuider = new StringBuilder();
+                strBuider.Append(string.Format("TYPE ='{0}' AND DELETE_TAG='N'", DictType.SIGN_TYPE));
+                new BaseCommon().AddDeptIdRowFilter("DEAL_DEPARTMENT_ID", functionRight, strBuider);
+
+                dtAoDict.DefaultView.RowFilter = strBuider.ToString();
+                dtAoDict.DefaultView.Sort = "SORT_NUMBER ASC";
+                DataTable dt = dtAoDict.DefaultView.ToTable();
+                if (isAddAll)
+                {
+                    dt = ChangeDataTypeHelp.ChangeDataType(dt);
+                    var temp = dt.NewRow();
+                    temp["CODE"] = ComboCommonValue.ComboAllKey;
+                    temp["NAME"] = ComboCommonValue.ComboAllValue;
+                    dt.Rows.InsertAt(temp, 0);
+                }
+
+                lookUpEdit.Properties.DataSource = dt;
+                lookUpEdit.Properties.ValueMember = "CODE";
+                lookUpEdit.Properties.DisplayMember = "NAME";
+
+                lookUpEdit.Properties.Columns.Add(new LookUpColumnInfo("NAME", "仲裁依据"));
+
+                if (dt.Rows.Count > 0)
+                {
+                    lookUpEdit.EditValue = dt.Rows[0]["CODE"];
+                    lookUpEdit.ItemIndex = 0;
+                }
+            }
+            catch (Exception)
+            {
+                lookUpEdit.Properties.DataSource = null;
+            }
+        }
+
+        /// <summary>
         /// 奖罚原因
         /// </summary>
         public void InitRewardPunishReasons(DevExpress.XtraEditors.LookUpEdit lookUpEdit, Boolean isAddAll = true, IDictionary<string, bool> functionRight = null)

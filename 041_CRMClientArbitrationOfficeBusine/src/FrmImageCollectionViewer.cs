@@ -29,6 +29,25 @@ namespace CRM.Client.ArbitrationOffice.Business
         }
 
         /// <summary>
+        /// 只读查看：图片由 SetImages 给出
+        /// </summary>
+        protected FrmImageCollectionViewer()
+            : this(null, null, 0, 0, false, null)
+        {
+        }
+
+        /// <summary>
+        /// 换成给定的图片并显示第一张
+        /// </summary>
+        protected void SetImages(IEnumerable<ImageCollectionInfo> list)
+        {
+            images.Clear();
+            images.AddRange(list);
+            current = 0;
+            ShowCurrent();
+        }
+
+        /// <summary>
         /// 显示当前图片
         /// </summary>
         private void ShowCurrent()

@@ -20,6 +20,16 @@ namespace CRM.Client.ArbitrationOffice.Business
     /// </summary>
     public class PictureHelpercs
     {
+        private static readonly PictureHelpercs instance = new PictureHelpercs();
+
+        /// <summary>
+        /// 共用实例
+        /// </summary>
+        public static PictureHelpercs Instance
+        {
+            get { return instance; }
+        }
+
         /// <param name="originalWidth">图片宽度</param>
         /// <param name="originalHeight">图片高度</param>
         /// <param name="image">图片</param>

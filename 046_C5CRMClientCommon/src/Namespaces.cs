@@ -11,3 +11,7 @@ namespace C5.CRM.Client.Common.Utility { internal static class NamespaceMarker {
 namespace C5.CRM.Client.Common.UI { internal static class NamespaceMarker { } }
 namespace C5.CRM.Client.Common.Service { internal static class NamespaceMarker { } }
 namespace C5.CRM.Client.Common.ComboxHelper { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.ImportExcel { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.Biz { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.Proxy { internal static class NamespaceMarker { } }
+namespace C5.CRM.Client.Common.Authentication { internal static class NamespaceMarker { } }

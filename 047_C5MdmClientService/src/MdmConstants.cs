@@ -24,6 +24,17 @@ namespace C5.Mdm.Client.Service
     }
 
     /// <summary>
+    /// 自动补全数据行的列名（网点）
+    /// </summary>
+    public static class AutoCompleteDataProperty
+    {
+        /// <summary>网点编码</summary>
+        public const string STATION_CODE = "CODE";
+        /// <summary>网点名称</summary>
+        public const string STATION_NAME = "NAME";
+    }
+
+    /// <summary>
     /// 网点自动补全（InitStationAutoComplete）数据行的列名
     /// </summary>
     public static class MdmHRColumns

@@ -6,3 +6,5 @@ namespace C5.Mdm.Client.Service.IService { internal static class NamespaceDoc { 
 namespace C5.Mdm.Client.Service.Cache { internal static class NamespaceDoc { } }
 namespace C5.Mdm.Client.Util { internal static class NamespaceDoc { } }
 namespace C5.Mdm.Client.UI { internal static class NamespaceDoc { } }
+namespace C5.Mdm.Client.Service.Controls.Control { internal static class NamespaceDoc { } }
+namespace C5.Mdm.Client.Service.Provide { internal static class NamespaceDoc { } }

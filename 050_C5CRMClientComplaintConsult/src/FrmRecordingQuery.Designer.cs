@@ -499,6 +499,7 @@ namespace C5.CRM.Client.ComplaintConsult
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private NORRAREL.Framework.Client.CoreManager.PagerControl pagerControl1;
         private System.Windows.Forms.BindingSource bindingSource1;
+        private AxWMPLib.AxWindowsMediaPlayer axWindowsMediaPlayer1;
         private DevExpress.XtraEditors.SimpleButton btnClear;
         private DevExpress.XtraEditors.SimpleButton btnQuery;
         private DevExpress.XtraEditors.TextEdit txtRecordID;

@@ -62,6 +62,7 @@ namespace C5.CRM.Client.ComplaintConsult
         private GridView gridView1;
         private PagerControl pagerControl1;
         private BindingSource bindingSource1;
+        private AxWMPLib.AxWindowsMediaPlayer axWindowsMediaPlayer1;
         private GridColumn colSerialno;
         private GridColumn colCallingNo;
         private GridColumn colCallingArea;

@@ -142,5 +142,15 @@ namespace Midero.BLL
             }
         }
 
+        /// <summary>
+        /// 代收到付补计费
+        /// </summary>
+        /// <param name="req"></param>
+        /// <returns>服务端结果（status/message）</returns>
+        public ResultMap GetCodBillingSpin(BasePageReq<BillQueryCritertion> req)
+        {
+            return LHHttpHelper.SendJsonData(CodAddress + "cod/bill/spin", req);
+        }
+
     }
 }

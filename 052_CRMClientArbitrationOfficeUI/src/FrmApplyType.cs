@@ -153,8 +153,8 @@ namespace CRM.Client.ArbitrationOffice.UI
             base.DefalutEditColumn = "ApplyTypeName";
             base.TableName = "ApplyInfo";
             this.m_fuctionRights = AuthManager.HasFunctionRight("FI_BasicInformationManagement_FrmApplyType");
-            ComBoxHelper.InitDepartmentTypeLookUpEdit(this.DepartmentNameEdit, typeof(Department), false, this.m_fuctionRights);
-            ComBoxHelper.InitDepartmentTypeLookUpEdit(this.repositoryItemLookUpEdit1, typeof(Department), false, this.m_fuctionRights);
+            new ComBoxHelper().InitDepartmentTypeLookUpEdit(this.DepartmentNameEdit, typeof(Department), false, this.m_fuctionRights);
+            new ComBoxHelper().InitDepartmentTypeLookUpEdit(this.repositoryItemLookUpEdit1, typeof(Department), false, this.m_fuctionRights);
             this.gridControl1.DataSource = this.bindingSource1;
             EnumBindHelper.InitRepositoryItemLookUpEdit(this.repositoryItemLookUpEdit2, typeof(ItemNumberType));
             EnumBindHelper.InitRepositoryItemLookUpEdit(this.cbbIsInsured, typeof(ItemNumberType));
@@ -196,7 +196,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.emptySpaceItem6 = new DevExpress.XtraLayout.EmptySpaceItem();
-            this.bindingSource1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             this.panelControl1.BeginInit();
             this.panelControl1.SuspendLayout();
             this.layoutControl1.BeginInit();
@@ -489,7 +489,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.Text = "流程类型管理";
             base.Load += new EventHandler(this.FrmApplyType_Load);
             base.Controls.SetChildIndex(this.panelControl1, 0);
-            this.bindingSource1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
             this.panelControl1.EndInit();
             this.panelControl1.ResumeLayout(false);
             this.layoutControl1.EndInit();

@@ -44,7 +44,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                         // Only the first element is used as the waybill number. Any further
                         // elements are ignored. ToString() makes it throw if that first element is
                         // null.
-                        frmMain.LoadView(this, WaybillNo[0], 4);
+                        frmMain.LoadView(this, WaybillNo[0].ToString(), 4);
                     }));
                     ucArbitrationOfficeAdd1.ArbitrationOfficeAdd(WaybillNo[0].ToString());
                 }

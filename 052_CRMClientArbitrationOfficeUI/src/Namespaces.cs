@@ -7,13 +7,11 @@ namespace C5.WDGJ.Client.CommonBusiness { internal static class NamespaceMarker 
 namespace CRM.Client.ArbitrationOffice.UI.AbnormalComplaints.CouponPickUp { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.ArbitrationBusiness { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOfficeAppeal { internal static class NamespaceMarker { } }
-namespace CRM.Client.ArbitrationOffice.UI.Common { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.CustomerLevel { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.ExcelOper { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.ProductDealForm { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.Properties { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.Resources { internal static class NamespaceMarker { } }
-namespace CRM.Client.ArbitrationOffice.UI.StationLiability { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.TabpageForms { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationManRePairApply { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.UI.UserControls.Customer { internal static class NamespaceMarker { } }

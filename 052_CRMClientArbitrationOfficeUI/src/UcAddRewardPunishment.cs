@@ -127,9 +127,9 @@ namespace CRM.Client.ArbitrationOffice.UI
 				
 				// The prefilter reads the checkbox each time it runs, so ticking it changes the
 				// suggestions without reloading.
-				this.txtStationCode.InitStationAutoComplete(new CRM.Client.ArbitrationOffice.Business.AutoCompleteData.PreFilterHandle(check));
+				AutoCompleteHelper.InitStationAutoComplete(this.txtStationCode, new CRM.Client.ArbitrationOffice.Business.AutoCompleteData.PreFilterHandle(check));
 				
-				this.ReasonEdit.InitRewardPunishReasons(true, m_fuctionRights);
+				new ComBoxHelper().InitRewardPunishReasons(this.ReasonEdit, true, m_fuctionRights);
 
 				this.typeRadio.SelectedIndex = 1;
 			}

@@ -264,7 +264,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     // length returns true.
                     if (edit.Text.Length == 18)
                     {
-                        if (!new WaybillNoEncodeServiceImpl().Vaildate(edit.Text))
+                        if (!WaybillNoEncodeServiceImpl.Vaildate(edit.Text))
                         {
                             CommonUI.ShowNoticeMessageBox(string.Format("菜鸟运单号：【{0}】不符合【菜鸟面单】条码规则", edit.Text));
                             flag = false;

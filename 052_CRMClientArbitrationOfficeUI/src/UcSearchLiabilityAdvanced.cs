@@ -201,8 +201,8 @@ namespace CRM.Client.ArbitrationOffice.UI
             try
             {
                 #region 界面控件和变量获值
-                AutoCompleteHelper.InitUserAutoComplete(txtProcessUserCode);
-                new ComBoxHelper().InitDepartmentTypeLookUpEdit(luDepartment, typeof(Department));
+                AutoCompleteHelper.InitUserAutoComplete(txtProcessUserCode, null);
+                new ComBoxHelper().InitDepartmentTypeLookUpEdit(luDepartment, typeof(Department), false, null);
                 // The department lookup must have a value after the line above, or ToString
                 // throws. The outer catch then shows the exception and skips the rest of the load
                 // setup.
@@ -237,9 +237,9 @@ namespace CRM.Client.ArbitrationOffice.UI
                 m_DataValidation.ReturnEvent += ReturnHandle;
                 // Both waybill barcode types are registered on the same text box. The station rule
                 // also takes the station name box as its last argument.
-                m_DataValidation.ValidationControl(BarCodeType.YTOWAYBILLNO, txtComplexWaybillNo, "运单号：【{0}】不符合【{1}】条码规则")
-                    .ValidationControl(BarCodeType.CNWAYBILLNO, txtComplexWaybillNo, "运单号：【{0}】不符合【{1}】条码规则")
-                   .ValidationControl(BarCodeType.Station, txtComplexStationCode, "网点：【{0}】不存在", txtComplexStationName);
+                m_DataValidation.ValidationControl(BarCodeType.YTOWAYBILLNO, txtComplexWaybillNo, "运单号：【{0}】不符合【{1}】条码规则");
+                m_DataValidation.ValidationControl(BarCodeType.CNWAYBILLNO, txtComplexWaybillNo, "运单号：【{0}】不符合【{1}】条码规则");
+                m_DataValidation.ValidationControl(BarCodeType.Station, txtComplexStationCode, "网点：【{0}】不存在", txtComplexStationName);
                 #endregion
                 #region 维度权限控制
                 //网点端屏蔽网点搜索选项
@@ -283,7 +283,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 // Script calls from the embedded page go to this object. The class is ComVisible
                 // so the browser can reach it.
                 webBrowser1.ObjectForScripting = new C5.CRM.Client.Common.ServerJsToClient();
-                lueLiaProvince.InitProvinceCode(false);
+                MdmComBoxHelper.InitProvinceCode(lueLiaProvince, false);
                 lueCustomerLevel.InitLookUpEdit(typeof(CustomerStarLevel), true);
             }
             catch (Exception ex)
@@ -309,7 +309,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     case BarCodeType.YTOWAYBILLNO:
                         // Only 18-character waybill numbers go through the validator here. Every
                         // other length and every other barcode type passes this check.
-                        if (edit.Text.Length == 18 && !new WaybillNoEncodeServiceImpl().Vaildate(edit.Text))
+                        if (edit.Text.Length == 18 && !WaybillNoEncodeServiceImpl.Vaildate(edit.Text))
                         {
                             CommonUI.ShowNoticeMessageBox(string.Format("菜鸟运单号：【{0}】不符合【菜鸟面单】条码规则", edit.Text));
                             result = false;

@@ -115,7 +115,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             txtHandlePerson.Visible = false;            //处理人,时间用同一个位置
             txtHandleTime.Visible = false;
             lblMessage.Text = "仲裁结果";
-            ComBoxHelper.InitArbitrationHandleReasons(ReasonEdit, true, m_fuctionRights);
+            new ComBoxHelper().InitArbitrationHandleReasons(ReasonEdit, true, m_fuctionRights);
 
             #endregion
         }

@@ -77,7 +77,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 }
 
                 //绑定部门自动补全
-                new ComBoxHelper().InitDepartmentTypeLookUpEdit(luDepartment, typeof(Department), false);
+                new ComBoxHelper().InitDepartmentTypeLookUpEdit(luDepartment, typeof(Department), false, null);
 
                 //绑定仲裁人员和处理人自动补全
                 AutoCompleteHelper.InitUserAutoComplete(txtArbitratorUserCode, PreCheck);

@@ -334,7 +334,7 @@ namespace CRM.Client.ArbitrationOffice.Report
 
             if (cbbType.EditValue != null)
             {
-                _insuredApplyCriterion.ApplyType = cbbType.ConvertTextToInt();
+                _insuredApplyCriterion.ApplyType = (decimal?)cbbType.ConvertTextToInt();
                 // The -1 "all" entry becomes null. Because the request drops null values, the type
                 // is then left out entirely.
                 if (_insuredApplyCriterion.ApplyType == all)

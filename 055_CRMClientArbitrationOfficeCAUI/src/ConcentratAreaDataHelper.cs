@@ -12,6 +12,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
     using System.Data;
     using System.Linq;
     using NORRAREL.SecurityCenter.Core;
+    using NORRAREL.Framework.Client.CoreManager;
 
     /// <summary>
     /// Helper that fills station pickers and resolves station codes from the static

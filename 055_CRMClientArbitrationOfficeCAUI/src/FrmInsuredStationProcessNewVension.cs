@@ -20,6 +20,7 @@ using C5.Mdm.Client.Service.MdmBaseDataService;
 using C5.Mdm.Service.Contract.BaseData.Mdm;
 using C5.CRM.Client.Common;
 using NORRAREL.SecurityCenter.Core;
+using InsuredApplyInfo = CRM.Service.ArbitrationOffice.Contract.InsuredApplyInfo;
 
 namespace CRM.Client.ArbitrationOffice.CAUI
 {

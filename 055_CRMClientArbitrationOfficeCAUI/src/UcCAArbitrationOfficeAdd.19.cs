@@ -14,6 +14,7 @@ using C5.CRM.Service.Contract.Entity;
 using System.Text;
 using NORRAREL.Framework.Utility;
 using System.Linq;
+using AutoCompleteData = CRM.Client.ArbitrationOffice.Business.AutoCompleteData;
 
 namespace CRM.Client.ArbitrationOffice.CAUI
 {

@@ -182,7 +182,6 @@ namespace CRM.Client.ArbitrationOffice.CAUI {
         private static List<NetworkInfo> StationList;
         private static List<HpGoodsInfo> goodsList;
 
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl layoutControl3;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
         private DevExpress.XtraEditors.MemoEdit txtRemarks;

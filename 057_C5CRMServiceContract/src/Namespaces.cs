@@ -72,3 +72,5 @@ namespace C5.CRM.Service.Contract.Util { internal static class NamespaceMarker {
 // Namespaces that no part holds, imported by files here without taking a type from them.
 namespace C5.CRM.Contract.DataContract { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Util { internal static class NamespaceMarker { } }
+namespace C5.CRM.Service.Model.Criterion { internal static class NamespaceMarker { } }
+namespace C5.CRM.Service.Contracts.CustomerService { internal static class NamespaceMarker { } }

@@ -43,7 +43,14 @@ namespace C5.Common
         /// 失败
         /// </summary>
         [EnumDescription("失败")]
-        Failure = 3
+        Failure = 3,
+        /// <summary>
+        /// 调用方使用的别名（无描述，文本仍取 Yes/No 的）
+        /// </summary>
+        YES = Yes,
+        NO = No,
+        是 = Yes,
+        否 = No
     }
 
     /// <summary>

@@ -9,3 +9,8 @@ namespace NORRAREL.Framework.Client.Utils { internal static class NamespaceMarke
 namespace NORRAREL.Framework.Client.ProxyFactory { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Client.CoreManager.IOC { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Client.OfflineForm { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.CoreManager.Service { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.CoreManager.Exporter { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.CoreManager.Core.Criteria { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.CoreManager.PopupCalendar { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.CoreManager.CiResources.Actions { internal static class NamespaceMarker { } }

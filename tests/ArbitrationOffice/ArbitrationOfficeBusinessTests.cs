@@ -50,7 +50,9 @@ namespace Tests.ArbitrationOffice
         [Fact]
         public void RejectCutOffReasonListsUndeletedReasonsInSortOrderAfterAll()
         {
-            using (ServicesFixture.Host(null, typeof(AoDictDataAccess)))
+            // the client sends remote SQL to the DataAccessService address of config\ServiceConfigs.config (the back-end stand-in's port)
+            string address = NORRAREL.SecurityCenter.Core.ServiceConfigs.GetServiceElement("DataAccessService").ServiceAddress;
+            using ((IDisposable)C5.ServiceHost.Program.Open(new[] { typeof(AoDictDataAccess) }, address.Remove(address.LastIndexOf('/')), null)[0])
             using (LookUpEdit edit = new LookUpEdit())
             {
                 new ComBoxHelper().InitRejectCutOffReason(edit, true);

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using C5.Exp.Service.Contract;
+using C5.Mdm.Service.Contract;
 using DevExpress.XtraEditors;
 using NORRAREL.Framework.Client.CoreManager;
 using C5.Exp.Client.BillPrint;

@@ -59,7 +59,7 @@ namespace C5.Mdm.Client.Service.Dao
                 returnTable = CreateMenuTable();
                 var param = new Dictionary<string, object> { { "pageNo", "1" } };
                 var r = HttpUtils.doPostNoSecret<System.Collections.ArrayList, object>(menuURL + "/kfcenter/menus/allSettings", param, true);
-                if (r.message == "success")
+                if (r != null && r.message == "success")
                 {
                     var jsonStr = NORRAREL.Framework.Client.Net.DataConvert.TypeToJson(r.Data);
                     if (!string.IsNullOrEmpty(jsonStr))
@@ -121,7 +121,7 @@ namespace C5.Mdm.Client.Service.Dao
                     { "codeOrName", codeOrName }
                 };
                 BodyResponse<DataResult> r = BNetHttpHelper.OpenHttpRequest<DataResult, object>(baseURL + "/v1/basicdata/org/getPage", param, true);
-                if (r.message == "success")
+                if (r != null && r.message == "success")
                 {
                     var jsonStr = r.Data.result;
                     if (!string.IsNullOrEmpty(jsonStr))
@@ -161,7 +161,7 @@ namespace C5.Mdm.Client.Service.Dao
                 // An empty station code is sent to request every station.
                 var param = new JObject() { { "stationCode", "" } };
                 var r = EncryptHttpHelper.OpenHttpRequest<StationInfo, JObject>(url, param);
-                if (r.message == "success")
+                if (r != null && r.message == "success")
                 {
                     var jsonStr = r.Data.result;
                     // The payload is GZip-compressed text and must be decompressed before it is
@@ -236,7 +236,7 @@ namespace C5.Mdm.Client.Service.Dao
                 };
                     r = HttpUtils.doPost<DataResult, object>(baseURL + "/v1/basicdata/org/getNewAllOrg", param, true);
                 }
-                if (r.message == "success")
+                if (r != null && r.message == "success")
                 {
                     var jsonStr = r.Data.result;
                     // Both sources are decompressed, so the downloaded file must hold the same
@@ -295,7 +295,7 @@ namespace C5.Mdm.Client.Service.Dao
                     { "code", orgCode }
                 };
                 BodyResponse<DataResult> r = BNetHttpHelper.OpenHttpRequest<DataResult, object>(baseURL + "/v1/basicdata/org/getByCode", param, true);
-                if (r.message == "success")
+                if (r != null && r.message == "success")
                 {
                     var jsonStr = r.Data.result;
                     returnTable = JsonConvert.DeserializeObject<DataTable>(jsonStr);
@@ -333,7 +333,7 @@ namespace C5.Mdm.Client.Service.Dao
                     { "districtId", districtId }
                 };
                 BodyResponse<DataResult> r = BNetHttpHelper.OpenHttpRequest<DataResult, object>(baseURL + "/v1/basicdata/org/getByDistrictId", param, true);
-                if (r.message == "success")
+                if (r != null && r.message == "success")
                 {
                     var jsonStr = r.Data.result;
                     var resultdata = GZipUtil.DecompressString(jsonStr);

@@ -122,6 +122,13 @@ namespace C5.CRM.Service.Contract.IService
         void ReportConsultCheckingOrExpressQuery(string complaintProblemInfo);//咨询上报-咨询查询（订单）
 
         /// <summary>
+        /// 咨询上报-咨询查询，同时上报其通知列表（两参数均为 JSON）
+        /// </summary>
+        [FaultContract(typeof(WcfServiceFault))]
+        [OperationContract(Name = "ReportConsultCheckingOrExpressQueryWithNotices")]
+        void ReportConsultCheckingOrExpressQuery(string complaintProblemInfo, string noticeLists);
+
+        /// <summary>
         /// Reports the enquiry and updates its accountability confirmation state in one call.
         /// </summary>
         [FaultContract(typeof(WcfServiceFault))]

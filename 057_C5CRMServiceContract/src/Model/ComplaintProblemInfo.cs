@@ -35,7 +35,7 @@ namespace C5.CRM.Service.Contract.Model
         public decimal ClaimValue { get; set; }
         public DateTime? CollectionTime { get; set; }
         public string ComplaintContent { get; set; }
-        public int ComplaintCount { get; set; }
+        public int? ComplaintCount { get; set; }
         public List<ComplaintApplyFileInfo> ComplaintFileList { get; set; }
         public string ComplaintId { get; set; }
         public string ComplaintLevel { get; set; }

@@ -37,3 +37,17 @@ namespace NORRAREL.Framework.Client.CoreManager
         public const string AllName = "NAME";
     }
 }
+
+namespace NORRAREL.Framework.Client.CoreManager
+{
+    /// <summary>
+    /// 公共配置项（BaseSettings）的名称
+    /// </summary>
+    public static class PublicSettingName
+    {
+        /// <summary>
+        /// 文本框使用的输入法（语言）
+        /// </summary>
+        public const string ControlsLanguage = "ControlsLanguage";
+    }
+}

@@ -50,14 +50,14 @@ namespace NORRAREL.Framework.Client.CoreManager
             return value.Value.Date.AddDays(1).AddSeconds(-1);
         }
 
-        public static string ConvertControlText(this TextEdit edit)
+        public static string ConvertControlText(this BaseEdit edit)
         {
             if (edit == null || string.IsNullOrWhiteSpace(edit.Text))
                 return null;
             return edit.Text.Trim();
         }
 
-        public static double? ConvertTextToInt(this TextEdit edit)
+        public static double? ConvertTextToInt(this BaseEdit edit)
         {
             double value;
             string text = ConvertControlText(edit);

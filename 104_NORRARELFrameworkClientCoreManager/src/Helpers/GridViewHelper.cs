@@ -16,7 +16,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         /// <summary>
         /// 只读：不可编辑，整行选中，不显示分组面板
         /// </summary>
-        public static void Readonly(GridView view)
+        public static void Readonly(this GridView view)
         {
             view.OptionsBehavior.Editable = false;
             view.OptionsView.ShowGroupPanel = false;

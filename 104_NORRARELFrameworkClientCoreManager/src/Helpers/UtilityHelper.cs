@@ -90,6 +90,14 @@ namespace NORRAREL.Framework.Client.CoreManager
 
         #region 校验
 
+        /// <summary>
+        /// 时间字符串转为 DateTime
+        /// </summary>
+        public static DateTime ToDateTime(this string value)
+        {
+            return Convert.ToDateTime(value);
+        }
+
         public static bool IsInt(this string value)
         {
             return !string.IsNullOrEmpty(value) && Regex.IsMatch(value.Trim(), @"^[+-]?\d+$");

@@ -1,0 +1,1 @@
+namespace C5.CRM.Client.Statistics.Common { internal static class NamespaceMarker { } }

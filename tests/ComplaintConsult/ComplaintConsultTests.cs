@@ -1,0 +1,45 @@
+using System.Windows.Forms;
+using C5.CRM.Client.ComplaintConsult;
+using DevExpress.XtraEditors;
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
+using Xunit;
+
+namespace Tests.ComplaintConsult
+{
+    /// <summary>
+    /// C5.CRM.Client.ComplaintConsult：网点催件报表由菜单路由打开，按运单查询催件记录；"全部"不是运单号
+    /// </summary>
+    [Collection("Backend")]
+    public class ComplaintConsultTests : IClassFixture<SecurityCenterFixture>
+    {
+        private static void SearchByWaybill(string waybillNo, System.Action<Tests.Screens.ScreenDialogs, FrmStationCuiJianReport> check)
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/ComplaintConsult/FrmStationCuiJianReport", "C5.CRM.Client.ComplaintConsult", "网点催件报表");
+                Application.DoEvents();
+                var view = Assert.IsType<FrmStationCuiJianReport>(main.FindView("/ComplaintConsult/FrmStationCuiJianReport").MdiChild);
+                view.Controls.Find("txtWaybillNo", true)[0].Text = waybillNo;
+                ((SimpleButton)view.Controls.Find("btnWaybillSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+                check(dialogs, view);
+            }
+        }
+
+        [Fact]
+        public void UrgeReportOpensFromTheMenuAndSearchesTheUrgeRecords()
+        {
+            SearchByWaybill("", (dialogs, view) => Assert.Empty(dialogs.Messages));
+        }
+
+        [Fact]
+        public void AllIsNoWaybillNumber()
+        {
+            SearchByWaybill("全部", (dialogs, view) => Assert.Single(dialogs.Messages));
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Midero.Client.InOutMonitor;
+using Midero.Entity;
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
+using Xunit;
+
+namespace Tests.Midero
+{
+    /// <summary>
+    /// 进出港监控（053）、超区（064）、账单结算（034）、基础资料（058）、经营报表（001）、代收（039）：界面按菜单路由打开；到达明细按页面类型分组
+    /// </summary>
+    [Collection("ShellStart")]
+    public class MideroScreenTests : IClassFixture<SecurityCenterFixture>
+    {
+        [Theory]
+        [InlineData("/InOutMonitor/FrmCenterInMonitorNew", "Midero.Client.InOutMonitor", "FrmCenterInMonitorNew")]
+        [InlineData("/InOutMonitor/FrmInMonitorSummary", "Midero.Client.InOutMonitor", "FrmInMonitorSummary")]
+        [InlineData("/InOutMonitor/FrmOneKeyToMMYZ", "Midero.Client.InOutMonitor", "FrmOneKeyToMMYZ")]
+        [InlineData("/InOutMonitor/FrmSubInMonitor", "Midero.Client.InOutMonitor", "FrmSubInMonitor")]
+        [InlineData("/ExpUltraZone/FrmInExpress", "Midero.Client.ExpUltraZoneClient", "FrmInExpress")]
+        [InlineData("/BillSettle/FrmContralDataContrast", "Midero.Client.BillSettle", "FrmContralDataContrast")]
+        [InlineData("/BillSettle/FrmFeeBilingProductCharge", "Midero.Client.BillSettle", "FrmFeeBilingProductCharge")]
+        [InlineData("/BillSettle/FrmFeeBilingSub", "Midero.Client.BillSettle", "FrmFeeBilingSub")]
+        [InlineData("/BasicData/FrmSalesmanAccount", "Midero.Client.BasicData", "FrmAccount")]
+        [InlineData("/Codsett/FrmCodBilling", "Midero.Client.Codsett", "FrmCodBilling")]
+        [InlineData("/Codsett/FrmCodMonitor", "Midero.Client.Codsett", "FrmCodMonitor")]
+        [InlineData("/BusinessReport/FrmBusinessHeadOperation", "Midero.Client.BusinessReport", "FrmBusinessHeadOperation")]
+        [InlineData("/BusinessReport/FrmBusinessReportAudit", "Midero.Client.BusinessReport", "FrmBusinessReportAudit")]
+        [InlineData("/BusinessReport/FrmBusinessReportList", "Midero.Client.BusinessReport", "FrmBusinessReportList")]
+        [InlineData("/BusinessReport/FrmBusinessStationOperation", "Midero.Client.BusinessReport", "FrmBusinessStationOperation")]
+        public void ScreenOpensFromItsMenuRoute(string route, string assembly, string type)
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(route, assembly, type);
+                Application.DoEvents();
+                Assert.Equal(type, main.FindView(route).MdiChild.GetType().Name);
+            }
+        }
+
+        [Fact]
+        public void ArrivedAndDeliveredPagesSplitByPageType_TodayOnesAlsoInTheirOwnList()
+        {
+            AuthManager.Login("admin", "123456", null);
+            var monitor = new InOutMonitor();
+            var list = new[] { 1, 2, 3, 4, 5 }.ToDictionary(i => "W" + i, i => new ArrivalMonitorInfo { waybillNo = "W" + i, pageType = i });
+
+            monitor.BindDetails_Aboard(list);
+
+            Assert.Equal(new[] { "W1", "W3" }, monitor.WayYDWP.Select(w => w.waybillNo));
+            Assert.Equal(new[] { "W2", "W4" }, monitor.WayYPWQ.Select(w => w.waybillNo));
+            Assert.Equal(new[] { "W3" }, monitor.WayDYYDWP.Select(w => w.waybillNo));
+            Assert.Equal(new[] { "W4" }, monitor.WayDYYPWQ.Select(w => w.waybillNo));
+        }
+    }
+}
