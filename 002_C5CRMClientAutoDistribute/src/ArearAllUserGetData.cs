@@ -89,7 +89,7 @@ namespace C5.CRM.Client.AutoDistribute
                 };
                 string strCriterion = JsonConvert.SerializeObject(staffCriterion);
                 var info = NORRAREL.Framework.Client.Net.ServiceInvoker.Invoke<IAutoDistributeService, string>(service => service.FindStaffUserInfo(strCriterion),
-                    Common.ModuleName.CRM);
+                    C5.Common.ModuleName.CRM);
 
                 // If the service returns null or bad JSON, StaffConfigInfos stays null and the
                 // foreach below throws, which the catch reports.

@@ -81,8 +81,8 @@ namespace C5.CRM.Client.MalfunctionRepair
                           num++;
                       }
                       // With no data, both arrays are empty and no section is shown.
-                      vGridControl1.Rows.AddRange(categoryRows);
-                      vGridControl1.RecordWidth = 1200;
+                      vGridControl.Rows.AddRange(categoryRows);
+                      vGridControl.RecordWidth = 1200;
                   }));
             }, null);
         }

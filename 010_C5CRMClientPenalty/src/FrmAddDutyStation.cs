@@ -12,6 +12,7 @@ using C5.Mdm.Client.Service;
 using C5.Common.Client;
 using C5.CRM.Common;
 using C5.CRM.Client.Penalty.Dao;
+using NORRAREL.Framework.Client.BaseConfig;
 
 namespace C5.CRM.Client.Penalty
 {

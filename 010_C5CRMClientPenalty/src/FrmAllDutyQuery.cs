@@ -589,7 +589,7 @@ namespace C5.CRM.Client.Penalty
         /// This nested helper shadows the library helper of the same name, so the unqualified call
         /// in the load handler resolves here.
         /// </summary>
-        private class MdmGridLookUpEditHelper : C5.Mdm.Client.Service.MdmGridLookUpEditHelper
+        private class MdmGridLookUpEditHelper
         {
             /// <summary>
             /// 初始化责任网点

@@ -103,6 +103,8 @@ namespace C5.CRM.Client.Penalty
             gvComplaintProblem.CustomDrawCell +=
                 new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(gvComplaintProblem_CustomDrawCell);
             repositoryItemButtonEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repositoryItemButtonEdit1_ButtonClick);
+            gvComplaintProblem.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gvComplaintProblem_RowCellStyle);
+            gvComplaintProblem.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(gvComplaintProblem_RowStyle);
         }
         #endregion
 

@@ -661,7 +661,7 @@ namespace C5.CRM.Client.Penalty
                         // Only bills that are awaiting confirmation or confirmed as not paid may
                         // be moved to waiting for payment. A single bill in any other state blocks
                         // the whole batch.
-                        List<CrmStarStimulationBillResponse> starList = checkList.Where(i => i.BillState != (int)StarBillState.AWAITINGCONFIRMATION && i.BillState != (int)StarBillState.CONFIRMNOTPAYMENT).ToList();
+                        List<CrmStarStimulationBillResponse> starList = checkList.Where(i => i.BillState != (int)StarBillState.HaveNotPay && i.BillState != (int)StarBillState.NoPayInfo).ToList();
                         if (starList.Count > 0)
                         {
                             CommonUI.ShowMessageBox("请选择符合条件的账单信息");
@@ -694,7 +694,7 @@ namespace C5.CRM.Client.Penalty
                     {
                         CrmPaymentPayBackRequest crmStarAwardModel = new CrmPaymentPayBackRequest();
                         crmStarAwardModel.Id = starStimulationBill.Id; //账单ID
-                        crmStarAwardModel.BillState = (int)StarBillState.WAITPAYMENT;//账单状态
+                        crmStarAwardModel.BillState = (int)StarBillState.WaitPay;//账单状态
                         billlist.Add(crmStarAwardModel);
                     }
                     crmBatchStarRequest.List = billlist;
@@ -747,7 +747,7 @@ namespace C5.CRM.Client.Penalty
                         // Only bills that are waiting for payment or awaiting confirmation may be
                         // marked as not paid. Unlike the waiting-for-payment action, there is no
                         // month restriction here.
-                        List<CrmStarStimulationBillResponse> starList = checkList.Where(i => i.BillState != (int)StarBillState.WAITPAYMENT && i.BillState != (int)StarBillState.AWAITINGCONFIRMATION).ToList();
+                        List<CrmStarStimulationBillResponse> starList = checkList.Where(i => i.BillState != (int)StarBillState.WaitPay && i.BillState != (int)StarBillState.HaveNotPay).ToList();
                         if (starList.Count > 0)
                         {
                             CommonUI.ShowMessageBox("请选择符合条件的账单信息");
@@ -771,7 +771,7 @@ namespace C5.CRM.Client.Penalty
                     {
                         CrmPaymentPayBackRequest crmStarAwardModel = new CrmPaymentPayBackRequest();
                         crmStarAwardModel.Id = starStimulationBill.Id; //账单ID
-                        crmStarAwardModel.BillState = (int)StarBillState.CONFIRMNOTPAYMENT;//账单状态
+                        crmStarAwardModel.BillState = (int)StarBillState.NoPayInfo;//账单状态
                         billlist.Add(crmStarAwardModel);
                     }
                     crmBatchStarRequest.List = billlist;

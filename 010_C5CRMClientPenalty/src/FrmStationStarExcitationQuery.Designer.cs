@@ -91,7 +91,7 @@ namespace C5.CRM.Client.Penalty
             // 
             // bindingSource1
             // 
-            this.bindingSource1.DataSource = typeof(C5.CRM.Service.Contract.Model.CrmStarStimulationBillResponse);
+            this.bindingSource1.DataSource = typeof(C5.CRM.Client.Penalty.CrmStarStimulationBillResponse);
             // 
             // groupControl1
             // 

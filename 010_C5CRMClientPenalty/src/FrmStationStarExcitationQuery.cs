@@ -85,12 +85,12 @@ namespace C5.CRM.Client.Penalty
             table.Rows.Add(rowAll);
 
             DataRow rowYes = table.NewRow();
-            rowYes["BillStateId"] = (int)StarBillState.Success;
+            rowYes["BillStateId"] = (int)StarBillState.SucessPay;
             rowYes["BillStateName"] = "支付成功";
             table.Rows.Add(rowYes);
 
             DataRow rowNo = table.NewRow();
-            rowNo["BillStateId"] = (int)StarBillState.PaymentFailed;
+            rowNo["BillStateId"] = (int)StarBillState.FailedPay;
             rowNo["BillStateName"] = "支付失败";
             table.Rows.Add(rowNo);
 

@@ -46,7 +46,7 @@ namespace C5.CRM.Client.Penalty
         ComplaintProblemDutyCriterion Criterion = new ComplaintProblemDutyCriterion();
         private ComplaintProblemDutyInfo CurrentComplaint;
 
-        GridCheckSelections _selection;
+        GridCheckMarksSelection _selection;
 
         readonly IDictionary<string, bool> _functionRight = AuthManager.HasFunctionRight("/Penalty/FrmTaoBaoDutyQuery");
         
@@ -314,7 +314,7 @@ namespace C5.CRM.Client.Penalty
 
                 // The check-mark column comes from GridCheckSelections and is forced to be the
                 // first visible column.
-                _selection = new GridCheckSelections(gridView5);
+                _selection = new GridCheckMarksSelection(gridView5);
                 _selection.CheckMarkColumn.VisibleIndex = 0;
 
                 // The edit button stays hidden unless the user is in a head-office station type

@@ -510,7 +510,7 @@ namespace C5.CRM.Client.Penalty
                 // complete, get a "处理" button with Tag true. All other rows get a read-only "查看"
                 // with Tag false.
                 if (((int)((StationDutyStatus.DUTY_APPEALING))).Equals(e.CellValue) ||
-                    (((int)((StationDutyStatus.DUTY_NOTIFY_COMPLETE)).Equals(e.CellValue)) && AuthManager.AuthUserInfo.StationType == StationType.HEAD))
+                    (((int)((StationDutyStatus.DUTY_NOTIFY_COMPLETE))).Equals(e.CellValue) && AuthManager.AuthUserInfo.StationType == StationType.HEAD))
                 {
                     editInfo.Item.Buttons[0].Caption = "处理";
                     editInfo.Item.Buttons[0].Tag = true;

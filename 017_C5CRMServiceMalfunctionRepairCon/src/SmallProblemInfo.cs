@@ -97,5 +97,10 @@ namespace C5.CRM.Service.MalfunctionRepair.Contract
                 problemType = value;
             }
         }
+
+        /// <summary>
+        /// 小问题描述
+        /// </summary>
+        public string SmallProblemDesc { get; set; }
     }
 }

@@ -259,8 +259,8 @@ namespace C5.Exp.Client.BillInput
                     AddDictionary("creatTime", "creatTime");
                 }
 
-                // Unknown names fall through to the null return below. Callers comparing the
-                // result to a standard column name get no match for them.
+                // Unknown names, such as the Chinese headers of the import templates, fall through
+                // and stand for themselves.
                 if (dictionary.ContainsKey(columnName))
                 {
                     return dictionary[columnName];
@@ -269,10 +269,10 @@ namespace C5.Exp.Client.BillInput
             catch (Exception ex)
             {
                 // Any failure, for example a null columnName passed to ContainsKey, is reported
-                // here and the method returns null.
+                // here and the name is returned as given.
                 ExceptionHelper.HandleException(ex);
             }
-            return null;
+            return columnName;
         }
     }
 }

@@ -287,7 +287,7 @@ namespace C5.Exp.Client.BillInput
             // The lowest accepted amount is 3. For example, 2.99 is rejected and 3 passes.
             if (dprice < 3)
             {
-                base.AddListBoxItem(GetRowString(i) + "代征金额不能小于3元");
+                this.AddListBoxItem(GetRowString(i) + "代征金额不能小于3元");
                 return false;
             }
             return true;

@@ -1,3 +1,6 @@
+using C5.Mdm.Client.Service;
+using C5.Mdm.Service.Contract;
+
 namespace C5.Exp.Client.BillInput
 {
     public partial class FrmInputBill
@@ -7,8 +10,21 @@ namespace C5.Exp.Client.BillInput
         /// </summary>
         private bool CheckBill()
         {
+            string waybillNo = txtWaybillNo.Text.Trim();
+            if (string.IsNullOrEmpty(waybillNo))
+            {
+                SetMessage(MessageData.NoInput_Bill);
+                txtWaybillNo.Focus();
+                return false;
+            }
+            if (BarcodeHelper.GetBarCodeType(waybillNo) == BarCodeType.Default)
+            {
+                SetMessage(MessageData.Error_Bill);
+                txtWaybillNo.Focus();
+                return false;
+            }
             // 代收单须选择到付或代收服务
-            if (txtWaybillNo.Text.Trim().ToUpper().StartsWith(WaybillType.WaybillTypeConstantCodStart) && !CheckDBillCode())
+            if (waybillNo.ToUpper().StartsWith(WaybillType.WaybillTypeConstantCodStart) && !CheckDBillCode())
             {
                 return false;
             }

@@ -1,42 +1,16 @@
-using C5.CRM.Service.Contract;
 using C5.Common.Client;
-using C5.Common;
-using C5.Exp.Client.BillInput.Module;
-using C5.Exp.Client.BillInput.Statistics;
-using C5.Exp.Client.BillPrint;
-using C5.Exp.Client.Common.BaseInfo;
-using C5.Exp.Client.Common;
 using C5.Exp.Service.Contract;
-using C5.Exp.Service;
-using C5.Framework.Service.SystemManager;
 using C5.Mdm.Client.Service.AutoCompleteData;
 using C5.Mdm.Client.Service;
 using C5.Mdm.Service.Contract;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraLayout;
-using Framework = NORRAREL.Framework.Client.CoreManager;
-using Microsoft.VisualBasic.CompilerServices;
-using NORRAREL.Framework.Client.BaseConfig;
 using NORRAREL.Framework.Client.CoreManager;
-using NORRAREL.Framework.Client.DataAccess;
 using NORRAREL.Framework.Client.Net;
-using NORRAREL.Framework.Core.Exceptions;
-using NORRAREL.Framework.Core.ServiceCode;
 using NORRAREL.Framework.Core;
-using NORRAREL.Framework.Data;
-using NORRAREL.Framework.Utility;
-using NORRAREL.SecurityCenter.Contract;
 using NORRAREL.SecurityCenter.Core;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Runtime.CompilerServices;
-using System.Text;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using System;
 
 namespace C5.Exp.Client.BillInput
@@ -53,8 +27,6 @@ namespace C5.Exp.Client.BillInput
 
         private void ClearText(bool clearWaybillNo)
         {
-            // These state fields are reset before any control values, so handlers raised by the
-            // resets below see a form with no loaded waybill.
             SetWayBillNo = string.Empty;
             IsLanShow = false;
             UpTxtWaybillNoValue = string.Empty;
@@ -78,14 +50,10 @@ namespace C5.Exp.Client.BillInput
             this.chkToPay.Checked = this.chkCollection.Checked = this.chkCivilToPay.Checked = false;
 
             this.txtTransportAmt.Text = this.txtTotalAmt.Text = this.txtSupportAmt.Text = this.txtServiceAmt.Text = string.Empty;
-            // A locked sender survives clearing. Receiver, charge and package fields are always
-            // cleared.
             if (!chkLockSend.Checked)
             {
                 this.atxtSendTel.Text = this.atxtSendPhone.Text = this.atxtSendCounty.Text = this.atxtSendName.Text = this.atxtSendCustomerCode.Text = this.atxtSendCustomerName.Text
                     = this.atxtSendCounty.Text = this.atxtSendAddress.Text = this.atxtSendStationCode.Text = this.atxtSendCity.Text = this.atxtSendProv.Text = string.Empty;
-                // Tags and province codes are cleared along with the text so that stale region
-                // codes are not kept.
                 this.atxtSendCity.Tag = this.atxtSendCounty.Tag = SendProvinceCode = null;
 
                 this.chkSendLanShouMsg.Checked = false;
@@ -99,8 +67,6 @@ namespace C5.Exp.Client.BillInput
 
         public bool CheckIsFloat(TextEdit textEdit)
         {
-            // An empty field passes because every field checked here is optional. A non-empty one
-            // must satisfy IsFloatAndNotZero, so "0" is rejected.
             if (!string.IsNullOrEmpty(textEdit.Text))
             {
                 if (!UtilityHelper.IsFloatAndNotZero(textEdit.Text))
@@ -115,16 +81,9 @@ namespace C5.Exp.Client.BillInput
         {
             ExpIncrementServiceInfo item;
             WaybillInputInfo info = new WaybillInputInfo();
-            // The total amount box is cleared every time the record is gathered.
             this.txtTotalAmt.Text = "";
-            // A fresh record is built when there is no record being updated, when that record has
-            // no Id, or when the typed waybill number differs from it. Otherwise the existing
-            // record is reused. Its value-added services are then left as they were and not
-            // rebuilt from the checkboxes.
             if ((this.UpdateWaybillNoInfo == null) || string.IsNullOrEmpty(this.UpdateWaybillNoInfo.Id) || (this.txtWaybillNo.Text.Trim().ToUpper() != this.UpdateWaybillNoInfo.WaybillNo))
             {
-                // The new Id is the "WBI" prefix followed by a fresh GUID. The creating terminal
-                // is recorded only for new records.
                 info.Id = "WBI" + Guid.NewGuid().ToString();
                 info.CreateTerminal = ComputerHelper.GetNetCardMac();
                 if (this.chkToPay.Checked)
@@ -169,8 +128,6 @@ namespace C5.Exp.Client.BillInput
             info.OpCode = 350;
             info.TakingEmpCode = this.atxtTakeUserCode.Text;
             info.TakingEmpName = this.atxtTakeUserName.Text.Trim();
-            // The send time combines the date chosen in the editor with the current system clock
-            // time, for example "2020-05-01" + " 14:03:22".
             info.SendTime = this.detTakeDate.Text + CoreTime.SystemTime.ToString(" HH:mm:ss");
             info.SourceOrgCode = AuthManager.AuthUserInfo.StationId;
             info.ModifyTerminal = ComputerHelper.GetNetCardMac();
@@ -182,8 +139,6 @@ namespace C5.Exp.Client.BillInput
             info.SenderProv = this.SendProvinceCode;
             info.SenderCustomerCode = this.atxtSendCustomerCode.Text;
             info.SenderCustomerName = this.atxtSendCustomerName.Text.Trim();
-            // A null or non-string Tag leaves the record's city or town unchanged. Tag is set only
-            // by list selections.
             if (this.atxtSendCity.Tag != null)
             {
                 info.SenderCity = this.atxtSendCity.Tag as string;
@@ -197,8 +152,6 @@ namespace C5.Exp.Client.BillInput
             info.ReceiverTel = this.atxtReceiveTel.Text.Trim();
             info.ReceiverName = this.atxtReceiveName.Text.Trim();
             info.ReceiverCorp = this.atxtReceiveCustomerName.Text.Trim();
-            // Blank boxes are skipped and leave the record's value unchanged. Non-blank text must
-            // parse as a number, or Convert throws.
             if (!string.IsNullOrEmpty(this.txtTransportAmt.Text))
             {
                 info.TransAmt = Convert.ToDouble(this.txtTransportAmt.Text.Trim());
@@ -229,7 +182,6 @@ namespace C5.Exp.Client.BillInput
             {
                 info.ServiceAmt = Convert.ToDouble(this.txtServiceAmt.Text.Trim());
             }
-            // An empty count is stored as 0. Non-numeric text throws.
             info.GoodsNumber = !string.IsNullOrEmpty(this.txtCountOne.Text) ? Convert.ToInt32(this.txtCountOne.Text) : 0;
             if (!string.IsNullOrEmpty(this.txtHeight.Text))
             {
@@ -262,21 +214,14 @@ namespace C5.Exp.Client.BillInput
 
         private void SetText(WaybillInputInfo billInfo, bool isUpdate = false)
         {
-            // A null waybill returns before progress is shown, so the form keeps its current
-            // contents.
             if (null == billInfo)
             {
                 return;
             }
-            // There is no catch here, so a failing lookup or an unparseable SendTime goes to the
-            // caller. The finally block still hides the progress indicator.
             try
             {
 
                 this.ShowProgress("正在加载运单信息...");
-                // Passing false keeps txtWaybillNo, because the barcode type below is worked out
-                // from its text. ClearText also resets IsLanShow to false, so it must run before
-                // IsLanShow is set to true.
                 this.ClearText(false);
 
                 IsLanShow = true;
@@ -303,16 +248,11 @@ namespace C5.Exp.Client.BillInput
                 {
                     rgPayType.EditValue = billInfo.PayType;
                 }
-                // All three boxes are reset and disabled first, and each barcode branch below
-                // re-enables only the ones it allows. Setting Checked here also runs each handler,
-                // which empties the to-payment and collection amounts.
                 chkCollection.Checked = chkToPay.Checked = chkCivilToPay.Checked = false;
                 //计算条码类型
                 var barCodeType = BarcodeHelper.GetBarCodeType(this.txtWaybillNo.Text);
                 //先禁用到付、代收货款和民航到付
                 chkToPay.Enabled = chkCollection.Enabled = chkCivilToPay.Enabled = false;
-                // When the loaded waybill is the one held in UpdateWaybillNoInfo, the sender
-                // groups are locked and all three charge boxes stay disabled.
                 if (UpdateWaybillNoInfo != null && billInfo.WaybillNo == UpdateWaybillNoInfo.WaybillNo)
                 {
                     layoutControlGroup8.Enabled = false;
@@ -325,8 +265,6 @@ namespace C5.Exp.Client.BillInput
                     {
                         //散户:打开到付和代收货款
                         chkToPay.Enabled = chkCollection.Enabled = true;
-                        // For numbers with this prefix, only collect-on-delivery is allowed, and
-                        // it is forced on.
                         if (txtWaybillNo.Text.StartsWith("1001"))
                         {
                             chkToPay.Enabled = false;
@@ -345,8 +283,6 @@ namespace C5.Exp.Client.BillInput
                     }
                 }
 
-                // Charge options are read only for these two barcode types. For any other type,
-                // the to-pay, collection and support amounts stay empty.
                 if (barCodeType == BarCodeType.贵宾码 || barCodeType == BarCodeType.揽收码)
                 {
                     //到付款
@@ -362,17 +298,12 @@ namespace C5.Exp.Client.BillInput
                             //散户
                             chkToPay.Checked = true;
                         }
-                        // The amount is written after the box is checked because the check handler
-                        // would otherwise clear it again.
                         txtToPaymentAmt.Text = billInfo.ToTransAmt.ToString();
                     }
                     //费用-代收货款
                     if (billInfo.CollectionAmt > 0)
                     {
                         chkCollection.Checked = true;
-                        // Checking chkCollection fires its handler, which empties
-                        // txtCollectionAmt, so the amount must be written after the box is
-                        // checked, never before.
                         txtCollectionAmt.Text = billInfo.CollectionAmt.ToString();
                     }
                     if (billInfo.ExpIncrementServices != null && billInfo.ExpIncrementServices.Count > 0)
@@ -380,8 +311,6 @@ namespace C5.Exp.Client.BillInput
                         //增值服务信息赋值
                         foreach (ExpIncrementServiceInfo service in billInfo.ExpIncrementServices)
                         {
-                            // Increment-service entries run after the plain amounts, so their
-                            // values replace ToTransAmt and CollectionAmt when both are present.
                             if (service.IncrementCode == IncrementConst.PAY_ON_ARRIVE)
                             {
                                 if (barCodeType == BarCodeType.揽收码)
@@ -410,18 +339,11 @@ namespace C5.Exp.Client.BillInput
                     }
 
                 }
-                // The to-pay and civil-to-pay handlers clear txtTransportAmt whenever either box
-                // is checked, so the transport charge is written only after every checkbox has
-                // been set above. Moving this earlier would let a later Checked change wipe it.
                 SetDoubleValue(txtTransportAmt, billInfo.TransAmt);
-                // A locked sender keeps whatever sender details are already on the form, so the
-                // loaded waybill's sender is ignored.
                 if (!chkLockSend.Checked)
                 {
                     this.atxtSendCustomerCode.Text = billInfo.SenderCustomerCode;
                     this.atxtSendCustomerName.Text = billInfo.SenderCustomerName;
-                    // The customer name is looked up only when the code is present and the saved
-                    // name is empty. A missing row leaves the name empty.
                     if (!string.IsNullOrEmpty(billInfo.SenderCustomerCode) && string.IsNullOrEmpty(billInfo.SenderCustomerName))
                     {
                         DataRow sendCustomerInfo = CustomerService.FindSendCustomerInfoByCode(billInfo.SenderCustomerCode);
@@ -434,8 +356,6 @@ namespace C5.Exp.Client.BillInput
                     this.atxtSendPhone.Text = billInfo.SenderMobilePhone;
                     this.atxtSendTel.Text = billInfo.SenderTel;
                
-                    // The province is looked up only when a city is present. With no sender city,
-                    // the district falls back to the logged-in user's station.
                     if (!string.IsNullOrEmpty(billInfo.SenderCity))
                     {
                         DataRow drSendCity = DistrictService.FindCityName(billInfo.SenderCity);
@@ -476,8 +396,6 @@ namespace C5.Exp.Client.BillInput
                 this.atxtReceiveTel.Text = billInfo.ReceiverTel;
                 this.atxtReceiveCustomerName.Text = billInfo.ReceiverCorp;
 
-                // A destination organisation takes precedence. Receiver city and county are filled
-                // in only when DesOrgCode is empty.
                 if (!string.IsNullOrEmpty(billInfo.DesOrgCode))
                 {
                     DataRowView drReceiveOrg = OrgDataService.FindOrgByCode(billInfo.DesOrgCode);
@@ -499,8 +417,6 @@ namespace C5.Exp.Client.BillInput
                             this.atxtReceiveCity.Text = drReceiveCity["CN_NAME"] as string;
                             this.atxtReceiveCity.Tag = drReceiveCity["CITY_CODE"] as string;
 
-                            // The receiver province code comes from the city row's PROVINCE_CODE
-                            // column, not from a separate province lookup.
                             this.ReceiveProvinceCode = drReceiveCity["PROVINCE_CODE"] as string;
                         }
                     }
@@ -536,7 +452,6 @@ namespace C5.Exp.Client.BillInput
                 }
                 this.atxtTakeUserCode.Text = billInfo.TakingEmpCode;
                 this.atxtTakeUserName.Text = billInfo.TakingEmpName;
-                // The collector name is looked up only when a code is stored without a name.
                 if (!string.IsNullOrEmpty(billInfo.TakingEmpCode) && string.IsNullOrEmpty(billInfo.TakingEmpName))
                 {
                     this.atxtTakeUserName.Text = UserDataService.FindUserByCode(billInfo.TakingEmpCode);
@@ -592,8 +507,6 @@ namespace C5.Exp.Client.BillInput
                 DataRow drSendDistrict = DistrictService.FindDistrict(drSendOrg["DISTRICT_CODE"] as string);
                 if (drSendDistrict != null)
                 {
-                    // The station district's level decides which sender fields are filled. At
-                    // country level nothing is set.
                     int level = Convert.ToInt32(drSendDistrict["LEVEL_FLAG"]);
                     string code = drSendDistrict["CITY_CODE"] as string;
                     string name = drSendDistrict["CN_NAME"] as string;
@@ -613,12 +526,9 @@ namespace C5.Exp.Client.BillInput
                             DataRow drDistrict = DistrictService.FindDistrictName(code);
                             if (drDistrict != null)
                             {
-                                // A district row's PROVINCE_CODE is used as the parent city code.
                                 DataRow drParentCity = DistrictService.FindCityName(drDistrict["PROVINCE_CODE"] as string);
                                 SetSendCity(drParentCity);
                             }
-                            // The county is set from the station's district row even when the
-                            // district name lookup returns nothing.
                             this.atxtSendCounty.Text = name;
                             this.atxtSendCounty.Tag = code;
                             break;
@@ -687,8 +597,6 @@ namespace C5.Exp.Client.BillInput
             this.CanCollection = dataRow["canCollection"] as string;
             this.SetDesDistrict(dataRow["stationSite_Code"] as string);
             BarCodeType barCodeType = BarcodeHelper.GetBarCodeType(this.txtWaybillNo.Text);
-            // Warnings are shown only when the waybill box holds text recognised as a waybill
-            // barcode. The permission flags above are stored either way.
             if (!string.IsNullOrEmpty(this.txtWaybillNo.Text) && (barCodeType == BarCodeType.WaybillNo))
             {
                 if ((this.CanPostPay == IsCanPostPay.NoPostPay) && (this.CanCollection == IsCanCollection.NoCollection))
@@ -726,9 +634,6 @@ namespace C5.Exp.Client.BillInput
         {
             if (dataRow != null)
             {
-                // Text is assigned before Tag and the province. atxtSendCity_EditValueChanged
-                // clears both, so this order keeps the new codes if that handler runs on the text
-                // change.
                 this.atxtSendCity.Text = dataRow["city_Name"] as string;
                 this.atxtSendCity.Tag = dataRow["city_Code"] as string;
                 DataRow row = DistrictService.FindProvinceName(dataRow["province_Code"] as string);
@@ -755,9 +660,6 @@ namespace C5.Exp.Client.BillInput
                 int num = Convert.ToInt32(row["district_level"]);
                 string str = row["district_Code"] as string;
                 string str2 = row["district_name"] as string;
-                // The station's district level selects what gets filled. Level 2 sets only the
-                // receiver province code. Level 3 sets the city and clears the county. Level 4
-                // sets both city and county. Any other level changes nothing.
                 switch (num)
                 {
                     case 2:
@@ -777,9 +679,6 @@ namespace C5.Exp.Client.BillInput
                     default:
                         return;
                 }
-                // Level 4 falls out of the switch to reach this point. The county's own city is
-                // looked up and set first, because SetReceiveCity clears the county fields. The
-                // county text and code are written only after that.
                 DataRow drDistrict = DistrictService.FindDistrictName(str);
                 if (drDistrict != null)
                 {
@@ -808,8 +707,6 @@ namespace C5.Exp.Client.BillInput
 
         private void atxtReceiveCity_EditValueChanged(object sender, EventArgs e)
         {
-            // Typing a new receiver city resets the county lookup to search by city name. It also
-            // drops the city and province codes.
             this.atxtReceiveCounty.AutoCompleteGetData = new AreaAutoCompleteGetData(AreaAutoCompleteGetData.SearchType.CityName);
             this.atxtReceiveCity.Tag = null;
             this.ReceiveProvinceCode = null;
@@ -858,9 +755,6 @@ namespace C5.Exp.Client.BillInput
                 this.atxtReceiveName.Text = view["messager"] as string;
                 DataRow row = DistrictService.FindCityName(view["city_Code"] as string);
                 this.SetReceiveCity(row);
-                // SetReceiveCity clears the county, so the county is written after the city. If
-                // the contact's city code finds nothing, the city is taken from the county's own
-                // city instead.
                 DataRow row2 = DistrictService.FindDistrictName(view["county_Code"] as string);
                 if (row2 != null)
                 {
@@ -880,8 +774,6 @@ namespace C5.Exp.Client.BillInput
                     {
                         this.atxtDesOrg.Text = view2["stationSite_name"] as string;
                         this.SetDesOrgPower(view2);
-                        // The station code comes from the contact row, not from the org lookup. It
-                        // is stored only when the lookup found the station.
                         this.atxtDesOrg.Tag = view["stationCode"] as string;
                     }
                 }
@@ -920,9 +812,6 @@ namespace C5.Exp.Client.BillInput
                 DataRow row = DistrictService.FindCityName(view["city_Code"] as string);
                 if (row != null)
                 {
-                    // Picking a county back-fills its city and province in the same Text-then-code
-                    // order. If the county's city is not found, the city and province keep their
-                    // previous values.
                     this.atxtSendCity.Text = row["city_Name"] as string;
                     this.atxtSendCity.Tag = row["city_Code"] as string;
                     DataRow row2 = DistrictService.FindProvinceName(row["province_Code"] as string);
@@ -957,15 +846,11 @@ namespace C5.Exp.Client.BillInput
 
         private void txtWaybillNo_Leave(object sender, EventArgs e)
         {
-            // UpTxtWaybillNoValue holds the last text looked up, so leaving the box again with the
-            // same number does not repeat the service call.
             if (string.IsNullOrEmpty(txtWaybillNo.Text) || UpTxtWaybillNoValue == txtWaybillNo.Text)
             {
                 return;
             }
             UpTxtWaybillNoValue = txtWaybillNo.Text;
-            // SetWayBillNo is the normalized number written back after a failed lookup. It stops
-            // that rewritten text from starting a second lookup.
             if (SetWayBillNo == txtWaybillNo.Text)
             {
                 return;
@@ -995,21 +880,13 @@ namespace C5.Exp.Client.BillInput
 
                     txtWaybillNo.BackColor = Color.White;
                     string errMsg = null;
-                    // The out parameter stores the loaded record in UpdateWaybillNoInfo. When it
-                    // is non-null and its WaybillNo matches the box at save time, saving updates
-                    // that record instead of inserting a new one.
                     WaybillInputInfo inputInfo = BillInputDao.GetServiceCooBillInfo(billCode, out UpdateWaybillNoInfo, out errMsg);
                     if (inputInfo == null || string.IsNullOrEmpty(inputInfo.WaybillNo))
                     {
-                        // The upper-cased, trimmed number is written back and remembered together.
-                        // The lookup failed, so UpdateWaybillNoInfo is cleared below and the next
-                        // save inserts.
                         SetWayBillNo = txtWaybillNo.Text = billCode;
                         ClearText(false);
                         UpdateWaybillNoInfo = null;
                         SetMessage(MessageData.No_LanShou);
-                        // With IsLanShow false, CheckBill asks LanShouDao for a pickup count
-                        // before it allows a save.
                         IsLanShow = false;
                     }
                     else
@@ -1036,8 +913,6 @@ namespace C5.Exp.Client.BillInput
         {
             try
             {
-                // The colour marks input that is empty or is not one of the three accepted number
-                // types.
                 BarCodeType code_type = BarcodeHelper.GetBarCodeType(txtWaybillNo.Text);
                 if (string.IsNullOrEmpty(txtWaybillNo.Text)
                     || (code_type != BarCodeType.OldBillCode && code_type != BarCodeType.NewBillCode

@@ -20,7 +20,7 @@ namespace C5.Exp.Service.Contract
 
         public String Status { get; set; }
 
-        public Nullable<DateTime> CreateTime { get; set; }
+        public string CreateTime { get; set; }
 
         public String CreateUserCode { get; set; }
 
@@ -28,7 +28,7 @@ namespace C5.Exp.Service.Contract
 
         public String CreateOrgCode { get; set; }
 
-        public Nullable<DateTime> ModifyTime { get; set; }
+        public string ModifyTime { get; set; }
 
         public String ModifyUserCode { get; set; }
 

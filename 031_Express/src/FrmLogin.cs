@@ -175,7 +175,8 @@ namespace Express
             // 缺少的组件文件使 LoadFrom 抛出异常，与 Express.Business.dll 一样由下面的 catch 处理
             InitTaskBase initGbcscmsEnv = null, initJudgeBittest2 = null, initVipMember = null, initErrorMsg = null, initDataClient = null,
                 initMscentre = null, initProcessTask = null, initTimeInfo = null, initConsumableMgt = null, initMenuSetting = null,
-                initMdmBasicData = null, initConcentratArea = null, initMdmDownloadBasic = null, initImageInputDB = null, initImageDownloadBasic = null;
+                initMdmBasicData = null, initConcentratArea = null, initMdmDownloadBasic = null, initImageInputDB = null, initImageDownloadBasic = null,
+                initMainTotal = null;
             Assembly assemblyExpressBusiness = null;
 
             try
@@ -193,6 +194,10 @@ namespace Express
             Assembly assemblyExpImage = Assembly.LoadFrom("C5.ExpImage.Client.Service.dll");
             initImageInputDB = assemblyExpImage.CreateInstance("C5.ExpImage.Client.Service.ImageInputDBTask") as InitTaskBase;
             initImageDownloadBasic = assemblyExpImage.CreateInstance("C5.ExpImage.Client.Service.DownloadBasicTask") as InitTaskBase;
+
+            // 首页：按登录用户的角色选首页控件
+            Assembly assemblyStatistics = Assembly.LoadFrom("C5.CRM.Client.Statistics.dll");
+            initMainTotal = assemblyStatistics.CreateInstance("C5.CRM.Client.Statistics.MainTotalTask") as InitTaskBase;
 
             Assembly assemblyExpressBase = Assembly.LoadFrom("NORRAREL.Express.Base.dll");
             initJudgeBittest2 = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitSystemControl") as InitTaskBase;
@@ -230,7 +235,7 @@ namespace Express
                             new InitSpringTask(), 
                             new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), 
                             initDataClient,
-                            new InitMenuTask(),
+                            new InitMenuTask(), initMainTotal,
                             initProcessTask,
                             new InitDataBaseTask(),
                             initMdmBasicData, initConcentratArea, initMdmDownloadBasic, initImageInputDB, initImageDownloadBasic,
@@ -251,7 +256,7 @@ namespace Express
                             new InitSpringTask(), 
                             initDataClient,
                             new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}),
-                            new InitMenuTask(),
+                            new InitMenuTask(), initMainTotal,
                             initProcessTask,
                             initJudgeBittest2, 
                             new TransInitTask()
@@ -272,7 +277,7 @@ namespace Express
                             initJudgeBittest2,
                             initMscentre,
                             initErrorMsg,
-                            new InitMenuTask(),
+                            new InitMenuTask(), initMainTotal,
                             new InitDataBaseTask(),
                             initMdmBasicData, initConcentratArea, initMdmDownloadBasic, initImageInputDB, initImageDownloadBasic,
                             initTimeInfo,

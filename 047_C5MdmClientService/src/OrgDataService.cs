@@ -592,6 +592,28 @@ namespace C5.Mdm.Client.Service
         }
 
         /// <summary>
+        /// 校验是否能进行到付（金额为 decimal）
+        /// </summary>
+        public static bool CheckToPayAmt(string stationCode, decimal toPayAmt, out decimal toPayUpper)
+        {
+            double upper;
+            bool result = CheckToPayAmt(stationCode, (double)toPayAmt, out upper);
+            toPayUpper = (decimal)upper;
+            return result;
+        }
+
+        /// <summary>
+        /// 是否超过代收货款上限（金额为 decimal）
+        /// </summary>
+        public static bool CheckCollectionAmt(string stationCode, decimal collectionAmt, out decimal collectionAmtUpper)
+        {
+            double upper;
+            bool result = CheckCollectionAmt(stationCode, (double)collectionAmt, out upper);
+            collectionAmtUpper = (decimal)upper;
+            return result;
+        }
+
+        /// <summary>
         /// 是否超过代收货款上限
         /// </summary>
         /// <param name="stationCode"></param>

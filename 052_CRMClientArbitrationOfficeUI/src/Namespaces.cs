@@ -1,6 +1,5 @@
 // Namespaces that files of this part import without taking a type from them and that no referenced assembly holds; each holds one internal type so that it exists.
 namespace C5.CRM.Client.ArbitrationOffice.UI { internal static class NamespaceMarker { } }
-namespace C5.CRM.Client.InformationSearch.Common { internal static class NamespaceMarker { } }
 namespace C5.CRM.Client.InformationSearch.Controls { internal static class NamespaceMarker { } }
 namespace C5.CRM.Client.InformationSearch.ELabel { internal static class NamespaceMarker { } }
 namespace C5.WDGJ.Client.CommonBusiness { internal static class NamespaceMarker { } }

@@ -68,7 +68,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 
             string message = null;
 
-            if (!new BaseCommon().ValidatePicture(null, out message, out datas,
+            if (!new BaseCommon().ValidatePicture(null, ref message, ref datas,
                         listIndexs, new UpdateSuccess2(HandleProcess)))
             {
                 CommonUI.ShowNoticeMessageBox(message);

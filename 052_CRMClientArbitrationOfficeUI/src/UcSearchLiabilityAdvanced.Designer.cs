@@ -60,6 +60,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.btnSearch = new DevExpress.XtraEditors.SimpleButton();
             this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.pagerControl1 = new NORRAREL.Framework.Client.CoreManager.PagerControl();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -92,6 +93,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.emptySpaceItem8 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.chkAutoLoad = new DevExpress.XtraEditors.CheckEdit();
             this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.txtProcessUserCode = new NORRAREL.Framework.Client.CoreManager.AutoCompleteTextBox();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.luDepartment = new DevExpress.XtraEditors.LookUpEdit();
             this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -109,6 +111,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.colArbitrageReplyDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colArbitrageReply = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemMemoExEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit();
+            this.txtComplexStationCode = new NORRAREL.Framework.Client.CoreManager.AutoCompleteTextBox();
             this.layoutControlItem17 = new DevExpress.XtraLayout.LayoutControlItem();
             this.colLiabilityDescription = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colLiabilityStationReply = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -299,6 +302,12 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.layoutControlGroup1.Name = "layoutControlGroup1";
             // 
+            // pagerControl1
+            // 
+            this.pagerControl1.Name = "pagerControl1";
+            this.pagerControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pagerControl1.LoadData += this.pagerControl1_LoadData;
+            // 
             // gridControl1
             // 
             this.gridControl1.Name = "gridControl1";
@@ -480,6 +489,12 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.layoutControlItem7.Name = "layoutControlItem7";
             // 
+            // txtProcessUserCode
+            // 
+            this.txtProcessUserCode.Name = "txtProcessUserCode";
+            this.txtProcessUserCode.Location = new System.Drawing.Point(268, 64);
+            this.txtProcessUserCode.ItemSelected += this.txtProcessUserCode_ItemSelected;
+            // 
             // layoutControlItem1
             // 
             this.layoutControlItem1.Name = "layoutControlItem1";
@@ -487,7 +502,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // luDepartment
             // 
             this.luDepartment.Name = "luDepartment";
-            this.luDepartment.Location = new System.Drawing.Point(268, 64);
+            this.luDepartment.Location = new System.Drawing.Point(398, 64);
             this.luDepartment.TextChanged += this.luDepartment_TextChanged;
             // 
             // layoutControlItem10
@@ -497,28 +512,28 @@ namespace CRM.Client.ArbitrationOffice.UI
             // chkReplyHandle
             // 
             this.chkReplyHandle.Name = "chkReplyHandle";
-            this.chkReplyHandle.Location = new System.Drawing.Point(398, 64);
+            this.chkReplyHandle.Location = new System.Drawing.Point(528, 64);
             this.chkReplyHandle.CheckedChanged += this.chkReplyHandle_CheckedChanged;
             // 
             // dateReplyEndDate
             // 
             this.dateReplyEndDate.Name = "dateReplyEndDate";
-            this.dateReplyEndDate.Location = new System.Drawing.Point(528, 64);
+            this.dateReplyEndDate.Location = new System.Drawing.Point(658, 64);
             // 
             // dateAllStartDate
             // 
             this.dateAllStartDate.Name = "dateAllStartDate";
-            this.dateAllStartDate.Location = new System.Drawing.Point(658, 64);
+            this.dateAllStartDate.Location = new System.Drawing.Point(788, 64);
             // 
             // dateAllEndDate
             // 
             this.dateAllEndDate.Name = "dateAllEndDate";
-            this.dateAllEndDate.Location = new System.Drawing.Point(788, 64);
+            this.dateAllEndDate.Location = new System.Drawing.Point(8, 92);
             // 
             // dateReplyStartDate
             // 
             this.dateReplyStartDate.Name = "dateReplyStartDate";
-            this.dateReplyStartDate.Location = new System.Drawing.Point(8, 92);
+            this.dateReplyStartDate.Location = new System.Drawing.Point(138, 92);
             // 
             // layoutControlItem15
             // 
@@ -564,6 +579,12 @@ namespace CRM.Client.ArbitrationOffice.UI
             // repositoryItemMemoExEdit1
             // 
             this.repositoryItemMemoExEdit1.Name = "repositoryItemMemoExEdit1";
+            // 
+            // txtComplexStationCode
+            // 
+            this.txtComplexStationCode.Name = "txtComplexStationCode";
+            this.txtComplexStationCode.Location = new System.Drawing.Point(268, 92);
+            this.txtComplexStationCode.ItemSelected += this.txtComplexStationCode_ItemSelected;
             // 
             // layoutControlItem17
             // 
@@ -619,7 +640,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // cbbApplyType
             // 
             this.cbbApplyType.Name = "cbbApplyType";
-            this.cbbApplyType.Location = new System.Drawing.Point(138, 92);
+            this.cbbApplyType.Location = new System.Drawing.Point(398, 92);
             // 
             // layoutControlItem19
             // 
@@ -628,7 +649,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // checkEdit1
             // 
             this.checkEdit1.Name = "checkEdit1";
-            this.checkEdit1.Location = new System.Drawing.Point(268, 92);
+            this.checkEdit1.Location = new System.Drawing.Point(528, 92);
             // 
             // layoutControlItem20
             // 
@@ -637,7 +658,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // chkStation
             // 
             this.chkStation.Name = "chkStation";
-            this.chkStation.Location = new System.Drawing.Point(398, 92);
+            this.chkStation.Location = new System.Drawing.Point(658, 92);
             // 
             // layoutControlItem22
             // 
@@ -646,7 +667,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // btnSelectWaybillNo
             // 
             this.btnSelectWaybillNo.Name = "btnSelectWaybillNo";
-            this.btnSelectWaybillNo.Location = new System.Drawing.Point(528, 92);
+            this.btnSelectWaybillNo.Location = new System.Drawing.Point(788, 92);
             this.btnSelectWaybillNo.Text = "btnSelectWaybillNo";
             this.btnSelectWaybillNo.Click += this.btnSelectWaybillNo_Click;
             // 
@@ -695,7 +716,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // lueApllySource
             // 
             this.lueApllySource.Name = "lueApllySource";
-            this.lueApllySource.Location = new System.Drawing.Point(658, 92);
+            this.lueApllySource.Location = new System.Drawing.Point(8, 120);
             // 
             // layoutControlItem2
             // 
@@ -722,7 +743,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // lueLiaProvince
             // 
             this.lueLiaProvince.Name = "lueLiaProvince";
-            this.lueLiaProvince.Location = new System.Drawing.Point(788, 92);
+            this.lueLiaProvince.Location = new System.Drawing.Point(138, 120);
             // 
             // layoutControlItem23
             // 
@@ -731,7 +752,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // ProcessUserEndTime
             // 
             this.ProcessUserEndTime.Name = "ProcessUserEndTime";
-            this.ProcessUserEndTime.Location = new System.Drawing.Point(8, 120);
+            this.ProcessUserEndTime.Location = new System.Drawing.Point(268, 120);
             // 
             // ItemComplexProcessTimeEnd1
             // 
@@ -740,7 +761,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // ProcessUserStartTime
             // 
             this.ProcessUserStartTime.Name = "ProcessUserStartTime";
-            this.ProcessUserStartTime.Location = new System.Drawing.Point(138, 120);
+            this.ProcessUserStartTime.Location = new System.Drawing.Point(398, 120);
             // 
             // ItemComplexProcessTimeStart1
             // 
@@ -749,7 +770,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // txtCustomerCode
             // 
             this.txtCustomerCode.Name = "txtCustomerCode";
-            this.txtCustomerCode.Location = new System.Drawing.Point(268, 120);
+            this.txtCustomerCode.Location = new System.Drawing.Point(528, 120);
             // 
             // layoutControlItem4
             // 
@@ -776,7 +797,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // lueCustomerLevel
             // 
             this.lueCustomerLevel.Name = "lueCustomerLevel";
-            this.lueCustomerLevel.Location = new System.Drawing.Point(398, 120);
+            this.lueCustomerLevel.Location = new System.Drawing.Point(658, 120);
             // 
             // layoutControlItem18
             // 
@@ -820,6 +841,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // UcSearchLiabilityAdvanced
             // 
             this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.pagerControl1);
             this.pnlDesignerTop = new System.Windows.Forms.Panel();
             this.pnlDesignerTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlDesignerTop.Height = 156;
@@ -839,12 +861,14 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.pnlDesignerTop.Controls.Add(this.btnSearch);
             this.pnlDesignerTop.Controls.Add(this.btnExport);
             this.pnlDesignerTop.Controls.Add(this.chkAutoLoad);
+            this.pnlDesignerTop.Controls.Add(this.txtProcessUserCode);
             this.pnlDesignerTop.Controls.Add(this.luDepartment);
             this.pnlDesignerTop.Controls.Add(this.chkReplyHandle);
             this.pnlDesignerTop.Controls.Add(this.dateReplyEndDate);
             this.pnlDesignerTop.Controls.Add(this.dateAllStartDate);
             this.pnlDesignerTop.Controls.Add(this.dateAllEndDate);
             this.pnlDesignerTop.Controls.Add(this.dateReplyStartDate);
+            this.pnlDesignerTop.Controls.Add(this.txtComplexStationCode);
             this.pnlDesignerTop.Controls.Add(this.cbbApplyType);
             this.pnlDesignerTop.Controls.Add(this.checkEdit1);
             this.pnlDesignerTop.Controls.Add(this.chkStation);

@@ -105,7 +105,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             EnumBindHelper.InitLookUpEdit(TransportTypeEdit, typeof(TransportType),false);
 
             //仲裁依据
-            ComBoxHelper.InitAccordingType(AccordingTypeEdit, true, null);
+            new ComBoxHelper().InitAccordingType(AccordingTypeEdit, true, null);
 
             // Load resets the radio and hides the handler fields, so SetValue must run after this
             // handler or its changes are undone.

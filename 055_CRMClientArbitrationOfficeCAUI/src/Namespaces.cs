@@ -15,7 +15,6 @@ namespace CRM.Client.ArbitrationOffice.Business.Model { internal static class Na
 namespace CRM.Client.ArbitrationOffice.Business.ProblemInfo { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.Business.Standard { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.BusinessService { internal static class NamespaceMarker { } }
-namespace CRM.Client.ArbitrationOffice.CAUI.ArbitrationOffice { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.CAUI.Helper { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.CAUI.ProblemSolve.arbitration { internal static class NamespaceMarker { } }
 namespace CRM.Client.ArbitrationOffice.CAUI.Provider { internal static class NamespaceMarker { } }

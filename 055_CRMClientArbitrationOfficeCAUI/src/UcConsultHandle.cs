@@ -150,7 +150,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             // later calls reuse them.
             if (m_isInitialize)
             {
-                m_fuctionRights = BaseCommon.HasFunctionRight(FunctonUrl);
+                m_fuctionRights = AuthManager.HasFunctionRight(FunctonUrl);
                 new ComBoxHelper().InitBigType(null, this.ComplaintTypeEdit, false);
                 m_isInitialize = false;
             }

@@ -1,3 +1,5 @@
+using C5.CRM.Client.ComplaintConsult;
+
 namespace C5.CRM.Client.StationComplaintConsult
 {
     partial class FrmStationQueryByManagerArea

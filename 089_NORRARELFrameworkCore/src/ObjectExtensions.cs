@@ -12,5 +12,13 @@ namespace NORRAREL.Framework.Core
         {
             return value == null ? string.Empty : value.ToString();
         }
+
+        /// <summary>
+        /// 对象的文本：null 为空串
+        /// </summary>
+        public static string ToNotNullString(this object value)
+        {
+            return ConvertToString(value);
+        }
     }
 }

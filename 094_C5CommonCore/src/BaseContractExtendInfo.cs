@@ -1,8 +1,9 @@
 namespace C5.Common
 {
     /// <summary>
-    /// 契约扩展信息基类（通用扩展字段）
+    /// 契约扩展信息基类（通用扩展字段）；[Serializable] 契约类型的基类，WCF 序列化要求它也可序列化
     /// </summary>
+    [System.Serializable]
     public class BaseContractExtendInfo
     {
         private object extend1;

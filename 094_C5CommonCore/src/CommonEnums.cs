@@ -67,6 +67,11 @@ namespace C5.Common
         /// 已删除
         /// </summary>
         [EnumDescription("已删除")]
-        Delete = 1
+        Delete = 1,
+        /// <summary>
+        /// 调用方使用的别名（无描述）
+        /// </summary>
+        未删除 = Notdelete,
+        正常 = Notdelete
     }
 }

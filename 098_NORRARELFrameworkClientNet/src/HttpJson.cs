@@ -15,10 +15,15 @@ namespace NORRAREL.Framework.Client.Net
 
         public static HttpStatusCode Post(string url, string body, out string response)
         {
+            return Post(url, body, Timeout, out response);
+        }
+
+        public static HttpStatusCode Post(string url, string body, int timeout, out string response)
+        {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = "POST";
             request.ContentType = "application/json;charset=UTF-8";
-            request.Timeout = Timeout;
+            request.Timeout = timeout;
             byte[] data = Encoding.UTF8.GetBytes(body ?? "");
             request.ContentLength = data.Length;
             using (Stream stream = request.GetRequestStream())

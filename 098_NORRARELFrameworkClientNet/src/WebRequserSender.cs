@@ -45,3 +45,19 @@ namespace NORRAREL.Framework.Client.Net
         }
     }
 }
+
+namespace NORRAREL.Framework.Client.Net
+{
+    /// <summary>
+    /// 以 JSON 提交请求，返回响应文本
+    /// </summary>
+    public static class NetUtils
+    {
+        public static string OpenRequest(string url, string postJson, int timeout)
+        {
+            string response;
+            HttpJson.Post(url, postJson, timeout, out response);
+            return response;
+        }
+    }
+}

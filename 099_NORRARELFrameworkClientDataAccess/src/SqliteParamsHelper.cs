@@ -20,6 +20,19 @@ namespace NORRAREL.Framework.Client.DataAccess
             }
             return parameters;
         }
+
+        /// <summary>
+        /// 已是 Dapper 参数时原样返回
+        /// </summary>
+        public static DynamicParameters ChangeDynamicParameters(this DynamicParameters parameters)
+        {
+            return parameters;
+        }
+
+        public static DynamicParameters ChangeDynamicParameters(this ParameterInfo parameterInfo)
+        {
+            return new List<ParameterInfo> { parameterInfo }.ChangeDynamicParameters();
+        }
     }
 
     /// <summary>

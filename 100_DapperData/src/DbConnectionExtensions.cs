@@ -61,6 +61,29 @@ namespace Dapper.Data
             return Read<DateTime>(reader, name);
         }
 
+        /// <summary>
+        /// 按列名读取，空值为 null
+        /// </summary>
+        public static string GetStringOrNull(this IDataReader reader, string name)
+        {
+            return GetString(reader, name);
+        }
+
+        public static double? GetDoubleOrNull(this IDataReader reader, string name)
+        {
+            return Read<double?>(reader, name);
+        }
+
+        public static int? GetIntOrNull(this IDataReader reader, string name)
+        {
+            return Read<int?>(reader, name);
+        }
+
+        public static DateTime? GetDateTimeOrNull(this IDataReader reader, string name)
+        {
+            return Read<DateTime?>(reader, name);
+        }
+
         private static T Read<T>(IDataReader reader, string name)
         {
             object value = reader[name];

@@ -107,6 +107,12 @@ namespace NORRAREL.SecurityCenter.Core
         public string Extend { get; set; }
 
         /// <summary>
+        /// 扩展信息4（"YES"：可查看所有网点的费用记录）
+        /// </summary>
+        [DataMember]
+        public string Extend04 { get; set; }
+
+        /// <summary>
         /// 业务系统用户编码（登录后由业务模块设定）
         /// </summary>
         public string CalderenUserId { get; set; }

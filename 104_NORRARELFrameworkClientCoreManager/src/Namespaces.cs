@@ -14,3 +14,4 @@ namespace NORRAREL.Framework.Client.CoreManager.Exporter { internal static class
 namespace NORRAREL.Framework.Client.CoreManager.Core.Criteria { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Client.CoreManager.PopupCalendar { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Client.CoreManager.CiResources.Actions { internal static class NamespaceMarker { } }
+namespace NORRAREL.Framework.Client.CoreManager.Extend { internal static class NamespaceMarker { } }

@@ -1,9 +1,11 @@
 // Stand-in for the company's HTTP JSON services (not their code): every GET or POST under the base address gets a
 // success envelope with empty data; it keeps no business data. The client's config\ServiceConfigs.config puts the
 // Midero (LH) services under /LH/: those answer the LH envelope (LHHttpHelper's ResultMap: status 200, data in
-// values["data"]), all others the REST envelope (EncryptHttpHelper's and BNetHttpHelper's BodyResponse: status "0").
+// values["data"]), all others the REST envelope (EncryptHttpHelper's and BNetHttpHelper's BodyResponse: status "0",
+// Data an empty page, and for the basic-data services' DataResult an empty compressed table).
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Net;
 using System.Text;
 using System.Threading;
@@ -73,7 +75,7 @@ namespace Backend
         /// <summary>
         /// The answer to a request on the path: under /LH/ a ResultMap whose data is an empty page when the request
         /// asks for a page (pageIndex, pageSize, currentPage) and an empty list otherwise; elsewhere a BodyResponse
-        /// whose Data is an empty page (items).
+        /// whose Data is an empty page (items) and an empty compressed table (result).
         /// </summary>
         public static JObject Envelope(string path, string request)
         {
@@ -84,7 +86,26 @@ namespace Backend
                     : (JToken)new JArray();
                 return new JObject { { "status", 200 }, { "message", "success" }, { "values", new JObject { { "data", data } } } };
             }
-            return new JObject { { "status", "0" }, { "message", "success" }, { "Data", new JObject { { "items", new JArray() }, { "total", 0 } } } };
+            return new JObject { { "status", "0" }, { "message", "success" },
+                { "Data", new JObject { { "items", new JArray() }, { "total", 0 }, { "result", EmptyTable } } } };
+        }
+
+        /// <summary>
+        /// The compressed table of the basic-data services' DataResult.result (Base64 of the GZip of a JSON row array): no rows
+        /// </summary>
+        private static readonly string EmptyTable = Compress("[]");
+
+        private static string Compress(string text)
+        {
+            using (MemoryStream stream = new MemoryStream())
+            {
+                using (GZipStream zip = new GZipStream(stream, CompressionMode.Compress))
+                {
+                    byte[] bytes = Encoding.UTF8.GetBytes(text);
+                    zip.Write(bytes, 0, bytes.Length);
+                }
+                return Convert.ToBase64String(stream.ToArray());
+            }
         }
 
         private static bool AsksForPage(string request)

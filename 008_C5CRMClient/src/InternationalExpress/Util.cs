@@ -19,6 +19,7 @@ using System.Text;
 using C5.CRM.Client.Service;
 using C5.Mdm.Client.Service;
 using C5.CRM.Client.InformationSearch;
+using C5.CRM.Client.Common;
 namespace C5.CRM.Client.InternationalExpress
 {
     /// <summary>

@@ -24,6 +24,7 @@ using C5.CRM.Client.InternationalExpress;
 
 namespace C5.CRM.Client.MassDetection
 {
+    using Util = C5.CRM.Client.InternationalExpress.Util;
     /// <summary>
     /// 质检查询
     /// </summary>

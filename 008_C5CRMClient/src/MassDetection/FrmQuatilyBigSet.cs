@@ -379,7 +379,7 @@ WHERE b.CREATE_STATION_CODE = :CREATE_STATION_CODE and b.gropcode=:GropCode and 
             }
             else
             {
-                if (UtilityHelper.IsUsableName(name).HasValue)
+                if (UtilityHelper.IsUsableName(name) != null)
                 {
                     errInfo += "标签名称含有非法字符" + Environment.NewLine;
                     if (!errFileds.Contains("Name"))
@@ -468,7 +468,7 @@ WHERE b.CREATE_STATION_CODE = :CREATE_STATION_CODE and b.gropcode=:GropCode and 
             }
             else
             {
-                if (UtilityHelper.IsUsableName(name).HasValue)
+                if (UtilityHelper.IsUsableName(name) != null)
                 {
                     errInfo += "标签名称含有非法字符" + Environment.NewLine;
                     if (!errFileds.Contains("Name"))

@@ -1202,5 +1202,22 @@ CREATE_USER_NAME,CREATE_TIME,CREATE_STATION_CODE FROM TBLQUALITY_MIDDLE WHERE 1=
             }
 
         }
+
+        /// <summary>
+        /// 选择大类后带出大类分数
+        /// </summary>
+        private void searchCbbBigType_EditValueChanged(object sender, EventArgs e)
+        {
+            BaseEdit edit = (BaseEdit)sender;
+            if (edit.EditValue == null || edit.EditValue.ToString() == string.Empty)
+            {
+                return;
+            }
+            DataRow dataRow = gvMiddleType.GetDataRow(gvMiddleType.FocusedRowHandle);
+            if (dataRow != null)
+            {
+                dataRow["SCORE_SMALL"] = new QuatilySetDao().FindQualityBigTypeScore(int.Parse(edit.EditValue.ToString()));
+            }
+        }
     }
 }

@@ -695,6 +695,22 @@ namespace C5.CRM.Client.MassDetection
             activeView.FocusedRowHandle = this.gvSmallType.FocusedRowHandle;
         }
 
+        /// <summary>
+        /// 网格中选择中类后带出中类分数和选择类型
+        /// </summary>
+        private void searchCbbMidType_EditValueChanged(object sender, EventArgs e)
+        {
+            BaseEdit edit = (BaseEdit)sender;
+            if (edit.EditValue == null || edit.EditValue.ToString() == string.Empty)
+            {
+                return;
+            }
+            int intMidTypeId = int.Parse(edit.EditValue.ToString());
+            DataRow drTemp = gvSmallType.GetDataRow(this.gvSmallType.FocusedRowHandle);
+            drTemp["MidScore"] = new QuatilySetDao().FindQualityMidTypeScore(intMidTypeId);
+            drTemp["SelectionType"] = new QuatilySetDao().FindQualityMidTypeSelectionType(intMidTypeId);
+        }
+
 
         /// <summary>
         /// Same cascade rule as lueGroupCode_EditValueChanged: the big-category list is loaded only

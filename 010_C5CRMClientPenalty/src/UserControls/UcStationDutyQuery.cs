@@ -173,7 +173,7 @@ namespace C5.CRM.Client.Penalty.UserControls
                     PageSize = pageSize,
                     Criterion = Criterion,
                     OrderField = "PROCESS_TIME",
-                    OrderType = OrderType.DESC
+                    OrderType = OrderType.Desc
 
                 };
                 var pageData = ServiceInvoker.Invoke<IPenaltyService, PageData<ComplaintProblemDutyInfo>>(

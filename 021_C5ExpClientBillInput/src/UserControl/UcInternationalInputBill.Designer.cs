@@ -38,7 +38,7 @@ namespace C5.Exp.Client.BillInput.UserControl
             // 
             this.lblGoods.Location = new System.Drawing.Point(15, 35);
             this.lblGoods.Name = "lblGoods";
-            this.lblGoods.Text = "申报物品(品名/单价/链接/数量/HS编码/备注，多件用逗号隔开)：";
+            this.lblGoods.Text = "申报物品(品名//单价/链接/数量/HS编码/备注，多件用逗号隔开)：";
             // 
             // txtGoods
             // 

@@ -195,6 +195,7 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
                 case SearchType.SearchByCity:
                 case SearchType.市区:
                 case SearchType.Area:
+                case SearchType.CityName:
                     {
                         if (datatable == null)
                         {
@@ -299,7 +300,9 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
             //按城市查区县
             SearchByCity,
             //按城市查区县
-            Area
+            Area,
+            //按城市名称查区县
+            CityName
         }
     }
 }

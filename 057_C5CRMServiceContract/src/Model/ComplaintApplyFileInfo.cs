@@ -9,12 +9,12 @@ namespace C5.CRM.Service.Contract.Model
     public class ComplaintApplyFileInfo
     {
         public string ComplaintId { get; set; }
-        public string ComplaintType { get; set; }
+        public int? ComplaintType { get; set; }
         public string CreateStationCode { get; set; }
         public string CreateUserCode { get; set; }
         public string DeleteTag { get; set; }
         public string FileAddress { get; set; }
-        public string FileData { get; set; }
+        public byte[] FileData { get; set; }
         public string FileExtension { get; set; }
         public string FileName { get; set; }
         public long FileSize { get; set; }

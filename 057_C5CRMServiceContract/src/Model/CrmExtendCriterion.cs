@@ -6,6 +6,7 @@ namespace C5.CRM.Service.Contract.Model
     /// <summary>
     /// CRM统计查询基础(包含列表和集合型数据的传输)
     /// </summary>
+    [System.Serializable]
     public class CrmExtendCriterion: BaseContractExtendInfo
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace C5.CRM.Service.Contract.Model
     /// </summary>
     public class SmallProblemInfo : CrmExtendInfo
     {
-        public int BusinessBigProblemId { get; set; }
+        public int? BusinessBigProblemId { get; set; }
         public string ComplaintLevel { get; set; }
         public string CreateStationCode { get; set; }
         public DateTime CreateTime { get; set; }

@@ -9,7 +9,7 @@ namespace C5.CRM.Service.Contract.Model
     public class StationBaseConfigInfo
     {
         public string CreateStationCode { get; set; }
-        public string CreateTime { get; set; }
+        public DateTime? CreateTime { get; set; }
         public string CreateUserCode { get; set; }
         public string CreateUserName { get; set; }
         public string DataType { get; set; }
@@ -17,7 +17,7 @@ namespace C5.CRM.Service.Contract.Model
         public string Id { get; set; }
         public string StationCode { get; set; }
         public string UpdateStationCode { get; set; }
-        public string UpdateTime { get; set; }
+        public DateTime? UpdateTime { get; set; }
         public string UpdateUserCode { get; set; }
         public string UpdateUserName { get; set; }
     }

@@ -108,7 +108,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         /// <summary>
         /// 处理界面异常：记日志并提示，不再抛出
         /// </summary>
-        public static void HandleUIException(Exception ex)
+        public static void HandleUIException(this Exception ex)
         {
             if (ex == null)
                 return;

@@ -56,6 +56,14 @@ namespace NORRAREL.Framework.Client.CoreManager
     {
         private const string IM_VIEW = "/WebIM/IMMainForm";
 
+        /// <summary>
+        /// 当前的主窗体（同 FrmMainParent.GetFrmMain）
+        /// </summary>
+        public static FrmMainBase GetFrmMain
+        {
+            get { return FrmMainParent.GetFrmMain; }
+        }
+
         private const string MAIN_PAGE = "MainPage";
 
         private static readonly Dictionary<Assembly, List<KeyValuePair<string, Type>>> viewTypes = new Dictionary<Assembly, List<KeyValuePair<string, Type>>>();

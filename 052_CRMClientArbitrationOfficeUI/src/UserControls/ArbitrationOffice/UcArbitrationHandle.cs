@@ -19,6 +19,8 @@ using NORRAREL.Framework.Utility;
 using C5.Mdm.Client.Service;
 using CRM.Client.ArbitrationOffice.Business.Service;
 using System.Text.RegularExpressions;
+using CommonDataService = CRM.Client.ArbitrationOffice.Business.Service.CommonDataService;
+using AutoCompleteData = CRM.Client.ArbitrationOffice.Business.AutoCompleteData;
 
 namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOffice
 {
@@ -65,9 +67,9 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOffice
 
             // Rights are looked up from FunctonUrl on each call, so FunctonUrl must be set before
             // this method runs, and both reason lists are rebuilt from them.
-            m_fuctionRights = BaseCommon.HasFunctionRight(FunctonUrl);
-            ComBoxHelper.InitRewardPunishReasons(PublishRewardEdit, true, m_fuctionRights);
-            ComBoxHelper.InitArbitrationHandleReasons(ReasonEdit, true, m_fuctionRights);
+            m_fuctionRights = AuthManager.HasFunctionRight(FunctonUrl);
+            new ComBoxHelper().InitRewardPunishReasons(PublishRewardEdit, true, m_fuctionRights);
+            new ComBoxHelper().InitArbitrationHandleReasons(ReasonEdit, true, m_fuctionRights);
 
             // The other methods read identity fields from ProblemApplyInfo, so this assignment
             // must happen before any save, add or fill button is used.

@@ -21,6 +21,8 @@ using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.Framework.Core;
 using NORRAREL.SecurityCenter.Core;
+using CommonDataService = CRM.Client.ArbitrationOffice.Business.Service.CommonDataService;
+using AutoCompleteData = CRM.Client.ArbitrationOffice.Business.AutoCompleteData;
 
 
 namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOffice
@@ -217,7 +219,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOffice
                         DataRowView rowView = null;
                         // The disabled flag is checked only when the code resolves to a branch
                         // row. "N" in USED adds the 该网点已被禁用 line.
-                        if (OrgDataService.OrgIsBranch(ProblemApplyInfo.LiabilityStationCode, out rowView))
+                        if (OrgDataService.OrgIsBranch(ProblemApplyInfo.LiabilityStationCode, ref rowView))
                         {
                             if (rowView["USED"] != null)
                             {
@@ -519,7 +521,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOffice
                     DataRowView rowView = null;
                     // A code that does not resolve to a branch falls through to the 分部 message and
                     // returns null. An empty code returns null without any message.
-                    if (OrgDataService.OrgIsBranch(stationCode, out rowView))
+                    if (OrgDataService.OrgIsBranch(stationCode, ref rowView))
                     {
                         if (rowView != null)
                         {
@@ -646,7 +648,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOffice
                 if (!string.IsNullOrEmpty(stationCode))
                 {
                     DataRowView rowView = null;
-                    if (OrgDataService.OrgIsBranch(stationCode, out rowView))
+                    if (OrgDataService.OrgIsBranch(stationCode, ref rowView))
                     {
                         if (rowView != null)
                         {
@@ -720,7 +722,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOffice
                 if (!string.IsNullOrEmpty(stationCode))
                 {
                     DataRowView rowView = null;
-                    if (OrgDataService.OrgIsBranch(stationCode, out rowView))
+                    if (OrgDataService.OrgIsBranch(stationCode, ref rowView))
                     {
                         if (rowView != null)
                         {

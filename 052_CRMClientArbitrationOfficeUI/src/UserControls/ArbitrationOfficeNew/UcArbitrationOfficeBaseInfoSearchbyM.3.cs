@@ -22,6 +22,7 @@ using NORRAREL.Framework.Client.Net;
 using NORRAREL.Framework.Core;
 using NORRAREL.Framework.Utility;
 using NORRAREL.SecurityCenter.Core;
+using CommonDataService = CRM.Client.ArbitrationOffice.Business.Service.CommonDataService;
 namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
 {
     public partial class UcArbitrationOfficeBaseInfoSearchbyM : UserControl
@@ -628,7 +629,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
             DataRowView row = null;
             // The sub-department and disabled checks run only when the code resolves to a branch.
             // Otherwise the applying station is kept as filled in.
-            bool isBranch = OrgDataService.OrgIsBranch(this.TxtWeiGuiStation.Tag as string, out row);
+            bool isBranch = OrgDataService.OrgIsBranch(this.TxtWeiGuiStation.Tag as string, ref row);
             if (isBranch)
             {
                 if (row != null && row.Row != null && row.Row.ItemArray.Length > 0)
@@ -659,7 +660,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
             DataRowView row = null;
             // Same checks as for the applying station, applied to the liability station. A
             // rejected station clears both Text and Tag, so a null Tag means no station is chosen.
-            bool isBranch = OrgDataService.OrgIsBranch(this.TxtWeiGuiStation.Tag as string, out row);
+            bool isBranch = OrgDataService.OrgIsBranch(this.TxtWeiGuiStation.Tag as string, ref row);
             if (isBranch)
             {
                 if (row != null && row.Row != null && row.Row.ItemArray.Length > 0)

@@ -622,7 +622,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
 
         private void initGoodsType(LookUpEdit big)
         {
-            new ComBoxHelper().InitHpGoodsLookUpEdit(big);
+            new ComBoxHelper().InitHpGoodsLookUpEdit(big, "");
         }
 
         private void initGoodsInfo()

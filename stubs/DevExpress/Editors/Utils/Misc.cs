@@ -384,12 +384,15 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 
     /// <summary>Checks controls against their rules and shows an error icon on those that fail.</summary>
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, ISupportInitialize
     {
         private readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
         private readonly DXErrorProvider errors = new DXErrorProvider();
 
         public DXValidationProvider() { }
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public DXValidationProvider(IContainer container) : this() { container?.Add(this); }
 
         public bool ValidateHiddenControls { get; set; } = true;

@@ -1,0 +1,131 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using C5.CRM.Client.Statistics;
+using DevExpress.XtraEditors;
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
+using Tests.Screens;
+using Xunit;
+
+namespace Tests.Inspection
+{
+    /// <summary>
+    /// 现场稽查(004)、质检(011)、统计(014)、自动分单(002)、故障报修(007)：界面由菜单打开并经后台执行主操作；
+    /// 统计的日期规则；首页任务按网点类型选首页；故障申请须先选故障
+    /// </summary>
+    [Collection("Backend")]
+    public class InspectionTests : IClassFixture<SecurityCenterFixture>
+    {
+        private static void OnScreen(string route, string assembly, Action<ScreenDialogs, Form> act)
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(route, assembly, route);
+                Application.DoEvents();
+                act(dialogs, main.FindView(route).MdiChild);
+            }
+        }
+
+        private static void Click(Form view, string button)
+        {
+            // a designer field, found by its name (some designers set no control Name)
+            var field = view.GetType().GetField(button, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+            ((SimpleButton)field.GetValue(view)).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void PunishScreenSearchesAndAnEmptyExportOnlyTellsSo()
+        {
+            OnScreen("/FieldInspection/FrmFieldinspectionPunish", "CRM.Client.FieldInspection", (dialogs, view) =>
+            {
+                Click(view, "btnSearch");
+                Assert.Empty(dialogs.Messages);
+                Click(view, "btnExport");
+                Assert.Single(dialogs.Messages);
+            });
+        }
+
+        [Fact]
+        public void RollCallReportScreenSearchesTheReports()
+        {
+            OnScreen("/QualityInspection/FrmQualityRollCallSelect", "C5.CRM.Client.QualityInspection", (dialogs, view) =>
+            {
+                Click(view, "btnSearch");
+                Assert.Empty(dialogs.Messages);
+            });
+        }
+
+        [Fact]
+        public void CommentsSummaryScreenQueriesTheRatings()
+        {
+            OnScreen("/Statistics/FrmBusinessCommentsSummary", "C5.CRM.Client.Statistics", (dialogs, view) =>
+            {
+                Click(view, "btnSearch");
+                Assert.Empty(dialogs.Messages);
+            });
+        }
+
+        [Fact]
+        public void DutyComplaintStatisticsRefusesDailyRangesOverAMonth()
+        {
+            OnScreen("/Statistics/FrmComplaintByDuty", "C5.CRM.Client.Statistics", (dialogs, view) =>
+            {
+                var start = (DateEdit)view.Controls.Find("dtStartTime", true)[0];
+                start.DateTime = ((DateEdit)view.Controls.Find("dtEndTime", true)[0]).DateTime.AddDays(-40);
+                Click(view, "btnSelect");
+                Assert.Single(dialogs.Messages);
+            });
+        }
+
+        [Fact]
+        public void BranchUsersGetTheStationHomePage()
+        {
+            AuthManager.Login("admin", "123456", null);
+            AuthManager.AuthUserInfo.StationType = C5.Common.StationType.BRANCH;
+            new MainTotalTask().Do();
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                Application.DoEvents();
+                Assert.IsType<UcStationMainTotal>(main.FindView("MainPage").MdiChild.Controls.Cast<Control>().Single());
+            }
+            FrmMainBase.SetMainPageUc(null);
+        }
+    
+        [Fact]
+        public void ManualTransferSearchQueriesTheTransfers()
+        {
+            OnScreen("/AutoDistribute/FrmManualSearch", "C5.CRM.Client.AutoDistribute", (dialogs, view) =>
+            {
+                Click(view, "btnSearch");
+                Assert.Empty(dialogs.Messages);
+            });
+        }
+
+        [Fact]
+        public void FaultApplicationWithoutAChosenFaultIsRefused()
+        {
+            var hosts = Backend.Program.OpenContracts(new[] { "C5.CRM.Service.MalfunctionRepair.Contract" });
+            try
+            {
+                OnScreen("C5.CRM.Client.MalfunctionRepair.UcMalfunctionApply", "C5.CRM.Client.MalfunctionRepair", (dialogs, view) =>
+                {
+                    var apply = view.Controls.OfType<C5.CRM.Client.MalfunctionRepair.UcMalfunctionApply>().Single();
+                    Assert.Empty(dialogs.Messages);
+                    apply.btnSubmit_Click(null, EventArgs.Empty);
+                    Application.DoEvents();
+                    Assert.Single(dialogs.Messages);
+                });
+            }
+            finally
+            {
+                hosts.ForEach(host => host.Close());
+            }
+        }
+    }
+}
