@@ -30,7 +30,7 @@ namespace C5.CRM.Client.Penalty
         /// </summary>
         protected void Import(IList<ExcelMapper> headMappers, System.Func<CrmPaymentPayBackRequest, bool> canUpdate)
         {
-            ExcelUtil.Import<CrmPaymentPayBackRequest>(this, headMappers, 1, bills =>
+            ExcelUtil.Import<CrmPaymentPayBackRequest>(this, headMappers, bills =>
             {
                 IList<int> wrongList = new List<int>();
                 List<CrmPaymentPayBackRequest> updates = new List<CrmPaymentPayBackRequest>();

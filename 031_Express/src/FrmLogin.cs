@@ -233,7 +233,7 @@ namespace Express
                     tasks = new List<InitTaskBase>
                         {
                             new InitSpringTask(), 
-                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), 
+                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(), 
                             initDataClient,
                             new InitMenuTask(), initMainTotal,
                             initProcessTask,
@@ -255,7 +255,7 @@ namespace Express
                         {
                             new InitSpringTask(), 
                             initDataClient,
-                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}),
+                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(),
                             new InitMenuTask(), initMainTotal,
                             initProcessTask,
                             initJudgeBittest2, 
@@ -270,7 +270,7 @@ namespace Express
                 tasks = new List<InitTaskBase>
                         {
                             new InitSpringTask(), 
-                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}),
+                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(),
                             initGbcscmsEnv,
                             initProcessTask,
                             initVipMember,

@@ -45,6 +45,7 @@ namespace C5.CRM.Common
         /// </summary>
         [EnumDescription("手机客户端(IOS)")]
         MobileIosComplaintNotice = 286,
+        [EnumDescription("客户流失")]
         CUSTOMER_LOST = 287,
         EasyMessage = 288,
         OfficialWebsite = 289,

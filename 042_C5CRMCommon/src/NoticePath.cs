@@ -113,5 +113,15 @@ namespace C5.CRM.Common
         /// 异常破损件提醒
         /// </summary>
         public static string ExceptionDamageWarning = "ExceptionDamageWarningNotice";
+
+        /// <summary>
+        /// 故障上报通知（复询）
+        /// </summary>
+        public static string FaultReportNotice_One = "FaultReportNotice_One";
+
+        /// <summary>
+        /// 故障上报通知（询问）
+        /// </summary>
+        public static string FaultReportNotice_Two = "FaultReportNotice_Two";
     }
 }

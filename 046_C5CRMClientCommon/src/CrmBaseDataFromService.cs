@@ -488,6 +488,28 @@ namespace C5.CRM.Client.Common
 
         #endregion
 
+        #region 通知
+
+        /// <summary>
+        /// 通知类型：NOTICE_TYPE（通知路径）、NOTICE_TYPE_NAME、NOTICE_TYPE_ID
+        /// </summary>
+        public static DataTable FindNoticeType()
+        {
+            return WcfDataAccessHelper.ExecuteDataset("SELECT PATH AS NOTICE_TYPE, NOTICE_TYPE_NAME, NOTICE_TYPE_ID FROM QUERY_NOTICE_TYPE",
+                new[] { "QUERY_NOTICE_TYPE" }, new List<ParameterInfo>()).Tables[0];
+        }
+
+        /// <summary>
+        /// 登录通知配置：ID、REMARK（配置类型）
+        /// </summary>
+        public static DataTable FindLoginNoticeConfig()
+        {
+            return WcfDataAccessHelper.ExecuteDataset("SELECT LOGINNOTICECONFIGID AS ID, LOGINNOTICECONFIGTYPE AS REMARK FROM T_SYSADM_LOGINNOTICECONFIG",
+                new[] { "T_SYSADM_LOGINNOTICECONFIG" }, new List<ParameterInfo>()).Tables[0];
+        }
+
+        #endregion
+
         /// <summary>
         /// 查询订单渠道
         /// </summary>

@@ -325,6 +325,63 @@ namespace C5.CRM.Client.Common
         }
         #endregion
 
+        #region 通知类型
+
+        /// <summary>
+        /// 初始化通知类型
+        /// </summary>
+        public static void InitNoticeType(LookUpEdit lookUpEdit, bool isAddAll)
+        {
+            try
+            {
+                lookUpEdit.Properties.NullText = string.Empty;
+                lookUpEdit.Properties.Columns.Clear();
+                DataTable dt = CrmBaseDataFromService.FindNoticeType();
+                if (isAddAll)
+                {
+                    DataRow newRowAll = dt.NewRow();
+                    newRowAll["NOTICE_TYPE"] = ComboCommonValue.ComboAllKey.ToString();
+                    newRowAll["NOTICE_TYPE_NAME"] = ComboCommonValue.ComboAllValue;
+                    dt.Rows.InsertAt(newRowAll, 0);
+                }
+                lookUpEdit.Properties.DataSource = dt;
+                lookUpEdit.Properties.ValueMember = "NOTICE_TYPE";
+                lookUpEdit.Properties.DisplayMember = "NOTICE_TYPE_NAME";
+                lookUpEdit.Properties.Columns.Add(new LookUpColumnInfo("NOTICE_TYPE_NAME", "通知类型"));
+                if (dt.Rows.Count > 0)
+                {
+                    lookUpEdit.EditValue = dt.Rows[0]["NOTICE_TYPE"];
+                }
+            }
+            catch (System.Exception ex)
+            {
+                lookUpEdit.Properties.DataSource = null;
+                ExceptionHelper.HandleException(ex);
+            }
+        }
+
+        /// <summary>
+        /// 初始化通知类型（表格编辑器）
+        /// </summary>
+        public static void InitNoticeType(RepositoryItemLookUpEdit lookUpEdit)
+        {
+            try
+            {
+                lookUpEdit.NullText = string.Empty;
+                lookUpEdit.Columns.Clear();
+                lookUpEdit.DataSource = CrmBaseDataFromService.FindNoticeType();
+                lookUpEdit.ValueMember = "NOTICE_TYPE";
+                lookUpEdit.DisplayMember = "NOTICE_TYPE_NAME";
+                lookUpEdit.Columns.Add(new LookUpColumnInfo("NOTICE_TYPE_NAME", "通知类型"));
+            }
+            catch (System.Exception ex)
+            {
+                lookUpEdit.DataSource = null;
+                ExceptionHelper.HandleException(ex);
+            }
+        }
+        #endregion
+
         #region 小类
 
         public static void InitSmallType(LookUpEdit lookUpEdit, string bigProblem)

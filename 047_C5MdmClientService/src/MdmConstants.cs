@@ -24,6 +24,15 @@ namespace C5.Mdm.Client.Service
     }
 
     /// <summary>
+    /// 主数据名称
+    /// </summary>
+    public static class Resource
+    {
+        /// <summary>问题大类：无单理赔</summary>
+        public const string ComplaintCategoryWithoutWaybill = "无单理赔";
+    }
+
+    /// <summary>
     /// 自动补全数据行的列名（网点）
     /// </summary>
     public static class AutoCompleteDataProperty

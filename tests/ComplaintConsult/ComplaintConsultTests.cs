@@ -36,6 +36,25 @@ namespace Tests.ComplaintConsult
             SearchByWaybill("", (dialogs, view) => Assert.Empty(dialogs.Messages));
         }
 
+        [Theory]
+        [InlineData("/ComplaintConsult/Frm12305", typeof(Frm12305))]
+        [InlineData("/ComplaintConsult/FrmOutWebComplaintSelect", typeof(FrmOutWebComplaintSelect))]
+        [InlineData("/ComplaintConsult/TTSMessageComplaintList", typeof(FrmTTSMessageComplaintList))]
+        [InlineData("/ComplaintConsult/NewFrmUpgradeComplaintList", typeof(FrmCompUpgradeList))]
+        public void ComplaintListsOpenFromTheMenu(string route, System.Type screen)
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(route, "C5.CRM.Client.ComplaintConsult", "投诉");
+                Application.DoEvents();
+                Assert.IsType(screen, main.FindView(route).MdiChild);
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
         [Fact]
         public void AllIsNoWaybillNumber()
         {

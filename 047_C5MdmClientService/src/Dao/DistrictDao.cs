@@ -63,7 +63,7 @@ namespace C5.Mdm.Client.Service.Dao
 
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/district/getCity", parameters, true);
 
-                if (resp.message == "success")
+                if (resp != null && resp.message == "success" && resp.Data != null)
                 {
                     string strResult = resp.Data.result;
 
@@ -142,7 +142,7 @@ namespace C5.Mdm.Client.Service.Dao
 
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/district/getProvince", parameters, true);
 
-                if (resp.message == "success")
+                if (resp != null && resp.message == "success" && resp.Data != null)
                 {
                     string strResult = resp.Data.result;
 
@@ -233,7 +233,7 @@ namespace C5.Mdm.Client.Service.Dao
 
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/district/getAll", parameters, true);
 
-                if (resp.message == "success")
+                if (resp != null && resp.message == "success" && resp.Data != null)
                 {
                     string strResult = resp.Data.result;
 

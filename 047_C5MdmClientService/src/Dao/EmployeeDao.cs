@@ -63,7 +63,7 @@ namespace C5.Mdm.Client.Service.Dao
                     { "codeOrName" , codeOrName }
                 };
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/employee/getPage", parameters, true);
-                if (resp.message == "success")
+                if (resp != null && resp.message == "success" && resp.Data != null)
                 {
                     string strResult = resp.Data.result;
                     if (!string.IsNullOrEmpty(strResult))
@@ -115,7 +115,7 @@ namespace C5.Mdm.Client.Service.Dao
                 };
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/employee/getByStationCode", parameters, true);
 
-                if (resp.message == "success")
+                if (resp != null && resp.message == "success" && resp.Data != null)
                 {
 
                     string strResult = resp.Data.result;
@@ -174,7 +174,7 @@ namespace C5.Mdm.Client.Service.Dao
 
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/employee/getByStationCode", parameters, true);
 
-                if (resp.message == "success")
+                if (resp != null && resp.message == "success" && resp.Data != null)
                 {
 
                     string strResult = resp.Data.result;
@@ -225,7 +225,7 @@ namespace C5.Mdm.Client.Service.Dao
                 };
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/employee/getAll", parameters, true);
 
-                if (resp.message == "success")
+                if (resp != null && resp.message == "success" && resp.Data != null)
                 {
 
                     string strResult = resp.Data.result;

@@ -99,7 +99,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 var _CodeType = BarcodeHelper.GetBarCodeType(txtWaybillNo.Text.Trim().ToUpper());
 
                 // 客户流失-单号或寄件人电话
-                if (UsePosition == UsePosition.InformationDeskTop && cmbComplaintSource.Text.Contains(ComplaintSource.CUSTOMER_LOST))
+                if (UsePosition == UsePosition.InformationDeskTop && cmbComplaintSource.Text.Contains(NORRAREL.Framework.Utility.EnumDescription.GetFieldText(ComplaintSource.CUSTOMER_LOST)))
                 {
                     // For a virtual number the typed text is the order number. The waybill comes
                     // from the single matched order, or falls back to the order number when there
@@ -390,7 +390,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             if (frmComplaintClaimProcess.ShowDialog() == DialogResult.OK)
             {
                 /// 认领成功，重新加载主表数据 
-                Invoke<IComplaintConsultService>(p => p.GetComplaintProblemById(UcProblemPublicTwo.ComplaintId), ModuleName.CRM);
+                Invoke<IComplaintConsultService>(p => p.GetComplaintProblemById(ComplaintProblemInfo.Id), ModuleName.CRM);
             }
         }
 

@@ -163,7 +163,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     // The flag is cleared before the lookups so that the next save does not send
                     // another notice unless the marker is typed again.
                     IsSendMessage = false;
-                    ComplaintProblemInfo.ComplaintStations = GetFatherStation(ComplaintProblemInfo);
+                    ComplaintProblemInfo.ComplaintStations = GetFatherStation(ComplaintProblemInfo).ToList();
                     //处理系统自动发送通知短信原始大问题名称数据问题
                     ComplaintProblemInfo.BigProblemName = cmbBigProblem.Text;
                     // If the combo text is empty but an id was chosen (-1 means none), the name is

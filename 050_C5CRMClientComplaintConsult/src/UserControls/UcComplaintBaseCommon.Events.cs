@@ -14,5 +14,10 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         private Action anp;
         private Action anq;
         private Action anr;
+
+        /// <summary>
+        /// 当前模板名称（未选模板时为空）
+        /// </summary>
+        protected string CurrentModelName { get; set; }
     }
 }

@@ -951,7 +951,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 {
                     splStation = stationInfo;
                 }
-                if (stationInfo.IsApplyAssist == (int) C5.CRM.Common.YesOrNoType.YES && C5.Mdm.Client.Service.ConcentratAreaHelper.CheckIsLocalStation(complaintProblemInfo.AcceptStationCode))
+                if (stationInfo.IsApplyAssist == (int) C5.Common.YesOrNoType.YES && C5.Mdm.Client.Service.ConcentratAreaHelper.CheckIsLocalStation(complaintProblemInfo.AcceptStationCode))
                 {
                     assistApplyS = stationInfo;
                 }
@@ -1179,7 +1179,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     }
                     if (stationInfo.ComplaintFlag != (int)C5.CRM.Common.ComplaintStationFlag.YES
                         && stationInfo.SendStationFlag != (int)C5.CRM.Common.StationFlag.SELECTED
-                        && stationInfo.IsApplyAssist != (int) C5.CRM.Common.YesOrNoType.YES)
+                        && stationInfo.IsApplyAssist != (int) C5.Common.YesOrNoType.YES)
                     {
                         continue;
                     }
@@ -1516,7 +1516,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     ComplaintId = this.ComplaintProblemInfo.Id,
                     ComplaintFlag = (int)C5.CRM.Common.ComplaintStationFlag.NO,
                     SendStationFlag = (int)C5.CRM.Common.StationFlag.UNSELECTED,
-                    IsApplyAssist = (int) C5.CRM.Common.YesOrNoType.YES,
+                    IsApplyAssist = (int) C5.Common.YesOrNoType.YES,
                     ApplyAssistUserCode = securityCenterUser.LoginName,
                     ApplyAssistUserName = securityCenterUser.UserName,
                     ApplyAssistStationCode = securityCenterUser.StationId,

@@ -1,6 +1,6 @@
 namespace C5.CRM.Client.ComplaintConsult.UserControls
 {
-    public class UcOutWebComplaint : UcOutWebComplaintBase
+    public class UcOutWebComplaint : UcComplaintBase
     {
         /// <summary>
         /// 必需的设计器变量。

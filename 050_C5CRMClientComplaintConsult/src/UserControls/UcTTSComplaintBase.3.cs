@@ -22,6 +22,7 @@ using C5.CRM.Client.Common;
 using Newtonsoft.Json.Linq;
 using NORRAREL.SecurityCenter.Core;
 using NORRAREL.WDGJ.Client.CommonBusiness;
+using NORRAREL.Framework.Utility;
 
 #endregion
 

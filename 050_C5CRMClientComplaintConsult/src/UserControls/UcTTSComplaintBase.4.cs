@@ -55,7 +55,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             }
             // The text is trimmed and upper-cased before the barcode check, the same form passed
             // on by the select-bill event, so what is checked matches what is looked up.
-            if (!Mdm.Client.Service.BarcodeHelper.Vaildate(txtWaybillNo.Text.Trim().ToUpper(), Mdm.Service.Contract.BarCodeType.WayBill, out errmsg))
+            if (!Mdm.Client.Service.BarcodeHelper.Vaildate(txtWaybillNo.Text.Trim().ToUpper(), Mdm.Service.Contract.BarCodeType.WayBill, ref errmsg))
             {
                 CommonUI.ShowNoticeMessageBox(errmsg);
                 txtWaybillNo.Focus();

@@ -505,7 +505,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     InitApplyCompleteOverTimeValue(rsp.DataBody); //初始化催单标签
                     // Total is nullable, and .Value throws if the service returns rows without a
                     // total. That exception is caught below and the page is reported as empty.
-                    totalRecords = rsp.Total.Value;
+                    totalRecords = rsp.Total;
                     return rsp.DataBody;
                 }
             }

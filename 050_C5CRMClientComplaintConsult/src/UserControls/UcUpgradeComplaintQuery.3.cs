@@ -72,8 +72,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
 
             // The same controller is constructed twice on the same two date editors with the same
             // arguments (7, 90); InitTimeControl then resets the complaint date range.
-            new C5.CRM.Client.Common.DateEditTimeController(dtComplaintStartDate, dtComplaintEndDate, 7, 90);
-            new C5.CRM.Client.Common.DateEditTimeController(dtComplaintStartDate, dtComplaintEndDate, 7, 90);
+            new DateEditTimeController(dtComplaintStartDate, dtComplaintEndDate, 7, 90);
+            new DateEditTimeController(dtComplaintStartDate, dtComplaintEndDate, 7, 90);
 
             InitTimeControl();
 
@@ -320,7 +320,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 try
                 {
                     ShowProgress("正在获取导出数据...");
-                    result = ServiceInvoker.Invoke<IComplaintConsultService, IList<ComplaintDataInfo>>(agr => agr.GetExportComplaintData(QueryComplaint), ModuleName.CRM);
+                    result = ServiceInvoker.Invoke<IComplaintConsultService, IList<ComplaintDataInfo>>(agr => agr.GetExportComplaintData(ComplaintProblemCriterion), ModuleName.CRM);
                 }
                 catch (Exception ex)
                 {

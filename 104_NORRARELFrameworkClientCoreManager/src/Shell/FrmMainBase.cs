@@ -620,7 +620,7 @@ namespace NORRAREL.Framework.Client.CoreManager
             object instance = args != null && args.Length > 0 && args.All(a => a != null)
                 && type.GetConstructor(args.Select(a => a.GetType()).ToArray()) != null
                 ? Activator.CreateInstance(type, args)
-                : Activator.CreateInstance(type);
+                : Activator.CreateInstance(type, true);
             FrmBase view = instance as FrmBase;
             if (view == null)
             {

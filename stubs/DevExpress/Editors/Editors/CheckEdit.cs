@@ -94,9 +94,15 @@ namespace DevExpress.XtraEditors
         protected override void OnClick(EventArgs e)
         {
             if (properties.ReadOnly) return;
-            if (properties.RadioGroupIndex >= 0 && Checked) { base.OnClick(e); Checked = true; return; }
-            base.OnClick(e);
+            if (properties.RadioGroupIndex >= 0) { if (Checked) { base.OnClick(e); Checked = true; return; } base.OnClick(e); properties.RaiseClick(this, e); return; }
+            // the editor's Click sees the state before the click; the clicked state is set afterwards
+            bool autoCheck = AutoCheck;
+            CheckState next = ThreeState ? (CheckState)(((int)CheckState + 1) % 3) : Checked ? CheckState.Unchecked : CheckState.Checked;
+            AutoCheck = false;
+            try { base.OnClick(e); }
+            finally { AutoCheck = autoCheck; }
             properties.RaiseClick(this, e);
+            if (autoCheck) CheckState = next;
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CRM.Client.ArbitrationOffice.UI;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.Framework.Client.DataAccess;
+using NORRAREL.SecurityCenter.Core;
+using Tests.Screens;
+using Xunit;
+
+namespace Tests.ArbitrationOffice
+{
+    /// <summary>
+    /// 仲裁：菜单打开流程类型管理，按名称查询（经数据访问服务分页取数）；流程类型的保存校验；客诉率报表的日期条件
+    /// </summary>
+    [Collection("Services")]
+    public class ArbitrationOfficeUITests
+    {
+        /// <summary>
+        /// 服务端的 ApplyInfo 表（数据访问服务的替身）：记下分页查询的条件与参数
+        /// </summary>
+        public class ApplyInfoDataAccess : IDataAccessService
+        {
+            public static readonly List<string> Wheres = new List<string>();
+            public static readonly List<ParameterInfo[]> Parameters = new List<ParameterInfo[]>();
+
+            public PageData ExecutePageQuery(PageCriterion pageCriterion, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters)
+            {
+                Wheres.Add(pageCriterion.TableName + ":" + pageCriterion.StringWhere);
+                Parameters.Add(parameters ?? new ParameterInfo[0]);
+                DataTable table = new DataTable("ApplyInfo");
+                table.Columns.Add("ApplyTypeName");
+                table.Columns.Add("SeqNo", typeof(int));
+                table.Rows.Add("遗失理赔", 1);
+                table.Rows.Add("破损理赔", 2);
+                DataSet ds = new DataSet();
+                ds.Tables.Add(table);
+                return new PageData { DataBody = ds, Total = 2 };
+            }
+
+            public DataSet ExecuteDataset(string sql, string dbName, string[] tableNames, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
+            public int ExecuteNonQuery(string sql, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
+            public int UpdateDataset(string dbName, DataAdapterInfo dataAdapterInfo, DataSet dataSet) { throw new NotSupportedException(); }
+            public DataSet FillSchema(string sql, string dbName, CommandType commandType) { throw new NotSupportedException(); }
+            public int ExecuteBatch(List<BatchParamInfo> updates, string dbName, bool isTrans) { throw new NotSupportedException(); }
+        }
+
+        [Fact]
+        public void ApplyTypeSearchSendsTheNameAsALikeParameterAndShowsTheRows()
+        {
+            string address = ServiceConfigs.GetServiceElement("DataAccessService").ServiceAddress;
+            using ((IDisposable)C5.ServiceHost.Program.Open(new[] { typeof(ApplyInfoDataAccess) }, address.Remove(address.LastIndexOf('/')), null)[0])
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/BasicInformationManagement/FrmApplyType", "CRM.Client.ArbitrationOffice.UI", "流程类型管理");
+                Form view = main.FindView("/BasicInformationManagement/FrmApplyType").MdiChild;
+                view.Controls.Find("txtApplyTypeName", true)[0].Text = " 理赔 ";
+                ApplyInfoDataAccess.Wheres.Clear();
+                ((SimpleButton)view.Controls.Find("btnSelect", true)[0]).PerformClick();
+                Application.DoEvents();
+
+                Assert.Empty(dialogs.Messages);
+                Assert.Contains("a.ApplyTypeName like @ApplyTypeName", ApplyInfoDataAccess.Wheres.Last());
+                Assert.Equal("%理赔%", ApplyInfoDataAccess.Parameters.Last().Single(p => p.Name == "ApplyTypeName").Value);
+                GridView grid = (GridView)((DevExpress.XtraGrid.GridControl)view.Controls.Find("gridControl1", true)[0]).MainView;
+                Assert.Equal(2, grid.RowCount);
+            }
+        }
+
+        [Fact]
+        public void ComplaintRateReportWidensTheDateRangeToWholeDays()
+        {
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/Report/ComplaintRate", "CRM.Client.ArbitrationOffice.Report", "客诉率报表");
+                Form view = main.FindView("/Report/ComplaintRate").MdiChild;
+                var report = (global::CRM.Client.ArbitrationOffice.Report.UcComplaintRate)view.Controls.Find("ucComplaintRate1", true)[0];
+                ((DateEdit)report.Controls.Find("dtCompliantCompleteStartDate", true)[0]).EditValue = new DateTime(2024, 5, 1, 15, 30, 0);
+                ((DateEdit)report.Controls.Find("dtCompliantCompleteEndDate", true)[0]).EditValue = new DateTime(2024, 5, 3, 8, 0, 0);
+
+                var criterion = report.ComplaintRateCriterion;
+                Assert.Empty(dialogs.Messages);
+                Assert.Equal(new DateTime(2024, 5, 1, 0, 0, 0), criterion.StartArbitrageDate);
+                Assert.Equal(new DateTime(2024, 5, 3, 23, 59, 59), criterion.EndArbitrageDate);
+                Assert.Null(criterion.ArbitrageUserCode);
+            }
+        }
+
+        private class ApplyTypeProbe : FrmApplyType
+        {
+            public string Check(DataRow row) { return CheckRowData(row.Table.DataSet); }
+        }
+
+        [Theory]
+        [InlineData("", "1", "1", "5", "流程类型名称,不能为空")]
+        [InlineData("遗失", "", "1", "5", "收费标示,不能为空")]
+        [InlineData("遗失", "1", "", "5", "是否有保价,不能为空")]
+        [InlineData("遗失", "1", "1", "-1", "流程类型标示不能为负数")]
+        public void ApplyTypeRowNeedsNameFlagsAndANonNegativeSeqNo(string name, string isCost, string isOvertime, string seqNo, string message)
+        {
+            using (var form = new ApplyTypeProbe())
+            {
+                DataSet ds = new DataSet();
+                DataTable table = ds.Tables.Add("ApplyInfo");
+                foreach (string column in new[] { "ApplyTypeName", "IsCostType", "IsOvertime", "SeqNo" })
+                    table.Columns.Add(column);
+                table.Rows.Add(name, isCost, isOvertime, seqNo);
+                Assert.Equal(message, form.Check(table.Rows[0]).Trim());
+                table.Rows[0]["ApplyTypeName"] = "遗失"; table.Rows[0]["IsCostType"] = "1"; table.Rows[0]["IsOvertime"] = "1"; table.Rows[0]["SeqNo"] = "5";
+                Assert.Equal("", form.Check(table.Rows[0]));
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
+using Xunit;
+
+namespace Tests.MassDetection
+{
+    /// <summary>
+    /// C5.CRM.Client.MassDetection：质检各界面由菜单路由打开，查询经服务(后端替身)返回空结果，不弹错误
+    /// </summary>
+    [Collection("Backend")]
+    public class MassDetectionTests : IClassFixture<SecurityCenterFixture>
+    {
+        [Theory]
+        [InlineData("/MassDetection/FrmQualityQuery", "btnSearch")]
+        [InlineData("/MassDetection/FrmQualityScoreQuery", "btnSearch")]
+        [InlineData("/MassDetection/FrmQualityGroupStatistics", "btnSearch")]
+        [InlineData("/MassDetection/FrmQuatilyBigSet", "btnQuery")]
+        [InlineData("/MassDetection/FrmQuatilyMiddleSet", "btnQuery")]
+        [InlineData("/MassDetection/FrmQuatilySmallSet", "btnQuery")]
+        public void ScreenOpensFromTheMenuAndQueries(string route, string queryButton)
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(route, "C5.CRM.Client.MassDetection", route);
+                Application.DoEvents();
+                Form view = main.FindView(route).MdiChild;
+                ((SimpleButton)view.Controls.Find(queryButton, true)[0]).PerformClick();
+                Application.DoEvents();
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        [Theory]
+        [InlineData("C5.CRM.Client.MassDetection.UserControls.UcCommonComplaintShow")]
+        [InlineData("C5.CRM.Client.MassDetection.UcConsultExpress")]
+        [InlineData("C5.CRM.Client.MassDetection.UcUpgradeComplaint")]
+        public void UserControlScreenOpensAsATab(string typeName)
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(typeName, "C5.CRM.Client.MassDetection", typeName);
+                Application.DoEvents();
+                Assert.NotNull(main.FindView(typeName).MdiChild);
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+    }
+}
