@@ -3,6 +3,7 @@ using NORRAREL.Framework.Client.CoreManager;
 
 namespace C5.CRM.Client.Main
 {
+    using Service = C5.CRM.Service; // 本文件的 Service.Contract.Model 指 CRM 服务契约
     [View("/ComplaintConsult/StationCrmMultiple")]
     public partial class FrmStationMultiple : FrmBase
     {

@@ -209,6 +209,71 @@ namespace CRM.Client.ArbitrationOffice.Business
         }
 
         /// <summary>
+        /// 投诉类型（申请大类），按权限过滤处理部门
+        /// </summary>
+        public void InitApplyType(DevExpress.XtraEditors.LookUpEdit lookUpEdit, Boolean isAddAll, IDictionary<string, bool> functionRight = null)
+        {
+            InitApplyType(lookUpEdit, null, isAddAll, functionRight);
+        }
+
+        /// <summary>
+        /// 投诉类型（申请大类）；code 不为空时只取该类型
+        /// </summary>
+        public void InitApplyType(DevExpress.XtraEditors.LookUpEdit lookUpEdit, string code, Boolean isAddAll, IDictionary<string, bool> functionRight = null)
+        {
+            lookUpEdit.Properties.NullText = string.Empty;
+            lookUpEdit.Properties.Columns.Clear();
+            try
+            {
+                var dtAoDict = CommonDataService.FindAoDictTable().Copy();
+
+                StringBuilder strBuider = new StringBuilder();
+                strBuider.Append(string.Format("TYPE ='{0}' AND DELETE_TAG='N'", DictType.ApplyType));
+                if (!string.IsNullOrEmpty(code))
+                {
+                    strBuider.Append(string.Format(" AND CODE='{0}'", code));
+                }
+                new BaseCommon().AddDeptIdRowFilter("DEAL_DEPARTMENT_ID", functionRight, strBuider);
+
+                dtAoDict.DefaultView.RowFilter = strBuider.ToString();
+                dtAoDict.DefaultView.Sort = "SORT_NUMBER ASC";
+                DataTable dt = dtAoDict.DefaultView.ToTable();
+                if (isAddAll)
+                {
+                    dt = ChangeDataTypeHelp.ChangeDataType(dt);
+                    var temp = dt.NewRow();
+                    temp["CODE"] = ComboCommonValue.ComboAllKey;
+                    temp["NAME"] = ComboCommonValue.ComboAllValue;
+                    dt.Rows.InsertAt(temp, 0);
+                }
+
+                lookUpEdit.Properties.DataSource = dt;
+                lookUpEdit.Properties.ValueMember = "CODE";
+                lookUpEdit.Properties.DisplayMember = "NAME";
+
+                lookUpEdit.Properties.Columns.Add(new LookUpColumnInfo("NAME", "投诉类型"));
+
+                if (dt.Rows.Count > 0)
+                {
+                    lookUpEdit.EditValue = dt.Rows[0]["CODE"];
+                    lookUpEdit.ItemIndex = 0;
+                }
+            }
+            catch (Exception)
+            {
+                lookUpEdit.Properties.DataSource = null;
+            }
+        }
+
+        /// <summary>
+        /// 投诉小类（某一申请大类下）
+        /// </summary>
+        public void InitSmallApplyType(DevExpress.XtraEditors.LookUpEdit lookUpEdit, string bigType, Boolean isAddAll)
+        {
+            InitApplyTypeNew(null, bigType, lookUpEdit, isAddAll);
+        }
+
+        /// <summary>
         /// 仲裁依据（与 AccordingTypeAutoCompleteGetData 同一字典）
         /// </summary>
         public void InitAccordingType(DevExpress.XtraEditors.LookUpEdit lookUpEdit, Boolean isAddAll = true, IDictionary<string, bool> functionRight = null)

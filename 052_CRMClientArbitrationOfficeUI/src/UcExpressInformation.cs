@@ -89,15 +89,15 @@ namespace CRM.Client.ArbitrationOffice.UI
                 // Rights are looked up once, on the first SetValue call, so FunctonUrl has to be
                 // set before then. A null result initialises the complaint types without rights
                 // filtering.
-                m_fuctionRights = BaseCommon.HasFunctionRight(FunctonUrl);
+                m_fuctionRights = AuthManager.HasFunctionRight(FunctonUrl);
                 if (m_fuctionRights != null)
                 {
                     //投诉类型
-                    ComBoxHelper.InitApplyType(this.ComplaintTypeEdit, false, m_fuctionRights);
+                    new ComBoxHelper().InitApplyType(this.ComplaintTypeEdit, false, m_fuctionRights);
                 }
                 else
                 {
-                    ComBoxHelper.InitApplyType(this.ComplaintTypeEdit, false, null);
+                    new ComBoxHelper().InitApplyType(this.ComplaintTypeEdit, false, null);
                 }
                 m_isInitialize = false;
             }
@@ -215,7 +215,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 this.ComplaintTypeEdit.ItemIndex = index;
                 // The small-type list depends on the selected main type, so it must be loaded
                 // before the smallIndex lookup below or that lookup searches the wrong rows.
-                ComBoxHelper.InitSmallApplyType(this.cbbSmallType, applyInfo.ApplyType.ToString(), true);
+                new ComBoxHelper().InitSmallApplyType(this.cbbSmallType, applyInfo.ApplyType.ToString(), true);
             }
             // The small type is only selected when its value is found among the loaded rows;
             // otherwise the small-type selection keeps what it had.
@@ -242,7 +242,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             }
 
             //图片信息
-            BaseCommon.SetGalleryControlPictureServer(this.galleryControl1, list, m_Image);
+            new BaseCommon().SetGalleryControlPictureServer(this.galleryControl1, list, m_Image);
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         {
             // Re-reads the gallery into m_Image before the lookup, so the index search below runs
             // against the pictures currently shown.
-            BaseCommon.GetGalleryControlPictureServer(this.galleryControl1, m_Image);
+            new BaseCommon().GetGalleryControlPictureServer(this.galleryControl1, m_Image);
             List<ImageCollectionInfo> imageCollectionInfo = this.m_Image.Values.ToList();
             if (imageCollectionInfo.Count < 1)
             {
@@ -288,7 +288,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         {
             // The goods-type list is bound here on Load, separately from the complaint-type lists,
             // which SetValue and SetValues fill.
-            ComBoxHelper.InitTypesGoods(GoodsType, false);
+            new ComBoxHelper().InitTypesGoods(GoodsType, false);
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             {
                 // Insured claims use the fixed apply type code "60" and no rights filter.
                 string insuredApplyType = "60";
-                ComBoxHelper.InitApplyType(this.ComplaintTypeEdit, insuredApplyType, false, null);
+                new ComBoxHelper().InitApplyType(this.ComplaintTypeEdit, insuredApplyType, false, null);
             }
             //理赔处理过程信息不展示
             this.ucRewardPunishment1.bar2.Visible = false;
@@ -428,7 +428,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             if (index > -1)
             {
                 this.ComplaintTypeEdit.ItemIndex = index;
-                ComBoxHelper.InitSmallApplyType(this.cbbSmallType, applyInfo.ApplyType.ToString(), true);
+                new ComBoxHelper().InitSmallApplyType(this.cbbSmallType, applyInfo.ApplyType.ToString(), true);
             }
             if (!string.IsNullOrEmpty(applyInfo.SmallApplyType.ToString()))
             {
@@ -443,7 +443,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.txtRemarks.Text = applyInfo.Remark;
             this.txtApplyDate.Text = applyInfo.ApplyDate.ToString();
             //图片信息
-            BaseCommon.SetGalleryControlPictureServer(this.galleryControl1, list, m_Image);
+            new BaseCommon().SetGalleryControlPictureServer(this.galleryControl1, list, m_Image);
         }
     }
 }

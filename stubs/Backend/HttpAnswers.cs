@@ -2,13 +2,17 @@
 // success envelope with empty data; it keeps no business data. The client's config\ServiceConfigs.config puts the
 // Midero (LH) services under /LH/: those answer the LH envelope (LHHttpHelper's ResultMap: status 200, data in
 // values["data"]), all others the REST envelope (EncryptHttpHelper's and BNetHttpHelper's BodyResponse: status "0",
-// Data an empty page, and for the basic-data services' DataResult an empty compressed table).
+// Data an empty page, and for the basic-data services' DataResult an empty compressed table). Beside them it answers
+// the client's system-parameter request with the address parameters of Backend.Http.xml.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
+using System.Xml.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -21,13 +25,36 @@ namespace Backend
         /// </summary>
         public const string LH_PREFIX = "/LH/";
 
+        /// <summary>
+        /// The path of the client's system-parameter request (040 SystemParamManagerTask), answered with the
+        /// parameters of Backend.Http.xml
+        /// </summary>
+        public const string SYSTEM_PARAMS_PATH = "/common/sysParms/GetSysParamsSP_v1";
+
         private readonly HttpListener listener = new HttpListener();
 
+        private readonly JArray systemParams = new JArray();
+
+        private readonly List<string> textPaths = new List<string>();
+
         /// <summary>
-        /// Answers every request under the base address (e.g. http://127.0.0.1:8730/) until disposed.
+        /// Answers every request under the base address (e.g. http://127.0.0.1:8730/) until disposed; the system
+        /// parameters (addresses starting with / are under the base address) and the paths whose data is text come
+        /// from Backend.Http.xml beside the program.
         /// </summary>
         public HttpAnswers(string baseAddress)
         {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backend.Http.xml");
+            if (File.Exists(file))
+            {
+                XElement root = XDocument.Load(file).Root;
+                foreach (XElement param in root.Elements("param"))
+                {
+                    string value = (string)param.Attribute("value");
+                    systemParams.Add(new JObject { { "Key", (string)param.Attribute("key") }, { "Value", value.StartsWith("/") ? baseAddress.TrimEnd('/') + value : value } });
+                }
+                textPaths.AddRange(root.Elements("text").Select(t => (string)t.Attribute("path")));
+            }
             listener.Prefixes.Add(baseAddress.TrimEnd('/') + "/");
             listener.Start();
             new Thread(Listen) { IsBackground = true, Name = "Backend HTTP" }.Start();
@@ -50,14 +77,24 @@ namespace Backend
             }
         }
 
-        private static void Answer(HttpListenerContext context)
+        private void Answer(HttpListenerContext context)
         {
             try
             {
                 string request;
                 using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                     request = reader.ReadToEnd();
-                byte[] body = Encoding.UTF8.GetBytes(Envelope(context.Request.Url.AbsolutePath, request).ToString(Formatting.None));
+                string path = context.Request.Url.AbsolutePath;
+                JObject answer = Envelope(path, request);
+                if (path.EndsWith(SYSTEM_PARAMS_PATH, StringComparison.OrdinalIgnoreCase))
+                {
+                    // the parameter task takes the list only with this message
+                    answer["message"] = "成功";
+                    answer["Data"] = new JObject { { "items", systemParams } };
+                }
+                else if (textPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
+                    answer["Data"] = "";
+                byte[] body = Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));
                 context.Response.ContentType = "application/json;charset=UTF-8";
                 context.Response.ContentLength64 = body.Length;
                 context.Response.OutputStream.Write(body, 0, body.Length);

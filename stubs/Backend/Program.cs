@@ -35,9 +35,15 @@ namespace Backend
         }
 
         /// <summary>
+        /// The addresses open in this process
+        /// </summary>
+        private static readonly HashSet<string> openAddresses = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
         /// Opens each service contract of the given assemblies whose service (the contract's name without the I) the
         /// client's settings send to the stand-in's base address, at that address with the binding the client's
         /// ServiceInvoker uses; IDataAccessService answers with empty tables, the others with empty answers.
+        /// A contract already open in this process is left as it is (not returned).
         /// </summary>
         public static List<ServiceHost> OpenContracts(IEnumerable<string> assemblies)
         {
@@ -51,8 +57,14 @@ namespace Backend
                 string address = element.ServiceAddress;
                 if (!address.EndsWith(".svc", StringComparison.OrdinalIgnoreCase) && !address.EndsWith(".asmx", StringComparison.OrdinalIgnoreCase))
                     address = address.TrimEnd('/') + "/" + serviceName + ".svc";
+                lock (openAddresses)
+                {
+                    if (!openAddresses.Add(address))
+                        continue;
+                }
                 ServiceHost host = new ServiceHost(contract == typeof(IDataAccessService) ? typeof(RemoteSql) : EmptyAnswers.Implement(typeof(object), new[] { contract }));
                 host.AddServiceEndpoint(contract, CreateBinding(new Uri(address)), address);
+                host.Closed += delegate { lock (openAddresses) openAddresses.Remove(address); };
                 host.Open();
                 hosts.Add(host);
             }

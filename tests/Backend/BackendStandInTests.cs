@@ -26,7 +26,9 @@ namespace Tests.Services
 
         public BackendFixture()
         {
-            hosts = Backend.Program.OpenContracts(new[] { "C5.CRM.Service.Contract", "NORRAREL.Framework.Client.DataAccess" });
+            // the contract assemblies of Backend.exe.config
+            hosts = Backend.Program.OpenContracts(new[] { "C5.CRM.Service.Contract", "C5.CRM.Service.MalfunctionRepair.Contract", "C5.Exp.Service.Contract",
+                "CRM.Service.ArbitrationOffice.Contract", "NORRAREL.Framework.Client.DataAccess" });
             http = new Backend.HttpAnswers(ServiceConfigs.BaseAddress);
         }
 

@@ -461,7 +461,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             // A null reply gives zero records and a null source.
             if (isNoticeQuery)//由下级站点到本级站点的投诉待办进行查询
             {
-                PageData<ComplaintProblemInfo> pageData = ServiceInvoker.Invoke<IComplaintConsultService, PageData<ComplaintProblemInfo>>(p => p.FindPage(mustProcessData, new PageCriterion<ComplaintProblemCriterion>() { PageSize = pageSize, PageIndex = pageIndex }), "CRM");
+                NORRAREL.Framework.Data.Model.PageData<ComplaintProblemInfo> pageData = ServiceInvoker.Invoke<IComplaintConsultService, NORRAREL.Framework.Data.Model.PageData<ComplaintProblemInfo>>(p => p.FindPage(mustProcessData, new PageCriterion<ComplaintProblemCriterion>() { PageSize = pageSize, PageIndex = pageIndex }), "CRM");
                 if (pageData == null)
                 {
                     totalRecords = 0;
@@ -537,7 +537,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         Logger.Write("查询投诉耗时:" + sw.ElapsedMilliseconds);
                         #endregion
 
-                        var pageData = JsonConvert.DeserializeObject<PageData<ComplaintProblemInfo>>(responseStr);
+                        var pageData = JsonConvert.DeserializeObject<NORRAREL.Framework.Data.Model.PageData<ComplaintProblemInfo>>(responseStr);
                         if (pageData != null)
                         {
                             // With no timeout filter, or a filter of -1, the flag is worked out
@@ -585,7 +585,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
 
                         string respConsultStr = ServiceProxyFactory.Create<IConsultQueryReminderService>(ModuleName.CRM).FindConsultQueryPage(reqConsultStr);
 
-                        PageData<ComplaintProblemInfo> pageData = JsonConvert.DeserializeObject<PageData<ComplaintProblemInfo>>(respConsultStr);
+                        NORRAREL.Framework.Data.Model.PageData<ComplaintProblemInfo> pageData = JsonConvert.DeserializeObject<NORRAREL.Framework.Data.Model.PageData<ComplaintProblemInfo>>(respConsultStr);
                         totalRecords = pageData.TotalRecords;
                         return pageData.DataBody;
                     }
