@@ -96,7 +96,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             InitPicture();
             // The first open form is used to run the refresh callback. The constructor throws if
             // no form is open yet.
-            m_parent = Application.OpenForms[0];
+            m_parent = System.Windows.Forms.Application.OpenForms[0];
         }
 
         /// <summary>
@@ -177,10 +177,10 @@ namespace CRM.Client.ArbitrationOffice.UI
                                                           new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
                 ResponseMessage<InsuredProblemProcessHandleResponse> response =
                     JsonConvert.DeserializeObject<ResponseMessage<InsuredProblemProcessHandleResponse>>(
-                        ServiceInvoker.Invoke<IService.IInsuredProblemService, string>(
+                        ServiceInvoker.Invoke<CRM.Service.ArbitrationOffice.Contract.IService.IInsuredProblemService, string>(
                             service => service.InsuredProblemHandleExamine(temp), ModuleName.CRM));
                 // On a failed business result the form stays open and no refresh is raised.
-                if (!BaseCommon.HandleBusinessRetval(response, HideProgress))
+                if (!new BaseCommon().HandleBusinessRetval(response, HideProgress))
                 {
                     return;
                 }
@@ -224,9 +224,9 @@ namespace CRM.Client.ArbitrationOffice.UI
                 string temp = JsonConvert.SerializeObject(requestinfo, Formatting.Indented,
                                                           new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
                 ResponseMessage<InsuredProblemProcessHandleResponse> response =
-                    JsonConvert.DeserializeObject<ResponseMessage<InsuredProblemProcessHandleResponse>>(ServiceInvoker.Invoke<IService.IInsuredProblemService, string>(
+                    JsonConvert.DeserializeObject<ResponseMessage<InsuredProblemProcessHandleResponse>>(ServiceInvoker.Invoke<CRM.Service.ArbitrationOffice.Contract.IService.IInsuredProblemService, string>(
                             service => service.InsuredProblemHandleReject(temp), ModuleName.CRM));
-                if (!BaseCommon.HandleBusinessRetval(response, HideProgress))
+                if (!new BaseCommon().HandleBusinessRetval(response, HideProgress))
                 {
                     return;
                 }
@@ -266,9 +266,9 @@ namespace CRM.Client.ArbitrationOffice.UI
                                                           new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
                 ResponseMessage<InsuredProblemProcessHandleResponse> response =
                     JsonConvert.DeserializeObject<ResponseMessage<InsuredProblemProcessHandleResponse>>(
-                        ServiceInvoker.Invoke<IService.IInsuredProblemService, string>(
+                        ServiceInvoker.Invoke<CRM.Service.ArbitrationOffice.Contract.IService.IInsuredProblemService, string>(
                             service => service.InsuredTrialHandle(temp), ModuleName.CRM));
-                if (!BaseCommon.HandleBusinessRetval(response, HideProgress))
+                if (!new BaseCommon().HandleBusinessRetval(response, HideProgress))
                 {
                     return;
                 }
@@ -335,10 +335,10 @@ namespace CRM.Client.ArbitrationOffice.UI
                                                       new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
             ResponseMessage<InsuredApplyResponseInfo> respone =
                 JsonConvert.DeserializeObject<ResponseMessage<InsuredApplyResponseInfo>>(
-                    ServiceInvoker.Invoke<IService.IInsuredProblemService,
+                    ServiceInvoker.Invoke<CRM.Service.ArbitrationOffice.Contract.IService.IInsuredProblemService,
                                          string>(service => service.FindInsuredProblemDetailInfo(request), ModuleName.CRM));
             // No progress callback is passed here, unlike the handlers above.
-            if (!BaseCommon.HandleBusinessRetval(respone))
+            if (!new BaseCommon().HandleBusinessRetval(respone, null))
             {
                 return null;
             }

@@ -35,7 +35,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             InitializeComponent();
             // The first open form is captured at construction. Save later queues the refresh event
             // through it, so handlers run on that form's UI thread.
-            m_parent = Application.OpenForms[0];
+            m_parent = System.Windows.Forms.Application.OpenForms[0];
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ new JsonSerializerSettings
                 var response = JsonConvert.DeserializeObject<ResponseMessage<InsuredProblemProcessHandleResponse>>(ServiceInvoker.Invoke<CRM.Service.ArbitrationOffice.Contract.IService.IInsuredProblemService, string>(
               x => x.InsuredProblemHandleExamine(temp), C5.Common.ModuleName.CRM));
                 // On a business failure the form stays open and nothing is refreshed.
-                if (!BaseCommon.HandleBusinessRetval(response, HideProgress)) { return; }
+                if (!new BaseCommon().HandleBusinessRetval(response, HideProgress)) { return; }
 
                 CommonUI.ShowNoticeMessageBox(Key.FrmProcessApply.Msg_SaveSuccess);
                 // The service's copy replaces the local one, so readers after the save see the

@@ -78,7 +78,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // The first open form is used to queue HandleRefreshForm with BeginInvoke, so the
             // refresh runs on that form's message loop after the current handler returns, even
             // after this form has closed.
-            m_parent = Application.OpenForms[0];
+            m_parent = System.Windows.Forms.Application.OpenForms[0];
             InitializeComponent();
             InitPicture();
         }
@@ -530,7 +530,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     this.ucArbitrationInformation1.SetValue(ProblemApplyInfo.Id);
                     break;
                 case 5://历史记录
-                    this.ucHistoricalInformation1.SetValue(ProblemApplyInfo.Id);
+                    this.ucHistoricalInformation1.SetValue(ProblemApplyInfo.Id, ProblemApplyInfo.WaybillNo);
                     break;
                 case 6://保价信息
                     this.ucInsuredInformation1.SetValue(ProblemApplyInfo.Id);
@@ -646,7 +646,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                var response = JsonConvert.DeserializeObject<ResponseMessage<ProblemSaveArbitrationResponseInfo>>(ServiceInvoker.Invoke<IArbitrationProblemService, string>((service) => service.SaveArbitrationString(temp), ModuleName.CRM));
                 // On a failed business result the progress indicator is hidden and the form keeps
                 // the entered values.
-                if (!BaseCommon.HandleBusinessRetval(response,new Action(this.HideProgress)))
+                if (!new BaseCommon().HandleBusinessRetval(response,new Action(this.HideProgress)))
                 {
                     return;
                 }
@@ -675,7 +675,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         {
             var request = JsonConvert.SerializeObject(new ProblemAddAwardOrPunishmentRequestInfo() {  LiabilitysInfo = liabilitysInfo }, Formatting.Indented, new JsonSerializerSettings() { NullValueHandling = NullValueHandling.Ignore });
             var serializeResult = JsonConvert.DeserializeObject<ResponseMessage<ProblemAddAwardOrPunishmentResponseInfo>>(ServiceInvoker.Invoke<IArbitrationProblemService, string>((service) => service.AddAwardOrPunishmentString(request), ModuleName.CRM));
-            if (!BaseCommon.HandleBusinessRetval(serializeResult))
+            if (!new BaseCommon().HandleBusinessRetval(serializeResult, null))
             {
                 return;
             }

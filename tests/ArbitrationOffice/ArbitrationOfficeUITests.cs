@@ -94,6 +94,23 @@ namespace Tests.ArbitrationOffice
             }
         }
 
+        [Fact]
+        public void InsuredStationProcessWithoutWaybillShowsTheWaybillTabAndWarns()
+        {
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/Insured/FrmInsuredStationProcess", "CRM.Client.ArbitrationOffice.UI", "保价网点处理");
+                Form view = main.FindView("/Insured/FrmInsuredStationProcess").MdiChild;
+                ((SimpleButton)view.Controls.Find("btnSelectWaybillNo", true)[0]).PerformClick();
+
+                var tabs = (DevExpress.XtraTab.XtraTabControl)view.Controls.Find("xtraTabControl2", true)[0];
+                Assert.Equal("运单信息", tabs.SelectedTabPage.Text);
+                Assert.Single(dialogs.Messages);
+            }
+        }
+
         private class ApplyTypeProbe : FrmApplyType
         {
             public string Check(DataRow row) { return CheckRowData(row.Table.DataSet); }

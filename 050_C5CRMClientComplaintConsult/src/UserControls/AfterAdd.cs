@@ -24,7 +24,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         Edit,
         View,
         OnlyRead,
-        None
+        None,
+        /// <summary>修改（同 Edit）</summary>
+        Modify = Edit
     }
 
     /// <summary>
@@ -65,6 +67,10 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// <summary>总部</summary>
         Headquarters,
         /// <summary>复核登记（总部）</summary>
-        ReviewRegHeader
+        ReviewRegHeader,
+        /// <summary>投诉查询（通知打开投诉处理）</summary>
+        complaintQuery,
+        /// <summary>前台工作台（同 Front）</summary>
+        FormFront = Front
     }
 }

@@ -443,6 +443,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 CustomerTel = txtTelephone.Text.Trim(),
                 CustomerSex = Convert.ToInt32(rgSex.EditValue),
                 ComplaintContent = txtComplaintContent.Text.Trim(),
+                SendStationCode = sendStationCode,
             };
             return ComplaintProblemInfo;
         }
