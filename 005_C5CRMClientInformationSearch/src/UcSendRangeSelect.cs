@@ -36,5 +36,14 @@ namespace C5.CRM.Client.InformationSearch
             text.AppendLine("备注：" + stationDataInfo.Remark);
             memoRange.Text = text.ToString();
         }
+
+        /// <summary>
+        /// 快捷键查询：把焦点放到派送范围文本上，供查找
+        /// </summary>
+        public void CtrlFShowSearch()
+        {
+            memoRange.Focus();
+            memoRange.SelectAll();
+        }
     }
 }

@@ -176,7 +176,7 @@ namespace Express
             InitTaskBase initGbcscmsEnv = null, initJudgeBittest2 = null, initVipMember = null, initErrorMsg = null, initDataClient = null,
                 initMscentre = null, initProcessTask = null, initTimeInfo = null, initConsumableMgt = null, initMenuSetting = null,
                 initMdmBasicData = null, initConcentratArea = null, initMdmDownloadBasic = null, initImageInputDB = null, initImageDownloadBasic = null,
-                initMainTotal = null;
+                initMainTotal = null, initNoticeThread = null, initLoginNotice = null;
             Assembly assemblyExpressBusiness = null;
 
             try
@@ -198,6 +198,11 @@ namespace Express
             // 首页：按登录用户的角色选首页控件
             Assembly assemblyStatistics = Assembly.LoadFrom("C5.CRM.Client.Statistics.dll");
             initMainTotal = assemblyStatistics.CreateInstance("C5.CRM.Client.Statistics.MainTotalTask") as InitTaskBase;
+
+            // 公告：登录公告、提醒线程
+            Assembly assemblyNotification = Assembly.LoadFrom("C5.CRM.Client.Notification.dll");
+            initLoginNotice = assemblyNotification.CreateInstance("C5.CRM.Client.Notification.InitLoginNoticeTask") as InitTaskBase;
+            initNoticeThread = assemblyNotification.CreateInstance("C5.CRM.Client.Notification.InitNoticeThreadTask") as InitTaskBase;
 
             Assembly assemblyExpressBase = Assembly.LoadFrom("NORRAREL.Express.Base.dll");
             initJudgeBittest2 = assemblyExpressBase.CreateInstance("NORRAREL.Express.Base.BaseData.InitSystemControl") as InitTaskBase;
@@ -235,7 +240,7 @@ namespace Express
                             new InitSpringTask(), 
                             new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(), 
                             initDataClient,
-                            new InitMenuTask(), initMainTotal,
+                            new InitMenuTask(), initMainTotal, initLoginNotice, initNoticeThread,
                             initProcessTask,
                             new InitDataBaseTask(),
                             initMdmBasicData, initConcentratArea, initMdmDownloadBasic, initImageInputDB, initImageDownloadBasic,
@@ -256,7 +261,7 @@ namespace Express
                             new InitSpringTask(), 
                             initDataClient,
                             new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(),
-                            new InitMenuTask(), initMainTotal,
+                            new InitMenuTask(), initMainTotal, initLoginNotice, initNoticeThread,
                             initProcessTask,
                             initJudgeBittest2, 
                             new TransInitTask()
@@ -277,7 +282,7 @@ namespace Express
                             initJudgeBittest2,
                             initMscentre,
                             initErrorMsg,
-                            new InitMenuTask(), initMainTotal,
+                            new InitMenuTask(), initMainTotal, initLoginNotice, initNoticeThread,
                             new InitDataBaseTask(),
                             initMdmBasicData, initConcentratArea, initMdmDownloadBasic, initImageInputDB, initImageDownloadBasic,
                             initTimeInfo,

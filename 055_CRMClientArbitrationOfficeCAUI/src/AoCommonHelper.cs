@@ -11,6 +11,7 @@ using C5.Common.Client;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NORRAREL.Framework.Core;
+using CRM.Client.ArbitrationOffice.UI;
 
 namespace CRM.Client.ArbitrationOffice.CAUI
 {

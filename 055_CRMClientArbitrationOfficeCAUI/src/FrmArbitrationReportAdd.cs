@@ -30,7 +30,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // LoadView is marshalled onto the main form's UI thread via Invoke because
                     // these entry points may be called from another thread; the editor is filled
                     // only after the view is loaded.
-                    _frmMain.Invoke(new Action(() => { _frmMain.LoadView(this, WaybillNo[0], 4); }));
+                    _frmMain.Invoke(new Action(() => { _frmMain.LoadView(this, WaybillNo[0].ToString(), 4); }));
                     // The first element is used both as the tab key and, via ToString, as the
                     // waybill number; a null first element throws and shows the notice.
                     ucArbitrationOfficeAdd1.CAArbitrationOfficeAdd(WaybillNo[0].ToString());

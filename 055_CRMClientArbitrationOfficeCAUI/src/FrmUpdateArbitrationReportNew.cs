@@ -23,7 +23,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
         {
             // Takes the first open form, the application's main window, so it is still alive when
             // this form is gone.
-            m_parent = Application.OpenForms[0];
+            m_parent = System.Windows.Forms.Application.OpenForms[0];
             InitializeComponent();
         }
         //窗体加载事件委托

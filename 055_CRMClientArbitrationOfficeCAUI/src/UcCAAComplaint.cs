@@ -19,6 +19,8 @@ using C5.Mdm.Client.Service;
 using C5.Mdm.Service.Contract;
 using CRM.Client.ArbitrationOffice.Business;
 using CRM.Client.ArbitrationOffice.CAUI.StationLiability;
+using CRM.Client.ArbitrationOffice.UI;
+using FrmUrgeHandle = CRM.Client.ArbitrationOffice.UI.StationLiability.FrmUrgeHandle;
 using CRM.Service.ArbitrationOffice.Contract;
 using NORRAREL.Framework.Client.CoreManager;
 using DevExpress.XtraGrid.Views.Grid;

@@ -57,7 +57,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         // A row counts as a known item only when name, brand, category id and
                         // sub-category id all match one catalog entry. The texts are trimmed, but
                         // the string comparison is exact and case-sensitive.
-                        var qOrgGoods = this.goodsList.Where(n => n.goodsName == autoTxtGoodsName1.Text.Trim()
+                        var qOrgGoods = goodsList.Where(n => n.goodsName == autoTxtGoodsName1.Text.Trim()
                         && n.brandName == txtBrandName1.Text.Trim()
                         && n.bigId == LpGoodsBigType1.EditValue.ToString()
                         && n.smallId == LpGoodsSmallType1.EditValue.ToString()).ToList();
@@ -84,7 +84,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         && !string.IsNullOrEmpty(autoTxtGoodsName2.Text.Trim())
                         && !string.IsNullOrEmpty(txtBrandName2.Text.Trim()))
                     {
-                        var qOrgGoods = this.goodsList.Where(n => n.goodsName == autoTxtGoodsName2.Text.Trim()
+                        var qOrgGoods = goodsList.Where(n => n.goodsName == autoTxtGoodsName2.Text.Trim()
                         && n.brandName == txtBrandName2.Text.Trim()
                         && n.bigId == LpGoodsBigType2.EditValue.ToString()
                         && n.smallId == LpGoodsSmallType2.EditValue.ToString()).ToList();
@@ -106,7 +106,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         && !string.IsNullOrEmpty(autoTxtGoodsName3.Text.Trim())
                         && !string.IsNullOrEmpty(txtBrandName3.Text.Trim()))
                     {
-                        var qOrgGoods = this.goodsList.Where(n => n.goodsName == autoTxtGoodsName3.Text.Trim()
+                        var qOrgGoods = goodsList.Where(n => n.goodsName == autoTxtGoodsName3.Text.Trim()
                         && n.brandName == txtBrandName3.Text.Trim()
                         && n.bigId == LpGoodsBigType3.EditValue.ToString()
                         && n.smallId == LpGoodsSmallType3.EditValue.ToString()).ToList();
@@ -128,7 +128,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         && !string.IsNullOrEmpty(autoTxtGoodsName4.Text.Trim())
                         && !string.IsNullOrEmpty(txtBrandName4.Text.Trim()))
                     {
-                        var qOrgGoods = this.goodsList.Where(n => n.goodsName == autoTxtGoodsName4.Text.Trim()
+                        var qOrgGoods = goodsList.Where(n => n.goodsName == autoTxtGoodsName4.Text.Trim()
                         && n.brandName == txtBrandName4.Text.Trim()
                         && n.bigId == LpGoodsBigType4.EditValue.ToString()
                         && n.smallId == LpGoodsSmallType4.EditValue.ToString()).ToList();
@@ -150,7 +150,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         && !string.IsNullOrEmpty(autoTxtGoodsName5.Text.Trim())
                         && !string.IsNullOrEmpty(txtBrandName5.Text.Trim()))
                     {
-                        var qOrgGoods = this.goodsList.Where(n => n.goodsName == autoTxtGoodsName5.Text.Trim()
+                        var qOrgGoods = goodsList.Where(n => n.goodsName == autoTxtGoodsName5.Text.Trim()
                         && n.brandName == txtBrandName5.Text.Trim()
                         && n.bigId == LpGoodsBigType5.EditValue.ToString()
                         && n.smallId == LpGoodsSmallType5.EditValue.ToString()).ToList();
@@ -316,11 +316,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
         {
             try
             {
-                if (this.goodsList != null && this.goodsList.Count > 0)
+                if (goodsList != null && goodsList.Count > 0)
                 {
                     // The first catalog entry with this id is used. An id with no entry leaves the
                     // row unchanged.
-                    var qGoods = this.goodsList.Where(n => n.id == goodsId).ToList();
+                    var qGoods = goodsList.Where(n => n.id == goodsId).ToList();
 
                     if (qGoods != null && qGoods.Count > 0)
                     {

@@ -25,7 +25,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
         public class CenterAutoCompleteGetData : IAutoCompleteGetData
         {
             private DataTable datatable;
-            public event AutoCompleteData.PreFilterHandle Handle;
+            public event Func<object, object> Handle;
 
             /// <summary>
             /// 获取树型等需要的数据源

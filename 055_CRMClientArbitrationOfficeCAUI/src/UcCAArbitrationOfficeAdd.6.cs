@@ -15,6 +15,8 @@ using NORRAREL.SecurityCenter.Core;
 using C5.Common;
 using C5.Mdm.Client.Service;
 
+using CommonDataService = CRM.Client.ArbitrationOffice.Business.Service.CommonDataService;
+
 namespace CRM.Client.ArbitrationOffice.CAUI
 {
     public partial class UcCAArbitrationOfficeAdd : UcBaseControl

@@ -22,6 +22,8 @@ using C5.Mdm.Client.Service;
 using DevExpress.XtraGrid.Columns;
 using CRM.Client.ArbitrationOffice.Business.AutoCompleteData;
 using CRM.Client.ArbitrationOffice.UC;
+using CommonDataService = CRM.Client.ArbitrationOffice.Business.Service.CommonDataService;
+
 namespace CRM.Client.ArbitrationOffice.CAUI
 {
     /// <summary>

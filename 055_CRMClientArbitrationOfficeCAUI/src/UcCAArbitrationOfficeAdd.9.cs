@@ -187,7 +187,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         if (dt.smallApplyType != null) this.cbbSmallApplyType.EditValue = dt.smallApplyType;//报备小类
                         if (lpFYComplaintType.EditValue != null && lpFYComplaintType.EditValue.ToString() != "2060" && lpFYComplaintType.EditValue.ToString() != "2061")
                         {
-                            decimal clamAmount = replyInfo.ConsultPrice;
+                            decimal clamAmount = (decimal)replyInfo.ConsultPrice;
                             txtApplyerPrice.Text = replyInfo.ConsultPrice.ToString();
                         }
                         this.txtSendPeople.Text = dt.senderName;
@@ -211,7 +211,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     //当报备类型不为  丢失/延误 时  该字段有值
                     if (lpFYComplaintType.EditValue != null && lpFYComplaintType.EditValue.ToString() != "2060" && lpFYComplaintType.EditValue.ToString() != "2061")
                     {
-                        decimal clamAmount = replyInfo.ConsultPrice;
+                        decimal clamAmount = (decimal)replyInfo.ConsultPrice;
                         txtApplyerPrice.Text = replyInfo.ConsultPrice.ToString();
                     }
                     this.txtSendPeople.Text = dt.senderName;
@@ -440,7 +440,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         if (lpFYComplaintType.EditValue != null && lpFYComplaintType.EditValue.ToString() != "2060" && lpFYComplaintType.EditValue.ToString() != "2061")
                         {
                             // The fallback amount is the ConsultPrice carried in the JSON reply.
-                            decimal clamAmount = rtInsert.ConsultPrice;
+                            decimal clamAmount = (decimal)rtInsert.ConsultPrice;
                             txtApplyerPrice.Text = rtInsert.ConsultPrice.ToString();
                         }
                         this.txtSendPeople.Text = dt.senderName;
@@ -464,7 +464,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     {
                         // The amount is the ConsultPrice carried in the JSON reply, not a value
                         // from the record.
-                        decimal clamAmount = rtInsert.ConsultPrice;
+                        decimal clamAmount = (decimal)rtInsert.ConsultPrice;
                         txtApplyerPrice.Text = rtInsert.ConsultPrice.ToString();
                     }
                     this.txtSendPeople.Text = dt.senderName;

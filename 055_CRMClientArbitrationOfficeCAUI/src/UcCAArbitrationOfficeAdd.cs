@@ -26,6 +26,8 @@ using NORRAREL.SecurityCenter.Model;
 using System.Runtime.InteropServices;
 using Newtonsoft.Json;
 
+using AutoCompleteData = CRM.Client.ArbitrationOffice.Business.AutoCompleteData;
+
 namespace CRM.Client.ArbitrationOffice.CAUI {
     public partial class UcCAArbitrationOfficeAdd : NORRAREL.Framework.Client.CoreManager.UcBaseControl {
 

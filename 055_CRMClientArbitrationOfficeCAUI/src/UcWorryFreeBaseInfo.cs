@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.SecurityCenter.Core;
+using CRM.Client.ArbitrationOffice.UI;
 
 namespace CRM.Client.ArbitrationOffice.CAUI
 {

@@ -162,3 +162,17 @@ namespace NORRAREL.SecurityCenter.Core
         }
     }
 }
+
+namespace NORRAREL.SecurityCenter.Core
+{
+    /// <summary>
+    /// ServiceConfigs 中的服务名
+    /// </summary>
+    public static class SecurityCenterServiceName
+    {
+        /// <summary>
+        /// 公共服务
+        /// </summary>
+        public const string COMMON_SERVICE = "CRM.CommonService";
+    }
+}

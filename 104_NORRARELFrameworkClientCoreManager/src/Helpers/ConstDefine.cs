@@ -51,3 +51,30 @@ namespace NORRAREL.Framework.Client.CoreManager
         public const string ControlsLanguage = "ControlsLanguage";
     }
 }
+
+namespace NORRAREL.Framework.Client.CoreManager
+{
+    /// <summary>
+    /// 枚举扩展
+    /// </summary>
+    public static class EnumDescriptionExtensions
+    {
+        /// <summary>
+        /// 枚举成员的描述（[Description] 或 [EnumDescription]），都没有时为成员名
+        /// </summary>
+        public static string GetDescription(this System.Enum value)
+        {
+            System.Reflection.FieldInfo field = value.GetType().GetField(value.ToString());
+            if (field != null)
+            {
+                var description = (System.ComponentModel.DescriptionAttribute)System.Attribute.GetCustomAttribute(field, typeof(System.ComponentModel.DescriptionAttribute));
+                if (description != null)
+                    return description.Description;
+                var enumDescription = (NORRAREL.Framework.Utility.EnumDescription)System.Attribute.GetCustomAttribute(field, typeof(NORRAREL.Framework.Utility.EnumDescription));
+                if (enumDescription != null)
+                    return enumDescription.EnumDisplayText;
+            }
+            return value.ToString();
+        }
+    }
+}
