@@ -270,8 +270,8 @@ namespace Midero.Client.BusinessReport
 
                 // The default range runs from seven days ago to today, well inside the 60-day
                 // limit.
-                dtpRecordBegin.Text = UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-7));
-                dtpRecordEnd.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+                dtpRecordBegin.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-7)));
+                dtpRecordEnd.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
 
                 LhBrBusinessAmount businessAmount = new LhBrBusinessAmount();
                 businessAmount.createOrgCode = AuthManager.AuthUserInfo.StationCode;

@@ -36,7 +36,7 @@ namespace Midero.Client.CustomerProfit
         {
             // Only the year and month of this picker are read, so it is set to day 01 of the
             // current month.
-            dtYearMonth.Text = DateTime.Now.Date.ToString("yyyy-MM-01");
+            dtYearMonth.Value = DateTime.Parse(DateTime.Now.Date.ToString("yyyy-MM-01"));
 
             AutoCompleteHelper.InitAccountAuto(this.txtCustomer);
             BaseHelper.GridViewInit(2, this.bdgvDetail, this.gvMaster);

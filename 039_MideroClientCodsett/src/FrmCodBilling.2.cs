@@ -513,7 +513,7 @@ namespace Midero.Client.Codsett
             // keeps the range non-empty.
             if (dtEndTime.Value <= dtStartTime.Value)
             {
-                dtStartTime.Text = UtilityHelper.FormatBeginTime(dtEndTime.Value);
+                dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(dtEndTime.Value));
             }
         }
         private void txtObject_EditValueChanged(object sender, EventArgs e)

@@ -185,8 +185,8 @@ namespace Midero.Client.Codsett
             EnumBindHelper.InitLookUpEdit(cbbFlag, typeof(EnumItems.SendFeeBillingType));
             // The default range is 30 days back to today. Day-start and day-end times keep it
             // inside the 31-day limit checked in the query.
-            dtStartTime.Text = UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-30));
-            dtEndTime.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-30)));
+            dtEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
             AutoCompleteHelper.InitAccountAuto(txtObject);
 
             AutoCompleteHelper.InitAccountAuto(txtBillingCode);

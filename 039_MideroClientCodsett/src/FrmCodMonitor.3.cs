@@ -749,7 +749,7 @@ namespace Midero.Client.Codsett
             // through FormatBeginTime.
             if (dtpEndTime.Value <= dtpStartTime.Value)
             {
-                dtpStartTime.Text = UtilityHelper.FormatBeginTime(dtpEndTime.Value);
+                dtpStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(dtpEndTime.Value));
             }
         }
 
@@ -758,7 +758,7 @@ namespace Midero.Client.Codsett
         {
             if (dtEndTime.Value <= dtStartTime.Value)
             {
-                dtStartTime.Text = UtilityHelper.FormatBeginTime(dtEndTime.Value);
+                dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(dtEndTime.Value));
             }
         }
 

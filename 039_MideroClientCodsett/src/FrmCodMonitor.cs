@@ -394,12 +394,12 @@ namespace Midero.Client.Codsett
             // DateTimePicker.Text parses the assigned string under the current culture. The
             // strings from FormatBeginTime and FormatEndTime must stay parseable there, or the
             // assignment throws.
-            dtpStartTime.Text = UtilityHelper.FormatBeginTime(DateTime.Now);
-            dtpEndTime.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            dtpStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now));
+            dtpEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
             // The second pair of pickers gets the same begin and end of today, so both tabs open
             // on the same one-day range.
-            dtStartTime.Text = UtilityHelper.FormatBeginTime(DateTime.Now);
-            dtEndTime.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now));
+            dtEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
             //余额
             EnumBindHelper.InitLookUpEdit(txtStatus, typeof(MonitorStatusEnum));
             // Both status boxes are bound to the same enum, so they always offer the same options.

@@ -269,8 +269,8 @@ namespace Midero.Client.InOutMonitor
             BaseHelperInit.GridViewInit(1, gvDetail, gvYDWP, gvYFWD, gvYPWQ);
             BaseHelperInit.GridColumnInit(gridQuery1, gridQuery2, gridQuery3, gridQuery4);
             //设置时间
-            dtStartTime.Text = UtilityHelper.FormatBeginTime(DateTime.Now);
-            dtEndTime.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now));
+            dtEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
             // The single-date picker cannot go past the moment the form loads.
             dtTime.MaxDate = DateTime.Now;
             // Fixed base date, set once when the form loads.

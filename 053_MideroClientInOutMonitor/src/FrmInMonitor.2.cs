@@ -37,8 +37,8 @@ namespace Midero.Client.InOutMonitor
                 xtraTabControl1.Enabled = false;
                 return;
             }
-            dtStartTime.Text = UtilityHelper.FormatBeginTime(DateTime.Now);
-            dtEndTime.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now));
+            dtEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
             AutoCompleteHelper.InitOwnOrgAutoComplete(tbOrgCode);
             AutoCompleteHelper.InitOwnOrgAutoComplete(tbOrgCode1);
             OpCodeData.InitOpCode(lupOpCode, false);

@@ -167,8 +167,8 @@ namespace Midero.Client.InOutMonitor
 
             // These defaults apply to custom-range mode. In shift mode, UpdateDateTime overwrites
             // them as soon as a shift is selected.
-            dtStartTime.Text = UtilityHelper.FormatBeginTime(DateTime.Now);
-            dtEndTime.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now));
+            dtEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
             // Days after today cannot be picked, so a shift window never starts later than
             // yesterday's last departure time.
             dtTime.MaxDate = DateTime.Now;
@@ -449,8 +449,8 @@ namespace Midero.Client.InOutMonitor
                         if (centerList.Count > 0)
                         {
                             int index = centerList.Count - 1;
-                            dtStartTime.Text = dtTime.Value.AddDays(-1).ToString("yyyy-MM-dd") + " " + centerList[index].endUpcarTime;
-                            dtEndTime.Text = dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[index].endUpcarTime;
+                            dtStartTime.Value = DateTime.Parse(dtTime.Value.AddDays(-1).ToString("yyyy-MM-dd") + " " + centerList[index].endUpcarTime);
+                            dtEndTime.Value = DateTime.Parse(dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[index].endUpcarTime);
                             // Taking 3 ms off makes the end fall just before the boundary time. A
                             // parcel at exactly that time then belongs to the next window, and not
                             // to both.
@@ -461,15 +461,15 @@ namespace Midero.Client.InOutMonitor
                     {
                         if (centerList.Count < 1) return;
                         int index = centerList.Count - 1;
-                        dtStartTime.Text = dtTime.Value.AddDays(-1).ToString("yyyy-MM-dd") + " " + centerList[index].endUpcarTime;
-                        dtEndTime.Text = dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[0].endUpcarTime;
+                        dtStartTime.Value = DateTime.Parse(dtTime.Value.AddDays(-1).ToString("yyyy-MM-dd") + " " + centerList[index].endUpcarTime);
+                        dtEndTime.Value = DateTime.Parse(dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[0].endUpcarTime);
                         dtEndTime.Value = dtEndTime.Value.AddMilliseconds(-3);
                     }
                     else if (selectValue == 2)
                     {
                         if (centerList.Count < 2) return;
-                        dtStartTime.Text = dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[0].endUpcarTime;
-                        dtEndTime.Text = dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[1].endUpcarTime;
+                        dtStartTime.Value = DateTime.Parse(dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[0].endUpcarTime);
+                        dtEndTime.Value = DateTime.Parse(dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[1].endUpcarTime);
                         dtEndTime.Value = dtEndTime.Value.AddMilliseconds(-3);
                     }
                     else if (selectValue == 3)
@@ -479,8 +479,8 @@ namespace Midero.Client.InOutMonitor
                         // the last two are used.
                         int indexOne = centerList.Count - 2;
                         int indexTwo = centerList.Count - 1;
-                        dtStartTime.Text = dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[indexOne].endUpcarTime;
-                        dtEndTime.Text = dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[indexTwo].endUpcarTime;
+                        dtStartTime.Value = DateTime.Parse(dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[indexOne].endUpcarTime);
+                        dtEndTime.Value = DateTime.Parse(dtTime.Value.ToString("yyyy-MM-dd") + " " + centerList[indexTwo].endUpcarTime);
                         dtEndTime.Value = dtEndTime.Value.AddMilliseconds(-3);
                     }
                 }

@@ -76,10 +76,10 @@ namespace Midero.Client.InOutMonitor
             }
             else
             {
-                this.dtStartTime.Text = UtilityHelper.FormatBeginTime(DateTime.Now);
-                this.dtEndTime.Text = UtilityHelper.FormatEndTime(DateTime.Now);
-                this.dtStartTime1.Text = UtilityHelper.FormatBeginTime(DateTime.Now);
-                this.dtEndTime1.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+                this.dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now));
+                this.dtEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
+                this.dtStartTime1.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now));
+                this.dtEndTime1.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
                 WayBillNos = new Dictionary<string, ArrivalMonitorInfo>();
                 BaseHelperInit.GridViewInit(BaseHelper.GridVietInitType.FocusedType, new GridView[] { gvOrg, gvDetail, gvSendNoGet ,gvOrg1,gvDetails1,gvYDWP, gvYPWQ});//初始化Grid
                 BaseHelperInit.GridViewInit(BaseHelper.GridVietInitType.HiddenMenuType, new GridView[] { gvDetail, gvSendNoGet,gvDetails1,gvYPWQ,gvYDWP });

@@ -38,7 +38,7 @@ namespace Midero.Client.ExpUltraZoneClient
         {
             InitializeComponent();
             dpkStart.Text = UtilityHelper.FormatBeginTime(DateTime.Now.Date.AddDays(-30));
-            dpkEnd.Text = UtilityHelper.FormatEndTimeMs(DateTime.Now);
+            dpkEnd.Value = DateTime.Parse(UtilityHelper.FormatEndTimeMs(DateTime.Now));
         }
 
         private void Form1_Load(object sender, EventArgs e)

@@ -91,7 +91,7 @@ namespace Midero.Client.ExpUltraZoneClient
             // start is reset to the beginning time derived from the end date.
             if (dtEndTime.Value <= dtStartTime.Value)
             {
-                dtStartTime.Text = UtilityHelper.FormatBeginTime(dtEndTime.Value);
+                dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(dtEndTime.Value));
             }
         }
 

@@ -393,8 +393,8 @@ namespace Midero.Client.ExpUltraZoneClient
         {
             // The query range defaults to today, with the start and end formatted by the helper as
             // the beginning and end of the current day.
-            dtStartTime.Text = UtilityHelper.FormatBeginTime(System.DateTime.Now);
-            dtEndTime.Text = UtilityHelper.FormatEndTime(System.DateTime.Now);
+            dtStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(System.DateTime.Now));
+            dtEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(System.DateTime.Now));
 
             // Both tabs get the same branch suggestion source, so the by-time tab and the
             // by-waybill tab offer identical choices.

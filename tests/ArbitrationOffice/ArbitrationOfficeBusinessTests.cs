@@ -55,6 +55,9 @@ namespace Tests.ArbitrationOffice
             using ((IDisposable)C5.ServiceHost.Program.Open(new[] { typeof(AoDictDataAccess) }, address.Remove(address.LastIndexOf('/')), null)[0])
             using (LookUpEdit edit = new LookUpEdit())
             {
+                // the AO dictionary is cached once per process: another screen's test may have filled it first
+                typeof(global::CRM.Client.ArbitrationOffice.Business.Service.CommonDataService).GetField("aoDictTable",
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
                 new ComBoxHelper().InitRejectCutOffReason(edit, true);
                 DataTable dt = (DataTable)edit.Properties.DataSource;
                 Assert.Equal(new[] { "R1", "R2" }, dt.Rows.Cast<DataRow>().Skip(1).Select(r => r["CODE"].ToString()));

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using CRM.Client.ArbitrationOffice.CAUI;
 using DevExpress.XtraEditors;
@@ -10,7 +9,7 @@ using Xunit;
 namespace Tests.ArbitrationOffice
 {
     /// <summary>
-    /// 仲裁（CA）：菜单打开仲裁问题上报，未回车带出运单时不提交
+    /// 仲裁（CA）：菜单打开仲裁问题上报，运单号为空时提交只提示、不上报；仲裁电话的长度校验
     /// </summary>
     [Collection("Backend")]
     public class ArbitrationOfficeCAUITests : IClassFixture<SecurityCenterFixture>
@@ -25,12 +24,28 @@ namespace Tests.ArbitrationOffice
                 main.Show();
                 main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.CAUI", "仲裁问题上报");
                 Form view = main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
-                var add = (UcCAArbitrationOfficeAdd)view.Controls.Find("ucArbitrationOfficeAdd1", true).FirstOrDefault(); System.Console.WriteLine("VIEW " + view.GetType() + " " + string.Join(",", view.Controls.Cast<Control>().Select(c => c.Name + ":" + c.GetType().Name)));
-                System.Console.WriteLine("MSGS: " + string.Join(" | ", dialogs.Messages));
-                dialogs.Messages.Clear();
-                ((SimpleButton)add.Controls.Find("btnSubmit", true)[0]).PerformClick();
+                var add = (UcCAArbitrationOfficeAdd)view.Controls.Find("ucArbitrationOfficeAdd1", true)[0];
+                Assert.Empty(dialogs.Messages);
+
+                var submit = (SimpleButton)add.Controls.Find("btnSubmit", true)[0];
+                submit.PerformClick();
                 Application.DoEvents();
-                System.Console.WriteLine("MSGS2: " + string.Join(" | ", dialogs.Messages));
+                Assert.Single(dialogs.Messages);
+                Assert.True(submit.Enabled);
+            }
+        }
+
+        [Fact]
+        public void ArbitrationPhoneMustBeGivenAndSevenToTwentyCharactersLong()
+        {
+            using (var add = new UcCAArbitrationOfficeAdd())
+            {
+                string error = null;
+                Assert.False(add.ValidateTel_AO("", ref error));
+                Assert.Equal("请输入电话号码", error);
+                Assert.False(add.ValidateTel_AO("123456", ref error));
+                Assert.Equal("电话号码长度不正确", error);
+                Assert.True(add.ValidateTel_AO("0571-12345678", ref error));
             }
         }
     }

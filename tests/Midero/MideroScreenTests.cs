@@ -21,6 +21,7 @@ namespace Tests.Midero
         [InlineData("/InOutMonitor/FrmOneKeyToMMYZ", "Midero.Client.InOutMonitor", "FrmOneKeyToMMYZ")]
         [InlineData("/InOutMonitor/FrmSubInMonitor", "Midero.Client.InOutMonitor", "FrmSubInMonitor")]
         [InlineData("/ExpUltraZone/FrmInExpress", "Midero.Client.ExpUltraZoneClient", "FrmInExpress")]
+        [InlineData("/ExpUltraZone/ExpUltraZoneQuery", "Midero.Client.ExpUltraZoneClient", "FrmExpUltraZone")]
         [InlineData("/BillSettle/FrmContralDataContrast", "Midero.Client.BillSettle", "FrmContralDataContrast")]
         [InlineData("/BillSettle/FrmFeeBilingProductCharge", "Midero.Client.BillSettle", "FrmFeeBilingProductCharge")]
         [InlineData("/BillSettle/FrmFeeBilingSub", "Midero.Client.BillSettle", "FrmFeeBilingSub")]
