@@ -296,7 +296,7 @@ namespace C5.Framework.Client.Table
     }
 
     /// <summary>
-    /// 客户端订单表（本地库 CRM 的 CRM_ORDER：订单录入、订单上报）
+    /// 客户端订单表（本地库 CRM 的 CRM_ORDER：订单录入、订单上报）与基础资料版本表
     /// </summary>
     private const string CreateOrderTableSql = "CREATE TABLE IF NOT EXISTS CRM_ORDER ("
             + "Id TEXT PRIMARY KEY, CREATE_USER_CODE TEXT, CREATE_ORG_CODE TEXT, CREATE_TIME TEXT, "
@@ -311,7 +311,10 @@ namespace C5.Framework.Client.Table
             + "ACCEPT_EMP_CODE TEXT, ACCEPT_EMP_NAME TEXT, ACCEPT_ORG_CODE TEXT, ACCEPT_ORG_NAME TEXT, "
             + "ORDER_CREATE_TIME TEXT, MODIFY_ORG_CODE TEXT, MODIFY_TIME TEXT, UPLOAD_STATUS INTEGER, "
             + "UPLOAD_MESSAGE TEXT, IS_CANCEL_ORDER TEXT, COMPUTER_CPU_ID TEXT "
-            + ")";
+            + ");"
+            // 主数据基础资料版本（047 VersionDao）
+            + "CREATE TABLE IF NOT EXISTS BASICDATAVERSION (BASICDATATYPE TEXT, BELONGMODULE TEXT, VERSION TEXT, STATIONCODE TEXT);"
+            + "CREATE TABLE IF NOT EXISTS MDM_BASICDATAVRSN (BASICDATATYPE TEXT, BELONGMODULE TEXT, VERSION TEXT, STATIONCODE TEXT)";
 
     /// <summary>
     /// 创建本地订单表；失败只记日志，不影响登录

@@ -26,7 +26,16 @@ namespace System.Data.SQLite
         public override ConnectionState State { get { return Inner.State; } }
         public override void ChangeDatabase(string databaseName) { Inner.ChangeDatabase(databaseName); }
         public override void Close() { Inner.Close(); }
-        public override void Open() { Inner.Open(); }
+        public override void Open()
+        {
+            // Mono's WCF client can leave a finished transaction scope on the calling thread; the code never joins SQLite
+            // to an ambient transaction, so the connection doesn't enlist (an enlisted connection would hold the file locked)
+            if (Inner.ConnectionString.IndexOf("Enlist", StringComparison.OrdinalIgnoreCase) < 0)
+            {
+                Inner.ConnectionString += ";Enlist=N";
+            }
+            Inner.Open();
+        }
 
         public new SQLiteTransaction BeginTransaction()
         {
