@@ -65,6 +65,38 @@ namespace C5.CRM.Client.Ord
             ServiceInvoker.Invoke<IInformationSearchService>(service => service.CancellBillIncomingCallsPage(JsonConvert.SerializeObject(criterion)), ModuleName.CRM);
         }
 
+        private CalderenOrderInfo currentOrder;
+
+        /// <summary>
+        /// 按订单号查询订单，查到的订单由GetOrderDetailByID取回
+        /// </summary>
+        public void SelectOrderByOrderId(string orderId)
+        {
+            txtKeyWord.Text = orderId;
+            currentOrder = null;
+            try
+            {
+                var criterion = new CalderenOrderCriterion { OrderLogisticsCode = orderId };
+                var list = ServiceInvoker.Invoke<ICalderenOrderService, IList<CalderenOrderInfo>>(service => service.FindOrderList(criterion), ModuleName.CRM);
+                if (list == null || list.Count == 0)
+                    CommonUI.ShowNoticeMessageBox("订单信息不存在！");
+                else
+                    currentOrder = list[0];
+            }
+            catch (Exception ex)
+            {
+                CommonUI.HandleUIException(ex);
+            }
+        }
+
+        /// <summary>
+        /// 上次按订单号查到的订单，未查到为null
+        /// </summary>
+        public CalderenOrderInfo GetOrderDetailByID()
+        {
+            return currentOrder;
+        }
+
         private OrderInfo SelectedOrder
         {
             get { return gvOrder.GetFocusedRow() as OrderInfo; }

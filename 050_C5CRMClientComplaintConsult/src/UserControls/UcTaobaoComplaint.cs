@@ -8,6 +8,7 @@ using NORRAREL.Framework.Client.DataAccess;
 
 namespace C5.CRM.Client.ComplaintConsult.UserControls
 {
+    using Resources = C5.CRM.Client.ComplaintConsult.Properties.Resources;
     public partial class UcTaobaoComplaint : UcComplaintBaseCommon
     {
         public UcTaobaoComplaint()

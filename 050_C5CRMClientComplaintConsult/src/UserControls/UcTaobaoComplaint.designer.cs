@@ -1,5 +1,6 @@
 namespace C5.CRM.Client.ComplaintConsult.UserControls
 {
+    using Resources = C5.CRM.Client.ComplaintConsult.Properties.Resources;
     public partial class UcTaobaoComplaint
     {
         private System.ComponentModel.IContainer components = null;
