@@ -280,7 +280,7 @@ namespace C5.CRM.Client.ComplaintConsult.List
         public bool CheckWayBillNo(string waybillno)
         {
             // A waybill must have 10, 11, 12 or 18 characters and pass barcode validation.
-            return (waybillno.Length == 10 || waybillno.Length == 11 || waybillno.Length == 12 || waybillno.Length == 18) && BarcodeHelper.Vaildate(waybillno) ? true : false;   
+            return (waybillno.Length == 10 || waybillno.Length == 11 || waybillno.Length == 12 || waybillno.Length == 18) && BarcodeHelper.Vaildate(waybillno, C5.Mdm.Service.Contract.BarCodeType.Waybill) ? true : false;   
         }
 
         protected override void Dispose(bool disposing)
