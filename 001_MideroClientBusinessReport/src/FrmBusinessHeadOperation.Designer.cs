@@ -406,6 +406,7 @@ namespace Midero.Client.BusinessReport
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmBusinessHeadOperation";
+            this.Load += new System.EventHandler(this.FrmBusinessHeadOperation_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -364,6 +364,7 @@ namespace Midero.Client.BusinessReport
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmBusinessReportAudit";
+            this.Load += new System.EventHandler(this.FrmBusinessReportAudit_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

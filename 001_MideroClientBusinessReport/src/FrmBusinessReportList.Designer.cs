@@ -376,6 +376,7 @@ namespace Midero.Client.BusinessReport
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmBusinessReportList";
+            this.Load += new System.EventHandler(this.FrmBusinessReportList_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

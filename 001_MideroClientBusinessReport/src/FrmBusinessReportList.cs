@@ -319,8 +319,8 @@ namespace Midero.Client.BusinessReport
                 EnumBindHelper.InitLookUpEdit(this.ccbAuditState, typeof(BusinessReportAuditState));
 
                 //默认绑定时间
-                this.dtpHappenBegin.Text = UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-7));
-                this.dtpHappenEnd.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+                this.dtpHappenBegin.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-7)));
+                this.dtpHappenEnd.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
             }
             catch (Exception ex)
             {

@@ -546,8 +546,8 @@ namespace Midero.Client.BillSettle
         {
             // Reset restores a window of the last 7 days, from the start of the first day to the
             // end of today.
-            this.dtpStartTime.Text = UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-7));
-            this.dtpEndTime.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            this.dtpStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-7)));
+            this.dtpEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
             // -1 is the state value this reset puts back.
             this.ccbState.EditValue = -1;
             txtWayBillNo.Text = string.Empty;

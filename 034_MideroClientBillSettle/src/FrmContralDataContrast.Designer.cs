@@ -316,18 +316,25 @@ namespace Midero.Client.BillSettle
             this.pnlTop = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
             this.gcContrastOrderDes.MainView = this.gvContrastOrderDes;
+            this.gvContrastOrderDes.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn10, this.gridColumn11, this.gridColumn12, this.gridColumn13, this.gridColumn14, this.gridColumn17 });
             this.gvContrastOrderDes.GridControl = this.gcContrastOrderDes;
             this.gridControl1.MainView = this.gvCollect;
+            this.gvCollect.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn25, this.gridColumn26, this.gridColumn37, this.gridColumn42, this.gridColumn43, this.gridColumn44, this.gridColumn45, this.gridColumn46, this.gridColumn47, this.gridColumn48, this.gridColumn49, this.gridColumn50, this.gridColumn51, this.gridColumn52, this.gridColumn53 });
             this.gvCollect.GridControl = this.gridControl1;
             this.gridControl2.MainView = this.gvTakePart;
+            this.gvTakePart.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gclOperation1, this.gridColumn55, this.gridColumn56, this.gridColumn58, this.gridColumn59, this.gridColumn60, this.gridColumn61, this.gridColumn62, this.gridColumn63, this.gridColumn64, this.gridColumn65, this.gridColumn66, this.gridColumn67 });
             this.gvTakePart.GridControl = this.gridControl2;
             this.gridControl3.MainView = this.gvNoneThem;
+            this.gvNoneThem.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn68, this.gridColumn69, this.gridColumn70, this.gridColumn72, this.gridColumn73, this.gridColumn74, this.gridColumn75, this.gridColumn76, this.gridColumn77, this.gridColumn78, this.gcWaybillSerch, this.colremark, this.colremark1, this.colremark2, this.colorderDes, this.colcentOrgName, this.gridColumn2, this.gridColumn1, this.gclOperation, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.gridColumn6, this.gridColumn8, this.gridColumn7, this.gridColumn15, this.gridColumn9, this.gridColumn18, this.gridColumn16 });
             this.gvNoneThem.GridControl = this.gridControl3;
             this.gcAdjustDetail.MainView = this.gvAdjustDetail;
+            this.gvAdjustDetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn160, this.gridColumn192, this.gridColumn193, this.gridColumn233, this.gridColumn232, this.gridColumn166, this.gridColumn167, this.gridColumn201, this.gridColumn200, this.gridColumn386, this.gridColumn71, this.gridColumn168, this.gridColumn203, this.gridColumn202, this.gridColumn169, this.gridColumn173, this.gridColumn174, this.gridColumn175, this.gridColumn176, this.gridColumn177, this.gridColumn178, this.gridColumn179, this.gridColumn180 });
             this.gvAdjustDetail.GridControl = this.gcAdjustDetail;
             this.gcErrorDetail.MainView = this.gvErrorDetail;
+            this.gvErrorDetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn195, this.gridColumn197, this.gridColumn198, this.gridColumn205 });
             this.gvErrorDetail.GridControl = this.gcErrorDetail;
             this.gcMarket.MainView = this.gvMarket;
+            this.gvMarket.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn31, this.gridColumn19, this.gridColumn20, this.gridColumn32, this.gridColumn33, this.gridColumn34, this.gridColumn36, this.gridColumn35, this.gridColumn38, this.gridColumn21, this.gridColumn39, this.gridColumn40, this.gridColumn22, this.gridColumn23, this.gridColumn24, this.gridColumn27, this.gridColumn28, this.gridColumn29, this.gridColumn41, this.gridColumn54 });
             this.gvMarket.GridControl = this.gcMarket;
             this.gcMarket.DataSource = this.bdsMarket;
             this.panelControl1.Name = "panelControl1";
@@ -715,6 +722,7 @@ namespace Midero.Client.BillSettle
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmContralDataContrast";
+            this.Load += new System.EventHandler(this.FrmContralDataContrast_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -359,8 +359,8 @@ namespace Midero.Client.BillSettle
         {
             // The first tab defaults to a seven-day window ending today. The literal -7 here does
             // not read DaysOfDiff, so changing that field does not move this default.
-            dtpStartTime.Text = UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-7));
-            dtpEndTime.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            dtpStartTime.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-7)));
+            dtpEndTime.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
 
             EnumBindHelper.InitLookUpEdit(ccbState, typeof(AdjustMentState), false);
             EnumBindHelper.InitLookUpEdit(ccbOneStopState, typeof(AdjustStatus), false);
@@ -368,8 +368,8 @@ namespace Midero.Client.BillSettle
             // the form's Load event has run.
             contralDataBll = new LhContralDataBll();
             // The order comparison range defaults to one day back through today.
-            dtpStartDate.Text = UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-1));
-            dtpEndDate.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            dtpStartDate.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now.AddDays(-1)));
+            dtpEndDate.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
             GridViewHelper.SetCenter(gvContrastOrderDes);
             // With MouseDown, the waybill search button editor opens on the first click, without
             // the cell having to be focused first.
@@ -384,8 +384,8 @@ namespace Midero.Client.BillSettle
             this.xtraTabPage6.PageVisible = false;
 
             // The market comparison range starts and ends on today.
-            dtpBeginTime1.Text = UtilityHelper.FormatBeginTime(DateTime.Now);
-            dtpEndTime1.Text = UtilityHelper.FormatEndTime(DateTime.Now);
+            dtpBeginTime1.Value = DateTime.Parse(UtilityHelper.FormatBeginTime(DateTime.Now));
+            dtpEndTime1.Value = DateTime.Parse(UtilityHelper.FormatEndTime(DateTime.Now));
 
             EnumBindHelper.InitLookUpEdit(ddlDiffStatus, typeof(DifferAdjustType), false);
             EnumBindHelper.InitLookUpEdit(ddlDesType, typeof(DifferDistinationType), false);

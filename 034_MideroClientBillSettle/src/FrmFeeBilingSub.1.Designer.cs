@@ -592,6 +592,17 @@ namespace Midero.Client.BillSettle
             this.btnCreateM.Click += new System.EventHandler(this.btnCreate_Click);
             this.btnExportM.Text = "导出";
             this.btnExportM.Click += new System.EventHandler(this.btnExport_Click);
+            this.xtraTabControl2.CustomHeaderButtonClick += this.xtraTabControl2_CustomHeaderButtonClick;
+            this.txtStartWeightS.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtStartWeightS_KeyPress);
+            this.txtStartWeightF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtStartWeightF_KeyPress);
+            this.txtEndWeightS.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtEndWeightS_KeyPress);
+            this.txtEndWeightF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtEndWeightF_KeyPress);
+            this.resHead.Click += new System.EventHandler(this.resHead_Click);
+            this.resHeadSum.Click += new System.EventHandler(this.resHeadSum_Click);
+            this.repYSCZD.Click += new System.EventHandler(this.repYSCZD_Click);
+            this.repJSCG.Click += new System.EventHandler(this.repJSCG_Click);
+            this.repHSuccess.Click += new System.EventHandler(this.repHSuccess_Click);
+            this.repHFail.Click += new System.EventHandler(this.repHFail_Click);
             var pnlMasterTop = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true };
             pnlMasterTop.Controls.AddRange(new System.Windows.Forms.Control[] {
             new DevExpress.XtraEditors.LabelControl { Text = "日期：" }, this.dtpStartTimeM, this.dtpEndTimeM, this.chkScanTimeM, this.chkImportTimeM,

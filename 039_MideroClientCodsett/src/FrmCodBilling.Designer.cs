@@ -322,6 +322,7 @@ namespace Midero.Client.Codsett
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmCodBilling";
+            this.Load += new System.EventHandler(this.FrmCodBilling_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

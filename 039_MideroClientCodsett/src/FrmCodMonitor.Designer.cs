@@ -324,19 +324,26 @@ namespace Midero.Client.Codsett
             this.pnlTop = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
             this.gcCodOut.MainView = this.gvCodOut;
+            this.gvCodOut.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colmatName, this.colscanEmpName, this.colcustomerName, this.coltotalCount, this.coltransCount, this.coldeliveryCount, this.colsignCount, this.colunSignRate, this.colissueCount, this.colunSignRate1 });
             this.gvCodOut.GridControl = this.gcCodOut;
             this.gcCodOutDetails.MainView = this.gvCodOutDetails;
+            this.gvCodOutDetails.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn28, this.gridColumn29, this.gridColumn31, this.gridColumn80, this.gridColumn81, this.gridColumn82, this.gridColumn83, this.gridColumn85, this.gridColumn87, this.gridColumn95, this.gridColumn96, this.gcIssueOut, this.gridColumn98, this.gridColumn102 });
             this.gvCodOutDetails.GridControl = this.gcCodOutDetails;
             this.gcCodInByWaybillNo.MainView = this.gvCodInByWaybillNo;
+            this.gvCodInByWaybillNo.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn17, this.gridColumn21, this.gridColumn23, this.gridColumn42 });
             this.gvCodInByWaybillNo.GridControl = this.gcCodInByWaybillNo;
             this.gridControl1.MainView = this.gridView1;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn33, this.gridColumn36, this.gridColumn43, this.gridColumn45, this.gridColumn46, this.gridColumn47, this.gridColumn48, this.gridColumn49, this.gridColumn50, this.gridColumn51, this.gridColumn52, this.gridColumn63, this.gcIssueOutByNo, this.gridColumn65, this.gridColumn67, this.gridColumn76, this.gridColumn75, this.gridColumn78, this.gridColumn79, this.gridColumn9, this.gridColumn66, this.gridColumn84, this.gCOrgCodeOut });
             this.gridView1.GridControl = this.gridControl1;
             this.gcCodInSum.MainView = this.gvCodInSum;
+            this.gvCodInSum.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.gridColumn6, this.gridColumn7, this.gridColumn8, this.gridColumn91, this.gridColumn90, this.gridColumn55, this.gridColumn92, this.gridColumn93, this.gridColumn94, this.gridColumn99, this.gridColumn103, this.gridColumn104 });
             this.gvCodInSum.GridControl = this.gcCodInSum;
             this.gcCodInSum.DataSource = this.bdsCodInSum;
             this.gcCodIn.MainView = this.gvCodIn;
+            this.gvCodIn.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn13, this.gridColumn15, this.gridColumn35, this.gridColumn41, this.gridColumn44, this.gridColumn54, this.gridColumn56, this.gridColumn57, this.gridColumn58, this.gridColumn59, this.gridColumn60, this.gridColumn61, this.gridColumn62, this.gridColumn68, this.gridColumn69, this.gridColumn70, this.gridColumn71, this.gridColumn72, this.gridColumn73, this.gridColumn74, this.gridColumn77, this.gridColumn86, this.gridColumn88, this.gridColumn100, this.gridColumn105, this.gcIssue, this.gridColumn11, this.gridCOrgCode, this.gcOrgCodeOutByNo, this.gridColumn10, this.gridColumn64, this.gridColumn97, this.gridColumn106, this.gridColumn107, this.gridColumn108, this.gridColumn109, this.gridColumn110, this.gridColumn111, this.gridColumn112 });
             this.gvCodIn.GridControl = this.gcCodIn;
             this.gcFail.MainView = this.gvFail;
+            this.gvFail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn12, this.gridColumn14, this.gridColumn16, this.gridColumn18, this.gridColumn19, this.gridColumn20, this.gridColumn22, this.gridColumn24, this.colextend1 });
             this.gvFail.GridControl = this.gcFail;
             this.panelControl1.Name = "panelControl1";
             this.xtraTabControl1.Name = "xtraTabControl1";
@@ -623,6 +630,7 @@ namespace Midero.Client.Codsett
             this.repositoryItemButtonEdit5.Name = "repositoryItemButtonEdit5";
             this.repositoryItemHyperLinkEdit1.Name = "repositoryItemHyperLinkEdit1";
             this.gridView2.Name = "gridView2";
+            this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colcode, this.colcodeName, this.colmatCus, this.colmatCusName });
             this.emptySpaceItem5.Name = "emptySpaceItem5";
             this.btnRecei.Name = "btnRecei";
             this.layoutControlItem5.Name = "layoutControlItem5";
@@ -745,6 +753,7 @@ namespace Midero.Client.Codsett
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmCodMonitor";
+            this.Load += new System.EventHandler(this.FrmCodMonitor_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1314,6 +1314,14 @@ namespace CRM.Client.ArbitrationOffice.Business
             return m_preImage;
         }
 
+        /// <summary>
+        /// 仲裁处 HTTP 服务在 ServiceConfigs 中的名称
+        /// </summary>
+        public string GetServiceName()
+        {
+            return "ArbitrationOfficeService";
+        }
+
 
         /// <summary> 
         /// 克隆拷贝

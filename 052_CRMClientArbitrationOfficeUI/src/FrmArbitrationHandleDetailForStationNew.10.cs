@@ -272,7 +272,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 
                     if (audioList.Count > 0)
                     {
-                        DataTable source = this.ListToDataTable(audioList);
+                        DataTable source = ListToDataTable(audioList);
                         gridContrl.DataSource = source;
                     }
                 }

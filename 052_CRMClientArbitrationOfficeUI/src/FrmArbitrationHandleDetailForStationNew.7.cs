@@ -481,7 +481,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 
                     var result = JsonConvert.DeserializeObject<ResponseMessage<ProblemLiabilitysResponseInfo>>(x);
 
-                    var response = new BaseCommon().HandleBusinessRetval(result);
+                    var response = new BaseCommon().HandleBusinessRetval(result, null);
                     // HandleBusinessRetval decides whether the result is usable. When it returns
                     // false, the form is left unchanged.
                     if (!response)

@@ -10,7 +10,7 @@ namespace CRM.Client.ArbitrationOffice.UI
     /// <summary>
     /// 总部修改赔偿清单
     /// </summary>
-    [View("/Insured/FrmInsuredStationProcess")]
+    [View("/Insured/FrmInsuredDetailHeadStation")]
     public partial class FrmInsuredDetailHeadStation : FrmBase
     {
         /// <summary>
@@ -33,7 +33,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.InitializeComponent();
             // Takes the first form still open in the application, which throws if none is open at
             // construction.
-            this.m_parent = Application.OpenForms[0];
+            this.m_parent = System.Windows.Forms.Application.OpenForms[0];
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace CRM.Client.ArbitrationOffice.UI {
             PreviewImage = new BaseCommon().InitPicture(m_preImage);
             // The first open form is kept as the target for queuing the refresh, because it
             // outlives this form, which closes right after submitting.
-            m_parent = Application.OpenForms[0];
+            m_parent = System.Windows.Forms.Application.OpenForms[0];
         }
 
         /// <summary>

@@ -149,7 +149,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         }
 
         private DevExpress.XtraGrid.GridControl gcLiability;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        protected DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraGrid.Columns.GridColumn colLiabilityStationName;
         private DevExpress.XtraGrid.Columns.GridColumn colLiabilityDescription;
         private DevExpress.XtraGrid.Columns.GridColumn colAmercement;

@@ -230,18 +230,23 @@ namespace Midero.Client.InOutMonitor
             this.gvMaster.GridControl = this.gcMaster;
             this.gcMaster.DataSource = this.bdsMaster;
             this.gcDetail.MainView = this.gvDetail;
+            this.gvDetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.coltransferOrgName, this.gridColumn1, this.gridQuery4, this.colStatusName, this.gridColumn3, this.colmatOrg, this.gridColumn9, this.gridColumn5, this.gridColumn8, this.colcreateTime, this.colop171Time, this.colis171Name, this.coldeliveryTime, this.colEmpName, this.colDeliveryOrgName, this.colSignTime, this.colsignEmpName, this.colsignOrgName, this.colreceiver, this.colisAlipay3, this.colcTypeName3 });
             this.gvDetail.GridControl = this.gcDetail;
             this.gcDetail.DataSource = this.bdsDetail;
             this.gcYFWD.MainView = this.gvYFWD;
+            this.gvYFWD.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.coltransferOrgName1, this.gridColumn2, this.gridQuery1, this.gridColumn6, this.gridColumn7, this.gridColumn10, this.colorgName, this.gridColumn11, this.gridColumn12, this.gridColumn13, this.gridColumn14, this.gridColumn15, this.gridColumn16, this.gridColumn18, this.gridColumn19, this.gridColumn25, this.gridColumn26, this.gridColumn29, this.gridColumn31, this.colreceiver1, this.colisAlipay, this.colcTypeName, this.colisRegionPiece });
             this.gvYFWD.GridControl = this.gcYFWD;
             this.gcYFWD.DataSource = this.bdsYFWD;
             this.gcYDWP.MainView = this.gvYDWP;
+            this.gvYDWP.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.coltransferOrgName2, this.gridColumn32, this.gridQuery2, this.gridColumn34, this.gridColumn35, this.gridColumn36, this.colorgName1, this.gridColumn37, this.gridColumn38, this.gridColumn39, this.gridColumn40, this.gridColumn41, this.gridColumn42, this.gridColumn43, this.gridColumn45, this.gridColumn46, this.gridColumn47, this.gridColumn48, this.gridColumn49, this.colreceiver2, this.colisAlipay1, this.colcTypeName1, this.colisRegionPiece1 });
             this.gvYDWP.GridControl = this.gcYDWP;
             this.gcYDWP.DataSource = this.bdsYDWP;
             this.gcYPWQ.MainView = this.gvYPWQ;
+            this.gvYPWQ.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.coltransferOrgName3, this.gridColumn50, this.gridQuery3, this.gridColumn52, this.gridColumn53, this.gridColumn54, this.colorgName2, this.gridColumn55, this.gridColumn56, this.gridColumn57, this.gridColumn58, this.gridColumn59, this.gridColumn60, this.gridColumn61, this.gridColumn62, this.gridColumn63, this.gridColumn64, this.gridColumn65, this.gridColumn66, this.colreceiver3, this.colisAlipay2, this.colcTypeName2, this.colisRegionPiece2 });
             this.gvYPWQ.GridControl = this.gcYPWQ;
             this.gcYPWQ.DataSource = this.bdsYPWQ;
             this.gcStation.MainView = this.gvStation;
+            this.gvStation.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colbranchOrg, this.colbranchOrgName, this.colfendUpcarTime, this.colsendUpcarTime, this.colcode, this.colname, this.coltotal, this.coltotalSign, this.coltotalUnSign, this.colisExpWant, this.colisExpWant1, this.colisExpWant2, this.colisExpWant3, this.gridColumn20, this.gridColumn17, this.gridColumn22, this.gridColumn23, this.gridColumn4, this.coltreeUpcarTime, this.gridColumn21, this.gridColumn28, this.gridColumn27, this.gridColumn24, this.gridColumn30, this.gridColumn33, this.gridColumn44, this.gridColumn51, this.gridColumn67 });
             this.gvStation.GridControl = this.gcStation;
             this.gcStation.DataSource = this.bdsStation;
             this.panelControl1.Name = "panelControl1";
@@ -496,6 +501,8 @@ namespace Midero.Client.InOutMonitor
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmCenterInMonitorNew";
+            this.Load += new System.EventHandler(this.FrmCenterInMonitorNew_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmCenterInMonitorNew_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

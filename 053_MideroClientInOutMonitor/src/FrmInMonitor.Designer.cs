@@ -356,11 +356,13 @@ namespace Midero.Client.InOutMonitor
             this.pnlTop = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
             this.gcWaybill.MainView = this.gvWaybill;
+            this.gvWaybill.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn17, this.gridColumn18, this.gridColumn22, this.gridColumn23, this.gridColumn24, this.gridColumn25, this.gridColumn26, this.gridColumn28, this.gridColumn33, this.gridColumn34 });
             this.gvWaybill.GridControl = this.gcWaybill;
             this.gcWaybill.DataSource = this.bdsWaybill;
             this.gcDetail.MainView = this.gvDetail;
             this.gvDetail.GridControl = this.gcDetail;
             this.gcMaster.MainView = this.gvMaster;
+            this.gvMaster.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colresOrgCode, this.colresOrgName, this.coltotal, this.colresOrgCode1, this.colresOrgName1, this.colresOrgCode2, this.colresOrgName2 });
             this.gvMaster.GridControl = this.gcMaster;
             this.gcMaster.DataSource = this.bdsMaster;
             this.layoutControlItem15.Name = "layoutControlItem15";
@@ -430,6 +432,7 @@ namespace Midero.Client.InOutMonitor
             this.layoutControlItem9.Name = "layoutControlItem9";
             this.layoutControlItem11.Name = "layoutControlItem11";
             this.gridView2.Name = "gridView2";
+            this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colCurrentOpOrg1, this.colCurrentOpCode1, this.colCurrentOpTime1, this.colIssueType1, this.colIssueRemark1, this.colIssueReportTime1, this.colIssueReportOrg1, this.colSign2, this.colIssuestatus2, this.colWaybillNo1, this.colWeight1, this.colWaybillType1, this.colEffectiveType1, this.colDesOrg1, this.colCreateOrg1, this.colCreateUser1, this.colCreateTime1, this.colModifyTime1, this.colVersionNo1, this.colContainerNo1, this.colExpType1, this.colAuxOpCode1, this.colCusCode1, this.colEmpCode1, this.colEmpName1, this.colUploadTime1, this.colFrequen1, this.colSignType1, this.colRecieverSign1, this.colNextOrg1, this.colPreOrg1, this.colIoType1, this.colHandonType1, this.colOpCode1, this.colCurrentOpOrgName1, this.colCurrentOpName1, this.colCreateOrgName1, this.colIssueReportOrgName1, this.colEffectiveTypeName1, this.colCusName1, this.colDesOrgName1, this.colCreateUserName1, this.colAuxOpCodeName1, this.colIsSignName1, this.colIsIssuestatusName1, this.colNextOrgName1, this.colPreOrgName1, this.colCurrentOpOrg2, this.colCurrentOpCode2, this.colCurrentOpTime2, this.colIssueType2, this.colIssueRemark2, this.colIssueReportTime2, this.colIssueReportOrg2, this.colSign3, this.colIssuestatus3, this.colWaybillNo2, this.colWeight2, this.colWaybillType2, this.colEffectiveType2, this.colDesOrg2, this.colCreateOrg2, this.colCreateUser2, this.colCreateTime2, this.colModifyTime2, this.colVersionNo2, this.colContainerNo2, this.colExpType2, this.colAuxOpCode2, this.colCusCode2, this.colEmpCode2, this.colEmpName2, this.colUploadTime2, this.colFrequen2, this.colSignType2, this.colRecieverSign2, this.colNextOrg2, this.colPreOrg2, this.colIoType2, this.colHandonType2, this.colOpCode2, this.colCurrentOpOrgName2, this.colCurrentOpName2, this.colCreateOrgName2, this.colIssueReportOrgName2, this.colEffectiveTypeName2, this.colCusName2, this.colDesOrgName2, this.colCreateUserName2, this.colAuxOpCodeName2, this.colIsSignName2, this.colIsIssuestatusName2, this.colNextOrgName2, this.colPreOrgName2 });
             this.colCurrentOpOrg1.Name = "colCurrentOpOrg1";
             this.colCurrentOpCode1.Name = "colCurrentOpCode1";
             this.colCurrentOpTime1.Name = "colCurrentOpTime1";
@@ -547,6 +550,7 @@ namespace Midero.Client.InOutMonitor
             this.layoutControlItem7.Name = "layoutControlItem7";
             this.layoutControlItem5.Name = "layoutControlItem5";
             this.gridView3.Name = "gridView3";
+            this.gridView3.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colCurrentOpOrg3, this.colCurrentOpCode3, this.colCurrentOpTime3, this.colIssueType3, this.colIssueRemark3, this.colIssueReportTime3, this.colIssueReportOrg3, this.colSign4, this.colIssuestatus4, this.colWaybillNo3, this.colWeight3, this.colWaybillType3, this.colEffectiveType3, this.colDesOrg3, this.colCreateOrg3, this.colCreateUser3, this.colCreateTime3, this.colModifyTime3, this.colVersionNo3, this.colContainerNo3, this.colExpType3, this.colAuxOpCode3, this.colCusCode3, this.colEmpCode3, this.colEmpName3, this.colUploadTime3, this.colFrequen3, this.colSignType3, this.colRecieverSign3, this.colNextOrg3, this.colPreOrg3, this.colIoType3, this.colHandonType3, this.colOpCode3, this.colCurrentOpOrgName3, this.colCurrentOpName3, this.colCreateOrgName3, this.colIssueReportOrgName3, this.colEffectiveTypeName3, this.colCusName3, this.colDesOrgName3, this.colCreateUserName3, this.colAuxOpCodeName3, this.colIsSignName3, this.colIsIssuestatusName3, this.colNextOrgName3, this.colPreOrgName3, this.colCurrentOpOrg4, this.colCurrentOpCode4, this.colCurrentOpTime4, this.colIssueType4, this.colIssueRemark4, this.colIssueReportTime4, this.colIssueReportOrg4, this.colSign5, this.colIssuestatus5, this.colWaybillNo4, this.colWeight4, this.colWaybillType4, this.colEffectiveType4, this.colDesOrg4, this.colCreateOrg4, this.colCreateUser4, this.colCreateTime4, this.colModifyTime4, this.colVersionNo4, this.colContainerNo4, this.colExpType4, this.colAuxOpCode4, this.colCusCode4, this.colEmpCode4, this.colEmpName4, this.colUploadTime4, this.colFrequen4, this.colSignType4, this.colRecieverSign4, this.colNextOrg4, this.colPreOrg4, this.colIoType4, this.colHandonType4, this.colOpCode4, this.colCurrentOpOrgName4, this.colCurrentOpName4, this.colCreateOrgName4, this.colIssueReportOrgName4, this.colEffectiveTypeName4, this.colCusName4, this.colDesOrgName4, this.colCreateUserName4, this.colAuxOpCodeName4, this.colIsSignName4, this.colIsIssuestatusName4, this.colNextOrgName4, this.colPreOrgName4, this.gridColumn1, this.gridColumn4, this.colPreOrgName5, this.colEmpCode, this.colEmpName, this.colempCode5, this.colempName5, this.colPreOrgName6, this.colauxRouteCode, this.colauxRouteCode1 });
             this.colCurrentOpOrg3.Name = "colCurrentOpOrg3";
             this.colCurrentOpCode3.Name = "colCurrentOpCode3";
             this.colCurrentOpTime3.Name = "colCurrentOpTime3";
@@ -732,6 +736,8 @@ namespace Midero.Client.InOutMonitor
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmInMonitor";
+            this.Load += new System.EventHandler(this.FrmInExpress_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmInMonitor_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -328,6 +328,7 @@ namespace Midero.Client.InOutMonitor
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmInMonitorSummary";
+            this.Load += new System.EventHandler(this.FrmInMonitorSummary_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -257,22 +257,29 @@ namespace Midero.Client.InOutMonitor
             this.pnlTop = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
             this.gcOrg.MainView = this.gvOrg;
+            this.gvOrg.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn4, this.gridColumn14, this.gridColumn18, this.gridColumn19, this.gridColumn32, this.gridColumn35, this.gridColumn36, this.gridColumn37 });
             this.gvOrg.GridControl = this.gcOrg;
             this.gcDetail.MainView = this.gvDetail;
+            this.gvDetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1, this.gridQuery1, this.gridColumn2, this.colSignTime, this.colEmpName, this.coldeliveryTime, this.colsignEmpName, this.colop171Time, this.colis171Name, this.colbranch131Time, this.colop131OrgName, this.colreceiver, this.colissueName });
             this.gvDetail.GridControl = this.gcDetail;
             this.gcDetail.DataSource = this.bdsDetail;
             this.gcSendNoGet.MainView = this.gvSendNoGet;
+            this.gvSendNoGet.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn3, this.gridQuery2, this.gridColumn6, this.gridColumn7, this.gridColumn8, this.gridColumn9, this.gridColumn10, this.gridColumn11, this.gridColumn12, this.gridColumn13, this.gridColumn15, this.gridColumn16, this.gridColumn17, this.colnextOrgName, this.colnextOrgName1 });
             this.gvSendNoGet.GridControl = this.gcSendNoGet;
             this.gcSendNoGet.DataSource = this.bdsSendNoGet;
             this.gcOrg1.MainView = this.gvOrg1;
+            this.gvOrg1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn20, this.gridColumn21, this.gridColumn22, this.gridColumn23, this.gridColumn24, this.gridColumn25, this.gridColumn26, this.gridColumn27 });
             this.gvOrg1.GridControl = this.gcOrg1;
             this.gcDetails1.MainView = this.gvDetails1;
+            this.gvDetails1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn28, this.gridQuery3, this.gridColumn30, this.gridColumn31, this.gridColumn38, this.gridColumn39, this.gridColumn40, this.gridColumn41, this.gridColumn42, this.gridColumn43, this.gridColumn45, this.gridColumn46 });
             this.gvDetails1.GridControl = this.gcDetails1;
             this.gcDetails1.DataSource = this.bdsDetails1;
             this.gcYDWP.MainView = this.gvYDWP;
+            this.gvYDWP.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn47, this.gridQuery4, this.gridColumn49, this.gridColumn50, this.gridColumn53, this.gridColumn54, this.gridColumn55, this.gridColumn56, this.gridColumn57, this.gridColumn58, this.gridColumn59, this.gridColumn60 });
             this.gvYDWP.GridControl = this.gcYDWP;
             this.gcYDWP.DataSource = this.bdsYDWP;
             this.gcYPWQ.MainView = this.gvYPWQ;
+            this.gvYPWQ.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn61, this.gridQuery5, this.gridColumn63, this.gridColumn64, this.gridColumn67, this.gridColumn68, this.gridColumn69, this.gridColumn70, this.gridColumn71, this.gridColumn72, this.gridColumn73, this.gridColumn74, this.coldeliveryOrgName, this.colsignOrgName, this.coldeliveryOrgName1, this.colsignOrgName1, this.coldeliveryOrgName2, this.colsignOrgName2, this.coldeliveryOrgName3, this.colsignOrgName3, this.coldeliveryOrgName4, this.colsignOrgName4, this.colcurrentOpOrgName, this.colcurrentOpOrgName1, this.colcurrentOpOrgName2, this.colcurrentOpOrgName3, this.colcurrentOpOrgName4, this.colissueReportTime, this.colissueReportTime1, this.colissueReportTime2, this.colissueReportTime3, this.colissueReportTime4, this.gridColumn5, this.colinCabinetTime, this.colauxRouteCode, this.colinCabinetTime1, this.colauxRouteCode1, this.gridColumn29, this.colinCabinetTime2, this.colauxRouteCode2, this.colinCabinetTime3, this.colauxRouteCode3, this.colinCabinetTime4, this.colauxRouteCode4 });
             this.gvYPWQ.GridControl = this.gcYPWQ;
             this.gcYPWQ.DataSource = this.bdsYPWQ;
             this.layoutControl1.Name = "layoutControl1";
@@ -581,6 +588,7 @@ namespace Midero.Client.InOutMonitor
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmSubInMonitor";
+            this.Load += new System.EventHandler(this.FrmAboardNoSend_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -775,6 +775,8 @@ namespace Midero.Client.BasicData
             this.Controls.Add(this.pnlTop);
             this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "FrmAverageWeightfeeformula";
+            this.Load += new System.EventHandler(this.Frmnewfeeformula_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frmnewfeeformula_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

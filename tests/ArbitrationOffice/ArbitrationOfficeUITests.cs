@@ -135,5 +135,24 @@ namespace Tests.ArbitrationOffice
                 Assert.Equal("", form.Check(table.Rows[0]));
             }
         }
+
+        [Fact]
+        public void ProcessApplyByMWarnsWhenTheChargeTabOpensBeforeTheApplyLoads()
+        {
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("ArbitrationProblem/FrmProcessApplyByM", "CRM.Client.ArbitrationOffice.UI", "公用 M22 处理界面");
+                Form view = main.FindView("ArbitrationProblem/FrmProcessApplyByM").MdiChild;
+                var tabs = (DevExpress.XtraTab.XtraTabControl)view.Controls.Find("xtraTabControl1", true)[0];
+                Assert.Empty(dialogs.Messages);
+
+                tabs.SelectedTabPageIndex = 1;
+
+                Assert.Equal("手续费信息", tabs.SelectedTabPage.Text);
+                Assert.Single(dialogs.Messages);
+            }
+        }
     }
 }

@@ -265,6 +265,12 @@ namespace C5.Exp.Client.BillInput.UserControl
             this.layoutControlGroup6.TextVisible = false;
             this.layoutControlGroup6.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlItem35, this.layoutControlItem36 });
             this.layoutControlGroup6.Size = new System.Drawing.Size(223, 48);
+            this.btnClearReceiveUserInfo.Click += new System.EventHandler(this.btnClearReceiveUserInfo_Click);
+            this.btnClearSendUserInfo.Click += new System.EventHandler(this.btnClearSendUserInfo_Click);
+            this.atxtSendStationCode.TextChanged += new System.EventHandler(this.atxtSendStationCode_TextChanged);
+            this.chkToPay.CheckStateChanged += new System.EventHandler(this.chkToPay_CheckStateChanged);
+            this.chkToPay.KeyDown += new System.Windows.Forms.KeyEventHandler(this.chkToPay_KeyDown);
+            this.rgExpressType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.rgExpressType_KeyDown);
         }
     }
 }

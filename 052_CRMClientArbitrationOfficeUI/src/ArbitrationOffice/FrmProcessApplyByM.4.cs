@@ -552,9 +552,9 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                         if (item.State != 24)
                         {
                             if (item.IsReward && item.Amercement != null)
-                                rwa -= item.Amercement.Value;
+                                rwa -= (decimal)item.Amercement.Value;
                             if (!item.IsReward && item.Amercement != null)
-                                rwa = rwa + item.Amercement.Value;
+                                rwa = rwa + (decimal)item.Amercement.Value;
                         }
                     }
                     // A negative total only shows the error. btxtRewordAmount keeps its previous

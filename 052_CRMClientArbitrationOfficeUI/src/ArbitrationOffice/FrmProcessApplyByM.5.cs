@@ -41,7 +41,7 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                         Logger.Write("群聊：" + item.Id);
                         // The group members come from the apply id with the type "4". A null list
                         // ends the handler silently.
-                        List<string> lstUser = ShowIMBiz.getAutoGroupUser(item.Id, "4");
+                        List<string> lstUser = NORRAREL.WDGJ.Client.CommonBusiness.ShowIMBiz.getAutoGroupUser(item.Id, "4");
                         if (lstUser != null)
                         {
                             // The group is created only when two or more users are returned.

@@ -168,7 +168,7 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
         {
             // This takes the first open form of the application, so at least one form must already
             // be open when this screen is constructed.
-            m_parent = Application.OpenForms[0];
+            m_parent = System.Windows.Forms.Application.OpenForms[0];
             InitializeComponent();
             this.PreviewImage = new BaseCommon().InitPicture(m_preImage);
             // Both information controls route their chat requests through ShowChatForm, so chat

@@ -177,6 +177,7 @@ namespace C5.CRM.Service.Contract.Model
         public bool TimeOut { get; set; }
         public int TypeCode { get; set; }
         public DateTime? UpgradeToNorrarelTime { get; set; }
+        public IList<CrmComplaintApplyFileIdResponse> UploadFiles { get; set; }
         public string UploadMsg { get; set; }
         public int UploadStatus { get; set; }
         public IList<CrmUrgeStation> UrgeStationList { get; set; }
