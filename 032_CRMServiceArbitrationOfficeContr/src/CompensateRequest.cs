@@ -87,5 +87,10 @@ namespace CRM.Service.ArbitrationOffice.Contract
         /// </summary>
         public string fileSize { get; set; }
 
+        /// <summary>
+        /// 文件编号（上传服务返回）
+        /// </summary>
+        public string id { get; set; }
+
     }
 }

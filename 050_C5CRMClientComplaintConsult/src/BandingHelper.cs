@@ -9,6 +9,13 @@ namespace C5.CRM.Client.ComplaintConsult
 {
     public class BandingHelper
     {
+        /// <summary>
+        /// 责任网点标签、时间控件的默认起止时间
+        /// </summary>
+        public const string LastFaultStation = "派件网点";
+        public const string TIME_ZONE = "00:00";
+        public const string TIME_ZONE_END = "23:59";
+
         public static void InitComplaintSignType(LookUpEdit lookUpEdit)
         {
             lookUpEdit.Properties.Columns.Clear();

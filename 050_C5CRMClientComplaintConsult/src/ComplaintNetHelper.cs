@@ -990,6 +990,232 @@ namespace C5.CRM.Client.ComplaintConsult
             return Request<VipMemberResponse, CustomerTelRequest>(hostComplaintVipIp + "/v1/complaint/problem/get/vip", customerTelRequest);
         }
 
+        #endregion
+        #region 投诉处理
+
+        /// <summary>
+        /// 按投诉大类 key（ComplaintBigProblem_大类Id）取回复客户的标准话术
+        /// </summary>
+        public static ReplyTipsResponse GetReplyTips(Dictionary<string, object> dictRequestParams)
+        {
+            return Request<ReplyTipsResponse, Dictionary<string, object>>(hostC5OpenIp + "/v1/complaint/replyTips/get", dictRequestParams);
+        }
+
+        /// <summary>
+        /// 审核网点申诉，返回服务端的结果说明（成功时含“审核成功”）
+        /// </summary>
+        public static string ComplaintAppealProcess(CrmComplaintStationRequest request)
+        {
+            return Request<string, CrmComplaintStationRequest>(hostC5OpenIp + "/v1/complaint/station/appealApprove", request);
+        }
+
+        /// <summary>
+        /// 查找催单记录：存在催单中的记录时提示服务端说明并返回 false，否则可以催单
+        /// </summary>
+        public static bool FindGeneralSendMessageRecords(ComplaintProblemInfo complaintProblemInfo)
+        {
+            JObject jobj = new JObject();
+            jobj["ComplaintId"] = complaintProblemInfo.Id;
+            jobj["WaybillNo"] = complaintProblemInfo.WaybillNo;
+            string message = Request<string, JObject>(hostC5OpenIp + "/v1/complaint/sendMessage/findUrging", jobj);
+            if (message == null)
+                return false;
+            if (message.Length > 0)
+            {
+                CoreManager.CommonUI.ShowNoticeMessageBox(message);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 查询工单能否登记报错：已报错等不能报时提示服务端说明并返回 false
+        /// </summary>
+        /// <param name="complaintId">工单Id</param>
+        /// <param name="typeCode">工单类型（投诉 1、催件等）</param>
+        public static bool FindReportRegistError(string complaintId, int typeCode)
+        {
+            JObject jobj = new JObject();
+            jobj["ComplaintId"] = complaintId;
+            jobj["TypeCode"] = typeCode;
+            string message = Request<string, JObject>(hostC5OpenIp + "/v1/complaint/registError/check", jobj);
+            if (message == null)
+                return false;
+            if (message.Length > 0)
+            {
+                CoreManager.CommonUI.ShowNoticeMessageBox(message);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 登记报错：提交报错原因，成功返回 true
+        /// </summary>
+        public static bool ReportRegistError(string complaintId, int typeCode, string errorReason)
+        {
+            JObject jobj = new JObject();
+            jobj["ComplaintId"] = complaintId;
+            jobj["TypeCode"] = typeCode;
+            jobj["ErrorReason"] = errorReason;
+            jobj["CreateUserCode"] = AuthManager.AuthUserInfo.LoginName;
+            jobj["CreateOrgCode"] = AuthManager.AuthUserInfo.StationId;
+            return Request<string, JObject>(hostC5OpenIp + "/v1/complaint/registError/insert", jobj) != null;
+        }
+
+        /// <summary>
+        /// 发起客户会话（轨迹问题）
+        /// </summary>
+        public static CrmTrackProblemResponse GetTrackProblemInfo(CrmTrackProblemRequest request)
+        {
+            return Request<CrmTrackProblemResponse, CrmTrackProblemRequest>(hostComplaintVipIp + "/v1/complaint/trackProblem/chat", request);
+        }
+
+        /// <summary>
+        /// 校验工单能否与客户聊天，返回会话群信息
+        /// </summary>
+        public static CrmComplaintVipImResponse ValidateComplaintCanChat(CrmComplaintVipImPageRequest request)
+        {
+            return Request<CrmComplaintVipImResponse, CrmComplaintVipImPageRequest>(hostComplaintVipIp + "/v1/complaint/vipIm/validate", request);
+        }
+
+        /// <summary>
+        /// 按延误程度生成抵用券信息（发放前确认）
+        /// </summary>
+        public static CainiaoTicketBuildResponse InitCouponInfo(string complaintId, int delayLevel)
+        {
+            JObject jobj = new JObject();
+            jobj["ComplaintId"] = complaintId;
+            jobj["DelayLevel"] = delayLevel;
+            return Request<CainiaoTicketBuildResponse, JObject>(hostC5OpenIp + "/v1/complaint/coupon/init", jobj);
+        }
+
+        /// <summary>
+        /// 发放抵用券，成功返回 "success"
+        /// </summary>
+        public static string SendCouponInfo(string complaintId, int delayLevel)
+        {
+            JObject jobj = new JObject();
+            jobj["ComplaintId"] = complaintId;
+            jobj["DelayLevel"] = delayLevel;
+            return Request<string, JObject>(hostC5OpenIp + "/v1/complaint/coupon/send", jobj);
+        }
+
+        /// <summary>
+        /// 批量投诉处理客诉获取客户手机号码：没有号码时返回的 Id 为空，失败返回 null
+        /// </summary>
+        public static CheckPhoneResponse getComplaintCallCustomerTel(CheckPhoneRequest checkPhoneRequest)
+        {
+            return Request<CheckPhoneResponse, CheckPhoneRequest>(hostC5OpenIp + "/ecrp2c5/GetComplaintCallCustomerTel", checkPhoneRequest);
+        }
+
+        /// <summary>
+        /// 查询催件回复前是否须先外呼（RegularChainNeedCall/StationNeedCall 为 10 时须外呼）
+        /// </summary>
+        public static CrmUrgeForceCallSourceResponse ValidateUrgeExpressCall(CrmUrgeExpressRequest request)
+        {
+            return Request<CrmUrgeForceCallSourceResponse, CrmUrgeExpressRequest>(hostC5OpenIp + "/v1/complaint/urgeExpress/validateCall", request);
+        }
+
+        /// <summary>
+        /// 查询投诉客户的会员信息及是否显示“发起聊天”
+        /// </summary>
+        public static CrmComplaintVipResponse ComplaintIsShowStartChat(CrmComplaintVipRequest request)
+        {
+            return Request<CrmComplaintVipResponse, CrmComplaintVipRequest>(hostComplaintVipIp + "/v1/complaint/vip/showStartChat", request);
+        }
+
+        /// <summary>
+        /// 升级投诉撤销回复邮政，返回服务端说明（成功为“撤销回复邮政成功”）
+        /// </summary>
+        public static string UpgradeComplaintUndoReplyPost(string complaintId)
+        {
+            JObject jobj = new JObject();
+            jobj["ComplaintId"] = complaintId;
+            jobj["UserCode"] = AuthManager.AuthUserInfo.LoginName;
+            return Request<string, JObject>(hostC5OpenIp + "/v1/complaint/upgrade/undoReplyPost", jobj);
+        }
+
+        /// <summary>
+        /// 升级投诉申请延期，返回服务端说明（成功为“申请延期成功”）
+        /// </summary>
+        public static string UpgradeComplaintApplyDelay(string registerCode, string applyReason)
+        {
+            JObject jobj = new JObject();
+            jobj["RegisterCode"] = registerCode;
+            jobj["ApplyReason"] = applyReason;
+            jobj["UserCode"] = AuthManager.AuthUserInfo.LoginName;
+            return Request<string, JObject>(hostC5OpenIp + "/v1/complaint/upgrade/applyDelay", jobj);
+        }
+
+        /// <summary>
+        /// 新增工单备注（complaintId、replyContent、syncState）：成功返回 null，否则返回失败说明
+        /// </summary>
+        public static string LocalNoteInsert(Dictionary<string, object> obj)
+        {
+            return Submit(hostC5OpenIp + "/ecrp2c5/LocalNote/Insert", obj, "工单备注新增失败！");
+        }
+
+        /// <summary>
+        /// 网点对责任行提出申诉：成功返回 null，否则返回失败说明
+        /// </summary>
+        public static string ComplaintStationAppeal(CrmComplaintStationAppealRequest request)
+        {
+            return Submit(hostC5OpenIp + "/ecrp2c5/ComplaintStation/Appeal", request, "申诉失败！");
+        }
+
+        /// <summary>
+        /// 提交请求：成功返回 null，否则返回失败说明（带服务端原因）
+        /// </summary>
+        private static string Submit<TRequest>(string url, TRequest request, string failure)
+        {
+            try
+            {
+                var responseBody = EncryptHttpHelper.OpenHttpRequest<object, TRequest>(url, request);
+                if (responseBody != null && responseBody.status == RequestHelper.Success_Code)
+                {
+                    return null;
+                }
+                return failure + (responseBody != null && !string.IsNullOrEmpty(responseBody.message) ? "失败原因" + responseBody.message : "");
+            }
+            catch (Exception exp)
+            {
+                return failure + exp.Message;
+            }
+        }
+
+        /// <summary>
+        /// 登录用户的权限信息（网点类型取自登录信息）
+        /// </summary>
+        public static CrmAuthorityInfo GetAuthorType()
+        {
+            AuthUserInfo user = AuthManager.AuthUserInfo;
+            if (user == null)
+                return null;
+            return new CrmAuthorityInfo { UserCode = user.LoginName, StationCode = user.StationId, StationType = user.StationType };
+        }
+
+        /// <summary>
+        /// 唯品会工单回复
+        /// </summary>
+        public static bool WeiPinHuiReply(string complaintId, string replyContent)
+        {
+            JObject jobj = new JObject();
+            jobj["ComplaintId"] = complaintId;
+            jobj["ReplyContent"] = replyContent;
+            jobj["ReplyUserCode"] = AuthManager.AuthUserInfo.LoginName;
+            return Request<string, JObject>(hostC5OpenIp + "/v1/complaint/weiPinHui/reply", jobj) != null;
+        }
+
+        /// <summary>
+        /// 提交先行赔付申请
+        /// </summary>
+        public static bool InsertPrePayment(C5.CRM.Client.PrePayment.PrePaymentInfo info)
+        {
+            string storageAddress = ServiceConfigs.GetServiceElement("HttpServiceAddress").ServiceAddress;
+            return Request<string, C5.CRM.Client.PrePayment.PrePaymentInfo>(storageAddress + "/v1/crmPrepayment/insert", info) != null;
+        }
+
         /// <summary>
         /// 发送请求：状态不是成功时提示服务端消息并返回默认值
         /// </summary>

@@ -31,7 +31,7 @@ namespace C5.CRM.Client.ComplaintConsult
         /// Files has no initializer, so it is null until assigned; readers must handle null as well
         /// as an empty list.
         /// </summary>
-        public IList<CrmComplaintApplyFileIdResponse> Files { get; set; }
+        public IList<C5.CRM.Service.Contract.Model.CrmComplaintApplyFileIdResponse> Files { get; set; }
         /// <summary>
         /// ReplyTime is a non-nullable DateTime, so an unset value reads as DateTime.MinValue
         /// rather than null.

@@ -160,7 +160,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 superToolTip.Setup(args);
                 btnPlateformValue.SuperTip = superToolTip;
 
-                if (_ComplaintProblemInfo.CustomerSex == (int)TbSex.Male)
+                if (_ComplaintProblemInfo.CustomerSex == (int)SexType.Male)
                 {
                     toggleSex.IsOn = true;
                 }
@@ -222,7 +222,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 // accepted or are in progress. It is built from the controls after they have been
                 // filled, so it matches what the user sees before editing. ComplaintType is always
                 // written as 2 here.
-                if (_ComplaintProblemInfo.ComplaintType == (int)EnumComplaintType.普通投诉 && (_ComplaintProblemInfo.StateId == Convert.ToInt32(ComplaintProcessStatus.待受理) || _ComplaintProblemInfo.StateId == Convert.ToInt32(ComplaintProcessStatus.处理中)))
+                if (_ComplaintProblemInfo.ComplaintType == (int)ComplaintType.General && (_ComplaintProblemInfo.StateId == Convert.ToInt32(ComplaintProcessStatus.待受理) || _ComplaintProblemInfo.StateId == Convert.ToInt32(ComplaintProcessStatus.处理中)))
                 {
                     ComplaintInfoBackup = new ComplaintProblemInfo();
                     ComplaintInfoBackup.WaybillNo = searchTxtWaybillNo.Text;
@@ -405,8 +405,8 @@ namespace C5.CRM.Client.ComplaintConsult
             // tickets, or for Beibei ordinary tickets not in progress, and only when the selected
             // common-info text contains "00".
             lciReplyCaiNiao.ContentVisible = false;
-            if (_ComplaintProblemInfo.ComplaintType == (int)EnumComplaintType.淘宝投诉
-                || (_ComplaintProblemInfo.ComplaintType == (int)EnumComplaintType.普通投诉
+            if (_ComplaintProblemInfo.ComplaintType == (int)ComplaintType.TaoBao
+                || (_ComplaintProblemInfo.ComplaintType == (int)ComplaintType.General
                     && "贝贝网投诉".Equals(_ComplaintProblemInfo.ComplaintSourceName)
                     && _ComplaintProblemInfo.StateId != Convert.ToInt32(ComplaintProcessStatus.处理中)))
             {
@@ -438,7 +438,7 @@ namespace C5.CRM.Client.ComplaintConsult
             }
             else
             {
-                if (_ComplaintProblemInfo.ComplaintType == (int)EnumComplaintType.淘宝投诉)
+                if (_ComplaintProblemInfo.ComplaintType == (int)ComplaintType.TaoBao)
                 {
                     lciApplyComplete.ContentVisible = true;
                     lciReplyCaiNiao.ContentVisible = true;
@@ -482,7 +482,7 @@ namespace C5.CRM.Client.ComplaintConsult
             }
             #endregion
 
-            if (_ComplaintProblemInfo.ComplaintType != (int)EnumComplaintType.普通投诉)
+            if (_ComplaintProblemInfo.ComplaintType != (int)ComplaintType.General)
             {
                 layoutControl1.HideItem(lciClaimValue);
             }
@@ -506,13 +506,13 @@ namespace C5.CRM.Client.ComplaintConsult
                 {
                     lcApply.Visibility = LayoutVisibility.Never;
                 }
-                else if (_ComplaintProblemInfo.ClaimState == (int)EnumClaimState.已处理)
+                else if (_ComplaintProblemInfo.ClaimState == (int)ClaimState.WaitClaim)
                 {
                     btnCliamApprove.Text = "已进行先行赔付";
                     btnCliamApprove.ForeColor = Color.Red;
                     btnCliamApprove.Enabled = false;
                 }
-                else if (_ComplaintProblemInfo.ClaimState == (int)EnumClaimState.已完成)
+                else if (_ComplaintProblemInfo.ClaimState == (int)ClaimState.AlreadyPrepament)
                 {
                     btnCliamApprove.Text = "查看先行赔付";
                     btnCliamApprove.ForeColor = Color.Red;
@@ -544,7 +544,7 @@ namespace C5.CRM.Client.ComplaintConsult
             }
 
             // 淘宝投诉工单不许修改收件人姓名、收件人电话、货物名称、货物价值、理赔类型
-            if (_ComplaintProblemInfo.ComplaintType == (int)EnumComplaintType.淘宝投诉)
+            if (_ComplaintProblemInfo.ComplaintType == (int)ComplaintType.TaoBao)
             {
                 this.txtReceiverName.Enabled = false;
                 this.txtReceiverTel.Enabled = false;
@@ -671,9 +671,9 @@ namespace C5.CRM.Client.ComplaintConsult
             string strTypeName = "";
             foreach (ComplaintProblemInfo item in noPageData)
             {
-                if (_ComplaintProblemInfo.ComplaintType == (Int32)EnumComplaintType.淘宝投诉)
+                if (_ComplaintProblemInfo.ComplaintType == (Int32)ComplaintType.TaoBao)
                 {
-                    if (item.ComplaintType == (Int32)EnumComplaintType.普通投诉 && item.TypeCode == 1)
+                    if (item.ComplaintType == (Int32)ComplaintType.General && item.TypeCode == 1)
                     {
                         if (!strTypeName.Contains("普通投诉"))
                         {
@@ -681,7 +681,7 @@ namespace C5.CRM.Client.ComplaintConsult
                         }
                     }
 
-                    if (item.ComplaintType == (Int32)EnumComplaintType.升级投诉 && item.TypeCode == 1)
+                    if (item.ComplaintType == (Int32)ComplaintType.Upgrade && item.TypeCode == 1)
                     {
                         if (!strTypeName.Contains("升级投诉"))
                         {
@@ -690,9 +690,9 @@ namespace C5.CRM.Client.ComplaintConsult
                     }
                 }
 
-                if (_ComplaintProblemInfo.ComplaintType == (Int32)EnumComplaintType.普通投诉)
+                if (_ComplaintProblemInfo.ComplaintType == (Int32)ComplaintType.General)
                 {
-                    if (item.ComplaintType == (Int32)EnumComplaintType.淘宝投诉 && item.TypeCode == 1)
+                    if (item.ComplaintType == (Int32)ComplaintType.TaoBao && item.TypeCode == 1)
                     {
                         if (!strTypeName.Contains("淘宝投诉"))
                         {
@@ -700,7 +700,7 @@ namespace C5.CRM.Client.ComplaintConsult
                         }
                     }
 
-                    if (item.ComplaintType == (Int32)EnumComplaintType.升级投诉 && item.TypeCode == 1)
+                    if (item.ComplaintType == (Int32)ComplaintType.Upgrade && item.TypeCode == 1)
                     {
                         if (!strTypeName.Contains("升级投诉"))
                         {
@@ -709,9 +709,9 @@ namespace C5.CRM.Client.ComplaintConsult
                     }
                 }
 
-                if (_ComplaintProblemInfo.ComplaintType == (Int32)EnumComplaintType.升级投诉)
+                if (_ComplaintProblemInfo.ComplaintType == (Int32)ComplaintType.Upgrade)
                 {
-                    if (item.ComplaintType == (Int32)EnumComplaintType.普通投诉 && item.TypeCode == 1)
+                    if (item.ComplaintType == (Int32)ComplaintType.General && item.TypeCode == 1)
                     {
                         if (!strTypeName.Contains("普通投诉"))
                         {
@@ -719,7 +719,7 @@ namespace C5.CRM.Client.ComplaintConsult
                         }
                     }
 
-                    if (item.ComplaintType == (Int32)EnumComplaintType.淘宝投诉 && item.TypeCode == 1)
+                    if (item.ComplaintType == (Int32)ComplaintType.TaoBao && item.TypeCode == 1)
                     {
                         if (!strTypeName.Contains("淘宝投诉"))
                         {

@@ -35,6 +35,7 @@ using System.Diagnostics;
 using NORRAREL.Framework.Client.Net;
 using C5.CRM.Client.InformationSearch;
 using C5.CRM.Cefsharp.MyJsEvent;
+using StationType = C5.Common.StationType;
 
 
 // ReSharper disable once CheckNamespace
@@ -580,7 +581,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 { 
                    // BeginInvoke does not wait, so the pool thread returns at once.
                    // SetCompleteView then runs later on the UI thread.
-                   this.BeginInvoke(new System.Threading.ThreadStart(SetCompleteView));                
+                   this.BeginInvoke(new System.Threading.ThreadStart(ShowComplaintAfterLoad));                
                 }
             }
             catch (Exception ex)
@@ -592,7 +593,7 @@ namespace C5.CRM.Client.ComplaintConsult
         private void ShowChat()
         {
             var dataSource = false;
-            CrmComplaintVipRequest CrmComplaintVipRequest = new C5.CRM.Service.Contract.CrmComplaintVipRequest();
+            CrmComplaintVipRequest CrmComplaintVipRequest = new CrmComplaintVipRequest();
             CrmComplaintVipRequest.ComplaintId = _ComplaintProblemInfo.Id;
             CrmComplaintVipRequest.ComplaintTime = _ComplaintProblemInfo.ComplaintTime;
             CrmComplaintVipRequest.WaybillNo = _ComplaintProblemInfo.WaybillNo;

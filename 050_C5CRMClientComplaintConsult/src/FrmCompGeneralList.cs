@@ -509,7 +509,7 @@ namespace C5.CRM.Client.ComplaintConsult
 
                     if (r != null)
                     {
-                        totalRecords = r.Total.Value;
+                        totalRecords = r.Total;
                         if ((r.DataBody != null) && (r.DataBody.Count > 0))
                         {
                             for (int i = 0; i < r.DataBody.Count; i++)
@@ -551,7 +551,7 @@ namespace C5.CRM.Client.ComplaintConsult
 
                 // r.Total.Value throws if the service returns a page without a total; the catch
                 // below then reports it and returns no rows.
-                totalRecords = r.Total.Value;
+                totalRecords = r.Total;
                 return r.DataBody;
             }
             else

@@ -588,9 +588,9 @@ namespace C5.CRM.Client.ComplaintConsult
                 //获取进度状态在先行赔付提交之后，则为查看赔付详情不再返回赔付实体
                 if (_ComplaintProblemInfo.ClaimState >= 11)
                 {
-                    var finaceReq = new PrePaymentRequestInfo();
+                    var finaceReq = new C5.CRM.Client.PrePayment.PrePaymentRequestInfo();
                     finaceReq.ComplaintId = _ComplaintProblemInfo.Id;
-                    PrePaymentInfo finaceVoucherResult = PrePaymentHttpHelper.GetInfoByComplaintId(finaceReq);
+                    C5.CRM.Client.PrePayment.PrePaymentInfo finaceVoucherResult = C5.CRM.Client.PrePayment.PrePaymentHttpHelper.GetInfoByComplaintId(finaceReq);
                     {
                         // If no voucher comes back for the complaint id, nothing is shown and no
                         // message appears.

@@ -205,7 +205,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     this.tabPageCustomerDialog.PageVisible = false;
                     this.layoutBlacklist.ContentVisible = false;
                     this.layoutOrderSource.ContentVisible = false;
-                    AuthInfoUser authInfo = ComplaintNetHelper.GetAuthorType();
+                    CrmAuthorityInfo authInfo = ComplaintNetHelper.GetAuthorType();
                     if (authInfo != null)
                     {
                         // This check reads provProblemInfo.ComplaintSourceName without a null

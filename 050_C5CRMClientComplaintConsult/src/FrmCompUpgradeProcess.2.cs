@@ -14,6 +14,7 @@ using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.SecurityCenter.Core;
 using NORRAREL.WDGJ.Client.CommonBusiness;
+using WaybillDetailHtmlTag = NORRAREL.WDGJ.Client.CommonBusiness.WaybillDetailHtmlTag;
 
 namespace C5.CRM.Client.ComplaintConsult
 {

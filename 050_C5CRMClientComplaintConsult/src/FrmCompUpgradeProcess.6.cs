@@ -157,7 +157,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     // Page 0 is fetched first to learn pageCount; its returned text is not written
                     // to the file.
                     ServiceInvoker.Invoke<IComplaintConsultService, string>(
-                                       (p) => p.FindByComplaintId(complaintId, serviceFileName, 0, out pageCount), ModuleName.CRM);
+                                       (p) => p.FindByComplaintId(complaintId, serviceFileName, 0, ref pageCount), ModuleName.CRM);
 
                      
 
@@ -172,7 +172,7 @@ namespace C5.CRM.Client.ComplaintConsult
                         for (var i = 0; i < pageCount; i++)
                         {
                             var result = ServiceInvoker.Invoke<IComplaintConsultService, string>(
-                                (p) => p.FindByComplaintId(complaintId, serviceFileName, i, out pageCount), ModuleName.CRM);
+                                (p) => p.FindByComplaintId(complaintId, serviceFileName, i, ref pageCount), ModuleName.CRM);
 
                             // Opening in append mode per page keeps pages in order, so the file
                             // holds the JSON text joined in page order; for example, with 3 pages,

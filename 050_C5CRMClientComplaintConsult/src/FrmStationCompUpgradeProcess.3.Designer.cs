@@ -9,6 +9,7 @@ namespace C5.CRM.Client.ComplaintConsult
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraLayout;
     using NORRAREL.Framework.Client.CoreManager;
+    using ImageLocation = DevExpress.XtraEditors.ButtonPanel.ImageLocation;
 
     public partial class FrmStationCompUpgradeProcess
     {

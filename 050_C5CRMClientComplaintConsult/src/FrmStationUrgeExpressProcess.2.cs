@@ -198,6 +198,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 }));
                 return;
             }
+            lw();
         }
 
         /// <summary>

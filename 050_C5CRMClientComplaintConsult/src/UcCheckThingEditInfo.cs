@@ -191,7 +191,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     // The province code of the sending station is compared with the user's
                     // StationId. The result picks one of two visibility rules for the
                     // change-station button.
-                    bool blos = MdmGetDataService.FindProCodeByCode(ComplaintProblemInfo.SendStationCode) == AuthManager.AuthUserInfo.StationId;
+                    bool blos = OrgDataService.FindProCodeByCode(ComplaintProblemInfo.SendStationCode) == AuthManager.AuthUserInfo.StationId;
                     if (blos)
                     {
                         //1不显示  2，所在网点不是发文网点并且不是有网点经理以上的网点 显示

@@ -171,7 +171,7 @@ namespace C5.CRM.Client.ComplaintConsult
 				// This string is sent as is by every branch except "my pending", which sets the
 				// sort afterwards and has to serialize again.
 				var critera = JsonConvert.SerializeObject(pageCritera);
-				PageData<ComplaintProblemInfo> result = null;
+				NORRAREL.Framework.Data.Model.PageData<ComplaintProblemInfo> result = null;
 				// Only these three station types reach the service. For any other type, or when
 				// the complaint type is not Complain, returnValue stays empty and deserializing it
 				// gives null, so the grid gets no rows and a total of 0.
@@ -248,7 +248,7 @@ namespace C5.CRM.Client.ComplaintConsult
 						}
 					}
 				}
-				result = JsonConvert.DeserializeObject<PageData<ComplaintProblemInfo>>(returnValue);
+				result = JsonConvert.DeserializeObject<NORRAREL.Framework.Data.Model.PageData<ComplaintProblemInfo>>(returnValue);
 				if (result != null)
 				{
 					// Entry time limits are filled in only for the "my pending" result set.

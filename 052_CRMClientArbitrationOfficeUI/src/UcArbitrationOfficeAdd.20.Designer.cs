@@ -267,20 +267,21 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.btnReset.Name = "btnReset";
             this.btnReset.Location = new System.Drawing.Point(528, 8);
-            this.btnReset.Text = "btnReset";
+            this.btnReset.Text = "重置";
             this.btnReset.Click += this.btnReset_Click;
             // 
             // btnSubmit
             // 
             this.btnSubmit.Name = "btnSubmit";
             this.btnSubmit.Location = new System.Drawing.Point(658, 8);
-            this.btnSubmit.Text = "btnSubmit";
+            this.btnSubmit.Text = "提交";
+            this.btnSubmit.Click += this.BtnSave_Click;
             // 
             // BtnUpdate
             // 
             this.BtnUpdate.Name = "BtnUpdate";
             this.BtnUpdate.Location = new System.Drawing.Point(788, 8);
-            this.BtnUpdate.Text = "BtnUpdate";
+            this.BtnUpdate.Text = "修改";
             this.BtnUpdate.Click += this.BtnUpdate_Click;
             // 
             // layoutControlItem41
@@ -568,7 +569,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.BtnGiveUp.Name = "BtnGiveUp";
             this.BtnGiveUp.Location = new System.Drawing.Point(788, 120);
-            this.BtnGiveUp.Text = "BtnGiveUp";
+            this.BtnGiveUp.Text = "未遗失-放弃";
             this.BtnGiveUp.Click += this.BtnGiveUp_Click;
             // 
             // layoutControlItem27

@@ -73,6 +73,8 @@ namespace NORRAREL.Framework.Client.Net
                         string.IsNullOrEmpty(algorithm) ? CompressionAlgorithm.GZip : (CompressionAlgorithm)Enum.Parse(typeof(CompressionAlgorithm), algorithm, true),
                         CompressionLevel.Normal));
                 }
+                //在锁内打开：Mono 下多个线程同时对新工厂首次 CreateChannel 会各自去打开它而失败
+                channelFactory.Open();
                 channelFactories[channelKey] = channelFactory;
                 return channelFactory;
             }

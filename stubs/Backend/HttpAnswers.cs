@@ -3,9 +3,11 @@
 // Midero (LH) services under /LH/: those answer the LH envelope (LHHttpHelper's ResultMap: status 200, data in
 // values["data"]), all others the REST envelope (EncryptHttpHelper's and BNetHttpHelper's BodyResponse: status "0",
 // Data an empty page, and for the basic-data services' DataResult an empty compressed table). Beside them it answers
-// the client's system-parameter request with the address parameters of Backend.Http.xml.
+// the client's system-parameter request with the address parameters of Backend.Http.xml, and under /oracle/ the SQL
+// of the client's direct database connections (the Oracle client stand-in): like remote SQL, an empty table.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -31,11 +33,23 @@ namespace Backend
         /// </summary>
         public const string SYSTEM_PARAMS_PATH = "/common/sysParms/GetSysParamsSP_v1";
 
+        /// <summary>
+        /// The path prefix that gets the SQL of the Oracle client stand-in (a Data Source host:port/service posts to
+        /// /oracle/service), answered as remote SQL answers
+        /// </summary>
+        public const string ORACLE_PREFIX = "/oracle/";
+
         private readonly HttpListener listener = new HttpListener();
 
         private readonly JArray systemParams = new JArray();
 
         private readonly List<string> textPaths = new List<string>();
+
+        private readonly List<string> pagePaths = new List<string>();
+
+        private readonly List<string> missingPaths = new List<string>();
+
+        private readonly Dictionary<string, string> resultTexts = new Dictionary<string, string>();
 
         /// <summary>
         /// Answers every request under the base address (e.g. http://127.0.0.1:8730/) until disposed; the system
@@ -54,6 +68,10 @@ namespace Backend
                     systemParams.Add(new JObject { { "Key", (string)param.Attribute("key") }, { "Value", value.StartsWith("/") ? baseAddress.TrimEnd('/') + value : value } });
                 }
                 textPaths.AddRange(root.Elements("text").Select(t => (string)t.Attribute("path")));
+                pagePaths.AddRange(root.Elements("page").Select(t => (string)t.Attribute("path")));
+                missingPaths.AddRange(root.Elements("missing").Select(t => (string)t.Attribute("path")));
+                foreach (XElement result in root.Elements("result"))
+                    resultTexts[(string)result.Attribute("path")] = (string)result.Attribute("text");
             }
             listener.Prefixes.Add(baseAddress.TrimEnd('/') + "/");
             listener.Start();
@@ -85,7 +103,17 @@ namespace Backend
                 using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                     request = reader.ReadToEnd();
                 string path = context.Request.Url.AbsolutePath;
-                JObject answer = Envelope(path, request);
+                if (path.StartsWith(ORACLE_PREFIX, StringComparison.OrdinalIgnoreCase))
+                {
+                    AnswerSql(context, request);
+                    return;
+                }
+                if (missingPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
+                {
+                    context.Response.StatusCode = 404;
+                    return;
+                }
+                JObject answer = Envelope(path, request, pagePaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)));
                 if (path.EndsWith(SYSTEM_PARAMS_PATH, StringComparison.OrdinalIgnoreCase))
                 {
                     // the parameter task takes the list only with this message
@@ -94,6 +122,8 @@ namespace Backend
                 }
                 else if (textPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
                     answer["Data"] = "";
+                else if (resultTexts.Keys.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
+                    answer["Data"]["result"] = resultTexts.First(r => path.EndsWith(r.Key, StringComparison.OrdinalIgnoreCase)).Value;
                 byte[] body = Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));
                 context.Response.ContentType = "application/json;charset=UTF-8";
                 context.Response.ContentLength64 = body.Length;
@@ -110,15 +140,29 @@ namespace Backend
         }
 
         /// <summary>
-        /// The answer to a request on the path: under /LH/ a ResultMap whose data is an empty page when the request
-        /// asks for a page (pageIndex, pageSize, currentPage) and an empty list otherwise; elsewhere a BodyResponse
-        /// whose Data is an empty page (items) and an empty compressed table (result).
+        /// The SQL of a direct database connection: the table remote SQL answers (XML with its schema), 0 rows changed
         /// </summary>
-        public static JObject Envelope(string path, string request)
+        private static void AnswerSql(HttpListenerContext context, string sql)
+        {
+            StringWriter writer = new StringWriter();
+            RemoteSql.EmptyTable(sql, "Table").WriteXml(writer, XmlWriteMode.WriteSchema);
+            byte[] body = Encoding.UTF8.GetBytes(writer.ToString());
+            context.Response.AddHeader("RecordsAffected", "0");
+            context.Response.ContentType = "text/xml;charset=UTF-8";
+            context.Response.ContentLength64 = body.Length;
+            context.Response.OutputStream.Write(body, 0, body.Length);
+        }
+
+        /// <summary>
+        /// The answer to a request on the path: under /LH/ a ResultMap whose data is an empty page when the request
+        /// asks for a page (pageIndex, pageSize, currentPage) or the path is read as a page (pagePath), and an empty
+        /// list otherwise; elsewhere a BodyResponse whose Data is an empty page (items) and an empty compressed table (result).
+        /// </summary>
+        public static JObject Envelope(string path, string request, bool pagePath)
         {
             if (path.StartsWith(LH_PREFIX, StringComparison.OrdinalIgnoreCase))
             {
-                JToken data = AsksForPage(request)
+                JToken data = pagePath || AsksForPage(request)
                     ? new JObject { { "objLst", new JArray() }, { "totalRecords", 0 }, { "totalPageCount", 0 } }
                     : (JToken)new JArray();
                 return new JObject { { "status", 200 }, { "message", "success" }, { "values", new JObject { { "data", data } } } };

@@ -1,9 +1,15 @@
-// Stand-in for Oracle.DataAccess.Client, written for this project: the provider's ADO.NET types; with no Oracle client here Open fails with OracleException.
+// Stand-in for Oracle.DataAccess.Client, written for this project: the provider's ADO.NET types. There is no Oracle
+// server here: a Data Source of the form host:port/service names the back-end stand-in (Backend.exe), which gets each
+// command's SQL as an HTTP POST to http://host:port/oracle/service and answers a DataTable (XML with its schema) and the
+// rows changed (header RecordsAffected). Open fails with OracleException when that address doesn't answer (or names no host).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.IO;
+using System.Net;
+using System.Text;
 
 namespace Oracle.DataAccess.Client
 {
@@ -22,15 +28,57 @@ namespace Oracle.DataAccess.Client
         public override string Database { get { return string.Empty; } }
         public override string DataSource { get { return new DbConnectionStringBuilder { ConnectionString = ConnectionString ?? "" }.TryGetValue("Data Source", out object ds) ? (string)ds : string.Empty; } }
         public override string ServerVersion { get { return string.Empty; } }
-        public override ConnectionState State { get { return ConnectionState.Closed; } }
 
-        /// <summary>No Oracle client library is installed, so no session can be opened.</summary>
-        public override void Open()
+        private ConnectionState state = ConnectionState.Closed;
+        public override ConnectionState State { get { return state; } }
+
+        /// <summary>The address that gets the commands' SQL: http://host:port/oracle/service of a Data Source host:port/service</summary>
+        internal string Address
         {
-            throw new OracleException("ORA-12154: no Oracle client is available to connect to '" + DataSource + "'");
+            get
+            {
+                string source = DataSource.TrimStart('/');
+                int slash = source.IndexOf('/');
+                return "http://" + source.Substring(0, slash) + "/oracle" + source.Substring(slash);
+            }
         }
 
-        public override void Close() { }
+        /// <summary>Opens when the Data Source's host:port/service answers; a TNS alias can't be resolved without an Oracle client.</summary>
+        public override void Open()
+        {
+            if (!DataSource.Contains(":") || DataSource.TrimStart('/').IndexOf('/') <= 0)
+                throw new OracleException("ORA-12154: no Oracle client is available to connect to '" + DataSource + "'");
+            Send("");
+            state = ConnectionState.Open;
+        }
+
+        /// <summary>Posts the SQL to the Data Source's address: the answer's table and rows changed</summary>
+        internal DataTable Send(string sql, out int recordsAffected)
+        {
+            try
+            {
+                using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+                {
+                    string answer = client.UploadString(Address, sql);
+                    int.TryParse(client.ResponseHeaders["RecordsAffected"], out recordsAffected);
+                    DataTable table = new DataTable();
+                    table.ReadXml(new StringReader(answer));
+                    return table;
+                }
+            }
+            catch (WebException ex)
+            {
+                throw new OracleException("ORA-12541: TNS:no listener at '" + DataSource + "': " + ex.Message);
+            }
+        }
+
+        private void Send(string sql)
+        {
+            int recordsAffected;
+            Send(sql, out recordsAffected);
+        }
+
+        public override void Close() { state = ConnectionState.Closed; }
 
         public override void ChangeDatabase(string databaseName)
         {
@@ -112,14 +160,33 @@ namespace Oracle.DataAccess.Client
         public override void Prepare() { }
         protected override DbParameter CreateDbParameter() { return new OracleParameter(); }
 
-        // a connection of this provider never opens, so running a command fails as ADO.NET does on a closed connection
-        private InvalidOperationException NotOpen()
+        // the open connection's answer to the command's SQL; on a closed connection it fails as ADO.NET does
+        private DataTable Run(out int recordsAffected)
         {
-            return new InvalidOperationException("ExecuteNonQuery requires an open and available Connection. The connection's current state is closed.");
+            OracleConnection connection = DbConnection as OracleConnection;
+            if (connection == null || connection.State != ConnectionState.Open)
+                throw new InvalidOperationException("ExecuteNonQuery requires an open and available Connection. The connection's current state is closed.");
+            return connection.Send(CommandText, out recordsAffected);
         }
 
-        public override int ExecuteNonQuery() { throw NotOpen(); }
-        public override object ExecuteScalar() { throw NotOpen(); }
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { throw NotOpen(); }
+        public override int ExecuteNonQuery()
+        {
+            int recordsAffected;
+            Run(out recordsAffected);
+            return recordsAffected;
+        }
+
+        public override object ExecuteScalar()
+        {
+            int recordsAffected;
+            DataTable table = Run(out recordsAffected);
+            return table.Rows.Count > 0 && table.Columns.Count > 0 ? table.Rows[0][0] : null;
+        }
+
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            int recordsAffected;
+            return Run(out recordsAffected).CreateDataReader();
+        }
     }
 }

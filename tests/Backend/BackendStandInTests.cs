@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
+using System.IO;
+using System.Reflection;
 using System.Linq;
 using System.ServiceModel;
 using C5.CRM.Client.RealEvaluation;
+using C5.CRM.Client.Service;
 using C5.CRM.Service.Contract.Model;
 using Midero.BLL;
 using Midero.Entity;
@@ -72,6 +76,24 @@ namespace Tests.Services
 
             Assert.Equal("", error);
             Assert.Empty(page.objLst);
+        }
+
+        [Fact]
+        public void ProblemTypeListComesFromTheStandInThroughTheOracleConnection()
+        {
+            // the client's connection settings (Express.exe.config) in the configuration this process reads
+            Configuration client = ConfigurationManager.OpenMappedExeConfiguration(
+                new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Express.exe.config") }, ConfigurationUserLevel.None);
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(system);
+            if (config.ConnectionStrings.ConnectionStrings["CbsDbOracle"] == null)
+                config.ConnectionStrings.ConnectionStrings.Add(client.ConnectionStrings.ConnectionStrings["CbsDbOracle"]);
+
+            DataTable table = CrmBaseDataService.FindBigProblem();
+
+            Assert.Equal(0, table.Rows.Count);
+            Assert.Equal(new[] { "comproblemtypeid", "comproblemstatus", "comadvicedepttype", "comproblemtypecode", "comproblemtypenm", "comadvicedept" },
+                table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
         }
 
         [Fact]

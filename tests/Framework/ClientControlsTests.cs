@@ -92,5 +92,31 @@ namespace Tests
             Assert.Equal("abc1", ((DataRowView)selected)["CODE"]);
             Assert.Equal("abc1", box.SelectValue);
         }
+
+        [Fact]
+        public void TypingStaysInTheBoxWhenTheListPopsUp()
+        {
+            using (var form = new Form())
+            {
+                var box = new AutoCompleteTextBox
+                {
+                    AutoCompleteGetData = new StationData(),
+                    Columns = new ColumnEntryCollection { new ColumnEntry("编码", "CODE", 80, 0) },
+                    Triggers = new AutoCompleteTriggerCollection { new TextLengthTrigger(1) }
+                };
+                form.Controls.Add(box);
+                form.Show();
+                box.Focus();
+                Application.DoEvents();
+
+                box.AppendText("S");
+                Application.DoEvents();
+
+                // the list is shown and the next keys still reach the box (Mono shows the list window activated)
+                Assert.Equal(2, box.ItemCount);
+                Assert.True(box.Focused);
+                Assert.Equal(1, box.SelectionStart);
+            }
+        }
     }
 }

@@ -39,6 +39,7 @@ namespace Tests.MassDetection
         [InlineData("C5.CRM.Client.MassDetection.UserControls.UcCommonComplaintShow")]
         [InlineData("C5.CRM.Client.MassDetection.UcConsultExpress")]
         [InlineData("C5.CRM.Client.MassDetection.UcUpgradeComplaint")]
+        [InlineData("C5.CRM.Client.MassDetection.UcAfterComplaintShow")]
         public void UserControlScreenOpensAsATab(string typeName)
         {
             AuthManager.Login("admin", "123456", null);

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -43,6 +44,37 @@ namespace Tests.Midero
                 Application.DoEvents();
                 Assert.Equal(type, main.FindView(route).MdiChild.GetType().Name);
             }
+        }
+
+        /// <summary>
+        /// 这些界面的 Load 按设计器声明的列取其所属视图（SettingStyle、GridColumnInit、gcWaybillSerch.View）并设置日期框
+        /// </summary>
+        [Theory]
+        [InlineData("/Codsett/FrmCodMonitor", "Midero.Client.Codsett")]
+        [InlineData("/InOutMonitor/FrmCenterInMonitorNew", "Midero.Client.InOutMonitor")]
+        [InlineData("/BillSettle/FrmContralDataContrast", "Midero.Client.BillSettle")]
+        [InlineData("/BusinessReport/FrmBusinessReportList", "Midero.Client.BusinessReport")]
+        public void LoadRunsThroughWithoutAnUnhandledError(string route, string assembly)
+        {
+            AuthManager.Login("admin", "123456", null);
+            var errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += onError;
+            try
+            {
+                using (new Tests.Screens.ScreenDialogs())
+                using (var main = new FrmMainBase())
+                {
+                    main.Show();
+                    main.LoadView(route, assembly, route);
+                    Application.DoEvents();
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= onError;
+            }
+            Assert.Empty(errors.Where(e => e is NullReferenceException || e is FormatException));
         }
 
         [Fact]

@@ -52,7 +52,19 @@ namespace C5.CRM.Client.ComplaintConsult
     {
         ALL = -1,
         CompleteComplaint = ComplaintProcessStatus.Finish,
-        ZHONGDUAN = ComplaintProcessStatus.SysFinish
+        ZHONGDUAN = ComplaintProcessStatus.SysFinish,
+        /// <summary>
+        /// 未处理
+        /// </summary>
+        Untreated = ComplaintProcessStatus.Untreated,
+        /// <summary>
+        /// 已完结
+        /// </summary>
+        Completed = ComplaintProcessStatus.Finish,
+        /// <summary>
+        /// 申请完结（待审核）
+        /// </summary>
+        ReviewAudit = ComplaintProcessStatus.ApplyFinish
     }
 
     /// <summary>

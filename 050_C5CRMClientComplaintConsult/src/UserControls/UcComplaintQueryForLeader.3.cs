@@ -31,6 +31,7 @@ using C5.CRM.Client.Common.Controls;
 using C5.Mdm.Service.Contract.Model;
 using System.Web;
 using NORRAREL.SecurityCenter.Core;
+using NORRAREL.Framework.Core;
 
 namespace C5.CRM.Client.ComplaintConsult.UserControls
 {

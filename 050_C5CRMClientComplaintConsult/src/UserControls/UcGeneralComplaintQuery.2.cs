@@ -286,7 +286,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         {
             List<EnumComBoxInfo> enumComBoxInfoList = new List<EnumComBoxInfo>();
             //JMSR优化，根据下拉框选择查询客服与投诉
-            List<EnumDescription> typeDescription = EnumDescription.GetFieldTexts(typeof(ComplaintType));
+            List<EnumDescription> typeDescription = EnumDescription.GetFieldTexts(typeof(ComplaintType)).ToList();
             foreach (EnumDescription desc in typeDescription)
             {
                 // Only the COMPLAINT type is offered to head-office and area users, and every
@@ -472,7 +472,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
 
                         InitReturnResultTypeValue(pageData.DataBody);
 
-                        totalRecords = pageData.Total.Value;
+                        totalRecords = pageData.Total;
                         return pageData.DataBody;
                     }
                 }

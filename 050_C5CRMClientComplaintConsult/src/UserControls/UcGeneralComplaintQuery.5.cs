@@ -52,7 +52,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 // filter from this screen.
                 ComplaintProblemCriterion criterion = new ComplaintProblemCriterion();
 
-                MethodReturnResult funcReturnResult = ServiceProxyFactory.Create<IComplaintConsultService>(ModuleName.CRM).GrabSingle(criterion);
+                string funcReturnResult = ServiceProxyFactory.Create<IComplaintConsultService>(ModuleName.CRM).GrabSingle(criterion);
                 // The returned result is passed to the error box helper after every call, whatever
                 // the outcome.
                 CommonUI.ShowErrorMessageBox(funcReturnResult);

@@ -161,6 +161,22 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
 
         }
         /// <summary>
+        /// 已自动呼出的投诉件Id
+        /// </summary>
+        private readonly List<string> calledComplaintIds = new List<string>();
+
+        /// <summary>
+        /// 记录已呼出的投诉件
+        /// </summary>
+        private void AddCdJh(string complaintId)
+        {
+            lock (calledComplaintIds)
+            {
+                calledComplaintIds.Add(complaintId);
+            }
+        }
+
+        /// <summary>
         /// 结束外呼
         /// </summary>
         /// <param name="sender"></param>

@@ -83,7 +83,15 @@ namespace NORRAREL.Framework.Client.CoreManager
             }
             popup.Bind(items, Columns, PopupSelectionBackColor, PopupSelectionForeColor);
             Point location = owner.PointToScreen(new Point(PopupOffset.X, owner.Height + PopupOffset.Y));
+            bool typing = owner.Focused;
+            int start = owner.SelectionStart, length = owner.SelectionLength;
             popup.ShowAt(owner, location, PopupWidth > 0 ? PopupWidth : owner.Width);
+            // Mono 不理会 ShowWithoutActivation，弹出的列表会拿走焦点：还给输入框，光标不变，可接着输入
+            if (typing && !owner.Focused)
+            {
+                owner.Focus();
+                owner.Select(start, length);
+            }
         }
 
         public void CloseList()

@@ -122,6 +122,8 @@ namespace DevExpress.XtraTab
                 if (TabPages.Contains(p)) index++;
             }
             if (index >= TabPages.Count) TabPages.Add(page); else TabPages.Insert(index, page);
+            // Mono's TabControl leaves a page put back at the selected index hidden (TabPage.Visible itself does nothing)
+            if (SelectedTab == page) ((Control)page).Visible = true;
         }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)

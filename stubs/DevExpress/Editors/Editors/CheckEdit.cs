@@ -298,7 +298,9 @@ namespace DevExpress.XtraEditors
     {
         public CheckedComboBoxEdit()
         {
-            Properties.Items.Changed += (s, e) => { if (!IsUpdating) SyncChecks(); };
+            // nothing checked is "" (callers test EditValue against "" and then split it)
+            base.EditValue = "";
+            Properties.Items.Changed += (s, e) => { if (!IsUpdating) { if (base.EditValue == null) base.EditValue = ""; SyncChecks(); } };
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckedComboBoxEdit(); }
@@ -319,7 +321,7 @@ namespace DevExpress.XtraEditors
         public void RefreshEditValue()
         {
             string v = Properties.GetCheckedItems();
-            base.EditValue = v.Length == 0 ? null : v;
+            base.EditValue = v;
         }
 
 

@@ -642,7 +642,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         private string caption = "";
 
-        public string Caption { get { return caption; } set { caption = value ?? ""; OnPropertiesChanged(); } }
+        public string Caption { get { return caption; } set { if (caption == (value ?? "")) return; caption = value ?? ""; OnPropertiesChanged(); } }
         public HorzAlignment GlyphAlignment { get; set; }
         public CheckStyles CheckStyle { get; set; }
 

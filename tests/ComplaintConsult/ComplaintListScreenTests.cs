@@ -1,0 +1,89 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using C5.CRM.Client.ComplaintConsult;
+using C5.CRM.Service.Contract.Model;
+using DevExpress.XtraEditors;
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
+using Xunit;
+
+namespace Tests.ComplaintConsult
+{
+    /// <summary>
+    /// 投诉列表（FrmCompGeneralList）由菜单路由打开并查询；待处理列表的下一条以普通投诉处理窗体（FrmCompGeneralProcess.ShowEdit）打开为页签
+    /// </summary>
+    [Collection("Backend")]
+    public class ComplaintListScreenTests : IClassFixture<SecurityCenterFixture>
+    {
+        private const string Route = "/ComplaintConsult/NewFrmGeneralComplaintList";
+
+        [Fact]
+        public void GeneralComplaintListOpensFromTheMenuAndQueries()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(Route, "C5.CRM.Client.ComplaintConsult", "投诉列表");
+                Application.DoEvents();
+                var view = Assert.IsType<FrmCompGeneralList>(main.FindView(Route).MdiChild);
+                // 替身不存订单渠道（基础资料），渠道框取它加载后的默认项“全部”
+                ((LookUpEdit)view.Controls.Find("cbbOrderChannel", true)[0]).EditValue = C5.Common.ComboCommonValue.ComboAllKey;
+                ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void NextComplaintOfTheListOpensInTheProcessForm()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                FrmCompGeneralList.ProcessDictionaryInfo.Clear();
+                FrmCompGeneralList.ProcessDictionaryInfo.Add("C1", new ComplaintProblemInfo { Id = "C1", WaybillNo = "YT1234567890123", StateId = 30, TypeCode = 1, ComplaintType = 1 });
+
+                new ComplaintProccessBiz().LoadNext();
+                var view = Assert.IsType<FrmCompGeneralProcess>(main.FindView(typeof(FrmCompGeneralProcess).FullName).MdiChild);
+                // 五项后台加载（计数 i）完后到界面线程填充窗体
+                var loaded = typeof(FrmCompGeneralProcess).GetField("i", BindingFlags.NonPublic | BindingFlags.Instance);
+                var clock = Stopwatch.StartNew();
+                while (clock.ElapsedMilliseconds < 10000 && (int)loaded.GetValue(view) < 5)
+                    Application.DoEvents();
+                // 填充窗体在界面线程上；等它（及它的提示框）结束
+                clock.Restart();
+                while (clock.ElapsedMilliseconds < 3000)
+                    Application.DoEvents();
+
+                Assert.Equal(5, (int)loaded.GetValue(view));
+
+                Assert.Equal("YT1234567890123", view.Text);
+                Assert.False(FrmCompGeneralList.ProcessDictionaryInfo.ContainsKey("C1"));
+            }
+        }
+
+        [Fact]
+        public void NoNextComplaintWhenTheListHasNoneToProcess()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                FrmCompGeneralList.ProcessDictionaryInfo.Clear();
+
+                new ComplaintProccessBiz().LoadNext();
+                Application.DoEvents();
+
+                Assert.Empty(main.MdiChildren);
+                Assert.Single(dialogs.Messages);
+            }
+        }
+    }
+}
