@@ -14,6 +14,7 @@ using C5.Common.Client;
 using C5.Mdm.Client.Service;
 using System.Collections;
 using C5.CRM.Client.Common.Business;
+using ApplySource = CRM.Client.ArbitrationOffice.UI.ApplySource;
 
 namespace CRM.Client.ArbitrationOffice.CAUI
 {

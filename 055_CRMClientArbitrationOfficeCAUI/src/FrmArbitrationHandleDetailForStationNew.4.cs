@@ -36,6 +36,7 @@ using NORRAREL.Framework.Json;
 using NORRAREL.Framework.Net.Common;
 using C5.Mdm.Service.Contract;
 using NORRAREL.WDGJ.Client.CommonBusiness;
+using AutoCompleteData = CRM.Client.ArbitrationOffice.Business.AutoCompleteData;
 
 namespace CRM.Client.ArbitrationOffice.CAUI
 {

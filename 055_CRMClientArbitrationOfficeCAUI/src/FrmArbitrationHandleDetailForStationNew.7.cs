@@ -14,6 +14,7 @@ using NORRAREL.Framework.Client.Net;
 using NORRAREL.SecurityCenter.Core;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Ribbon.Gallery;
+using FrmLevelUp = global::ArbitrationOffice.FrmLevelUp;
 
 namespace CRM.Client.ArbitrationOffice.CAUI
 {

@@ -35,6 +35,7 @@ using OfficeOpenXml;
 using DevExpress.XtraSplashScreen;
 using NORRAREL.SecurityCenter.Core;
 using Common;
+using FrmAudio = CRM.Client.ArbitrationOffice.Common.FrmAudio;
 
 namespace CRM.Client.ArbitrationOffice.CAUI
 {
@@ -396,7 +397,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 {
                     f_Images.AddRange(f_Image.Keys.ToList());
                     string message = null;
-                    if (!(new BaseCommon().ValidatePicture(applyInfo.Id, out message, out pictrueFileList, f_Images, HandleProcess)))
+                    if (!(new BaseCommon().ValidatePicture(applyInfo.Id, ref message, ref pictrueFileList, f_Images, HandleProcess)))
                     {
                         HideProgress();
                         CommonUI.ShowNoticeMessageBox(message);

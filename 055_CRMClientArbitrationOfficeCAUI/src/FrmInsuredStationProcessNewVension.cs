@@ -45,7 +45,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             InitializeComponent();
             // The first open form is taken as the parent; refresh notifications are marshalled
             // through it, so this form must be created after that one exists.
-            m_parent = Application.OpenForms[0];
+            m_parent = System.Windows.Forms.Application.OpenForms[0];
         }
 
         public void ShowEdit(InsuredApplyInfo applyInfo, IList<InsuredPictureInfo> insuredPictureExpressInfos,
@@ -57,7 +57,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             // as the view's identifier.
             frm.Invoke(new Action(() => { frm.LoadView(this, applyInfo.WaybillNo, 4); }));
             IList<A_ProblemApply> strUcStationReport = GetProblemApplyInfoById(applyInfo.Id);
-            ucArbitrationOfficeSearchInfo1.SetValues(strUcStationReport, insuredPictureExpressInfos);
+            ucArbitrationOfficeSearchInfo1.SetValue(strUcStationReport, insuredPictureExpressInfos);
             ucInsuredInformation2.SetValues(historyProcessInfos);
             ucArbitrationInformation1.SetValues(aohistoryProcessInfos);
             ucInsureAuditContent2.SetValue(applyInfo);

@@ -818,7 +818,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             // state always follows the row being painted.
             if (e.Column.Name == "gridColumn12")
             {
-                DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo Item = (DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo)e.Cell.ViewInfo;
+                DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo Item = (DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo)((DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo)e.Cell).ViewInfo;
                 if (Item == null)
                 {
                     return;
@@ -902,7 +902,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
 
             if (e.Column.Name == "gridColumn27")
             {
-                DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo Item = (DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo)e.Cell.ViewInfo;
+                DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo Item = (DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo)((DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo)e.Cell).ViewInfo;
                 if (Item == null)
                 {
                     return;

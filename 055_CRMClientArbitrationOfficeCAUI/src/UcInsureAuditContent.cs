@@ -12,6 +12,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
     using CRM.Client.ArbitrationOffice.Business;
     using CRM.Service.ArbitrationOffice.Contract;
     using System.Text.RegularExpressions;
+    using NORRAREL.SecurityCenter.Core;
 
     public partial class UcInsureAuditContent : UcBaseControl
     {
@@ -64,7 +65,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             sourceData.AddRange ( m_Image.Keys.ToList());
             string errorMessage=null;
             //图片处理
-            if (!new BaseCommon().ValidatePicture(null,out errorMessage, out datas, sourceData,HandleProcess))
+            if (!new BaseCommon().ValidatePicture(null,ref errorMessage, ref datas, sourceData,HandleProcess))
             {
                 CommonUI.ShowNoticeMessageBox(errorMessage); 
                 return;

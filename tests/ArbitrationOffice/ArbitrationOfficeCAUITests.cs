@@ -1,4 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
+using CRM.Service.ArbitrationOffice.Contract;
+using DevExpress.XtraTab;
 using CRM.Client.ArbitrationOffice.CAUI;
 using DevExpress.XtraEditors;
 using NORRAREL.Framework.Client.CoreManager;
@@ -46,6 +55,110 @@ namespace Tests.ArbitrationOffice
                 Assert.False(add.ValidateTel_AO("123456", ref error));
                 Assert.Equal("电话号码长度不正确", error);
                 Assert.True(add.ValidateTel_AO("0571-12345678", ref error));
+            }
+        }
+
+        [Fact]
+        public void InsuredStationProcessOpensFromTheMenuAndRefusesAPhoneWithLetters()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/Insured/FrmInsuredStationProcess", "CRM.Client.ArbitrationOffice.CAUI", "工单处理页面");
+                Form view = main.FindView("/Insured/FrmInsuredStationProcess").MdiChild;
+                var content = (UcInsureAuditContent)view.Controls.Find("ucInsureAuditContent2", true)[0];
+                bool saved = false;
+                content.DoHandleSave += delegate { saved = true; };
+                content.txtCustomerName.Text = "张三";
+                content.txtPhone.Text = "0571-abc";
+
+                content.btnSave.PerformClick();
+                Application.DoEvents();
+                Assert.Single(dialogs.Messages);
+                Assert.False(saved);
+            }
+        }
+
+        /// <summary>
+        /// 仲裁服务的替身：按路径末段应答（未列出的路径回空列表），记下请求的路径
+        /// </summary>
+        private sealed class AoService : IDisposable
+        {
+            private readonly HttpListener listener = new HttpListener();
+            public readonly string Address;
+            public readonly List<string> Paths = new List<string>();
+
+            public AoService(Dictionary<string, string> answers)
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                Address = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/ao/";
+                probe.Stop();
+                listener.Prefixes.Add(Address);
+                listener.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (listener.IsListening)
+                        {
+                            HttpListenerContext context = listener.GetContext();
+                            string path = context.Request.Url.AbsolutePath, answer;
+                            lock (Paths) Paths.Add(path);
+                            if (!answers.TryGetValue(path.Substring(path.LastIndexOf('/') + 1), out answer))
+                                answer = "{\"items\":[]}";
+                            byte[] body = Encoding.UTF8.GetBytes("{\"status\":\"0\",\"message\":\"\",\"Data\":" + answer + "}");
+                            context.Response.OutputStream.Write(body, 0, body.Length);
+                            context.Response.Close();
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public void Dispose()
+            {
+                listener.Close();
+            }
+        }
+
+        [Theory]
+        [InlineData(false, "xtraTabPage10")]
+        [InlineData(true, "xtraTabPage11")]
+        public void HandleDetailShowsAnAppealCaseOnTheLiableOrTheReceiverTab(bool isReward, string page)
+        {
+            AuthManager.Login("admin", "123456", null);
+            var answers = new Dictionary<string, string>
+            {
+                { "getWholeProblemNew", "{\"ProblemApplyInfo\":{\"Id\":\"A1\",\"WaybillNo\":\"W1\",\"ApplySource\":\"8\",\"State\":12}}" }
+            };
+            ServiceElement[] services = { ServiceConfigs.GetServiceElement("NewArbitrationOfficeService"), ServiceConfigs.GetServiceElement("ArbitrationOfficeService") };
+            string[] saved = services.Select(x => x.ServiceAddress).ToArray();
+            using (var service = new AoService(answers))
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                try
+                {
+                    foreach (ServiceElement element in services) element.ServiceAddress = service.Address;
+                    main.Show();
+                    var form = new FrmArbitrationHandleDetailForStationNew();
+                    form.ShowEditNew(new LiabilitysInfo { Id = "L1", ApplyId = "A1", State = 32, IsReward = isReward, LiabilityStationId = "S1" }, false);
+                    Application.DoEvents();
+
+                    Assert.Empty(dialogs.Messages);
+                    Assert.Contains(service.Paths, x => x.EndsWith("/v1/ao/arbitrage/getWholeProblemNew"));
+                    var tabs = (XtraTabControl)form.Controls.Find("xtraTabControl1", true)[0];
+                    Assert.Equal(new[] { page }, tabs.TabPages.Cast<XtraTabPage>().Select(x => x.Name).Where(x => x == "xtraTabPage5" || x == "xtraTabPage10" || x == "xtraTabPage11"));
+                }
+                finally
+                {
+                    for (int i = 0; i < services.Length; i++) services[i].ServiceAddress = saved[i];
+                }
             }
         }
     }
