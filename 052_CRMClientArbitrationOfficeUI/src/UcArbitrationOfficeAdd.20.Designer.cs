@@ -236,6 +236,8 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.galleryControl1.Name = "galleryControl1";
             this.galleryControl1.Location = new System.Drawing.Point(268, 8);
+            this.galleryControl1.AllowDrop = true;
+            this.galleryControl1.Gallery.Groups.AddRange(new GalleryItemGroup[] { new GalleryItemGroup() });
             this.galleryControl1.Click += this.galleryControl1_Click;
             this.galleryControl1.DragDrop += this.galleryControl1_DragDrop;
             this.galleryControl1.DragEnter += this.galleryControl1_DragEnter;

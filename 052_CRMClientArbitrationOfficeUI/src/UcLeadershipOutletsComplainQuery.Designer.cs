@@ -346,7 +346,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.btnSelect.Name = "btnSelect";
             this.btnSelect.Location = new System.Drawing.Point(658, 36);
-            this.btnSelect.Text = "btnSelect";
+            this.btnSelect.Text = "查询";
             this.btnSelect.Click += this.btnSelect_Click;
             // 
             // ReportEndDate
@@ -398,14 +398,14 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.btnReset.Name = "btnReset";
             this.btnReset.Location = new System.Drawing.Point(658, 64);
-            this.btnReset.Text = "btnReset";
+            this.btnReset.Text = "重置";
             this.btnReset.Click += this.btnReset_Click;
             // 
             // btnExport
             // 
             this.btnExport.Name = "btnExport";
             this.btnExport.Location = new System.Drawing.Point(788, 64);
-            this.btnExport.Text = "btnExport";
+            this.btnExport.Text = "导出";
             this.btnExport.Click += this.btnExport_Click;
             // 
             // repositoryItemLookUpEdit1

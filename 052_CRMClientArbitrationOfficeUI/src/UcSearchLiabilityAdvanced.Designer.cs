@@ -215,7 +215,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.btnReset.Name = "btnReset";
             this.btnReset.Location = new System.Drawing.Point(528, 36);
-            this.btnReset.Text = "btnReset";
+            this.btnReset.Text = "重置";
             this.btnReset.Click += this.btnReset_Click;
             // 
             // txtComplexWaybillNo
@@ -291,7 +291,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Location = new System.Drawing.Point(788, 36);
-            this.btnSearch.Text = "btnSearch";
+            this.btnSearch.Text = "查询";
             this.btnSearch.Click += this.btnSearch_Click;
             // 
             // layoutControlItem6
@@ -457,7 +457,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.btnExport.Name = "btnExport";
             this.btnExport.Location = new System.Drawing.Point(8, 64);
-            this.btnExport.Text = "btnExport";
+            this.btnExport.Text = "导出";
             this.btnExport.Click += this.btnExport_Click;
             // 
             // layoutControlItem11

@@ -929,7 +929,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.btnSelect.Name = "btnSelect";
             this.btnSelect.Location = new System.Drawing.Point(658, 64);
-            this.btnSelect.Text = "btnSelect";
+            this.btnSelect.Text = "查询";
             this.btnSelect.Click += this.btnSelect_Click;
             // 
             // btnDis
@@ -959,14 +959,14 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.benExport.Name = "benExport";
             this.benExport.Location = new System.Drawing.Point(8, 92);
-            this.benExport.Text = "benExport";
+            this.benExport.Text = "导出";
             this.benExport.Click += this.benExport_Click;
             // 
             // btnReset
             // 
             this.btnReset.Name = "btnReset";
             this.btnReset.Location = new System.Drawing.Point(138, 92);
-            this.btnReset.Text = "btnReset";
+            this.btnReset.Text = "重置";
             this.btnReset.Click += this.btnReset_Click;
             // 
             // emptySpaceItem12

@@ -47,6 +47,8 @@ namespace Backend
 
         private readonly List<string> pagePaths = new List<string>();
 
+        private readonly List<string> noDataPaths = new List<string>();
+
         private readonly List<string> missingPaths = new List<string>();
 
         private readonly Dictionary<string, string> resultTexts = new Dictionary<string, string>();
@@ -69,6 +71,7 @@ namespace Backend
                 }
                 textPaths.AddRange(root.Elements("text").Select(t => (string)t.Attribute("path")));
                 pagePaths.AddRange(root.Elements("page").Select(t => (string)t.Attribute("path")));
+                noDataPaths.AddRange(root.Elements("nodata").Select(t => (string)t.Attribute("path")));
                 missingPaths.AddRange(root.Elements("missing").Select(t => (string)t.Attribute("path")));
                 foreach (XElement result in root.Elements("result"))
                     resultTexts[(string)result.Attribute("path")] = (string)result.Attribute("text");
@@ -122,6 +125,8 @@ namespace Backend
                 }
                 else if (textPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
                     answer["Data"] = "";
+                else if (noDataPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
+                    answer["Data"] = null;
                 else if (resultTexts.Keys.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
                     answer["Data"]["result"] = resultTexts.First(r => path.EndsWith(r.Key, StringComparison.OrdinalIgnoreCase)).Value;
                 byte[] body = Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));

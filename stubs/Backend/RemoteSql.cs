@@ -1,8 +1,10 @@
 // Stand-in for the company's remote data-access service (not its code): it runs no SQL and keeps no data; a query
-// answers an empty table with the columns its select list names (none for "*"), a change answers 0 rows.
+// answers an empty table with the columns its select list names ("*" from one table: the table's columns in the
+// project's schema, 111's Database/schema.sql copied beside as Backend.schema.sql), a change answers 0 rows.
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using NORRAREL.Framework.Client.DataAccess;
@@ -50,7 +52,7 @@ namespace Backend
 
         /// <summary>
         /// An empty table with the columns of the query's select list: an item's alias, else its last name
-        /// (t.NAME → NAME); "*" and stored procedures give no columns.
+        /// (t.NAME → NAME); "*" from one table the schema knows gives its columns, other "*" and stored procedures none.
         /// </summary>
         public static DataTable EmptyTable(string sql, string name)
         {
@@ -58,6 +60,15 @@ namespace Backend
             Match select = Regex.Match(sql ?? "", @"^\s*select\s+(?:distinct\s+)?(?:top\s+\d+\s+)?", RegexOptions.IgnoreCase);
             if (!select.Success)
                 return table;
+            Match star = Regex.Match(sql.Substring(select.Length), @"^\*\s+from\s+(?:\w+\.)?(\w+)(?:\s+(?:where|order)\b.*)?\s*;?\s*$",
+                RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            string[] columns;
+            if (star.Success && schema.Value.TryGetValue(star.Groups[1].Value, out columns))
+            {
+                foreach (string column in columns)
+                    table.Columns.Add(column);
+                return table;
+            }
             foreach (string item in SelectList(sql.Substring(select.Length)))
             {
                 Match column = Regex.Match(item.Trim(), @"(?:\bas\s+)?[""\[`]?(\w+)[""\]`]?$", RegexOptions.IgnoreCase);
@@ -66,6 +77,25 @@ namespace Backend
             }
             return table;
         }
+
+        /// <summary>
+        /// The columns of each table of Backend.schema.sql (CREATE TABLE [IF NOT EXISTS] NAME (COLUMN TYPE ..., ...);)
+        /// </summary>
+        private static readonly Lazy<Dictionary<string, string[]>> schema = new Lazy<Dictionary<string, string[]>>(() =>
+        {
+            Dictionary<string, string[]> tables = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backend.schema.sql");
+            if (!File.Exists(file))
+                return tables;
+            foreach (Match create in Regex.Matches(File.ReadAllText(file), @"CREATE\s+TABLE\s+(?:IF\s+NOT\s+EXISTS\s+)?(\w+)\s*\((.*?)\);",
+                RegexOptions.IgnoreCase | RegexOptions.Singleline))
+            {
+                tables[create.Groups[1].Value] = SelectList(create.Groups[2].Value).Select(item => item.Trim().Split(' ', '\n', '\t')[0])
+                    .Where(column => column.Length > 0 && !Regex.IsMatch(column, "^(PRIMARY|UNIQUE|FOREIGN|CONSTRAINT|CHECK)$", RegexOptions.IgnoreCase))
+                    .ToArray();
+            }
+            return tables;
+        });
 
         /// <summary>
         /// The items of a select list: commas outside brackets, up to the FROM outside brackets

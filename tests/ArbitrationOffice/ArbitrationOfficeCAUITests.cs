@@ -161,5 +161,40 @@ namespace Tests.ArbitrationOffice
                 }
             }
         }
+
+        [Fact]
+        public void RewardAndPunishmentOpensFromTheMenuAndShowsTheRowsOfItsQuery()
+        {
+            AuthManager.Login("admin", "123456", null);
+            var answers = new Dictionary<string, string>
+            {
+                { "queryMyRewardOrPunish", "{\"items\":[{\"Id\":\"L1\",\"ApplyId\":\"A1\"},{\"Id\":\"L2\",\"ApplyId\":\"A2\"}],\"total\":2}" }
+            };
+            ServiceElement element = ServiceConfigs.GetServiceElement("NewArbitrationOfficeService");
+            string saved = element.ServiceAddress;
+            using (var service = new AoService(answers))
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                try
+                {
+                    element.ServiceAddress = service.Address;
+                    main.Show();
+                    main.LoadView("CRM.Client.ArbitrationOffice.CAUI.UcCAPunishmentAndReward", "CRM.Client.ArbitrationOffice.CAUI", "奖惩查询");
+                    Form view = main.FindView("CRM.Client.ArbitrationOffice.CAUI.UcCAPunishmentAndReward").MdiChild;
+                    ((SimpleButton)view.Controls.Find("btnQuery", true)[0]).PerformClick();
+                    Application.DoEvents();
+
+                    Assert.Empty(dialogs.Messages);
+                    Assert.Contains(service.Paths, x => x.EndsWith("/v1/ao/station/queryMyRewardOrPunish"));
+                    var grid = (DevExpress.XtraGrid.GridControl)view.Controls.Find("gridControl2", true)[0];
+                    Assert.Equal(new[] { "L1", "L2" }, ((BindingSource)grid.DataSource).Cast<LiabilitysInfo>().Select(x => x.Id));
+                }
+                finally
+                {
+                    element.ServiceAddress = saved;
+                }
+            }
+        }
     }
 }

@@ -154,5 +154,22 @@ namespace Tests.ArbitrationOffice
                 Assert.Single(dialogs.Messages);
             }
         }
+
+        [Fact]
+        public void ArbitrationReportAddSubmitChecksTheWaybillFirst()
+        {
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.UI", "仲裁问题上报");
+                Form view = main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
+                int shown = dialogs.Messages.Count;
+
+                ((SimpleButton)view.Controls.Find("btnSubmit", true)[0]).PerformClick();
+
+                Assert.Equal(shown + 1, dialogs.Messages.Count);
+            }
+        }
     }
 }
