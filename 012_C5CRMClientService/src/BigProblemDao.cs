@@ -141,6 +141,7 @@ namespace C5.CRM.Client.Service
             dt.Columns.Add("DEPT_NAME");
             dt.Columns.Add("ID");
             dt.Columns.Add("PROBLEM_NAME");
+            dt.Columns.Add("TYPE_CODE");
             dt.Columns.Add("SERIAL_NO");
             dt.Columns.Add("VERSION_NO");
             dt.Columns.Add("DELETE_TAG");

@@ -98,7 +98,7 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.Properties.NullText = string.Empty;
                 lookUpEdit.Properties.Columns.Clear();
 
-                DataTable dt = CrmBaseDataService.FindBigProblem();
+                DataTable dt = CrmBaseDataFromService.FindBigProblem();
                 Logger.Write(businessType.ToString() + dt.Rows.Count);
                 if (isAddAll)
                 {
@@ -222,7 +222,7 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.Properties.NullText = string.Empty;
                 lookUpEdit.Properties.Columns.Clear();
 
-                DataTable dt = CrmBaseDataService.FindBigProblem();
+                DataTable dt = CrmBaseDataFromService.FindBigProblem();
                 if (isAddAll)
                 {
                   DataRow  dataRow;
@@ -281,7 +281,7 @@ namespace C5.CRM.Client.Common
             {
                 // The filter is applied to the DefaultView of the returned table, and the editor
                 // binds to that live view rather than a copy.
-                DataView dataView = CrmBaseDataService.FindBigProblem().DefaultView;
+                DataView dataView = CrmBaseDataFromService.FindBigProblem().DefaultView;
                 string lookupEditFilter = "TYPE_CODE='" + (int)businessType + "' AND COMPLAINT_TYPE='" + complaintType + "'";
                 dataView.RowFilter = lookupEditFilter;
 
@@ -311,7 +311,7 @@ namespace C5.CRM.Client.Common
         {
             try
             {
-                DataView dataView = CrmBaseDataService.FindSmallProblem().DefaultView;
+                DataView dataView = CrmBaseDataFromService.FindSmallProblem().DefaultView;
                 string filter = String.Empty;
 
                 //组装小类获取 Filter 
@@ -364,7 +364,7 @@ namespace C5.CRM.Client.Common
             {
                 // This is the CheckedComboBoxEdit twin of the repository-item overload above, and
                 // it follows the same filter rule.
-                DataView dataView = CrmBaseDataService.FindBigProblem().DefaultView;
+                DataView dataView = CrmBaseDataFromService.FindBigProblem().DefaultView;
 
                 string lookupEditFilter = "TYPE_CODE='" + (int)businessType + "' AND COMPLAINT_TYPE='" + complaintType + "'";
                 dataView.RowFilter = lookupEditFilter;
@@ -395,7 +395,7 @@ namespace C5.CRM.Client.Common
         {
             try
             {
-                DataView dataView = CrmBaseDataService.FindSmallProblem().DefaultView;
+                DataView dataView = CrmBaseDataFromService.FindSmallProblem().DefaultView;
                 string filter = String.Empty;
 
                 //组装小类获取 Filter 
@@ -459,7 +459,7 @@ namespace C5.CRM.Client.Common
             {
                 lookUpEdit.NullText = string.Empty;
 
-                DataTable dt = CrmBaseDataService.FindBigProblem();
+                DataTable dt = CrmBaseDataFromService.FindBigProblem();
                 // For repository items the "all" row is inserted only when absent. It carries just
                 // ID and name because no filter is applied afterwards.
                 if (isAddAll && !IsColumnIncludeData(dt, "ID", -1))
@@ -761,7 +761,7 @@ namespace C5.CRM.Client.Common
 
                 // Categories are fetched already narrowed by typeCode, so no client-side RowFilter
                 // is needed.
-                DataTable dt = CrmBaseDataService.FindBigProblemByTypeCode(typeCode);
+                DataTable dt = CrmBaseDataFromService.FindBigProblemByTypeCode(typeCode);
                 if (isAddAll && !IsColumnIncludeData(dt, "ID", -1))
                 {
                     DataRow dataRow = dt.NewRow();
@@ -827,7 +827,7 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.Properties.NullText = string.Empty;
                 lookUpEdit.Properties.Columns.Clear();
 
-                DataTable dt = CrmBaseDataService.FindSmallProByParentId(bigProblem);
+                DataTable dt = CrmBaseDataFromService.FindSmallProByParentId(bigProblem);
                 if (isAddAll && !IsColumnIncludeData(dt, "ID", -1))
                 {
                     DataRow dataRow = dt.NewRow();
@@ -874,7 +874,7 @@ namespace C5.CRM.Client.Common
 
                 // The repository-item version loads every subcategory with no parent filter. The
                 // grid shows the name for whatever ID a row holds.
-                DataTable dt = CrmBaseDataService.FindSmallProblem();
+                DataTable dt = CrmBaseDataFromService.FindSmallProblem();
                 if (isAddAll && !IsColumnIncludeData(dt, "ID", -1))
                 {
                     DataRow dataRow = dt.NewRow();
@@ -921,7 +921,7 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.Properties.NullText = string.Empty;
                 lookUpEdit.Properties.Columns.Clear();
 
-                DataTable dt = CrmBaseDataService.FindComplaintSource();
+                DataTable dt = CrmBaseDataFromService.FindComplaintSource();
 
                 if (isAddAll && !IsColumnIncludeData(dt, "ID", -1))
                 {
@@ -958,7 +958,7 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.Properties.NullText = string.Empty;
                 lookUpEdit.Properties.Columns.Clear();
 
-                DataTable dt = CrmBaseDataService.FindComplaintSource();
+                DataTable dt = CrmBaseDataFromService.FindComplaintSource();
                 // Filtering into a new table leaves the service's table untouched. The quoted
                 // value compares after conversion; for example, a complaintType of 2 gives
                 // COMPLAINT_TYPE = '2'.
@@ -1008,7 +1008,7 @@ namespace C5.CRM.Client.Common
             {
                 lookUpEdit.NullText = string.Empty;
 
-                DataTable dt = CrmBaseDataService.FindComplaintSource();
+                DataTable dt = CrmBaseDataFromService.FindComplaintSource();
                 if (isAddAll && !IsColumnIncludeData(dt, "ID", -1))
                 {
                     DataRow dataRow = dt.NewRow();

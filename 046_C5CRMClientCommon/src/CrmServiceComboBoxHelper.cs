@@ -62,7 +62,7 @@ namespace C5.CRM.Client.Common
                 // The columns are cleared first so that repeated calls on the same editor don't
                 // add another copy of the display column each time.
                 lookUpEdit.Properties.Columns.Clear();
-                DataTable dt = CrmBaseDataService.FindBigProblem();
+                DataTable dt = CrmBaseDataFromService.FindBigProblem();
 
                 // 增加全部
                 if (isAddAll)
@@ -136,7 +136,7 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.NullText = string.Empty;
                 // This overload applies no business type or department filter. Every big problem
                 // returned is listed.
-                DataTable dt = CrmBaseDataService.FindBigProblem();
+                DataTable dt = CrmBaseDataFromService.FindBigProblem();
 
                 // 增加全部
                 if (isAddAll)
@@ -174,7 +174,7 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.Properties.Columns.Clear();
                 // The rows come already restricted by typeCode from the service call, so no
                 // RowFilter is applied here.
-                DataTable dt = CrmBaseDataService.FindBigProblemByTypeCode(typeCode);
+                DataTable dt = CrmBaseDataFromService.FindBigProblemByTypeCode(typeCode);
 
                 // 增加全部
                 if (isAddAll)

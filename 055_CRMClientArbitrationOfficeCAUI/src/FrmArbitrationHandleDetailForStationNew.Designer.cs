@@ -152,7 +152,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             this.repositoryItemButtonEdit2 = new RepositoryItemButtonEdit() { Name = "repositoryItemButtonEdit2" };
             this.repositoryItemButtonEdit7 = new RepositoryItemButtonEdit() { Name = "repositoryItemButtonEdit7" };
             this.repositoryItemButtonEdit10 = new RepositoryItemButtonEdit() { Name = "repositoryItemButtonEdit10" };
-            // 录音列表：删除与试听
+            // 录音列表：删除、试听与查询
             this.gridView3 = new GridView() { Name = "gridView3" };
             this.gridView4 = new GridView() { Name = "gridView4" };
             this.gridView5 = new GridView() { Name = "gridView5" };
@@ -161,6 +161,8 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             this.repositoryItemButtonEdit5 = new RepositoryItemButtonEdit() { Name = "repositoryItemButtonEdit5" };
             this.repositoryItemButtonEdit4 = new RepositoryItemButtonEdit() { Name = "repositoryItemButtonEdit4" };
             this.repositoryItemButtonEdit6 = new RepositoryItemButtonEdit() { Name = "repositoryItemButtonEdit6" };
+            this.repositoryItemLookUpEdit2 = new RepositoryItemLookUpEdit() { Name = "repositoryItemLookUpEdit2" };
+            this.repositoryItemLookUpEdit3 = new RepositoryItemLookUpEdit() { Name = "repositoryItemLookUpEdit3" };
             this.repositoryItemButtonEdit8 = new RepositoryItemButtonEdit() { Name = "repositoryItemButtonEdit8" };
             this.repositoryItemButtonEdit9 = new RepositoryItemButtonEdit() { Name = "repositoryItemButtonEdit9" };
             this.repositoryItemButtonEdit11 = new RepositoryItemButtonEdit() { Name = "repositoryItemButtonEdit11" };
@@ -238,7 +240,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             this.galleryControl1.DragDrop += new System.Windows.Forms.DragEventHandler(this.galleryControl1_DragDrop);
             this.galleryControl1.DragEnter += new System.Windows.Forms.DragEventHandler(this.galleryControl1_DragEnter);
             this.galleryControl1.Gallery.ItemClick += new GalleryItemClickEventHandler(this.galleryControl1_Gallery_ItemClick);
-            this.InitAudioGrid(this.gridControl6, this.gridView6, this.repositoryItemButtonEdit11, this.repositoryItemButtonEdit12);
+            this.InitAudioGrid(this.gridControl6, this.gridView6, this.repositoryItemButtonEdit11, null, this.repositoryItemButtonEdit12);
             this.repositoryItemButtonEdit11.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemButtonEdit11_ButtonClick);
             this.repositoryItemButtonEdit12.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemButtonEdit12_ButtonClick);
             this.simpleButton11.Text = "上传录音";
@@ -310,9 +312,10 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             this.galleryControl4.Click += new System.EventHandler(this.galleryControl4_Click);
             this.galleryControl4.DragDrop += new System.Windows.Forms.DragEventHandler(this.galleryControl4_DragDrop);
             this.galleryControl4.DragEnter += new System.Windows.Forms.DragEventHandler(this.galleryControl4_DragEnter);
-            this.InitAudioGrid(this.gridControl3, this.gridView3, this.repositoryItemButtonEdit3, this.repositoryItemButtonEdit5);
+            this.InitAudioGrid(this.gridControl3, this.gridView3, this.repositoryItemButtonEdit3, this.repositoryItemLookUpEdit2, this.repositoryItemButtonEdit5);
             this.gridView3.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridView3_CustomDrawRowIndicator);
             this.repositoryItemButtonEdit3.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemButtonEdit3_ButtonClick);
+            this.repositoryItemLookUpEdit2.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemLookUpEdit2_ButtonClick);
             this.repositoryItemButtonEdit5.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemButtonEdit5_ButtonClick);
             this.simpleButton8.Text = "上传录音";
             this.simpleButton8.Click += new System.EventHandler(this.simpleButton8_Click);
@@ -365,9 +368,10 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             this.galleryControl5.Click += new System.EventHandler(this.galleryControl5_Click);
             this.galleryControl5.DragDrop += new System.Windows.Forms.DragEventHandler(this.galleryControl5_DragDrop);
             this.galleryControl5.DragEnter += new System.Windows.Forms.DragEventHandler(this.galleryControl5_DragEnter);
-            this.InitAudioGrid(this.gridControl4, this.gridView4, this.repositoryItemButtonEdit4, this.repositoryItemButtonEdit6);
+            this.InitAudioGrid(this.gridControl4, this.gridView4, this.repositoryItemButtonEdit4, this.repositoryItemLookUpEdit3, this.repositoryItemButtonEdit6);
             this.gridView4.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridView4_CustomDrawRowIndicator);
             this.repositoryItemButtonEdit4.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemButtonEdit4_ButtonClick);
+            this.repositoryItemLookUpEdit3.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemLookUpEdit3_ButtonClick);
             this.repositoryItemButtonEdit6.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemButtonEdit6_ButtonClick);
             this.simpleButton9.Text = "上传录音";
             this.simpleButton9.Click += new System.EventHandler(this.simpleButton9_Click);
@@ -442,7 +446,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             this.galleryControl2.DragEnter += new System.Windows.Forms.DragEventHandler(this.galleryControl2_DragEnter);
             this.btnOpen.Text = "添加图片";
             this.btnOpen.Click += new System.EventHandler(this.btnOpen_Click);
-            this.InitAudioGrid(this.gridControl5, this.gridView5, this.repositoryItemButtonEdit8, this.repositoryItemButtonEdit9);
+            this.InitAudioGrid(this.gridControl5, this.gridView5, this.repositoryItemButtonEdit8, this.repositoryItemButtonEdit9, null);
             this.repositoryItemButtonEdit8.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemButtonEdit8_ButtonClick);
             this.repositoryItemButtonEdit9.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemButtonEdit9_ButtonClick);
             this.simpleButton10.Text = "上传录音";
@@ -510,23 +514,35 @@ namespace CRM.Client.ArbitrationOffice.CAUI
         }
 
         /// <summary>
-        /// 录音列表：文件名、删除、试听（数据源为 ListToDataTable 生成的表）
+        /// 录音列表：文件名、删除、试听、查询（数据源为 ListToDataTable 生成的表；没有的按钮传 null，不建该列）
         /// </summary>
-        private void InitAudioGrid(GridControl grid, GridView view, RepositoryItemButtonEdit delete, RepositoryItemButtonEdit play)
+        private void InitAudioGrid(GridControl grid, GridView view, RepositoryItemButtonEdit delete, RepositoryItemButtonEdit play, RepositoryItemButtonEdit query)
         {
             grid.Height = 110;
             grid.MainView = view;
-            grid.RepositoryItems.AddRange(new RepositoryItem[] { delete, play });
             grid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { view });
             view.GridControl = grid;
             view.OptionsView.ShowGroupPanel = false;
-            GridColumn name = new GridColumn(), remove = new GridColumn(), listen = new GridColumn();
-            view.Columns.AddRange(new GridColumn[] { name, remove, listen });
-            this.InitColumn(name, view.Name + "Name", "录音文件", "Name", null, 0);
-            this.InitColumn(remove, view.Name + "Delete", "删除", "id", delete, 1);
-            this.InitColumn(listen, view.Name + "Play", "试听", "Path", play, 2);
-            this.InitButtonEdit(delete, "删除");
-            this.InitButtonEdit(play, "试听");
+            this.AddAudioColumn(grid, view, "Name", "录音文件", "Name", null);
+            this.AddAudioColumn(grid, view, "Delete", "删除", "id", delete);
+            this.AddAudioColumn(grid, view, "Play", "试听", "Path", play);
+            this.AddAudioColumn(grid, view, "Query", "查询", "", query);
+        }
+
+        private void AddAudioColumn(GridControl grid, GridView view, string name, string caption, string fieldName, RepositoryItemButtonEdit edit)
+        {
+            if (edit == null && name != "Name")
+            {
+                return;
+            }
+            GridColumn column = new GridColumn();
+            view.Columns.AddRange(new GridColumn[] { column });
+            this.InitColumn(column, view.Name + name, caption, fieldName, edit, view.Columns.Count - 1);
+            if (edit != null)
+            {
+                grid.RepositoryItems.AddRange(new RepositoryItem[] { edit });
+                this.InitButtonEdit(edit, caption);
+            }
         }
 
         private void InitColumn(GridColumn column, string name, string caption, string fieldName, RepositoryItem edit, int index)
@@ -687,6 +703,8 @@ namespace CRM.Client.ArbitrationOffice.CAUI
         private RepositoryItemButtonEdit repositoryItemButtonEdit4;
         private RepositoryItemButtonEdit repositoryItemButtonEdit5;
         private RepositoryItemButtonEdit repositoryItemButtonEdit6;
+        private RepositoryItemLookUpEdit repositoryItemLookUpEdit2;
+        private RepositoryItemLookUpEdit repositoryItemLookUpEdit3;
         private RepositoryItemButtonEdit repositoryItemButtonEdit8;
         private RepositoryItemButtonEdit repositoryItemButtonEdit9;
         private RepositoryItemButtonEdit repositoryItemButtonEdit11;

@@ -13,6 +13,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml.Linq;
 using Newtonsoft.Json;
@@ -105,7 +106,11 @@ namespace Backend
                 string request;
                 using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                     request = reader.ReadToEnd();
-                string path = context.Request.Url.AbsolutePath;
+                // callers that add "/v1/..." to an address ending in / ask for a path with //
+                string path = Regex.Replace(context.Request.Url.AbsolutePath, "//+", "/");
+                // each answer closes its connection: the listener drops a kept-alive connection after 15 s idle, and a
+                // client that reuses it for its next POST fails ("Operation aborted")
+                context.Response.KeepAlive = false;
                 if (path.StartsWith(ORACLE_PREFIX, StringComparison.OrdinalIgnoreCase))
                 {
                     AnswerSql(context, request);

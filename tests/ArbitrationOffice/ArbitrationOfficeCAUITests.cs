@@ -196,5 +196,26 @@ namespace Tests.ArbitrationOffice
                 }
             }
         }
+
+        [Fact]
+        public void ListeningToAnAppealRecordingOpensThePlayer()
+        {
+            using (var dialogs = new ScreenDialogs())
+            using (var form = new FrmArbitrationHandleDetailForStationNew())
+            {
+                var grid = (DevExpress.XtraGrid.GridControl)typeof(FrmArbitrationHandleDetailForStationNew).GetField("gridControl3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                var table = new System.Data.DataTable();
+                table.Columns.Add("Name");
+                table.Columns.Add("id");
+                table.Columns.Add("path");
+                table.Rows.Add("a.mp3", "1", "http://127.0.0.1/a.mp3");
+                grid.DataSource = table;
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+                var listen = (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(x => x.Caption == "试听").ColumnEdit;
+                listen.RaiseButtonClick(listen, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(listen.Buttons[0]));
+
+                Assert.Equal(new[] { "FrmAudioFileShow" }, dialogs.Messages);
+            }
+        }
     }
 }

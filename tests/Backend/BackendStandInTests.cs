@@ -55,17 +55,11 @@ namespace Tests.Services
         public void RealEvaluationQueryGetsAnEmptyPageFromTheStandIn()
         {
             // an error would show a message box: ScreenDialogs answers it and keeps its title
-            var texts = new List<string>();
-            var t = new System.Windows.Forms.Timer { Interval = 20 };
-            t.Tick += delegate { foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray()) if (f.Modal) { var fi = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance); texts.Add(fi != null ? (string)fi.GetValue(f) : f.Text); } };
-            t.Start();
             using (ScreenDialogs dialogs = new ScreenDialogs())
             using (FrmRealEvaluationQuery view = new FrmRealEvaluationQuery())
             {
                 int total;
                 object rows = view.pgDataBaseQuery_LoadData(1, 20, out total);
-                t.Stop();
-                Console.WriteLine("DIAG " + string.Join(" || ", texts.Distinct()));
 
                 Assert.Empty(dialogs.Messages);
                 Assert.Empty((IList<EvaluationInfo>)rows);

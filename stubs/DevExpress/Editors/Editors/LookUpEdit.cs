@@ -89,9 +89,19 @@ namespace DevExpress.XtraEditors
             SyncSelection();
         }
 
-        /// <summary>Selects the list item of EditValue.</summary>
+        private bool textChangedRaised;
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            textChangedRaised = true;
+            base.OnTextChanged(e);
+        }
+
+        /// <summary>Selects the list item of EditValue; a changed text raises TextChanged (Mono's ComboBox doesn't on a code change).</summary>
         protected void SyncSelection()
         {
+            string before = Text;
+            textChangedRaised = false;
             updating++;
             try
             {
@@ -101,6 +111,7 @@ namespace DevExpress.XtraEditors
                 if (i < 0 && DropDownStyle != ComboBoxStyle.DropDownList) Text = editValue == null || editValue is DBNull ? "" : Convert.ToString(editValue);
             }
             finally { updating--; }
+            if (!textChangedRaised && Text != before) OnTextChanged(EventArgs.Empty);
             UpdateNullText();
         }
 
