@@ -146,6 +146,7 @@ namespace Midero.Client.InOutMonitor
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControlGroup1.Name = "layoutControlGroup1";
             this.groupControl1.Name = "groupControl1";
+            this.groupControl1.Text = "查询条件";
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControl2.Name = "layoutControl2";
             this.layoutControlGroup3.Name = "layoutControlGroup3";
@@ -213,7 +214,9 @@ namespace Midero.Client.InOutMonitor
             this.btnQuery.Name = "btnQuery";
             this.btnQuery.Text = "查询";
             this.chkSpecial.Name = "chkSpecial";
+            this.chkSpecial.Text = "按班次";
             this.chkCustom.Name = "chkCustom";
+            this.chkCustom.Text = "自定义时间";
             this.dtTime.Name = "dtTime";
             this.lukCenter.Name = "lukCenter";
             this.layoutControlGroup10.Name = "layoutControlGroup10";
@@ -237,6 +240,7 @@ namespace Midero.Client.InOutMonitor
             this.layoutControlGroup2.Name = "layoutControlGroup2";
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.btnCopy.Name = "btnCopy";
+            this.btnCopy.Text = "复制";
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Text = "查询";
             this.btnFilter.Name = "btnFilter";
@@ -320,6 +324,8 @@ namespace Midero.Client.InOutMonitor
             this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage1);
             this.xtraTabControl1.TabPages.Add(this.xtraTabPage2);
+            this.xtraTabPage1.Text = "图表";
+            this.xtraTabPage2.Text = "汇总明细";
             this.chartControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraTabPage1.Controls.Add(this.chartControl1);
             this.ArrivalDataGrid.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -389,6 +389,7 @@ namespace Midero.Client.BasicData
             this.gc7.Name = "gc7";
             this.layoutControl13.Name = "layoutControl13";
             this.btnRemove7.Name = "btnRemove7";
+            this.btnRemove7.Text = "移除";
             this.txtWeight14.Name = "txtWeight14";
             this.txtWeight13.Name = "txtWeight13";
             this.layoutControlGroup12.Name = "layoutControlGroup12";
@@ -399,7 +400,9 @@ namespace Midero.Client.BasicData
             this.gc6.Name = "gc6";
             this.layoutControl12.Name = "layoutControl12";
             this.btnAddGroup6.Name = "btnAddGroup6";
+            this.btnAddGroup6.Text = "添加分组";
             this.btnRemove6.Name = "btnRemove6";
+            this.btnRemove6.Text = "移除";
             this.txtWeight12.Name = "txtWeight12";
             this.txtWeight11.Name = "txtWeight11";
             this.layoutControlGroup10.Name = "layoutControlGroup10";
@@ -410,7 +413,9 @@ namespace Midero.Client.BasicData
             this.gc5.Name = "gc5";
             this.layoutControl11.Name = "layoutControl11";
             this.btnAddGroup5.Name = "btnAddGroup5";
+            this.btnAddGroup5.Text = "添加分组";
             this.btnRemove5.Name = "btnRemove5";
+            this.btnRemove5.Text = "移除";
             this.txtWeight10.Name = "txtWeight10";
             this.txtWeight9.Name = "txtWeight9";
             this.layoutControlGroup8.Name = "layoutControlGroup8";
@@ -421,7 +426,9 @@ namespace Midero.Client.BasicData
             this.gc4.Name = "gc4";
             this.layoutControl7.Name = "layoutControl7";
             this.btnRemove4.Name = "btnRemove4";
+            this.btnRemove4.Text = "移除";
             this.btnAddGroup4.Name = "btnAddGroup4";
+            this.btnAddGroup4.Text = "添加分组";
             this.txtWeight8.Name = "txtWeight8";
             this.txtWeight7.Name = "txtWeight7";
             this.layoutControlGroup7.Name = "layoutControlGroup7";
@@ -432,7 +439,9 @@ namespace Midero.Client.BasicData
             this.gc3.Name = "gc3";
             this.layoutControl6.Name = "layoutControl6";
             this.btnRemove3.Name = "btnRemove3";
+            this.btnRemove3.Text = "移除";
             this.btnAddGroup3.Name = "btnAddGroup3";
+            this.btnAddGroup3.Text = "添加分组";
             this.txtWeight6.Name = "txtWeight6";
             this.txtWeight5.Name = "txtWeight5";
             this.layoutControlGroup5.Name = "layoutControlGroup5";
@@ -443,7 +452,9 @@ namespace Midero.Client.BasicData
             this.gc2.Name = "gc2";
             this.layoutControl4.Name = "layoutControl4";
             this.btnRemove2.Name = "btnRemove2";
+            this.btnRemove2.Text = "移除";
             this.btnAddGroup2.Name = "btnAddGroup2";
+            this.btnAddGroup2.Text = "添加分组";
             this.txtWeight4.Name = "txtWeight4";
             this.txtWeight3.Name = "txtWeight3";
             this.layoutControlGroup4.Name = "layoutControlGroup4";
@@ -454,6 +465,7 @@ namespace Midero.Client.BasicData
             this.gc1.Name = "gc1";
             this.layoutControl3.Name = "layoutControl3";
             this.btnAddGroup1.Name = "btnAddGroup1";
+            this.btnAddGroup1.Text = "添加分组";
             this.txtWeight2.Name = "txtWeight2";
             this.txtWeight1.Name = "txtWeight1";
             this.layoutControlGroup3.Name = "layoutControlGroup3";
@@ -496,6 +508,7 @@ namespace Midero.Client.BasicData
             this.label6.Name = "label6";
             this.txtEndWeight1.Name = "txtEndWeight1";
             this.btnAddWeight.Name = "btnAddWeight";
+            this.btnAddWeight.Text = "添加";
             this.layoutControlGroup16.Name = "layoutControlGroup16";
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem5.Name = "layoutControlItem5";
@@ -517,6 +530,7 @@ namespace Midero.Client.BasicData
             this.label1.Name = "label1";
             this.txtEndWeight2.Name = "txtEndWeight2";
             this.btnAddWeight2.Name = "btnAddWeight2";
+            this.btnAddWeight2.Text = "添加";
             this.layoutControlGroup14.Name = "layoutControlGroup14";
             this.layoutControlItem47.Name = "layoutControlItem47";
             this.layoutControlItem49.Name = "layoutControlItem49";
@@ -538,6 +552,7 @@ namespace Midero.Client.BasicData
             this.label2.Name = "label2";
             this.txtEndWeight3.Name = "txtEndWeight3";
             this.btnAddWeight3.Name = "btnAddWeight3";
+            this.btnAddWeight3.Text = "添加";
             this.layoutControlGroup15.Name = "layoutControlGroup15";
             this.layoutControlItem53.Name = "layoutControlItem53";
             this.layoutControlItem55.Name = "layoutControlItem55";
@@ -559,6 +574,7 @@ namespace Midero.Client.BasicData
             this.label3.Name = "label3";
             this.txtEndWeight4.Name = "txtEndWeight4";
             this.btnAddWeight4.Name = "btnAddWeight4";
+            this.btnAddWeight4.Text = "添加";
             this.layoutControlGroup17.Name = "layoutControlGroup17";
             this.layoutControlItem59.Name = "layoutControlItem59";
             this.layoutControlItem60.Name = "layoutControlItem60";
@@ -601,6 +617,7 @@ namespace Midero.Client.BasicData
             this.label5.Name = "label5";
             this.txtEndWeight6.Name = "txtEndWeight6";
             this.btnAddWeight6.Name = "btnAddWeight6";
+            this.btnAddWeight6.Text = "添加";
             this.layoutControlGroup19.Name = "layoutControlGroup19";
             this.layoutControlItem69.Name = "layoutControlItem69";
             this.layoutControlItem70.Name = "layoutControlItem70";
@@ -622,6 +639,7 @@ namespace Midero.Client.BasicData
             this.label7.Name = "label7";
             this.txtEndWeight7.Name = "txtEndWeight7";
             this.btnAddWeight7.Name = "btnAddWeight7";
+            this.btnAddWeight7.Text = "添加";
             this.layoutControlGroup20.Name = "layoutControlGroup20";
             this.layoutControlItem74.Name = "layoutControlItem74";
             this.layoutControlItem75.Name = "layoutControlItem75";
@@ -630,24 +648,31 @@ namespace Midero.Client.BasicData
             this.layoutControlItem78.Name = "layoutControlItem78";
             this.emptySpaceItem9.Name = "emptySpaceItem9";
             this.btnClear1.Name = "btnClear1";
+            this.btnClear1.Text = "清空";
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.emptySpaceItem10.Name = "emptySpaceItem10";
             this.btnClear2.Name = "btnClear2";
+            this.btnClear2.Text = "清空";
             this.layoutControlItem79.Name = "layoutControlItem79";
             this.emptySpaceItem11.Name = "emptySpaceItem11";
             this.btnClear3.Name = "btnClear3";
+            this.btnClear3.Text = "清空";
             this.emptySpaceItem12.Name = "emptySpaceItem12";
             this.layoutControlItem80.Name = "layoutControlItem80";
             this.btnClear4.Name = "btnClear4";
+            this.btnClear4.Text = "清空";
             this.emptySpaceItem13.Name = "emptySpaceItem13";
             this.layoutControlItem81.Name = "layoutControlItem81";
             this.btnClear5.Name = "btnClear5";
+            this.btnClear5.Text = "清空";
             this.emptySpaceItem15.Name = "emptySpaceItem15";
             this.layoutControlItem82.Name = "layoutControlItem82";
             this.btnClear6.Name = "btnClear6";
+            this.btnClear6.Text = "清空";
             this.emptySpaceItem16.Name = "emptySpaceItem16";
             this.layoutControlItem83.Name = "layoutControlItem83";
             this.btnClear7.Name = "btnClear7";
+            this.btnClear7.Text = "清空";
             this.emptySpaceItem17.Name = "emptySpaceItem17";
             this.layoutControlItem84.Name = "layoutControlItem84";
             this.btnAddWeight2.Click += this.btnAddWeight2_Click;

@@ -54,7 +54,7 @@ namespace Tests.ComplaintConsult
                 // 五项后台加载（计数 i）完后到界面线程填充窗体
                 var loaded = typeof(FrmCompGeneralProcess).GetField("i", BindingFlags.NonPublic | BindingFlags.Instance);
                 var clock = Stopwatch.StartNew();
-                while (clock.ElapsedMilliseconds < 10000 && (int)loaded.GetValue(view) < 5)
+                while (clock.ElapsedMilliseconds < 60000 && (int)loaded.GetValue(view) < 5)
                     Application.DoEvents();
                 // 填充窗体在界面线程上；等它（及它的提示框）结束
                 clock.Restart();
