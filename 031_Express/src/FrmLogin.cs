@@ -238,7 +238,7 @@ namespace Express
                     tasks = new List<InitTaskBase>
                         {
                             new InitSpringTask(), 
-                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(), 
+                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(), new LHSysParamsTask(), 
                             initDataClient,
                             new InitMenuTask(), initMainTotal, initLoginNotice, initNoticeThread,
                             initProcessTask,
@@ -260,7 +260,7 @@ namespace Express
                         {
                             new InitSpringTask(), 
                             initDataClient,
-                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(),
+                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(), new LHSysParamsTask(),
                             new InitMenuTask(), initMainTotal, initLoginNotice, initNoticeThread,
                             initProcessTask,
                             initJudgeBittest2, 
@@ -275,7 +275,7 @@ namespace Express
                 tasks = new List<InitTaskBase>
                         {
                             new InitSpringTask(), 
-                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(),
+                            new LoginTask(() => new[] {this.txtUserName.Text, this.txtPassword.Text, stationCode}), new SystemParamManagerTask(), new LHSysParamsTask(),
                             initGbcscmsEnv,
                             initProcessTask,
                             initVipMember,

@@ -69,10 +69,11 @@ namespace C5.Common.Client
         }
 
         /// <summary>
-        /// Do is empty, so running this task does not call GetSystemInfo.
+        /// 下载系统参数
         /// </summary>
         public override void Do()
         {
+            GetSystemInfo();
         }
     }
 }

@@ -35,6 +35,12 @@ namespace Backend
         public const string SYSTEM_PARAMS_PATH = "/common/sysParms/GetSysParamsSP_v1";
 
         /// <summary>
+        /// The path of the client's LH system-parameter request (040 LHSysParamsTask), answered with the lhparam
+        /// entries of Backend.Http.xml
+        /// </summary>
+        public const string LH_PARAMS_PATH = "/JsonBasicSysDataUploadService";
+
+        /// <summary>
         /// The path prefix that gets the SQL of the Oracle client stand-in (a Data Source host:port/service posts to
         /// /oracle/service), answered as remote SQL answers
         /// </summary>
@@ -43,6 +49,8 @@ namespace Backend
         private readonly HttpListener listener = new HttpListener();
 
         private readonly JArray systemParams = new JArray();
+
+        private readonly JArray lhParams = new JArray();
 
         private readonly List<string> textPaths = new List<string>();
 
@@ -69,6 +77,12 @@ namespace Backend
                 {
                     string value = (string)param.Attribute("value");
                     systemParams.Add(new JObject { { "Key", (string)param.Attribute("key") }, { "Value", value.StartsWith("/") ? baseAddress.TrimEnd('/') + value : value } });
+                }
+                foreach (XElement param in root.Elements("lhparam"))
+                {
+                    string value = (string)param.Attribute("value");
+                    lhParams.Add(new JObject { { "id", (lhParams.Count + 1).ToString() }, { "parKey", (string)param.Attribute("key") },
+                        { "parValue", value.StartsWith("/") ? baseAddress.TrimEnd('/') + value : value }, { "isUser", 1 }, { "userRange", "全部" } });
                 }
                 textPaths.AddRange(root.Elements("text").Select(t => (string)t.Attribute("path")));
                 pagePaths.AddRange(root.Elements("page").Select(t => (string)t.Attribute("path")));
@@ -128,6 +142,8 @@ namespace Backend
                     answer["message"] = "成功";
                     answer["Data"] = new JObject { { "items", systemParams } };
                 }
+                else if (path.EndsWith(LH_PARAMS_PATH, StringComparison.OrdinalIgnoreCase))
+                    answer["values"]["data"] = lhParams;
                 else if (textPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
                     answer["Data"] = "";
                 else if (noDataPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
