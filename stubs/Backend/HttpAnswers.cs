@@ -147,7 +147,12 @@ namespace Backend
                 else if (textPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
                     answer["Data"] = "";
                 else if (noDataPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
-                    answer["Data"] = null;
+                {
+                    if (answer["values"] != null)
+                        answer["values"]["data"] = null;
+                    else
+                        answer["Data"] = null;
+                }
                 else if (resultTexts.Keys.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
                     answer["Data"]["result"] = resultTexts.First(r => path.EndsWith(r.Key, StringComparison.OrdinalIgnoreCase)).Value;
                 byte[] body = Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));
