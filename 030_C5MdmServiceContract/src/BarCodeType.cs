@@ -72,7 +72,7 @@ namespace C5.Mdm.Service.Contract
         WAYBILL = 67,
         WAYBILLNO = 68,
         WAYBILL_NO = 69,
-        WayBill = 70,
+        WayBill = Waybill, // the waybill type under its other spelling (BarcodeHelper answers Waybill)
         Waybill = 71,
         WaybillNo = 72,
         Weigh = 73,

@@ -40,6 +40,14 @@ namespace Tests.Mdm
         }
 
         [Fact]
+        public void WaybillCheckTakesTheWayBillSpellingOfTheWaybillType()
+        {
+            // 050/052/005/024 pass BarCodeType.WayBill; the check handles it as a waybill instead of throwing
+            string error = null;
+            Assert.Null(Record.Exception(() => BarcodeHelper.Vaildate("YT1234567890", BarCodeType.WayBill, ref error)));
+        }
+
+        [Fact]
         public void BarcodeWithoutPrefixRuleMustBeDigits()
         {
             ScanRuleInfo rule = new ScanRuleInfo { ScanLength = "4", CharType = "3" };
