@@ -69,12 +69,13 @@ namespace C5.Mdm.Service.Contract
         Unknown = 64,
         UserCode = 65,
         VirtualNumber = 66,
-        WAYBILL = 67,
-        WAYBILLNO = 68,
-        WAYBILL_NO = 69,
-        WayBill = Waybill, // the waybill type under its other spelling (BarcodeHelper answers Waybill)
+        // the waybill type under the other spellings its callers use (BarcodeHelper answers and checks Waybill)
+        WAYBILL = Waybill,
+        WAYBILLNO = Waybill,
+        WAYBILL_NO = Waybill,
+        WayBill = Waybill,
         Waybill = 71,
-        WaybillNo = 72,
+        WaybillNo = Waybill,
         Weigh = 73,
         WorkBill = 74,
         XinFeng = 75,

@@ -42,7 +42,7 @@ namespace Tests.Mdm
         [Fact]
         public void WaybillCheckTakesTheWayBillSpellingOfTheWaybillType()
         {
-            // 050/052/005/024 pass BarCodeType.WayBill; the check handles it as a waybill instead of throwing
+            // callers pass the waybill type under several spellings (WayBill, WaybillNo, WAYBILL...): each is checked as a waybill instead of throwing
             string error = null;
             Assert.Null(Record.Exception(() => BarcodeHelper.Vaildate("YT1234567890", BarCodeType.WayBill, ref error)));
         }
