@@ -1017,15 +1017,7 @@ namespace C5.CRM.Client.ComplaintConsult
             JObject jobj = new JObject();
             jobj["ComplaintId"] = complaintProblemInfo.Id;
             jobj["WaybillNo"] = complaintProblemInfo.WaybillNo;
-            string message = Request<string, JObject>(hostC5OpenIp + "/v1/complaint/sendMessage/findUrging", jobj);
-            if (message == null)
-                return false;
-            if (message.Length > 0)
-            {
-                CoreManager.CommonUI.ShowNoticeMessageBox(message);
-                return false;
-            }
-            return true;
+            return NoServiceNotice(Request<string, JObject>(hostC5OpenIp + "/v1/complaint/sendMessage/findUrging", jobj));
         }
 
         /// <summary>
@@ -1038,7 +1030,14 @@ namespace C5.CRM.Client.ComplaintConsult
             JObject jobj = new JObject();
             jobj["ComplaintId"] = complaintId;
             jobj["TypeCode"] = typeCode;
-            string message = Request<string, JObject>(hostC5OpenIp + "/v1/complaint/registError/check", jobj);
+            return NoServiceNotice(Request<string, JObject>(hostC5OpenIp + "/v1/complaint/registError/check", jobj));
+        }
+
+        /// <summary>
+        /// 服务端的说明：请求失败（null）为 false，有说明时提示它并为 false，空说明为 true
+        /// </summary>
+        private static bool NoServiceNotice(string message)
+        {
             if (message == null)
                 return false;
             if (message.Length > 0)
