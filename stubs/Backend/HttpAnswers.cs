@@ -4,7 +4,9 @@
 // values["data"]), all others the REST envelope (EncryptHttpHelper's and BNetHttpHelper's BodyResponse: status "0",
 // Data an empty page, and for the basic-data services' DataResult an empty compressed table). Beside them it answers
 // the client's system-parameter request with the address parameters of Backend.Http.xml, and under /oracle/ the SQL
-// of the client's direct database connections (the Oracle client stand-in): like remote SQL, an empty table.
+// of the client's direct database connections (the Oracle client stand-in): like remote SQL, an empty table. The
+// organisation list holds the stations of the users it signs in (Backend.Users.xml), the sign-in's own data; the IM
+// sign-in (044 NimLogin) gets a fresh token for the account it names.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -46,6 +48,17 @@ namespace Backend
         /// </summary>
         public const string ORACLE_PREFIX = "/oracle/";
 
+        /// <summary>
+        /// The path of the whole organisation list (047 OrganizationDao.NewFindOrg), answered with the stations of
+        /// the users the stand-in signs in
+        /// </summary>
+        public const string ORG_PATH = "/v1/basicdata/org/getNewAllOrg";
+
+        /// <summary>
+        /// The path of the IM sign-in's token request (044 NimLogin.GetToken), answered with a new token for its accid
+        /// </summary>
+        public const string IM_TOKEN_PATH = "/v1/netease/user/refreshToken";
+
         private readonly HttpListener listener = new HttpListener();
 
         private readonly JArray systemParams = new JArray();
@@ -61,6 +74,8 @@ namespace Backend
         private readonly List<string> missingPaths = new List<string>();
 
         private readonly Dictionary<string, string> resultTexts = new Dictionary<string, string>();
+
+        private readonly string stations = EmptyTable;
 
         /// <summary>
         /// Answers every request under the base address (e.g. http://127.0.0.1:8730/) until disposed; the system
@@ -91,6 +106,13 @@ namespace Backend
                 foreach (XElement result in root.Elements("result"))
                     resultTexts[(string)result.Attribute("path")] = (string)result.Attribute("text");
             }
+            string users = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backend.Users.xml");
+            if (File.Exists(users))
+                stations = Compress(new JArray(XDocument.Load(users).Root.Elements("user").GroupBy(u => (string)u.Attribute("stationCode"))
+                    .Select(g => new JObject { { "ID", (string)g.First().Attribute("stationId") }, { "CODE", g.Key },
+                        { "NAME", (string)g.First().Attribute("stationName") }, { "TYPE", (string)g.First().Attribute("stationType") },
+                        { "WHOLE_ORG_ID", (string)g.First().Attribute("stationId") }, { "PARENT_ID", null }, { "DISTRICT_ID", null },
+                        { "LEVELS", null }, { "STATUS", "VALID" }, { "USED", "Y" } })).ToString(Formatting.None));
             listener.Prefixes.Add(baseAddress.TrimEnd('/') + "/");
             listener.Start();
             new Thread(Listen) { IsBackground = true, Name = "Backend HTTP" }.Start();
@@ -153,6 +175,10 @@ namespace Backend
                     else
                         answer["Data"] = null;
                 }
+                else if (path.EndsWith(IM_TOKEN_PATH, StringComparison.OrdinalIgnoreCase))
+                    answer["Data"] = new JObject { { "accid", JObject.Parse(request)["accid"] }, { "token", Guid.NewGuid().ToString("N") } };
+                else if (path.EndsWith(ORG_PATH, StringComparison.OrdinalIgnoreCase))
+                    answer["Data"]["result"] = stations;
                 else if (resultTexts.Keys.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
                     answer["Data"]["result"] = resultTexts.First(r => path.EndsWith(r.Key, StringComparison.OrdinalIgnoreCase)).Value;
                 byte[] body = Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));

@@ -6,9 +6,12 @@ using System.IO;
 using System.Reflection;
 using System.Linq;
 using System.ServiceModel;
+using C5.Common.Client;
 using C5.CRM.Client.RealEvaluation;
 using C5.CRM.Client.Service;
 using C5.CRM.Service.Contract.Model;
+using C5.Framework.Service.SystemManager;
+using C5.Mdm.Client.Service;
 using Midero.BLL;
 using Midero.Entity;
 using Tests.Screens;
@@ -94,6 +97,24 @@ namespace Tests.Services
             Assert.Equal(0, table.Rows.Count);
             Assert.Equal(new[] { "comproblemtypeid", "comproblemstatus", "comadvicedepttype", "comproblemtypecode", "comproblemtypenm", "comadvicedept" },
                 table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        }
+
+        [Fact]
+        public void ManageOrgListHoldsTheSignedInUsersStationFromTheStandIn()
+        {
+            var saved = SystemData.SystemParamInfos;
+            // the day's file address the sign-in downloads: on the stand-in, which keeps no file, so the list comes from the service
+            SystemData.SystemParamInfos = new List<SystemParamInfo> { new SystemParamInfo { Key = "DataFileUrl",
+                Value = ServiceConfigs.BaseAddress.TrimEnd('/') + "/DataFileUrl/v1/file/getDataFile?database=" } };
+            try
+            {
+                DataRow station = Assert.Single(OrgDataService.FindManageOrg().Rows.Cast<DataRow>());
+                Assert.Equal("S0001", station["CODE"]);
+            }
+            finally
+            {
+                SystemData.SystemParamInfos = saved;
+            }
         }
 
         [Fact]
