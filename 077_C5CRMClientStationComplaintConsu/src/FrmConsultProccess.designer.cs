@@ -255,6 +255,7 @@ namespace C5.CRM.Client.StationComplaintConsult
 			this.Controls.Add(this.xtraTabControl1);
 			this.Name = "FrmConsultProccess";
 			this.Text = "网点咨询处理";
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmConsultProcess_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
 			this.xtraTabControl1.ResumeLayout(false);
 			this.xtraTabPage1.ResumeLayout(false);
