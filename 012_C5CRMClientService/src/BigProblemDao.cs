@@ -133,13 +133,13 @@ namespace C5.CRM.Client.Service
         /// <returns></returns>
         public DataTable CreateTable()
         {
-            // Columns are untyped strings; they only describe the shape of the result when the
-            // service returns nothing.
+            // The shape of the result when the service returns nothing; ID is an int as in the
+            // service's table, because the lookups read it back as int.
             DataTable dt = new DataTable();
             dt.Columns.Add("COMPLAINT_TYPE");
             dt.Columns.Add("DEPT_CODE");
             dt.Columns.Add("DEPT_NAME");
-            dt.Columns.Add("ID");
+            dt.Columns.Add("ID", typeof(int));
             dt.Columns.Add("PROBLEM_NAME");
             dt.Columns.Add("TYPE_CODE");
             dt.Columns.Add("SERIAL_NO");

@@ -7,11 +7,14 @@ using System.Reflection;
 using System.Linq;
 using System.ServiceModel;
 using C5.Common.Client;
+using C5.CRM.Client.Common;
 using C5.CRM.Client.RealEvaluation;
+using C5.CRM.Common;
 using C5.CRM.Client.Service;
 using C5.CRM.Service.Contract.Model;
 using C5.Framework.Service.SystemManager;
 using C5.Mdm.Client.Service;
+using DevExpress.XtraEditors;
 using Midero.BLL;
 using Midero.Entity;
 using Tests.Screens;
@@ -115,6 +118,16 @@ namespace Tests.Services
             {
                 SystemData.SystemParamInfos = saved;
             }
+        }
+
+        [Fact]
+        public void BigProblemLookupWithoutServiceRowsHoldsTheAllKeyAsInt()
+        {
+            // the stand-in answers no result, so the DAO keeps its template table; the query screens read the key back as int
+            LookUpEdit edit = new LookUpEdit();
+            CrmComboBoxHelper.InitBigType(edit, BusinessType.Complaint, true);
+
+            Assert.Equal(-1, (int)edit.EditValue);
         }
 
         [Fact]
