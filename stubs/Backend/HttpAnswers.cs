@@ -75,6 +75,8 @@ namespace Backend
 
         private readonly Dictionary<string, string> resultTexts = new Dictionary<string, string>();
 
+        private readonly Dictionary<string, string> dataTexts = new Dictionary<string, string>();
+
         private readonly string stations = EmptyTable;
 
         /// <summary>
@@ -103,6 +105,8 @@ namespace Backend
                 pagePaths.AddRange(root.Elements("page").Select(t => (string)t.Attribute("path")));
                 noDataPaths.AddRange(root.Elements("nodata").Select(t => (string)t.Attribute("path")));
                 missingPaths.AddRange(root.Elements("missing").Select(t => (string)t.Attribute("path")));
+                foreach (XElement data in root.Elements("data"))
+                    dataTexts[(string)data.Attribute("path")] = (string)data.Attribute("json");
                 foreach (XElement result in root.Elements("result"))
                     resultTexts[(string)result.Attribute("path")] = (string)result.Attribute("text");
             }
@@ -175,6 +179,8 @@ namespace Backend
                     else
                         answer["Data"] = null;
                 }
+                else if (dataTexts.Keys.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
+                    answer["Data"] = JObject.Parse(dataTexts.First(d => path.EndsWith(d.Key, StringComparison.OrdinalIgnoreCase)).Value);
                 else if (path.EndsWith(IM_TOKEN_PATH, StringComparison.OrdinalIgnoreCase))
                     answer["Data"] = new JObject { { "accid", JObject.Parse(request)["accid"] }, { "token", Guid.NewGuid().ToString("N") } };
                 else if (path.EndsWith(ORG_PATH, StringComparison.OrdinalIgnoreCase))

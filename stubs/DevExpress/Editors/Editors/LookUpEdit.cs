@@ -36,6 +36,13 @@ namespace DevExpress.XtraEditors
         }
 
         protected abstract RepositoryItem CreateRepositoryItem();
+
+        /// <summary>Index of the chosen item (-1 for none); an index outside the items chooses none, as ItemIndex does.</summary>
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value < -1 || value >= Items.Count ? -1 : value; }
+        }
         protected RepositoryItem PropertiesBase { get { return properties; } }
 
         public event EventHandler EditValueChanged;
