@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -64,8 +65,8 @@ namespace Backend
 
         /// <summary>
         /// The empty answer of a type: "" for text, zero for numbers, empty arrays, lists, dictionaries and tables,
-        /// a response object (a class named *Resp/*Response/*Result or holding a list, e.g. a page) made by its own
-        /// constructor with its lists empty, and null for an entity (the caller checks for null: nothing found).
+        /// a response object (a class named *Resp/*Response/*Result or holding a list or table, e.g. a page or a report)
+        /// made by its own constructor with its lists and tables empty, and null for an entity (the caller checks for null: nothing found).
         /// </summary>
         public static object Of(Type type)
         {
@@ -96,7 +97,7 @@ namespace Backend
             if (typeof(IEnumerable).IsAssignableFrom(type))
                 return Activator.CreateInstance(type);
             PropertyInfo[] lists = type.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0
-                && p.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(p.PropertyType)).ToArray();
+                && p.PropertyType != typeof(string) && (typeof(IEnumerable).IsAssignableFrom(p.PropertyType) || typeof(IListSource).IsAssignableFrom(p.PropertyType))).ToArray();
             string name = type.Name.Split('`')[0];
             bool response = name.EndsWith("Resp") || name.EndsWith("Response") || name.EndsWith("Result") || lists.Length > 0;
             if (!response)
