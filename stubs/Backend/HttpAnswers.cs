@@ -90,17 +90,12 @@ namespace Backend
             if (File.Exists(file))
             {
                 XElement root = XDocument.Load(file).Root;
+                Func<string, string> address = value => value.StartsWith("/") ? baseAddress.TrimEnd('/') + value : value;
                 foreach (XElement param in root.Elements("param"))
-                {
-                    string value = (string)param.Attribute("value");
-                    systemParams.Add(new JObject { { "Key", (string)param.Attribute("key") }, { "Value", value.StartsWith("/") ? baseAddress.TrimEnd('/') + value : value } });
-                }
+                    systemParams.Add(new JObject { { "Key", (string)param.Attribute("key") }, { "Value", address((string)param.Attribute("value")) } });
                 foreach (XElement param in root.Elements("lhparam"))
-                {
-                    string value = (string)param.Attribute("value");
                     lhParams.Add(new JObject { { "id", (lhParams.Count + 1).ToString() }, { "parKey", (string)param.Attribute("key") },
-                        { "parValue", value.StartsWith("/") ? baseAddress.TrimEnd('/') + value : value }, { "isUser", 1 }, { "userRange", "全部" } });
-                }
+                        { "parValue", address((string)param.Attribute("value")) }, { "isUser", 1 }, { "userRange", "全部" } });
                 textPaths.AddRange(root.Elements("text").Select(t => (string)t.Attribute("path")));
                 pagePaths.AddRange(root.Elements("page").Select(t => (string)t.Attribute("path")));
                 noDataPaths.AddRange(root.Elements("nodata").Select(t => (string)t.Attribute("path")));
@@ -113,9 +108,9 @@ namespace Backend
             string users = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backend.Users.xml");
             if (File.Exists(users))
                 stations = Compress(new JArray(XDocument.Load(users).Root.Elements("user").GroupBy(u => (string)u.Attribute("stationCode"))
-                    .Select(g => new JObject { { "ID", (string)g.First().Attribute("stationId") }, { "CODE", g.Key },
-                        { "NAME", (string)g.First().Attribute("stationName") }, { "TYPE", (string)g.First().Attribute("stationType") },
-                        { "WHOLE_ORG_ID", (string)g.First().Attribute("stationId") }, { "PARENT_ID", null }, { "DISTRICT_ID", null },
+                    .Select(g => g.First()).Select(u => new JObject { { "ID", (string)u.Attribute("stationId") }, { "CODE", (string)u.Attribute("stationCode") },
+                        { "NAME", (string)u.Attribute("stationName") }, { "TYPE", (string)u.Attribute("stationType") },
+                        { "WHOLE_ORG_ID", (string)u.Attribute("stationId") }, { "PARENT_ID", null }, { "DISTRICT_ID", null },
                         { "LEVELS", null }, { "STATUS", "VALID" }, { "USED", "Y" } })).ToString(Formatting.None));
             listener.Prefixes.Add(baseAddress.TrimEnd('/') + "/");
             listener.Start();
@@ -156,12 +151,13 @@ namespace Backend
                     AnswerSql(context, request);
                     return;
                 }
-                if (missingPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
+                if (Listed(missingPaths, path) != null)
                 {
                     context.Response.StatusCode = 404;
                     return;
                 }
-                JObject answer = Envelope(path, request, pagePaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)));
+                JObject answer = Envelope(path, request, Listed(pagePaths, path) != null);
+                string key;
                 if (path.EndsWith(SYSTEM_PARAMS_PATH, StringComparison.OrdinalIgnoreCase))
                 {
                     // the parameter task takes the list only with this message
@@ -170,23 +166,23 @@ namespace Backend
                 }
                 else if (path.EndsWith(LH_PARAMS_PATH, StringComparison.OrdinalIgnoreCase))
                     answer["values"]["data"] = lhParams;
-                else if (textPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
+                else if (Listed(textPaths, path) != null)
                     answer["Data"] = "";
-                else if (noDataPaths.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
+                else if (Listed(noDataPaths, path) != null)
                 {
                     if (answer["values"] != null)
                         answer["values"]["data"] = null;
                     else
                         answer["Data"] = null;
                 }
-                else if (dataTexts.Keys.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
-                    answer["Data"] = JObject.Parse(dataTexts.First(d => path.EndsWith(d.Key, StringComparison.OrdinalIgnoreCase)).Value);
+                else if ((key = Listed(dataTexts.Keys, path)) != null)
+                    answer["Data"] = JObject.Parse(dataTexts[key]);
                 else if (path.EndsWith(IM_TOKEN_PATH, StringComparison.OrdinalIgnoreCase))
                     answer["Data"] = new JObject { { "accid", JObject.Parse(request)["accid"] }, { "token", Guid.NewGuid().ToString("N") } };
                 else if (path.EndsWith(ORG_PATH, StringComparison.OrdinalIgnoreCase))
                     answer["Data"]["result"] = stations;
-                else if (resultTexts.Keys.Any(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase)))
-                    answer["Data"]["result"] = resultTexts.First(r => path.EndsWith(r.Key, StringComparison.OrdinalIgnoreCase)).Value;
+                else if ((key = Listed(resultTexts.Keys, path)) != null)
+                    answer["Data"]["result"] = resultTexts[key];
                 byte[] body = Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));
                 context.Response.ContentType = "application/json;charset=UTF-8";
                 context.Response.ContentLength64 = body.Length;
@@ -200,6 +196,14 @@ namespace Backend
             {
                 context.Response.Close();
             }
+        }
+
+        /// <summary>
+        /// The listed path that the request's path ends with, or null
+        /// </summary>
+        private static string Listed(IEnumerable<string> paths, string path)
+        {
+            return paths.FirstOrDefault(p => path.EndsWith(p, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>

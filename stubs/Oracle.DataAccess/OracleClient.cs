@@ -48,7 +48,8 @@ namespace Oracle.DataAccess.Client
         {
             if (!DataSource.Contains(":") || DataSource.TrimStart('/').IndexOf('/') <= 0)
                 throw new OracleException("ORA-12154: no Oracle client is available to connect to '" + DataSource + "'");
-            Send("");
+            int recordsAffected;
+            Send("", out recordsAffected);
             state = ConnectionState.Open;
         }
 
@@ -70,12 +71,6 @@ namespace Oracle.DataAccess.Client
             {
                 throw new OracleException("ORA-12541: TNS:no listener at '" + DataSource + "': " + ex.Message);
             }
-        }
-
-        private void Send(string sql)
-        {
-            int recordsAffected;
-            Send(sql, out recordsAffected);
         }
 
         public override void Close() { state = ConnectionState.Closed; }
