@@ -1,5 +1,5 @@
 // Stand-in for the company's back end (not its code): implements any service contract with operations that
-// return an empty answer of their declared type. It keeps no business data.
+// return the rows Backend.Data.xml holds for them, else an empty answer of their declared type; each call is logged.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,6 +8,9 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Xml.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace Backend
 {
@@ -19,7 +22,7 @@ namespace Backend
 
         /// <summary>
         /// A class deriving from baseType (its constructors kept) that implements the contracts: every operation
-        /// returns Of(its return type).
+        /// returns Answer(its name, its return type, its arguments).
         /// </summary>
         public static Type Implement(Type baseType, IEnumerable<Type> contracts)
         {
@@ -48,19 +51,94 @@ namespace Backend
                             MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot,
                             operation.ReturnType, operation.GetParameters().Select(p => p.ParameterType).ToArray());
                         ILGenerator il = method.GetILGenerator();
-                        if (operation.ReturnType != typeof(void))
+                        ParameterInfo[] parameters = operation.GetParameters();
+                        il.Emit(OpCodes.Ldstr, contract.Name + "." + operation.Name);
+                        il.Emit(OpCodes.Ldtoken, operation.ReturnType);
+                        il.Emit(OpCodes.Call, typeof(Type).GetMethod("GetTypeFromHandle"));
+                        il.Emit(OpCodes.Ldc_I4, parameters.Length);
+                        il.Emit(OpCodes.Newarr, typeof(object));
+                        for (int i = 0; i < parameters.Length; i++)
                         {
-                            il.Emit(OpCodes.Ldtoken, operation.ReturnType);
-                            il.Emit(OpCodes.Call, typeof(Type).GetMethod("GetTypeFromHandle"));
-                            il.Emit(OpCodes.Call, typeof(EmptyAnswers).GetMethod("Of"));
-                            il.Emit(OpCodes.Unbox_Any, operation.ReturnType);
+                            if (parameters[i].ParameterType.IsByRef)
+                                continue;
+                            il.Emit(OpCodes.Dup);
+                            il.Emit(OpCodes.Ldc_I4, i);
+                            il.Emit(OpCodes.Ldarg, i + 1);
+                            if (parameters[i].ParameterType.IsValueType)
+                                il.Emit(OpCodes.Box, parameters[i].ParameterType);
+                            il.Emit(OpCodes.Stelem_Ref);
                         }
+                        il.Emit(OpCodes.Call, typeof(EmptyAnswers).GetMethod("Answer"));
+                        if (operation.ReturnType == typeof(void))
+                            il.Emit(OpCodes.Pop);
+                        else
+                            il.Emit(OpCodes.Unbox_Any, operation.ReturnType);
                         il.Emit(OpCodes.Ret);
                         type.DefineMethodOverride(method, operation);
                     }
                 }
                 return type.CreateType();
             }
+        }
+
+        /// <summary>
+        /// The answer of an operation (logged with what it was sent): the rows of its Backend.Data.xml entry in the
+        /// operation's type, else Of(the type)
+        /// </summary>
+        public static object Answer(string operation, Type type, object[] arguments)
+        {
+            string sent;
+            try
+            {
+                sent = JsonConvert.SerializeObject(arguments, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
+            }
+            catch (Exception ex)
+            {
+                sent = ex.Message;
+            }
+            Data.Log(operation, sent);
+            if (type == typeof(void))
+                return null;
+            XElement entry = Data.Find("operation", operation);
+            return entry == null ? Of(type) : Convert(Data.Rows(entry), type);
+        }
+
+        /// <summary>
+        /// Rows in the type of an answer: a table (a data set holds it), a list or array, the first list or table of a
+        /// response object, or an entity (the first row); an object or value is the whole answer.
+        /// </summary>
+        public static object Convert(JToken rows, Type type)
+        {
+            JArray array = rows as JArray;
+            if (array == null)
+                return rows.ToObject(type);
+            if (type == typeof(DataTable) || type == typeof(DataSet))
+            {
+                DataTable table = array.ToObject<DataTable>();
+                table.TableName = "Table";
+                if (type == typeof(DataTable))
+                    return table;
+                DataSet dataSet = new DataSet();
+                dataSet.Tables.Add(table);
+                return dataSet;
+            }
+            if (type.IsArray || typeof(IEnumerable).IsAssignableFrom(type) && type != typeof(string))
+                return array.ToObject(type);
+            object answer = Of(type);
+            PropertyInfo list = answer == null ? null : Lists(type).FirstOrDefault();
+            if (list == null)
+                return array.Count == 0 ? answer : array[0].ToObject(type);
+            list.SetValue(answer, Convert(array, list.PropertyType), null);
+            return answer;
+        }
+
+        /// <summary>
+        /// The writable list and table properties of a type
+        /// </summary>
+        private static PropertyInfo[] Lists(Type type)
+        {
+            return type.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0
+                && p.PropertyType != typeof(string) && (typeof(IEnumerable).IsAssignableFrom(p.PropertyType) || typeof(IListSource).IsAssignableFrom(p.PropertyType))).ToArray();
         }
 
         /// <summary>
@@ -96,8 +174,7 @@ namespace Backend
                 return null;
             if (typeof(IEnumerable).IsAssignableFrom(type))
                 return Activator.CreateInstance(type);
-            PropertyInfo[] lists = type.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0
-                && p.PropertyType != typeof(string) && (typeof(IEnumerable).IsAssignableFrom(p.PropertyType) || typeof(IListSource).IsAssignableFrom(p.PropertyType))).ToArray();
+            PropertyInfo[] lists = Lists(type);
             string name = type.Name.Split('`')[0];
             bool response = name.EndsWith("Resp") || name.EndsWith("Response") || name.EndsWith("Result") || lists.Length > 0;
             if (!response)

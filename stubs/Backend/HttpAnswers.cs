@@ -1,5 +1,5 @@
 // Stand-in for the company's HTTP JSON services (not their code): every GET or POST under the base address gets a
-// success envelope with empty data; it keeps no business data. The client's config\ServiceConfigs.config puts the
+// success envelope with the rows Backend.Data.xml holds for its path, else with empty data; each request is logged. The client's config\ServiceConfigs.config puts the
 // Midero (LH) services under /LH/: those answer the LH envelope (LHHttpHelper's ResultMap: status 200, data in
 // values["data"]), all others the REST envelope (EncryptHttpHelper's and BNetHttpHelper's BodyResponse: status "0",
 // Data an empty page, and for the basic-data services' DataResult an empty compressed table). Beside them it answers
@@ -143,12 +143,20 @@ namespace Backend
                     request = reader.ReadToEnd();
                 // callers that add "/v1/..." to an address ending in / ask for a path with //
                 string path = Regex.Replace(context.Request.Url.AbsolutePath, "//+", "/");
+                if (!path.StartsWith(ORACLE_PREFIX, StringComparison.OrdinalIgnoreCase))
+                    Data.Log(path, request);
                 // each answer closes its connection: the listener drops a kept-alive connection after 15 s idle, and a
                 // client that reuses it for its next POST fails ("Operation aborted")
                 context.Response.KeepAlive = false;
                 if (path.StartsWith(ORACLE_PREFIX, StringComparison.OrdinalIgnoreCase))
                 {
                     AnswerSql(context, request);
+                    return;
+                }
+                XElement rows = Data.Find("path", path);
+                if (rows != null)
+                {
+                    Write(context, WithRows(Envelope(path, request, Listed(pagePaths, path) != null), Data.Rows(rows), (bool?)rows.Attribute("whole") == true));
                     return;
                 }
                 if (Listed(missingPaths, path) != null)
@@ -183,10 +191,7 @@ namespace Backend
                     answer["Data"]["result"] = stations;
                 else if ((key = Listed(resultTexts.Keys, path)) != null)
                     answer["Data"]["result"] = resultTexts[key];
-                byte[] body = Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));
-                context.Response.ContentType = "application/json;charset=UTF-8";
-                context.Response.ContentLength64 = body.Length;
-                context.Response.OutputStream.Write(body, 0, body.Length);
+                Write(context, answer);
             }
             catch (Exception ex)
             {
@@ -196,6 +201,45 @@ namespace Backend
             {
                 context.Response.Close();
             }
+        }
+
+        private static void Write(HttpListenerContext context, JObject answer)
+        {
+            byte[] body = Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));
+            context.Response.ContentType = "application/json;charset=UTF-8";
+            context.Response.ContentLength64 = body.Length;
+            context.Response.OutputStream.Write(body, 0, body.Length);
+        }
+
+        /// <summary>
+        /// The envelope with the rows of Backend.Data.xml: an object (or value), or an entry marked whole, is the whole
+        /// data; an array is, under /LH/, the data (in a page's objLst with its total when the envelope holds a page),
+        /// elsewhere the page's items with their total and the compressed table of the basic-data services' result.
+        /// </summary>
+        public static JObject WithRows(JObject answer, JToken rows, bool whole)
+        {
+            JArray array = whole ? null : rows as JArray;
+            JObject lh = (JObject)answer["values"];
+            if (lh != null)
+            {
+                if (array != null && lh["data"] is JObject page)
+                {
+                    page["objLst"] = array;
+                    page["totalRecords"] = array.Count;
+                    page["totalPageCount"] = 1;
+                }
+                else
+                    lh["data"] = rows;
+            }
+            else if (array != null)
+            {
+                answer["Data"]["items"] = array;
+                answer["Data"]["total"] = array.Count;
+                answer["Data"]["result"] = Compress(array.ToString(Formatting.None));
+            }
+            else
+                answer["Data"] = rows;
+            return answer;
         }
 
         /// <summary>
@@ -211,8 +255,9 @@ namespace Backend
         /// </summary>
         private static void AnswerSql(HttpListenerContext context, string sql)
         {
+            Data.Log(context.Request.Url.AbsolutePath, sql);
             StringWriter writer = new StringWriter();
-            RemoteSql.EmptyTable(sql, "Table").WriteXml(writer, XmlWriteMode.WriteSchema);
+            RemoteSql.Table(sql, "Table").WriteXml(writer, XmlWriteMode.WriteSchema);
             byte[] body = Encoding.UTF8.GetBytes(writer.ToString());
             context.Response.AddHeader("RecordsAffected", "0");
             context.Response.ContentType = "text/xml;charset=UTF-8";

@@ -1,12 +1,16 @@
-// Stand-in for the company's remote data-access service (not its code): it runs no SQL and keeps no data; a query
-// answers an empty table with the columns its select list names ("*" from one table: the table's columns in the
-// project's schema, 111's Database/schema.sql copied beside as Backend.schema.sql), a change answers 0 rows.
+// Stand-in for the company's remote data-access service (not its code): it runs no SQL; a query answers a table with
+// the columns its select list names ("*" from one table: the table's columns in the project's schema, 111's
+// Database/schema.sql copied beside as Backend.schema.sql) and the rows Backend.Data.xml holds for the table it reads
+// FROM, a change answers one row changed. Each statement is logged.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Xml.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using NORRAREL.Framework.Client.DataAccess;
 
 namespace Backend
@@ -15,16 +19,18 @@ namespace Backend
     {
         public DataSet ExecuteDataset(string sql, string dbName, string[] tableNames, CommandType commandType, int commandTimeout, ParameterInfo[] parameters)
         {
+            Data.Log(dbName, sql);
             DataSet dataSet = new DataSet();
             string[] names = tableNames != null && tableNames.Length > 0 ? tableNames : new[] { "Table" };
             foreach (string name in names)
-                dataSet.Tables.Add(EmptyTable(sql, name));
+                dataSet.Tables.Add(Table(sql, name));
             return dataSet;
         }
 
         public int ExecuteNonQuery(string sql, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters)
         {
-            return 0;
+            Data.Log(dbName, sql + " " + JsonConvert.SerializeObject(parameters));
+            return 1;
         }
 
         public int UpdateDataset(string dbName, DataAdapterInfo dataAdapterInfo, DataSet dataSet)
@@ -42,19 +48,51 @@ namespace Backend
             // the select list comes with or without its SELECT
             string fields = pageCriterion.SelectFiels ?? "*";
             string sql = (Regex.IsMatch(fields, @"^\s*select\s", RegexOptions.IgnoreCase) ? fields : "SELECT " + fields) + " FROM " + pageCriterion.TableName;
-            return new PageData { DataBody = ExecuteDataset(sql, dbName, null, commandType, commandTimeout, parameters), Total = 0 };
+            DataSet page = ExecuteDataset(sql, dbName, null, commandType, commandTimeout, parameters);
+            return new PageData { DataBody = page, Total = page.Tables[0].Rows.Count };
         }
 
         public int ExecuteBatch(List<BatchParamInfo> updates, string dbName, bool isTrans)
         {
-            return 0;
+            Data.Log(dbName, JsonConvert.SerializeObject(updates));
+            return updates.Count;
         }
 
         /// <summary>
-        /// An empty table with the columns of the query's select list: an item's alias, else its last name
-        /// (t.NAME → NAME); "*" from one table the schema knows gives its columns, other "*" and stored procedures none.
+        /// The table of a query: the columns of its select list (an item's alias, else its last name: t.NAME → NAME; "*"
+        /// from one table the schema knows gives its columns, other "*" those of the rows) and the rows Backend.Data.xml
+        /// holds for the first table it reads FROM (their values under those columns); stored procedures none.
         /// </summary>
-        public static DataTable EmptyTable(string sql, string name)
+        public static DataTable Table(string sql, string name)
+        {
+            DataTable table = Columns(sql, name);
+            XElement entry = Data.Find("table", Regex.Match(sql ?? "", @"\bfrom\s+(?:\w+\.)?(\w+)", RegexOptions.IgnoreCase).Groups[1].Value);
+            if (entry == null || !Regex.IsMatch(sql, @"^\s*select\s", RegexOptions.IgnoreCase))
+                return table;
+            bool star = table.Columns.Count == 0;
+            foreach (JObject values in Data.Rows(entry))
+            {
+                foreach (JProperty value in values.Properties())
+                {
+                    if (star && !table.Columns.Contains(value.Name))
+                        table.Columns.Add(value.Name);
+                    // typed by the first row, as the database types them: numbers decimal, dates DateTime
+                    JTokenType type = value.Value.Type;
+                    if (table.Rows.Count == 0 && table.Columns.Contains(value.Name) && type != JTokenType.Null && type != JTokenType.String)
+                        table.Columns[value.Name].DataType = type == JTokenType.Integer || type == JTokenType.Float ? typeof(decimal) : ((JValue)value.Value).Value.GetType();
+                }
+                DataRow row = table.NewRow();
+                foreach (JProperty value in values.Properties())
+                {
+                    if (table.Columns.Contains(value.Name))
+                        row[value.Name] = value.Value.Type == JTokenType.Null ? DBNull.Value : ((JValue)value.Value).Value;
+                }
+                table.Rows.Add(row);
+            }
+            return table;
+        }
+
+        private static DataTable Columns(string sql, string name)
         {
             DataTable table = new DataTable(name);
             Match select = Regex.Match(sql ?? "", @"^\s*select\s+(?:distinct\s+)?(?:top\s+\d+\s+)?", RegexOptions.IgnoreCase);

@@ -104,13 +104,14 @@ namespace NORRAREL.Framework.Client.CoreManager
     public static class GzipClientHelper
     {
         /// <summary>
-        /// 解压服务端返回的 Base64 编码的 GZip 字符串（UTF-8）
+        /// 解压服务端（GzipServiceHelper.CompressString）返回的 Base64 字符串：4 字节原文长度之后是 GZip 数据（UTF-8）
         /// </summary>
         public static string DecompressString(string value)
         {
             if (string.IsNullOrEmpty(value))
                 return value;
-            using (var input = new MemoryStream(Convert.FromBase64String(value)))
+            byte[] bytes = Convert.FromBase64String(value);
+            using (var input = new MemoryStream(bytes, 4, bytes.Length - 4))
             using (var gzip = new GZipStream(input, CompressionMode.Decompress))
             using (var reader = new StreamReader(gzip, Encoding.UTF8))
             {
