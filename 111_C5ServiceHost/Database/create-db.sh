@@ -1,17 +1,19 @@
 #!/usr/bin/env bash
 # 建立服务的本地数据库（SQLite）：按 schema.sql 建立还没有的表（已有的表和数据不动；删掉文件即重新开始），
-# dao.config 的各数据源都指向它。
-# 用法：create-db.sh [数据库文件]，默认 bin/SqlMaps/services.db（服务宿主从 bin 目录启动时的 SqlMaps/services.db）。
+# dao.config 的各数据源都指向它；再按 basicdata.sql 建立影像录单的基础数据文件（appSettings BasicDataFileName，在服务程序目录下）。
+# 用法：create-db.sh [数据库文件 [基础数据文件]]；没有参数时为 bin/SqlMaps/services.db（服务宿主从 bin 目录启动时的
+# SqlMaps/services.db）和 bin/ExpImageBasicData.db，有参数时只建立所给的文件。
 set -eu
 here="$(cd "$(dirname "$0")" && pwd)"
-db="${1:-$here/../../bin/SqlMaps/services.db}"
-mkdir -p "$(dirname "$db")"
-python3 - "$db" "$here/schema.sql" <<'PY'
+[ $# -gt 0 ] || set -- "$here/../../bin/SqlMaps/services.db" "$here/../../bin/ExpImageBasicData.db"
+for file in "$@"; do mkdir -p "$(dirname "$file")"; done
+python3 - "$here/schema.sql" "$here/basicdata.sql" "$@" <<'PY'
 import sqlite3, sys
-with open(sys.argv[2], encoding="utf-8") as f:
-    script = f.read()
-db = sqlite3.connect(sys.argv[1])
-db.executescript(script)
-db.commit()
-db.close()
+for path, schema in zip(sys.argv[3:], sys.argv[1:3]):
+    with open(schema, encoding="utf-8") as f:
+        script = f.read()
+    db = sqlite3.connect(path)
+    db.executescript(script)
+    db.commit()
+    db.close()
 PY

@@ -17,12 +17,25 @@ namespace Tests.Services
             // the file of appSettings BasicDataFileName, beside the program
             byte[] data = new byte[5000];
             new Random(1).NextBytes(data);
-            File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, System.Configuration.ConfigurationManager.AppSettings["BasicDataFileName"]), data);
-            using (ServicesFixture.Host(null, typeof(CommonBasicDataService)))
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, System.Configuration.ConfigurationManager.AppSettings["BasicDataFileName"]);
+            byte[] kept = File.Exists(file) ? File.ReadAllBytes(file) : null;
+            File.WriteAllBytes(file, data);
+            try
             {
-                // 影像录单下载基础数据（DownloadBasicTask）的调用
-                ICommonBasicDataService serviceClient = ServiceProxyFactory.Create<ICommonBasicDataService>("CRM");
-                Assert.Equal(data, CompressionHelper.DeCompress(serviceClient.DownloadBasicDataFile()));
+                using (ServicesFixture.Host(null, typeof(CommonBasicDataService)))
+                {
+                    // 影像录单下载基础数据（DownloadBasicTask）的调用
+                    ICommonBasicDataService serviceClient = ServiceProxyFactory.Create<ICommonBasicDataService>("CRM");
+                    Assert.Equal(data, CompressionHelper.DeCompress(serviceClient.DownloadBasicDataFile()));
+                }
+            }
+            finally
+            {
+                // the start command's basic-data file (create-db.sh) stays as it was
+                if (kept == null)
+                    File.Delete(file);
+                else
+                    File.WriteAllBytes(file, kept);
             }
         }
     }
