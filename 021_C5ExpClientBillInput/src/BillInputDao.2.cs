@@ -171,15 +171,15 @@ namespace C5.Exp.Client.BillInput
         {
             DbFactory dbFactory = new DbFactory(DataBaseName.CRM);
             IDbConnection connection = dbFactory.CreateDbConnection();
-            // The placeholder is replaced with whatever GetSelectParams returns in stringWhere, so
-            // that text must begin with its own FROM clause for the count to be valid SQL.
+            // The placeholder becomes the FROM and WHERE of the page query: table Waybill filtered
+            // by what GetSelectParams returns in stringWhere.
             string sql = @"SELECT COUNT(1)  { 查询SQL } ";
 
             string stringWhere;
             List<ParameterInfo> list = GetSelectParams(pageCriterion.Criterion, out stringWhere);
             // The count and the page query build their filter with the same GetSelectParams call,
             // so the total matches the rows that can be paged through.
-            sql = sql.Replace("{ 查询SQL }", stringWhere);
+            sql = sql.Replace("{ 查询SQL }", "FROM Waybill WHERE " + stringWhere);
             int num = Convert.ToInt32(connection.ExecuteScalar(sql, SqliteParamsHelper.ChangeDynamicParameters(list)));
             // The connection is released only when the scalar call succeeds. An exception thrown
             // earlier skips this release.
@@ -234,10 +234,10 @@ namespace C5.Exp.Client.BillInput
             string stringWhere = "";
             List<ParameterInfo> list = GetSelectParams(pageCriterion.Criterion, out stringWhere);
 
-            // BeginIndex is passed as the 1-based page number. tableName, the field list,
+            // The 0-based PageIndex is passed as the 1-based page number. tableName, the field list,
             // sortField and stringWhere are concatenated into the SQL without any escaping, so
             // only the values in the parameter list are bound.
-            string sql = GetSelectParamsString("Waybill", @"*", sortField, stringWhere, pageCriterion.BeginIndex, pageCriterion.PageSize, "Sqlite");
+            string sql = GetSelectParamsString("Waybill", @"*", sortField, stringWhere, pageCriterion.PageIndex + 1, pageCriterion.PageSize, "Sqlite");
 
             IList<WaybillInputInfo> list2 = connection.ExecuteReader<IList<WaybillInputInfo>>(sql, d => d.ToEntities<WaybillInputInfo>(), SqliteParamsHelper.ChangeDynamicParameters(list), null, null, null);
             dbFactory.Release(connection);

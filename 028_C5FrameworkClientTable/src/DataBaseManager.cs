@@ -296,7 +296,7 @@ namespace C5.Framework.Client.Table
     }
 
     /// <summary>
-    /// 客户端订单表（本地库 CRM 的 CRM_ORDER：订单录入、订单上报）与基础资料版本表
+    /// 客户端订单表（本地库 CRM 的 CRM_ORDER：订单录入、订单上报）、基础资料版本表、运单录入表与客户表
     /// </summary>
     private const string CreateOrderTableSql = "CREATE TABLE IF NOT EXISTS CRM_ORDER ("
             + "Id TEXT PRIMARY KEY, CREATE_USER_CODE TEXT, CREATE_ORG_CODE TEXT, CREATE_TIME TEXT, "
@@ -314,7 +314,32 @@ namespace C5.Framework.Client.Table
             + ");"
             // 主数据基础资料版本（047 VersionDao）
             + "CREATE TABLE IF NOT EXISTS BASICDATAVERSION (BASICDATATYPE TEXT, BELONGMODULE TEXT, VERSION TEXT, STATIONCODE TEXT);"
-            + "CREATE TABLE IF NOT EXISTS MDM_BASICDATAVRSN (BASICDATATYPE TEXT, BELONGMODULE TEXT, VERSION TEXT, STATIONCODE TEXT)";
+            + "CREATE TABLE IF NOT EXISTS MDM_BASICDATAVRSN (BASICDATATYPE TEXT, BELONGMODULE TEXT, VERSION TEXT, STATIONCODE TEXT);"
+            // 运单录入本地单（021 BillInputDao：录单、单据上传的单数与分页、按单号查询）
+            + "CREATE TABLE IF NOT EXISTS Waybill (Id TEXT PRIMARY KEY, wayBillNo TEXT, expType TEXT, opCode INTEGER, "
+            + "effectiveTypeCode TEXT, expressContentCode TEXT, insuredFlag TEXT, sourceOrgCode TEXT, desOrgCode TEXT, "
+            + "zoneNum TEXT, goodsNumber INTEGER, inputWeight REAL, dimensionality REAL, pkgLength REAL, pkgWidth REAL, "
+            + "pkgHeight REAL, billType TEXT, payType TEXT, transAmt REAL, toTransAmt REAL, collectionAmt REAL, "
+            + "serviceAmt REAL, goodsValue REAL, sendTime TEXT, goods TEXT, smsFlag TEXT, ipAddress TEXT, deviceType TEXT, "
+            + "versionNo TEXT, senderMobilePhone TEXT, senderCustomerCode TEXT, senderCustomerName TEXT, senderName TEXT, "
+            + "senderTel TEXT, senderAddress TEXT, senderApp TEXT, receiverMobilePhone TEXT, receiverCustomerCode TEXT, "
+            + "receiverName TEXT, receiverTel TEXT, receiverAddress TEXT, receiverApp TEXT, receiverNation TEXT, "
+            + "customerUnifyNumber TEXT, receiverZipCode TEXT, createTerminal TEXT, modifyTerminal TEXT, status TEXT, "
+            + "remark TEXT, uploadStatus TEXT, uploadMsg TEXT, excuteFlag TEXT, takingEmpCode TEXT, takingEmpName TEXT, "
+            + "cpuId TEXT, isGisSuccess TEXT, isForeignFlag TEXT, isDelete TEXT DEFAULT '0', isReturn TEXT DEFAULT '0', "
+            + "createOrgCode TEXT, createUserCode TEXT, createUserName TEXT, createTime TEXT, inputTime TEXT, "
+            + "modifyOrgCode TEXT, modifyUserCode TEXT, modifyUserName TEXT, modifyTime TEXT, operationTime TEXT);"
+            + "CREATE TABLE IF NOT EXISTS Waybill_No_Upload (wayBillNo TEXT, InputType INTEGER);"
+            // 主数据客户（047 CustomerDao，按列序读 select *；021 单据上传的客户数）
+            + "CREATE TABLE IF NOT EXISTS Customer (id TEXT PRIMARY KEY, code TEXT, name TEXT, stationCusCode TEXT, "
+            + "enterpriceType TEXT, mainProduct TEXT, contractStartDate TEXT, contractEndDate TEXT, used TEXT, remark TEXT, "
+            + "empId TEXT, manageOrgCode TEXT, manageOrgId TEXT, operateOrgId TEXT, operateOrgCode TEXT, fullName TEXT, "
+            + "englishName TEXT, englishFullName TEXT, type TEXT, settleCustomerId TEXT, settleCustomerCode TEXT, "
+            + "dispathEmpId TEXT, salesEmpId TEXT, statu TEXT, versionNo INTEGER, createUserCode TEXT, createOrgCode TEXT, "
+            + "createTime TEXT, modifyTime TEXT, modifyUserCode TEXT, modifyOrgCode TEXT, balanceType TEXT, billDay TEXT, "
+            + "lastPayDate TEXT, creditLevel TEXT, businessDistrict TEXT, website TEXT, email TEXT, discountRate TEXT, "
+            + "customerCompany TEXT, amountLimit REAL, uploadFlag INTEGER, isCod TEXT, isAuditPass TEXT, "
+            + "isAuditPassName TEXT, codCustomerFlag TEXT, status INTEGER, NexUploadtime TEXT)";
 
     /// <summary>
     /// 创建本地订单表；失败只记日志，不影响登录
