@@ -334,10 +334,13 @@ namespace Midero.Client.BillSettle
             this.gvContrastOrderDes.GridControl = this.gcContrastOrderDes;
             this.gridControl1.MainView = this.gvCollect;
             this.gvCollect.GridControl = this.gridControl1;
+            this.gridControl1.DataSource = this.bdsCollect;
             this.gridControl2.MainView = this.gvTakePart;
             this.gvTakePart.GridControl = this.gridControl2;
+            this.gridControl2.DataSource = this.bdsTakePart;
             this.gridControl3.MainView = this.gvNoneThem;
             this.gvNoneThem.GridControl = this.gridControl3;
+            this.gridControl3.DataSource = this.bdsNoneThem;
             this.gcAdjustDetail.MainView = this.gvAdjustDetail;
             this.gvAdjustDetail.GridControl = this.gcAdjustDetail;
             this.gcErrorDetail.MainView = this.gvErrorDetail;

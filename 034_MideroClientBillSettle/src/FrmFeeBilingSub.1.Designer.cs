@@ -651,6 +651,7 @@ namespace Midero.Client.BillSettle
             // 
             this.gcMaster.MainView = this.gvMaster;
             this.gvMaster.GridControl = this.gcMaster;
+            this.gcMaster.DataSource = this.bdsMaster;
             this.gcSettleObject.MainView = this.gvSettleObject;
             this.gvSettleObject.GridControl = this.gcSettleObject;
             this.gcSettleObject.Size = new System.Drawing.Size(240, 60);

@@ -369,6 +369,7 @@ namespace Midero.Client.Codsett
             this.gcMaster.DataSource = this.bdsMaster;
             this.gcDetail.MainView = this.gvDetail;
             this.gvDetail.GridControl = this.gcDetail;
+            this.gcDetail.DataSource = this.bdslhStlCodSignDetails;
             this.panelControl1.Name = "panelControl1";
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControlGroup1.Name = "layoutControlGroup1";

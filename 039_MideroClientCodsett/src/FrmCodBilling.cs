@@ -400,7 +400,7 @@ namespace Midero.Client.Codsett
                 // An empty result is bound as null rather than as an empty list. The master rows
                 // are sorted by bill status only, so rows with the same status keep their grouping
                 // order.
-                bdsMaster.DataSource = ListMaster.Count == 0 ? null : ListMaster.OrderBy(o => o.lhBillStatus);
+                bdsMaster.DataSource = ListMaster.Count == 0 ? null : ListMaster.OrderBy(o => o.lhBillStatus).ToList();
                 gvMaster.RefreshData();
                 HideProgress();
             }

@@ -744,7 +744,7 @@ namespace Midero.Client.InOutMonitor
                 }
                 else
                 {
-                    bds.DataSource = list.OrderByDescending(o => o.unSignRateD);
+                    bds.DataSource = list.OrderByDescending(o => o.unSignRateD).ToList();
                 }
                 gridView.RefreshData();
             }));

@@ -341,6 +341,7 @@ namespace Midero.Client.InOutMonitor
             this.SuspendLayout();
             this.gcOrg.MainView = this.gvOrg;
             this.gvOrg.GridControl = this.gcOrg;
+            this.gcOrg.DataSource = this.bdsMaster;
             this.gcDetail.MainView = this.gvDetail;
             this.gvDetail.GridControl = this.gcDetail;
             this.gcDetail.DataSource = this.bdsDetail;
@@ -349,6 +350,7 @@ namespace Midero.Client.InOutMonitor
             this.gcSendNoGet.DataSource = this.bdsSendNoGet;
             this.gcOrg1.MainView = this.gvOrg1;
             this.gvOrg1.GridControl = this.gcOrg1;
+            this.gcOrg1.DataSource = this.bdsMaster1;
             this.gcDetails1.MainView = this.gvDetails1;
             this.gvDetails1.GridControl = this.gcDetails1;
             this.gcDetails1.DataSource = this.bdsDetails1;

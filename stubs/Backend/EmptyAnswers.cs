@@ -111,7 +111,17 @@ namespace Backend
         {
             JArray array = rows as JArray;
             if (array == null)
-                return rows.ToObject(type);
+            {
+                object whole = rows.ToObject(type);
+                // WCF writes a table only with a name: the tables of an object answer are named after their property
+                foreach (PropertyInfo property in whole == null || !type.IsClass ? new PropertyInfo[0] : type.GetProperties())
+                {
+                    if (property.PropertyType == typeof(DataTable) && property.GetIndexParameters().Length == 0
+                        && property.GetValue(whole, null) is DataTable table && string.IsNullOrEmpty(table.TableName))
+                        table.TableName = property.Name;
+                }
+                return whole;
+            }
             if (type == typeof(DataTable) || type == typeof(DataSet))
             {
                 DataTable table = array.ToObject<DataTable>();

@@ -1,7 +1,7 @@
 // Stand-in for the company's back end (not its code), on 127.0.0.1 at the addresses that the client's
 // config\ServiceConfigs.config gives: the security center's sign-in and menus (with its other contracts answering
-// empty), every service contract of the assemblies in appSettings "Contracts" that the settings send here (empty
-// answers; remote SQL: empty tables), and the HTTP JSON services under the base address (empty data).
+// empty), every service contract of the assemblies in appSettings "Contracts" that the settings send here, remote SQL
+// and the HTTP JSON services under the base address, answering the rows of Backend.Data.xml, else empty.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -42,7 +42,7 @@ namespace Backend
         /// <summary>
         /// Opens each service contract of the given assemblies whose service (the contract's name without the I) the
         /// client's settings send to the stand-in's base address, at that address with the binding the client's
-        /// ServiceInvoker uses; IDataAccessService answers with empty tables, the others with empty answers.
+        /// ServiceInvoker uses; IDataAccessService answers as RemoteSql, the others as EmptyAnswers.
         /// A contract already open in this process is left as it is (not returned).
         /// </summary>
         public static List<ServiceHost> OpenContracts(IEnumerable<string> assemblies)

@@ -59,14 +59,15 @@ namespace Backend
         }
 
         /// <summary>
-        /// The table of a query: the columns of its select list (an item's alias, else its last name: t.NAME → NAME; "*"
+        /// The table of a query: the columns of its select list (an item's alias, else its last name: t.NAME → NAME, else
+        /// its text: count(x); "*"
         /// from one table the schema knows gives its columns, other "*" those of the rows) and the rows Backend.Data.xml
         /// holds for the first table it reads FROM (their values under those columns); stored procedures none.
         /// </summary>
         public static DataTable Table(string sql, string name)
         {
             DataTable table = Columns(sql, name);
-            XElement entry = Data.Find("table", Regex.Match(sql ?? "", @"\bfrom\s+(?:\w+\.)?(\w+)", RegexOptions.IgnoreCase).Groups[1].Value);
+            XElement entry = Data.Find("table", Regex.Match(sql ?? "", @"\bfrom\s+(?:\[?\w+\]?\.)?\[?(\w+)", RegexOptions.IgnoreCase).Groups[1].Value);
             if (entry == null || !Regex.IsMatch(sql, @"^\s*select\s", RegexOptions.IgnoreCase))
                 return table;
             bool star = table.Columns.Count == 0;
@@ -109,9 +110,11 @@ namespace Backend
             }
             foreach (string item in SelectList(sql.Substring(select.Length)))
             {
+                // an expression without an alias (count(Billcode)) is named by its text, as the database names it
                 Match column = Regex.Match(item.Trim(), @"(?:\bas\s+)?[""\[`]?(\w+)[""\]`]?$", RegexOptions.IgnoreCase);
-                if (column.Success && !table.Columns.Contains(column.Groups[1].Value))
-                    table.Columns.Add(column.Groups[1].Value);
+                string columnName = column.Success ? column.Groups[1].Value : item.Trim();
+                if (!columnName.EndsWith("*") && !table.Columns.Contains(columnName))
+                    table.Columns.Add(columnName);
             }
             return table;
         }
