@@ -158,7 +158,8 @@ namespace C5.CRM.Client.Common
         /// <returns></returns>
         public static DataTable FindCbbMidKnowledgeByBig(int bigKnowledgeId)
         {
-            var dataView = FindMidKnowledge().DefaultView;
+            // a view of its own: a filter on the cached table's DefaultView would also hide rows from the lists bound to that table
+            var dataView = new DataView(FindMidKnowledge());
             // An empty table comes back when the parent topic has no live children.
             dataView.RowFilter = string.Format("DELETE_TAG='{0}' AND BIG_KNOWLEDGE_ID='{1}'", 0, bigKnowledgeId);
             return dataView.ToTable();

@@ -61,16 +61,17 @@ namespace Backend
         /// <summary>
         /// The table of a query: the columns of its select list (an item's alias, else its last name: t.NAME → NAME, else
         /// its text: count(x); "*"
-        /// from one table the schema knows gives its columns, other "*" those of the rows) and the rows Backend.Data.xml
+        /// from one table the schema knows gives its columns, other "*" and "N.*" those of the rows) and the rows Backend.Data.xml
         /// holds for the first table it reads FROM (their values under those columns); stored procedures none.
         /// </summary>
         public static DataTable Table(string sql, string name)
         {
-            DataTable table = Columns(sql, name);
+            bool star;
+            DataTable table = Columns(sql, name, out star);
             XElement entry = Data.Find("table", Regex.Match(sql ?? "", @"\bfrom\s+(?:\[?\w+\]?\.)?\[?(\w+)", RegexOptions.IgnoreCase).Groups[1].Value);
             if (entry == null || !Regex.IsMatch(sql, @"^\s*select\s", RegexOptions.IgnoreCase))
                 return table;
-            bool star = table.Columns.Count == 0;
+            star |= table.Columns.Count == 0;
             foreach (JObject values in Data.Rows(entry))
             {
                 foreach (JProperty value in values.Properties())
@@ -93,16 +94,20 @@ namespace Backend
             return table;
         }
 
-        private static DataTable Columns(string sql, string name)
+        /// <summary>
+        /// The columns the select list names; star: it also asks for all of a table's columns (N.*)
+        /// </summary>
+        private static DataTable Columns(string sql, string name, out bool star)
         {
+            star = false;
             DataTable table = new DataTable(name);
             Match select = Regex.Match(sql ?? "", @"^\s*select\s+(?:distinct\s+)?(?:top\s+\d+\s+)?", RegexOptions.IgnoreCase);
             if (!select.Success)
                 return table;
-            Match star = Regex.Match(sql.Substring(select.Length), @"^\*\s+from\s+(?:\w+\.)?(\w+)(?:\s+(?:where|order)\b.*)?\s*;?\s*$",
+            Match all = Regex.Match(sql.Substring(select.Length), @"^\*\s+from\s+(?:\w+\.)?(\w+)(?:\s+(?:where|order)\b.*)?\s*;?\s*$",
                 RegexOptions.IgnoreCase | RegexOptions.Singleline);
             string[] columns;
-            if (star.Success && schema.Value.TryGetValue(star.Groups[1].Value, out columns))
+            if (all.Success && schema.Value.TryGetValue(all.Groups[1].Value, out columns))
             {
                 foreach (string column in columns)
                     table.Columns.Add(column);
@@ -113,7 +118,9 @@ namespace Backend
                 // an expression without an alias (count(Billcode)) is named by its text, as the database names it
                 Match column = Regex.Match(item.Trim(), @"(?:\bas\s+)?[""\[`]?(\w+)[""\]`]?$", RegexOptions.IgnoreCase);
                 string columnName = column.Success ? column.Groups[1].Value : item.Trim();
-                if (!columnName.EndsWith("*") && !table.Columns.Contains(columnName))
+                if (columnName.EndsWith("*"))
+                    star = true;
+                else if (!table.Columns.Contains(columnName))
                     table.Columns.Add(columnName);
             }
             return table;

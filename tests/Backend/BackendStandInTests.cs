@@ -58,7 +58,7 @@ namespace Tests.Services
     public class BackendStandInTests
     {
         [Fact]
-        public void RealEvaluationQueryGetsAnEmptyPageFromTheStandIn()
+        public void RealEvaluationQueryGetsThePageOfTheDataFile()
         {
             // an error would show a message box: ScreenDialogs answers it and keeps its title
             using (ScreenDialogs dialogs = new ScreenDialogs())
@@ -68,20 +68,20 @@ namespace Tests.Services
                 object rows = view.pgDataBaseQuery_LoadData(1, 20, out total);
 
                 Assert.Empty(dialogs.Messages);
-                Assert.Empty((IList<EvaluationInfo>)rows);
-                Assert.Equal(0, total);
+                Assert.Equal(new[] { "8800000001", "8800000002" }, ((IList<EvaluationInfo>)rows).Select(row => row.Waybillno));
+                Assert.Equal(2, total);
             }
         }
 
         [Fact]
-        public void ProfitBillQueryRunsTheSuccessPathOnAnEmptyPage()
+        public void ProfitBillQueryRunsTheSuccessPathOnTheDataFilesPage()
         {
             string error;
             BasePageResponse<LhCusProfitBill> page = new LhProfitBillBll().GetProfitBill(
                 new BasePageReq<LhProfitFee> { pageIndex = 1, pageSize = 100, critertion = new LhProfitFee() }, out error);
 
             Assert.Equal("", error);
-            Assert.Empty(page.objLst);
+            Assert.Equal(2, page.objLst.Count);
         }
 
         [Fact]
@@ -97,7 +97,7 @@ namespace Tests.Services
 
             DataTable table = CrmBaseDataService.FindBigProblem();
 
-            Assert.Equal(0, table.Rows.Count);
+            Assert.Equal(new object[] { "延误", "破损" }, table.Rows.Cast<DataRow>().Select(row => row["comproblemtypenm"]));
             Assert.Equal(new[] { "comproblemtypeid", "comproblemstatus", "comadvicedepttype", "comproblemtypecode", "comproblemtypenm", "comadvicedept" },
                 table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
         }
@@ -121,9 +121,9 @@ namespace Tests.Services
         }
 
         [Fact]
-        public void BigProblemLookupWithoutServiceRowsHoldsTheAllKeyAsInt()
+        public void BigProblemLookupHoldsTheAllKeyAsInt()
         {
-            // the stand-in answers no result, so the DAO keeps its template table; the query screens read the key back as int
+            // the query screens read the key back as int
             LookUpEdit edit = new LookUpEdit();
             CrmComboBoxHelper.InitBigType(edit, BusinessType.Complaint, true);
 
