@@ -145,9 +145,9 @@ namespace C5.CRM.Client.MalfunctionRepair
             {
                 string faultProblemId = malfunctionApplyInfo.Id;
                 string resultStr = ServiceProxyFactory.Create<IMalfunctionRepairService>(ModuleName.CRM).GetProcessInfos(faultProblemId);
-                // The service returns GZip-compressed JSON text, so it is decompressed before it
+                // The service returns Deflate-compressed JSON text (as UcReplyList reads it), so it is decompressed before it
                 // is deserialized.
-                IList<MalfunctionProcessInfo> listMalfunctionProcessInfo = SerializerUtil<IList<MalfunctionProcessInfo>>.Deserialize(DataCompressor.Instance.Decompress(resultStr, CompressionAlgorithm.GZip), SerializeType.Json);
+                IList<MalfunctionProcessInfo> listMalfunctionProcessInfo = SerializerUtil<IList<MalfunctionProcessInfo>>.Deserialize(DataCompressor.Instance.Decompress(resultStr, CompressionAlgorithm.Deflate), SerializeType.Json);
                 // Only reply types 1 and 2 are kept, newest ProcessTime first, so index 0 is the
                 // latest reply or close request. Other process records never fill the fields.
                 listMalfunctionProcessInfo = listMalfunctionProcessInfo.Where(p => p.RelpyType == 1 || p.RelpyType == 2).OrderByDescending(p => p.ProcessTime).ToList();
