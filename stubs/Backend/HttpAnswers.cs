@@ -1,12 +1,11 @@
 // Stand-in for the company's HTTP JSON services (not their code): every GET or POST under the base address gets a
-// success envelope with the rows Backend.Data.xml holds for its path, else with empty data; each request is logged. The client's config\ServiceConfigs.config puts the
-// Midero (LH) services under /LH/: those answer the LH envelope (LHHttpHelper's ResultMap: status 200, data in
-// values["data"]), all others the REST envelope (EncryptHttpHelper's and BNetHttpHelper's BodyResponse: status "0",
-// Data an empty page, and for the basic-data services' DataResult an empty compressed table). Beside them it answers
-// the client's system-parameter request with the address parameters of Backend.Http.xml, and under /oracle/ the SQL
-// of the client's direct database connections (the Oracle client stand-in): like remote SQL, an empty table. The
-// organisation list holds the stations of the users it signs in (Backend.Users.xml), the sign-in's own data; the IM
-// sign-in (044 NimLogin) gets a fresh token for the account it names.
+// success envelope with the rows Backend.Data.xml holds for its path, else with empty data; each request is logged.
+// The client's config\ServiceConfigs.config puts the Midero (LH) services under /LH/: those answer the LH envelope
+// (LHHttpHelper's ResultMap: status 200, data in values["data"]), all others the REST envelope (EncryptHttpHelper's and
+// BNetHttpHelper's BodyResponse: status "0", Data a page, and for the basic-data services' DataResult a compressed
+// table). Beside them it answers the client's system-parameter request with the address parameters of
+// Backend.Http.xml, and under /oracle/ the SQL of the client's direct database connections (the Oracle client
+// stand-in): like remote SQL, a table. The IM sign-in (044 NimLogin) gets a fresh token for the account it names.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -49,12 +48,6 @@ namespace Backend
         public const string ORACLE_PREFIX = "/oracle/";
 
         /// <summary>
-        /// The path of the whole organisation list (047 OrganizationDao.NewFindOrg), answered with the stations of
-        /// the users the stand-in signs in
-        /// </summary>
-        public const string ORG_PATH = "/v1/basicdata/org/getNewAllOrg";
-
-        /// <summary>
         /// The path of the IM sign-in's token request (044 NimLogin.GetToken), answered with a new token for its accid
         /// </summary>
         public const string IM_TOKEN_PATH = "/v1/netease/user/refreshToken";
@@ -76,8 +69,6 @@ namespace Backend
         private readonly Dictionary<string, string> resultTexts = new Dictionary<string, string>();
 
         private readonly Dictionary<string, string> dataTexts = new Dictionary<string, string>();
-
-        private readonly string stations = EmptyTable;
 
         /// <summary>
         /// Answers every request under the base address (e.g. http://127.0.0.1:8730/) until disposed; the system
@@ -105,13 +96,6 @@ namespace Backend
                 foreach (XElement result in root.Elements("result"))
                     resultTexts[(string)result.Attribute("path")] = (string)result.Attribute("text");
             }
-            string users = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backend.Users.xml");
-            if (File.Exists(users))
-                stations = Compress(new JArray(XDocument.Load(users).Root.Elements("user").GroupBy(u => (string)u.Attribute("stationCode"))
-                    .Select(g => g.First()).Select(u => new JObject { { "ID", (string)u.Attribute("stationId") }, { "CODE", (string)u.Attribute("stationCode") },
-                        { "NAME", (string)u.Attribute("stationName") }, { "TYPE", (string)u.Attribute("stationType") },
-                        { "WHOLE_ORG_ID", (string)u.Attribute("stationId") }, { "PARENT_ID", null }, { "DISTRICT_ID", null },
-                        { "LEVELS", null }, { "STATUS", "VALID" }, { "USED", "Y" } })).ToString(Formatting.None));
             listener.Prefixes.Add(baseAddress.TrimEnd('/') + "/");
             listener.Start();
             new Thread(Listen) { IsBackground = true, Name = "Backend HTTP" }.Start();
@@ -187,8 +171,6 @@ namespace Backend
                     answer["Data"] = JObject.Parse(dataTexts[key]);
                 else if (path.EndsWith(IM_TOKEN_PATH, StringComparison.OrdinalIgnoreCase))
                     answer["Data"] = new JObject { { "accid", JObject.Parse(request)["accid"] }, { "token", Guid.NewGuid().ToString("N") } };
-                else if (path.EndsWith(ORG_PATH, StringComparison.OrdinalIgnoreCase))
-                    answer["Data"]["result"] = stations;
                 else if ((key = Listed(resultTexts.Keys, path)) != null)
                     answer["Data"]["result"] = resultTexts[key];
                 Write(context, answer);

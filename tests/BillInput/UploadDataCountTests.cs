@@ -1,8 +1,17 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
+using C5.Common.Client;
 using C5.Exp.Client.BillInput;
 using C5.Framework.Client.Table;
+using C5.Framework.Service.SystemManager;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Data.Model;
 using NORRAREL.SecurityCenter.Core;
 using Xunit;
@@ -10,7 +19,7 @@ using Xunit;
 namespace Tests.BillInput
 {
     /// <summary>
-    /// 021 单据上传：登录时建的本地表上，录单保存的单据被单数查询计入、分页查询列出
+    /// 021 单据上传：登录时建的本地表上，录单保存的单据被单数查询计入、分页查询列出；揽件录单界面保存的单据列在本地查询、计入单据上传
     /// </summary>
     [Collection("Backend")]
     public class UploadDataCountTests : IClassFixture<SecurityCenterFixture>
@@ -40,6 +49,71 @@ namespace Tests.BillInput
             finally
             {
                 config.ConnectionStrings.ConnectionStrings.Remove("CRM");
+            }
+        }
+
+        [Fact]
+        public void BillSavedOnTheInputScreenIsListedThereAndCountedOnTheUploadScreen()
+        {
+            AuthManager.Login("admin", "123456", null);
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(system);
+            Configuration client = ConfigurationManager.OpenMappedExeConfiguration(
+                new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Express.exe.config") }, ConfigurationUserLevel.None);
+            config.ConnectionStrings.ConnectionStrings.Add(new ConnectionStringSettings("CRM", "Data Source=" + Path.GetTempFileName(), "System.Data.SQLite"));
+            // the pickup count that the save checks (LanShouDao, YTODB) comes from the stand-in
+            config.ConnectionStrings.ConnectionStrings.Add(client.ConnectionStrings.ConnectionStrings["YTODB"]);
+            var saved = SystemData.SystemParamInfos;
+            // the day's organisation file on the stand-in, which keeps none: the station list comes from its service
+            SystemData.SystemParamInfos = new List<SystemParamInfo> { new SystemParamInfo { Key = "DataFileUrl",
+                Value = ServiceConfigs.BaseAddress.TrimEnd('/') + "/DataFileUrl/v1/file/getDataFile?database=" } };
+            try
+            {
+                new DataBaseManager().CreateDataBaseTask();
+                using (new Tests.Screens.ScreenDialogs())
+                using (var main = new FrmMainBase())
+                {
+                    main.Show();
+                    main.LoadView("/BillInput/FrmInputBill", "C5.Exp.Client.BillInput", "揽件");
+                    Form input = main.FindView("/BillInput/FrmInputBill").MdiChild;
+                    Func<Control, string, Control> field = (view, name) => (Control)view.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                    Action<string, string> pick = (name, text) =>
+                    {
+                        var box = (AutoCompleteTextBox)field(input, name);
+                        box.Text = text;
+                        box.ShowList();
+                        box.SelectCurrentItem();
+                    };
+                    field(input, "txtWaybillNo").Text = "YT88000000001";
+                    pick("atxtTakeUserCode", "0002");
+                    field(input, "atxtSendPhone").Text = "13800000001";
+                    field(input, "atxtSendName").Text = "张三";
+                    pick("atxtSendCity", "上海");
+                    field(input, "atxtSendAddress").Text = "世纪大道100号";
+                    field(input, "atxtReceiveName").Text = "李四";
+                    pick("atxtReceiveCity", "苏州");
+                    field(input, "atxtReceiveAddress").Text = "人民路1号";
+                    ((SimpleButton)field(input, "btnSearchDesCode")).PerformClick();
+                    pick("atxtDesOrg", "S0201");
+                    field(input, "txtWeight").Text = "1.5";
+                    ((SimpleButton)field(input, "btnSave")).PerformClick();
+
+                    Assert.Equal("YT88000000001" + MessageData.Save_Bill_Success, field(input, "lblSuccessMsg").Text);
+                    Control local = field(input, "ucSelectLocalBill1");
+                    ((SimpleButton)field(local, "btnSelect")).PerformClick();
+                    var row = (WaybillInputInfo)Assert.Single((IList)((GridControl)field(local, "gridControl1")).DataSource);
+                    Assert.Equal("S0201", row.DesOrgCode);
+                    main.LoadView("/BillInput/FrmUploadData", "C5.Exp.Client.BillInput", "单据上传");
+                    Assert.Equal("1", field(main.FindView("/BillInput/FrmUploadData").MdiChild, "lblInputBillTotal").Text);
+                    // closing the input screen stops its upload thread
+                    input.Close();
+                }
+            }
+            finally
+            {
+                SystemData.SystemParamInfos = saved;
+                config.ConnectionStrings.ConnectionStrings.Remove("CRM");
+                config.ConnectionStrings.ConnectionStrings.Remove("YTODB");
             }
         }
     }

@@ -16,7 +16,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         public event Action<object> Refresh;
 
         /// <summary>
-        /// 处理一次；返回 true 表示还有数据，立即再处理一次
+        /// 处理一次；返回是否处理成功（下一次仍按间隔执行）
         /// </summary>
         public abstract bool DoSomeThing();
 
@@ -165,17 +165,15 @@ namespace NORRAREL.Framework.Client.CoreManager
             {
                 while (true)
                 {
-                    bool more;
                     try
                     {
-                        more = Thread.DoSomeThing();
+                        Thread.DoSomeThing();
                     }
                     catch (Exception ex)
                     {
-                        more = false;
                         Logger.Write(Thread.GetType().Name + "执行异常：" + ex);
                     }
-                    if (stopEvent.WaitOne(more ? 0 : Math.Max(1, Seconds) * 1000))
+                    if (stopEvent.WaitOne(Math.Max(1, Seconds) * 1000))
                         return;
                 }
             }
