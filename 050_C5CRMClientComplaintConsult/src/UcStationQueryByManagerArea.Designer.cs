@@ -596,6 +596,8 @@ namespace C5.CRM.Client.ComplaintConsult
             // 
             // colOperation
             // 
+            this.colOperation.Caption = "操作";
+            this.colOperation.ColumnEdit = this.repositoryItemButtonEdit1;
             this.colOperation.Name = "colOperation";
             // 
             // colLastReplayStation

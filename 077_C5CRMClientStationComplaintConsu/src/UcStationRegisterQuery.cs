@@ -874,6 +874,8 @@ namespace C5.CRM.Client.StationComplaintConsult
             this.gvComplaintProblem.OptionsView.ShowDetailButtons = false;
             this.gvComplaintProblem.OptionsView.ShowGroupPanel = false;
             this.gvComplaintProblem.RowCellStyle += new RowCellStyleEventHandler(this.gvComplaintProblem_RowCellStyle);
+            this.colOperation.Caption = "操作";
+            this.colOperation.ColumnEdit = this.repositoryItemButtonEdit1;
             this.colOperation.Name = "colOperation";
             this.repositoryItemButtonEdit1.AutoHeight = false;
             this.repositoryItemButtonEdit1.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "确定", -1, true, true, false, ImageLocation.MiddleCenter, null, new KeyShortcut(Keys.None), appearanceObject2, "", null, null, true) });

@@ -962,7 +962,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             // 
             this.colOperation.Caption = "操作";
             this.colOperation.ColumnEdit = this.repositoryItemButtonEdit1;
-            this.colOperation.FieldName = "operation";
+            this.colOperation.FieldName = "StateId";
             this.colOperation.MaxWidth = 70;
             this.colOperation.MinWidth = 70;
             this.colOperation.Name = "colOperation";

@@ -853,7 +853,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             // 
             this.colOperation.Caption = "操作";
             this.colOperation.ColumnEdit = this.repositoryItemButtonEdit1;
-            this.colOperation.FieldName = "ID";
+            this.colOperation.FieldName = "StateId";
             this.colOperation.MaxWidth = 70;
             this.colOperation.MinWidth = 70;
             this.colOperation.Name = "colOperation";
@@ -893,7 +893,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             // 
             this.colComplaintState.Caption = "问题状态";
             this.colComplaintState.ColumnEdit = this.gccbStateId;
-            this.colComplaintState.FieldName = "ID";
+            this.colComplaintState.FieldName = "StateId";
             this.colComplaintState.MinWidth = 60;
             this.colComplaintState.Name = "colComplaintState";
             this.colComplaintState.OptionsColumn.AllowEdit = false;

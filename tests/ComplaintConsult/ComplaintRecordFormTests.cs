@@ -1,0 +1,52 @@
+using System.Linq;
+using System.Windows.Forms;
+using C5.CRM.Client.StationComplaintConsult;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
+using Xunit;
+
+namespace Tests.ComplaintConsult
+{
+    /// <summary>
+    /// 快递投诉（077 FrmStationComplaintQueryList）查询替身数据文件里的投诉，焦点行的“操作”按钮打开该投诉的处理页（FrmComplaintProcess）
+    /// </summary>
+    [Collection("Backend")]
+    public class ComplaintRecordFormTests : IClassFixture<SecurityCenterFixture>
+    {
+        private const string Route = "/StationComplaintConsult/StationComplaintList";
+
+        [Fact]
+        public void ComplaintOfTheListOpensItsProcessForm()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(Route, "C5.CRM.Client.StationComplaintConsult", "快递投诉");
+                Application.DoEvents();
+                Control view = main.FindView(Route).MdiChild;
+                ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+                var grid = (GridView)view.Controls.Find("gridControl2", true).OfType<GridControl>().Single().MainView;
+                Assert.Equal(2, grid.RowCount);
+
+                grid.FocusedRowHandle = 0;
+                var operate = grid.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.ColumnEdit).OfType<RepositoryItemButtonEdit>().First();
+                operate.RaiseButtonClick(operate, new ButtonPressedEventArgs(operate.Buttons[0]));
+                Application.DoEvents();
+
+                var form = main.MdiChildren.OfType<FrmComplaintProcess>().Single();
+                Assert.Equal("YT88000000001", main.Views.Single(v => v.MdiChild == form).Title);
+                // 处理页按编号重取投诉后填入（投诉时间在填充的最后几步）
+                Assert.Equal("2026-12-15 09:11:00", form.Controls.Find("labComplaintTime", true)[0].Text);
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+    }
+}
