@@ -105,10 +105,13 @@ namespace Backend
 
         /// <summary>
         /// Rows in the type of an answer: a table (a data set holds it), a list or array, the first list or table of a
-        /// response object, or an entity (the first row); an object or value is the whole answer.
+        /// response object, or an entity (the first row); an object or value is the whole answer; for text, their JSON.
         /// </summary>
         public static object Convert(JToken rows, Type type)
         {
+            // an operation answering text gets the rows as JSON text
+            if (type == typeof(string) && rows.Type != JTokenType.String)
+                return rows.ToString(Formatting.None);
             JArray array = rows as JArray;
             if (array == null)
             {
