@@ -171,22 +171,29 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.gridControl1.Name = "gridControl1";
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.DataSource = this.ApplyInfoSource;
+            this.gridControl1.RepositoryItems.Add(this.repositoryItemButtonEdit1);
             // 
             // gridView1
             // 
             this.gridView1.Name = "gridView1";
             this.gridView1.GridControl = this.gridControl1;
-            this.gridView1.CustomDrawCell += this.gridView1_CustomDrawCell;
             // 
             // gridColumn1
             // 
             this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.Caption = "1";
+            this.gridColumn1.Caption = "操作";
+            this.gridColumn1.ColumnEdit = this.repositoryItemButtonEdit1;
             this.gridColumn1.Visible = true;
             // 
             // repositoryItemButtonEdit1
             // 
             this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
+            this.repositoryItemButtonEdit1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.repositoryItemButtonEdit1.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "处理" });
+            this.repositoryItemButtonEdit1.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "修改" });
+            this.repositoryItemButtonEdit1.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "查看" });
+            this.repositoryItemButtonEdit1.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "允许再次上报" });
             this.repositoryItemButtonEdit1.ButtonClick += this.repositoryItemButtonEdit1_ButtonClick;
             // 
             // WaybillNo
@@ -277,6 +284,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             // ApplyInfoSource
             // 
+            this.ApplyInfoSource.DataSource = typeof(CRM.Service.ArbitrationOffice.Contract.ProblemApplyInfo);
             // 
             // gccbState
             // 

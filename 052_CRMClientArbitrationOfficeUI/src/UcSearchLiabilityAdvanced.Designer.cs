@@ -216,7 +216,6 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.btnReset.Name = "btnReset";
             this.btnReset.Location = new System.Drawing.Point(528, 36);
             this.btnReset.Text = "重置";
-            this.btnReset.Click += this.btnReset_Click;
             // 
             // txtComplexWaybillNo
             // 
@@ -292,7 +291,6 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Location = new System.Drawing.Point(788, 36);
             this.btnSearch.Text = "查询";
-            this.btnSearch.Click += this.btnSearch_Click;
             // 
             // layoutControlItem6
             // 
@@ -306,19 +304,19 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.pagerControl1.Name = "pagerControl1";
             this.pagerControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pagerControl1.LoadData += this.pagerControl1_LoadData;
+            this.pagerControl1.BindingSource = this.bindingSource2;
             // 
             // gridControl1
             // 
             this.gridControl1.Name = "gridControl1";
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.DataSource = this.bindingSource2;
             // 
             // gridView1
             // 
             this.gridView1.Name = "gridView1";
             this.gridView1.GridControl = this.gridControl1;
-            this.gridView1.CustomDrawCell += this.gridView1_CustomDrawCell;
             // 
             // layoutControlItem8
             // 
@@ -330,6 +328,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             // bindingSource2
             // 
+            this.bindingSource2.DataSource = typeof(CRM.Service.ArbitrationOffice.Contract.LiabilitysInfo);
             // 
             // colOperation
             // 
@@ -370,7 +369,6 @@ namespace CRM.Client.ArbitrationOffice.UI
             // gccSearchWaybillNo
             // 
             this.gccSearchWaybillNo.Name = "gccSearchWaybillNo";
-            this.gccSearchWaybillNo.ButtonClick += this.gccSearchWaybillNo_ButtonClick;
             // 
             // colApplyerStationId
             // 
@@ -493,7 +491,6 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.txtProcessUserCode.Name = "txtProcessUserCode";
             this.txtProcessUserCode.Location = new System.Drawing.Point(268, 64);
-            this.txtProcessUserCode.ItemSelected += this.txtProcessUserCode_ItemSelected;
             // 
             // layoutControlItem1
             // 
@@ -584,7 +581,6 @@ namespace CRM.Client.ArbitrationOffice.UI
             // 
             this.txtComplexStationCode.Name = "txtComplexStationCode";
             this.txtComplexStationCode.Location = new System.Drawing.Point(268, 92);
-            this.txtComplexStationCode.ItemSelected += this.txtComplexStationCode_ItemSelected;
             // 
             // layoutControlItem17
             // 
@@ -669,7 +665,6 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.btnSelectWaybillNo.Name = "btnSelectWaybillNo";
             this.btnSelectWaybillNo.Location = new System.Drawing.Point(788, 92);
             this.btnSelectWaybillNo.Text = "btnSelectWaybillNo";
-            this.btnSelectWaybillNo.Click += this.btnSelectWaybillNo_Click;
             // 
             // layoutControlItem21
             // 

@@ -56,6 +56,8 @@ namespace Tests.BillInput
         public void BillSavedOnTheInputScreenIsListedThereAndCountedOnTheUploadScreen()
         {
             AuthManager.Login("admin", "123456", null);
+            // the MDM lists (districts, stations) from the stand-in, not those an earlier test left in the cache
+            C5.Mdm.Client.Service.DataCache.Clear();
             object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(system);
             Configuration client = ConfigurationManager.OpenMappedExeConfiguration(
