@@ -58,22 +58,14 @@ namespace Backend
 
         private readonly JArray lhParams = new JArray();
 
-        private readonly List<string> textPaths = new List<string>();
-
         private readonly List<string> pagePaths = new List<string>();
-
-        private readonly List<string> noDataPaths = new List<string>();
 
         private readonly List<string> missingPaths = new List<string>();
 
-        private readonly Dictionary<string, string> resultTexts = new Dictionary<string, string>();
-
-        private readonly Dictionary<string, string> dataTexts = new Dictionary<string, string>();
-
         /// <summary>
         /// Answers every request under the base address (e.g. http://127.0.0.1:8730/) until disposed; the system
-        /// parameters (addresses starting with / are under the base address) and the paths whose data is text come
-        /// from Backend.Http.xml beside the program.
+        /// parameters (addresses starting with / are under the base address), the files not kept and the LH paths read as
+        /// a page come from Backend.Http.xml beside the program.
         /// </summary>
         public HttpAnswers(string baseAddress)
         {
@@ -87,14 +79,8 @@ namespace Backend
                 foreach (XElement param in root.Elements("lhparam"))
                     lhParams.Add(new JObject { { "id", (lhParams.Count + 1).ToString() }, { "parKey", (string)param.Attribute("key") },
                         { "parValue", address((string)param.Attribute("value")) }, { "isUser", 1 }, { "userRange", "全部" } });
-                textPaths.AddRange(root.Elements("text").Select(t => (string)t.Attribute("path")));
                 pagePaths.AddRange(root.Elements("page").Select(t => (string)t.Attribute("path")));
-                noDataPaths.AddRange(root.Elements("nodata").Select(t => (string)t.Attribute("path")));
                 missingPaths.AddRange(root.Elements("missing").Select(t => (string)t.Attribute("path")));
-                foreach (XElement data in root.Elements("data"))
-                    dataTexts[(string)data.Attribute("path")] = (string)data.Attribute("json");
-                foreach (XElement result in root.Elements("result"))
-                    resultTexts[(string)result.Attribute("path")] = (string)result.Attribute("text");
             }
             listener.Prefixes.Add(baseAddress.TrimEnd('/') + "/");
             listener.Start();
@@ -127,8 +113,7 @@ namespace Backend
                     request = reader.ReadToEnd();
                 // callers that add "/v1/..." to an address ending in / ask for a path with //
                 string path = Regex.Replace(context.Request.Url.AbsolutePath, "//+", "/");
-                if (!path.StartsWith(ORACLE_PREFIX, StringComparison.OrdinalIgnoreCase))
-                    Data.Log(path, request);
+                Data.Log(path, request);
                 // each answer closes its connection: the listener drops a kept-alive connection after 15 s idle, and a
                 // client that reuses it for its next POST fails ("Operation aborted")
                 context.Response.KeepAlive = false;
@@ -137,20 +122,16 @@ namespace Backend
                     AnswerSql(context, request);
                     return;
                 }
-                XElement rows = Data.Find("path", path);
-                if (rows != null)
-                {
-                    Write(context, WithRows(Envelope(path, request, Listed(pagePaths, path) != null), Data.Rows(rows), (bool?)rows.Attribute("whole") == true));
-                    return;
-                }
                 if (Listed(missingPaths, path) != null)
                 {
                     context.Response.StatusCode = 404;
                     return;
                 }
                 JObject answer = Envelope(path, request, Listed(pagePaths, path) != null);
-                string key;
-                if (path.EndsWith(SYSTEM_PARAMS_PATH, StringComparison.OrdinalIgnoreCase))
+                XElement rows = Data.Find("path", path);
+                if (rows != null)
+                    WithRows(answer, Data.Rows(rows), (bool?)rows.Attribute("whole") == true);
+                else if (path.EndsWith(SYSTEM_PARAMS_PATH, StringComparison.OrdinalIgnoreCase))
                 {
                     // the parameter task takes the list only with this message
                     answer["message"] = "成功";
@@ -158,21 +139,8 @@ namespace Backend
                 }
                 else if (path.EndsWith(LH_PARAMS_PATH, StringComparison.OrdinalIgnoreCase))
                     answer["values"]["data"] = lhParams;
-                else if (Listed(textPaths, path) != null)
-                    answer["Data"] = "";
-                else if (Listed(noDataPaths, path) != null)
-                {
-                    if (answer["values"] != null)
-                        answer["values"]["data"] = null;
-                    else
-                        answer["Data"] = null;
-                }
-                else if ((key = Listed(dataTexts.Keys, path)) != null)
-                    answer["Data"] = JObject.Parse(dataTexts[key]);
                 else if (path.EndsWith(IM_TOKEN_PATH, StringComparison.OrdinalIgnoreCase))
                     answer["Data"] = new JObject { { "accid", JObject.Parse(request)["accid"] }, { "token", Guid.NewGuid().ToString("N") } };
-                else if ((key = Listed(resultTexts.Keys, path)) != null)
-                    answer["Data"]["result"] = resultTexts[key];
                 Write(context, answer);
             }
             catch (Exception ex)
@@ -237,7 +205,6 @@ namespace Backend
         /// </summary>
         private static void AnswerSql(HttpListenerContext context, string sql)
         {
-            Data.Log(context.Request.Url.AbsolutePath, sql);
             StringWriter writer = new StringWriter();
             RemoteSql.Table(sql, "Table").WriteXml(writer, XmlWriteMode.WriteSchema);
             byte[] body = Encoding.UTF8.GetBytes(writer.ToString());
