@@ -1365,10 +1365,10 @@ namespace C5.CRM.Client.ComplaintConsult
 
                     object[] args = { href };
 
-                    // CEFView is created by reflection from C5.CRM.Client.WebManager.dll in the
+                    // The web view is created by reflection from NORRAREL.Framework.Cef.Core.dll in the
                     // application folder, with href as its only constructor argument.
-                    FrmBase view = System.Reflection.Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + @"\\C5.CRM.Client.WebManager.dll")
-                        .CreateInstance("C5.CRM.Client.WebManager.CEFView", true, BindingFlags.Default, null, args, null, null) as FrmBase;
+                    FrmBase view = System.Reflection.Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + @"\\NORRAREL.Framework.Cef.Core.dll")
+                        .CreateInstance("NORRAREL.Framework.Cef.Core.FrmCefSharp", true, BindingFlags.Default, null, args, null, null) as FrmBase;
                     FrmMainParent.GetFrmMain.LoadView(view, "物品详情" + complaintProblemInfo.WaybillNo, href);
                 }
                 else

@@ -211,8 +211,9 @@ namespace Tests.ArbitrationOffice
                 table.Rows.Add("a.mp3", "1", "http://127.0.0.1/a.mp3");
                 grid.DataSource = table;
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
-                var listen = (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(x => x.Caption == "试听").ColumnEdit;
-                listen.RaiseButtonClick(listen, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(listen.Buttons[0]));
+                form.Show();
+                var listen = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(x => x.Caption == "试听");
+                GridClicks.ClickCellButton(view, 0, listen, ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)listen.ColumnEdit).Buttons[0]);
 
                 Assert.Equal(new[] { "FrmAudioFileShow" }, dialogs.Messages);
             }

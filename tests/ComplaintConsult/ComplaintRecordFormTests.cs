@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows.Forms;
 using C5.CRM.Client.StationComplaintConsult;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -13,7 +12,7 @@ using Xunit;
 namespace Tests.ComplaintConsult
 {
     /// <summary>
-    /// 快递投诉（077 FrmStationComplaintQueryList）查询替身数据文件里的投诉，焦点行的“操作”按钮打开该投诉的处理页（FrmComplaintProcess）
+    /// 快递投诉（077 FrmStationComplaintQueryList）查询替身数据文件里的投诉，点首行的“操作”按钮打开该投诉的处理页（FrmComplaintProcess）
     /// </summary>
     [Collection("Backend")]
     public class ComplaintRecordFormTests : IClassFixture<SecurityCenterFixture>
@@ -36,10 +35,8 @@ namespace Tests.ComplaintConsult
                 var grid = (GridView)view.Controls.Find("gridControl2", true).OfType<GridControl>().Single().MainView;
                 Assert.Equal(2, grid.RowCount);
 
-                grid.FocusedRowHandle = 0;
-                var operate = grid.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.ColumnEdit).OfType<RepositoryItemButtonEdit>().First();
-                operate.RaiseButtonClick(operate, new ButtonPressedEventArgs(operate.Buttons[0]));
-                Application.DoEvents();
+                var operate = grid.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(c => c.ColumnEdit is RepositoryItemButtonEdit);
+                Tests.Screens.GridClicks.ClickCellButton(grid, 0, operate, ((RepositoryItemButtonEdit)operate.ColumnEdit).Buttons[0]);
 
                 var form = main.MdiChildren.OfType<FrmComplaintProcess>().Single();
                 Assert.Equal("YT88000000001", main.Views.Single(v => v.MdiChild == form).Title);

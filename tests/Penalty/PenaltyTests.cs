@@ -1,5 +1,10 @@
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.SecurityCenter.Core;
 using Xunit;
@@ -62,6 +67,33 @@ namespace Tests.Penalty
                 Application.DoEvents();
                 Assert.NotNull(main.FindView(url).MdiChild);
                 Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        /// <summary>
+        /// 罚款查询查出替身数据文件里的投诉，点首行的“处理”按钮打开这条投诉的责任处理（FrmDutyPenalty，标题带它的运单号）
+        /// </summary>
+        [Fact]
+        public void PenaltyOfTheListOpensItsDutyForm()
+        {
+            const string url = "C5.CRM.Client.Penalty.UserControls.UcComplaintGeneralQuery";
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(url, "C5.CRM.Client.Penalty", "罚款查询");
+                Application.DoEvents();
+                Control view = main.FindView(url).MdiChild;
+                ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+                var grid = (GridView)view.Controls.Find("gridControl5", true).OfType<GridControl>().Single().MainView;
+                Assert.Equal(2, grid.RowCount);
+
+                GridColumn operation = grid.Columns["gcOperation"];
+                Tests.Screens.GridClicks.ClickCellButton(grid, 0, operation, ((RepositoryItemButtonEdit)operation.ColumnEdit).Buttons[0]);
+
+                Assert.Equal(new[] { "责任处理-880000000001" }, dialogs.Messages);
             }
         }
 

@@ -14,11 +14,12 @@ namespace NORRAREL.Framework.Client.CoreManager
     public static class GridViewHelper
     {
         /// <summary>
-        /// 只读：不可编辑，整行选中，不显示分组面板
+        /// 只读：值不可改（单元格内的按钮仍可点击），整行选中，不显示分组面板
         /// </summary>
         public static void Readonly(this GridView view)
         {
-            view.OptionsBehavior.Editable = false;
+            view.OptionsBehavior.Editable = true;
+            view.OptionsBehavior.ReadOnly = true;
             view.OptionsView.ShowGroupPanel = false;
             view.OptionsSelection.EnableAppearanceFocusedCell = false;
             view.FocusRectStyle = DrawFocusRectStyle.RowFocus;
@@ -39,7 +40,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         public static void InitGridViewAllowEdit(GridView view)
         {
             InitGridView(view);
-            view.OptionsBehavior.Editable = true;
+            view.OptionsBehavior.ReadOnly = false;
             view.OptionsSelection.EnableAppearanceFocusedCell = true;
             view.FocusRectStyle = DrawFocusRectStyle.CellFocus;
         }
@@ -61,7 +62,7 @@ namespace NORRAREL.Framework.Client.CoreManager
         public static void InitGridViewNew(GridView view, bool editable, bool showRowNumber, bool showGroupPanel, bool showAutoFilterRow, bool multiSelect)
         {
             InitGridView(view);
-            view.OptionsBehavior.Editable = editable;
+            view.OptionsBehavior.ReadOnly = !editable;
             view.OptionsView.ShowGroupPanel = showGroupPanel;
             view.OptionsView.ShowAutoFilterRow = showAutoFilterRow;
             view.OptionsSelection.MultiSelect = multiSelect;

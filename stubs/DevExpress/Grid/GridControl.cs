@@ -150,6 +150,10 @@ namespace DevExpress.XtraGrid
             cv.SetDataSource(dataSource, dataMember);
         }
 
+        /// <summary>A click in the hosted grid is a click on the control too.</summary>
+        internal void RaiseClick(EventArgs e) { OnClick(e); }
+        internal void RaiseDoubleClick(EventArgs e) { OnDoubleClick(e); }
+
         /// <summary>Places the DataGridView of the main view (with its find box, auto filter row and footer) in this control.</summary>
         internal void HostGrid(GridViewGrid grid)
         {

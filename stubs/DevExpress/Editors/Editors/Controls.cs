@@ -85,7 +85,15 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButtonCollection : ChangeNotifyCollection<EditorButton>
     {
-        public void AddRange(EditorButton[] buttons) { base.AddRange(buttons); }
+        /// <summary>The button a new ButtonEdit starts with: designed buttons take its place.</summary>
+        internal EditorButton DefaultButton { get; set; }
+
+        public void AddRange(EditorButton[] buttons)
+        {
+            if (Count == 1 && this[0] == DefaultButton) Clear();
+            DefaultButton = null;
+            base.AddRange(buttons);
+        }
 
         protected override void InsertItem(int index, EditorButton item)
         {

@@ -179,7 +179,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             Buttons = new EditorButtonCollection();
             Buttons.Changed += (s, e) => OnPropertiesChanged();
-            Buttons.Add(new EditorButton());
+            Buttons.Add(Buttons.DefaultButton = new EditorButton());
         }
 
         public event ButtonPressedEventHandler ButtonClick;

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.ViewInfo;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace Tests.Screens
+{
+    /// <summary>
+    /// 测试辅助：像用户一样用鼠标点表格单元格里的按钮——按下、抬起的鼠标消息送到表格，由表格自己判断点中了哪一格的哪个按钮
+    /// </summary>
+    internal static class GridClicks
+    {
+        private const int WM_LBUTTONDOWN = 0x0201, WM_LBUTTONUP = 0x0202;
+
+        public static void ClickCellButton(GridView view, int row, GridColumn column, EditorButton button)
+        {
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            int index = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == column).Index;
+            Rectangle cell = grid.GetCellDisplayRectangle(index, row, false);
+            Rectangle bounds = ButtonBounds(grid, cell, row, column, button);
+            var at = new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2);
+            Send(grid, WM_LBUTTONDOWN, 1, at);
+            Send(grid, WM_LBUTTONUP, 0, at);
+            Application.DoEvents();
+        }
+
+        // 表格画这一格时按钮所在的位置（表格的点击判断也这样算：先画格，再排按钮）
+        private static Rectangle ButtonBounds(DataGridView grid, Rectangle cell, int row, GridColumn column, EditorButton button)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (var bmp = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                var args = new object[] { g, cell, row, column, true, null, null };
+                grid.GetType().GetMethod("RaiseCustomDrawCell", flags).Invoke(grid, args);
+                var buttons = (List<KeyValuePair<EditorButtonObjectInfoArgs, Rectangle>>)grid.GetType().GetMethod("LayoutButtons", flags)
+                    .Invoke(grid, new[] { g, args[5], Rectangle.Inflate(cell, -2, 0) });
+                foreach (var kv in buttons)
+                    if (kv.Key.Button == button) return kv.Value;
+            }
+            throw new ArgumentException("the cell shows no such button");
+        }
+
+        private static void Send(Control control, int msg, int buttons, Point at)
+        {
+            var m = Message.Create(control.Handle, msg, (IntPtr)buttons, (IntPtr)((at.Y << 16) | at.X));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { m });
+        }
+    }
+}
