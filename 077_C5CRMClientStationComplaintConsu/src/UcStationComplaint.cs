@@ -13,6 +13,7 @@ namespace C5.CRM.Client.StationComplaintConsult
         public UcStationComplaint()
         {
             UsePosition = UsePosition.Station;
+            ComplaintType = C5.CRM.Common.ComplaintType.General;
             btnReComplaint.Click += (sender, e) => DoReComplaint?.Invoke();
         }
 

@@ -877,6 +877,8 @@ namespace C5.CRM.Client.StationComplaintConsult
             this.colOperation.Caption = "操作";
             this.colOperation.ColumnEdit = this.repositoryItemButtonEdit1;
             this.colOperation.Name = "colOperation";
+            this.colOperation.Visible = true;
+            this.colOperation.VisibleIndex = 0;
             this.repositoryItemButtonEdit1.AutoHeight = false;
             this.repositoryItemButtonEdit1.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "确定", -1, true, true, false, ImageLocation.MiddleCenter, null, new KeyShortcut(Keys.None), appearanceObject2, "", null, null, true) });
             this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";

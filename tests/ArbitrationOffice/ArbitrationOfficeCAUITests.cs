@@ -211,7 +211,9 @@ namespace Tests.ArbitrationOffice
                 table.Rows.Add("a.mp3", "1", "http://127.0.0.1/a.mp3");
                 grid.DataSource = table;
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+                form.WindowState = FormWindowState.Maximized;
                 form.Show();
+                Application.DoEvents();
                 var listen = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(x => x.Caption == "试听");
                 GridClicks.ClickCellButton(view, 0, listen, ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)listen.ColumnEdit).Buttons[0]);
 

@@ -23,7 +23,9 @@ namespace Tests.Screens
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
             int index = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == column).Index;
             Rectangle cell = grid.GetCellDisplayRectangle(index, row, false);
-            Rectangle bounds = ButtonBounds(grid, cell, row, column, button);
+            // 表格只接收格子里的点击：点按钮落在格子里那部分的中间
+            Rectangle bounds = Rectangle.Intersect(cell, ButtonBounds(grid, cell, row, column, button));
+            if (bounds.IsEmpty) throw new ArgumentException("the button lies outside its cell");
             var at = new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2);
             Send(grid, WM_LBUTTONDOWN, 1, at);
             Send(grid, WM_LBUTTONUP, 0, at);
