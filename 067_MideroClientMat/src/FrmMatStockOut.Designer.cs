@@ -274,7 +274,7 @@ namespace Midero.Client.Mat
             // linkAddStockOutInfo
             // 
             this.linkAddStockOutInfo.Name = "linkAddStockOutInfo";
-            this.linkAddStockOutInfo.NullText = "出库";
+            this.linkAddStockOutInfo.Buttons.Add(new EditorButton(ButtonPredefines.Glyph) { Caption = "出库" });
             this.linkAddStockOutInfo.TextEditStyle = TextEditStyles.DisableTextEditor;
             this.linkAddStockOutInfo.ButtonClick += new ButtonPressedEventHandler(this.linkAddStockOutInfo_ButtonClick);
             this.cbbMatType.Name = "cbbMatType";
@@ -450,7 +450,8 @@ namespace Midero.Client.Mat
             // repositoryItemHyperLinkEdit1
             // 
             this.repositoryItemHyperLinkEdit1.Name = "repositoryItemHyperLinkEdit1";
-            this.repositoryItemHyperLinkEdit1.NullText = "删除";
+            this.repositoryItemHyperLinkEdit1.Buttons.Add(new EditorButton(ButtonPredefines.Glyph) { Caption = "编辑" });
+            this.repositoryItemHyperLinkEdit1.Buttons.Add(new EditorButton(ButtonPredefines.Glyph) { Caption = "删除" });
             this.repositoryItemHyperLinkEdit1.TextEditStyle = TextEditStyles.DisableTextEditor;
             this.repositoryItemHyperLinkEdit1.ButtonClick += new ButtonPressedEventHandler(this.repositoryItemHyperLinkEdit1_ButtonClick);
             // 
