@@ -364,6 +364,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             this.colSearchWaybillNo.Name = "colSearchWaybillNo";
             this.colSearchWaybillNo.FieldName = "SearchWaybillNo";
             this.colSearchWaybillNo.Caption = "SearchWaybillNo";
+            this.colSearchWaybillNo.ColumnEdit = this.gccSearchWaybillNo;
             this.colSearchWaybillNo.Visible = true;
             // 
             // gccSearchWaybillNo
