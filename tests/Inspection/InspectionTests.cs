@@ -60,13 +60,19 @@ namespace Tests.Inspection
             });
         }
 
+        /// <summary>
+        /// 商务通：查询评价汇总，双击一行打开该客户的评价明细（网格控件自己的双击）
+        /// </summary>
         [Fact]
-        public void CommentsSummaryScreenQueriesTheRatings()
+        public void CommentsSummaryRowOpensItsCommentsOnADoubleClick()
         {
             OnScreen("/Statistics/FrmBusinessCommentsSummary", "C5.CRM.Client.Statistics", (dialogs, view) =>
             {
                 Click(view, "btnSearch");
                 Assert.Empty(dialogs.Messages);
+                var grid = (DevExpress.XtraGrid.Views.Grid.GridView)view.Controls.Find("gridControl1", true).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                GridClicks.DoubleClickCell(grid, 0, grid.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(c => c.Visible));
+                Assert.Equal(new[] { "商务通客户评价明细" }, dialogs.Messages);
             });
         }
 

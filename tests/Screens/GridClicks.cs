@@ -12,11 +12,11 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace Tests.Screens
 {
     /// <summary>
-    /// 测试辅助：像用户一样用鼠标点表格单元格里的按钮——按下、抬起的鼠标消息送到表格，由表格自己判断点中了哪一格的哪个按钮
+    /// 测试辅助：像用户一样用鼠标点表格单元格里的按钮、双击单元格——按下、抬起的鼠标消息送到表格，由表格自己判断点中了哪一格的哪个按钮
     /// </summary>
     internal static class GridClicks
     {
-        private const int WM_LBUTTONDOWN = 0x0201, WM_LBUTTONUP = 0x0202;
+        private const int WM_LBUTTONDOWN = 0x0201, WM_LBUTTONUP = 0x0202, WM_LBUTTONDBLCLK = 0x0203;
 
         public static void ClickCellButton(GridView view, int row, GridColumn column, EditorButton button)
         {
@@ -28,6 +28,18 @@ namespace Tests.Screens
             if (bounds.IsEmpty) throw new ArgumentException("the button lies outside its cell");
             var at = new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2);
             Send(grid, WM_LBUTTONDOWN, 1, at);
+            Send(grid, WM_LBUTTONUP, 0, at);
+            Application.DoEvents();
+        }
+
+        public static void DoubleClickCell(GridView view, int row, GridColumn column)
+        {
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == column).Index, row, false);
+            var at = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+            Send(grid, WM_LBUTTONDOWN, 1, at);
+            Send(grid, WM_LBUTTONUP, 0, at);
+            Send(grid, WM_LBUTTONDBLCLK, 1, at);
             Send(grid, WM_LBUTTONUP, 0, at);
             Application.DoEvents();
         }
