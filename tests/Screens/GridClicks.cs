@@ -20,9 +20,8 @@ namespace Tests.Screens
 
         public static void ClickCellButton(GridView view, int row, GridColumn column, EditorButton button)
         {
-            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            int index = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == column).Index;
-            Rectangle cell = grid.GetCellDisplayRectangle(index, row, false);
+            DataGridView grid;
+            Rectangle cell = CellBounds(view, row, column, out grid);
             // 表格只接收格子里的点击：点按钮落在格子里那部分的中间
             Rectangle bounds = Rectangle.Intersect(cell, ButtonBounds(grid, cell, row, column, button));
             if (bounds.IsEmpty) throw new ArgumentException("the button lies outside its cell");
@@ -34,14 +33,21 @@ namespace Tests.Screens
 
         public static void DoubleClickCell(GridView view, int row, GridColumn column)
         {
-            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == column).Index, row, false);
+            DataGridView grid;
+            Rectangle cell = CellBounds(view, row, column, out grid);
             var at = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
             Send(grid, WM_LBUTTONDOWN, 1, at);
             Send(grid, WM_LBUTTONUP, 0, at);
             Send(grid, WM_LBUTTONDBLCLK, 1, at);
             Send(grid, WM_LBUTTONUP, 0, at);
             Application.DoEvents();
+        }
+
+        // 视图所在的表格，及这一格在表格里的位置
+        private static Rectangle CellBounds(GridView view, int row, GridColumn column, out DataGridView grid)
+        {
+            grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            return grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == column).Index, row, false);
         }
 
         // 表格画这一格时按钮所在的位置（表格的点击判断也这样算：先画格，再排按钮）
