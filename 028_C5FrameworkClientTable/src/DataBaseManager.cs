@@ -296,7 +296,7 @@ namespace C5.Framework.Client.Table
     }
 
     /// <summary>
-    /// 客户端订单表（本地库 CRM 的 CRM_ORDER：订单录入、订单上报）、基础资料版本表、运单录入表与客户表
+    /// 客户端订单表（本地库 CRM 的 CRM_ORDER：订单录入、订单上报）、基础资料版本表、运单录入表、客户表及主数据的其他本地表
     /// </summary>
     private const string CreateOrderTableSql = "CREATE TABLE IF NOT EXISTS CRM_ORDER ("
             + "Id TEXT PRIMARY KEY, CREATE_USER_CODE TEXT, CREATE_ORG_CODE TEXT, CREATE_TIME TEXT, "
@@ -339,7 +339,34 @@ namespace C5.Framework.Client.Table
             + "createTime TEXT, modifyTime TEXT, modifyUserCode TEXT, modifyOrgCode TEXT, balanceType TEXT, billDay TEXT, "
             + "lastPayDate TEXT, creditLevel TEXT, businessDistrict TEXT, website TEXT, email TEXT, discountRate TEXT, "
             + "customerCompany TEXT, amountLimit REAL, uploadFlag INTEGER, isCod TEXT, isAuditPass TEXT, "
-            + "isAuditPassName TEXT, codCustomerFlag TEXT, status INTEGER, NexUploadtime TEXT)";
+            + "isAuditPassName TEXT, codCustomerFlag TEXT, status INTEGER, NexUploadtime TEXT);"
+            // 客户的联系人、地址、变更记录与收件人（047 CustomerDao 前台按电话、名称、地址查客户，CusTelDao、CusAddressDao、RecipientDao）
+            + "CREATE TABLE IF NOT EXISTS CusTel (Id TEXT, Name TEXT, Sex TEXT, Phone TEXT, Mobilephone TEXT, Email TEXT, Msn TEXT, "
+            + "Qq TEXT, Wangwang TEXT, CustomerId TEXT, Status TEXT, EnglishName TEXT, FaxInfo TEXT, statu INTEGER);"
+            + "CREATE TABLE IF NOT EXISTS CusAddress (Id TEXT, CustomerId TEXT, Address TEXT, PostalCode TEXT, Status TEXT, "
+            + "NationId TEXT, ProvId TEXT, CityId TEXT, CountId TEXT, statu INTEGER);"
+            + "CREATE TABLE IF NOT EXISTS ChangeRecord (Id TEXT PRIMARY KEY, status TEXT);"
+            + "CREATE TABLE IF NOT EXISTS RecipientInfo (Id TEXT, CustomerId TEXT, Name TEXT, ProvId TEXT, CityId TEXT, CountId TEXT, "
+            + "Address TEXT, PostalCode TEXT, Mobilephone TEXT, Phone TEXT, QqNo TEXT, MsnNo TEXT, WangwangNo TEXT, Email TEXT, "
+            + "CustomerCompany TEXT, DeliveryOrgCode TEXT);"
+            + "CREATE TABLE IF NOT EXISTS CUS_RECIPIENT (ID TEXT, CUSTOMER_ID TEXT, NAME TEXT, PROV_ID TEXT, CITY_ID TEXT, COUNT_ID TEXT, "
+            + "ADDRESS TEXT, POSTAL_CODE TEXT, MOBILEPHONE TEXT, PHONE TEXT, QQ_NO TEXT, MSN_NO TEXT, WANGWANG_NO TEXT, EMAIL TEXT, "
+            + "CUSTOMER_COMPANY TEXT, DELIVERY_ORG_CODE TEXT);"
+            // 网点地址（047 OrgAddDao）、定价与运单号（MaterialDao）、境外产品（ForeignProductDao）
+            + "CREATE TABLE IF NOT EXISTS OrgAdd (Id TEXT, OrgId TEXT, Address TEXT, PostalCode TEXT, Fax TEXT, ManagerName TEXT, "
+            + "ManagerPhone TEXT, OtherContactInfo TEXT, CanAgencyFund TEXT, AgencyFundUpper TEXT, AgencyFundOrgId TEXT, CanPostPay TEXT, "
+            + "PostPayUpper TEXT, PostPayOrgId TEXT, Balance TEXT, CreditUpper TEXT, MoneyType TEXT, SettlementCenterId TEXT, VersionNo INTEGER, "
+            + "OrgWebsite TEXT, WarehouseId TEXT, Status TEXT, FirstAlarmAmount TEXT, SecondAlarmAmount TEXT, BalanceAlarmControl TEXT, "
+            + "AlarmDate TEXT, SettlementOrgId TEXT);"
+            + "CREATE TABLE IF NOT EXISTS T_CS_MATERIALS (ID TEXT, MATERIALTYPE TEXT, WEIGHT REAL, PRICE REAL, PRICEFORM TEXT, "
+            + "PRICETYPE TEXT, PRICEBASE REAL, LOWESTPRICE REAL, EFFECTIVEDATE TEXT, ON_OFF TEXT, DISCOUNT REAL, WEIGHTSTARTRANGE REAL, "
+            + "WEIGHTENDRANGE REAL, LCLDISCOUNT REAL, LMUSTBEMORETHANLOWESTPRICE TEXT, LOWESTOTHERPRICE REAL, LOWESTSAMEPRICE REAL, "
+            + "LCLTYPE TEXT, LCLMINUS REAL, LCLPLUS REAL, LCLDIVISION REAL, LCLNOLIMIT TEXT, INTERCEPTTYPE TEXT, INTERCEPTVALUE REAL, "
+            + "VERSIONNO INTEGER, STATUS TEXT, VALID_DATE_FROM TEXT, VALID_DATE_TO TEXT, CREATION_DATE TEXT, CREATED_BY TEXT, "
+            + "CREATED_NAME TEXT, LAST_UPDATE_DATE TEXT, LAST_UPDATED_BY TEXT, LAST_UPDATED_NAME TEXT);"
+            + "CREATE TABLE IF NOT EXISTS T_CS_WAYBILL_NO (WAYBILL_NO TEXT, STATION_ID TEXT);"
+            + "CREATE TABLE IF NOT EXISTS b_sys_foreignProduct (ID_PK INTEGER, vchr_productcode TEXT, vchr_code TEXT, "
+            + "VCHR_PRODUCTNAME TEXT, VCHR_ENGLISHNAME TEXT, VCHR_IFDELETE TEXT, VCHR_VALUE TEXT, VCHR_DESCRIPTION TEXT)";
 
     /// <summary>
     /// 创建本地订单表；失败只记日志，不影响登录

@@ -1,5 +1,6 @@
 // Stand-in for the company's HTTP JSON services (not their code): every GET or POST under the base address gets a
-// success envelope with the rows Backend.Data.xml holds for its path, else with empty data; each request is logged.
+// success envelope with the rows Backend.Data.xml holds for its path, else with empty data (an entry marked body is the
+// whole response, for callers that read the body as their own type: 047's basic-data download); each request is logged.
 // The client's config\ServiceConfigs.config puts the Midero (LH) services under /LH/: those answer the LH envelope
 // (LHHttpHelper's ResultMap: status 200, data in values["data"]), all others the REST envelope (EncryptHttpHelper's and
 // BNetHttpHelper's BodyResponse: status "0", Data a page, and for the basic-data services' DataResult a compressed
@@ -129,7 +130,9 @@ namespace Backend
                 }
                 JObject answer = Envelope(path, request, Listed(pagePaths, path) != null);
                 XElement rows = Data.Find("path", path);
-                if (rows != null)
+                if (rows != null && (bool?)rows.Attribute("body") == true)
+                    answer = (JObject)Data.Rows(rows);
+                else if (rows != null)
                     WithRows(answer, Data.Rows(rows), (bool?)rows.Attribute("whole") == true);
                 else if (path.EndsWith(SYSTEM_PARAMS_PATH, StringComparison.OrdinalIgnoreCase))
                 {

@@ -24,8 +24,7 @@ namespace C5.Mdm.Client.Service.Dao
             IDbTransaction t = conn.BeginTransaction();
             try
             {
-                conn.Execute(@"INSERT INTO CusAddress(Id,CustomerId,Address,PostalCode,Status,NationId,ProvId,CityId,CountId,statu)
-                               VALUES(@Id,@CustomerId,@Address,@PostalCode,@Status,@NationId,@ProvinceId,@CityId,@CountId,0)", obj, t);
+                conn.Execute(InsertSql, obj, t);
                 t.Commit();
             }
             catch (Exception ex)
@@ -38,5 +37,17 @@ namespace C5.Mdm.Client.Service.Dao
                 factory.Release(conn);
             }
         }
+
+        /// <summary>
+        /// 存拉取的客户地址（按Id替换），在调用方的连接与事务上
+        /// </summary>
+        public void StoreCusAddress(CustomerAddressInfo obj, IDbConnection conn, IDbTransaction t)
+        {
+            conn.Execute("DELETE FROM CusAddress WHERE Id=@Id", obj, t);
+            conn.Execute(InsertSql, obj, t);
+        }
+
+        private const string InsertSql = @"INSERT INTO CusAddress(Id,CustomerId,Address,PostalCode,Status,NationId,ProvId,CityId,CountId,statu)
+                               VALUES(@Id,@CustomerId,@Address,@PostalCode,@Status,@NationId,@ProvinceId,@CityId,@CountId,0)";
     }
 }

@@ -17,9 +17,20 @@ namespace C5.Mdm.Client.Service.Dao
         /// </summary>
         public void InsertCusTel(CustomerContactInfo obj)
         {
-            Execute(@"INSERT INTO CusTel(Id,Name,Sex,Phone,Mobilephone,Email,Msn,Qq,Wangwang,CustomerId,Status,EnglishName,FaxInfo,statu)
-                      VALUES(@Id,@Name,@Sex,@Phone,@Mobilephone,@Email,@Msn,@Qq,@Wangwang,@CustomerId,@Status,@EnglishName,@Fax,0)", obj);
+            Execute(InsertSql, obj);
         }
+
+        /// <summary>
+        /// 存拉取的客户联系人（按Id替换），在调用方的连接与事务上
+        /// </summary>
+        public void StoreCusTel(CustomerContactInfo obj, IDbConnection conn, IDbTransaction t)
+        {
+            conn.Execute("DELETE FROM CusTel WHERE Id=@Id", obj, t);
+            conn.Execute(InsertSql, obj, t);
+        }
+
+        private const string InsertSql = @"INSERT INTO CusTel(Id,Name,Sex,Phone,Mobilephone,Email,Msn,Qq,Wangwang,CustomerId,Status,EnglishName,FaxInfo,statu)
+                      VALUES(@Id,@Name,@Sex,@Phone,@Mobilephone,@Email,@Msn,@Qq,@Wangwang,@CustomerId,@Status,@EnglishName,@Fax,0)";
 
         /// <summary>
         /// 修改客户联系人

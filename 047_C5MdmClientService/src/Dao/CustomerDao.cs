@@ -45,7 +45,7 @@ namespace C5.Mdm.Client.Service.Dao
         public CustomerDao()
         {
             // The child DAOs are created once per CustomerDao. SaveCusInfo uses them to write the
-            // contact, address and recipient rows that go with a customer.
+            // contact, address and recipient rows that go with a customer, Store the pulled contacts and addresses.
             cusAddressDao = new CusAddressDao();
             cusTelDao = new CusTelDao();
             recipientDao = new RecipientDao();
@@ -1038,6 +1038,13 @@ namespace C5.Mdm.Client.Service.Dao
                          @isAuditPassName,
                          @codCustomerFlag
                          );", Parameters, transaction);
+                    // The pulled contacts and addresses are stored with their customer, replaced by id, and its
+                    // ChangeRecord row carries the customer's status: the lookups by phone and address read these.
+                    if (item.CustomerContacts != null)
+                        item.CustomerContacts.ForEach(contact => cusTelDao.StoreCusTel(contact, conn, transaction));
+                    if (item.CustomerAddresses != null)
+                        item.CustomerAddresses.ForEach(address => cusAddressDao.StoreCusAddress(address, conn, transaction));
+                    SqlMapper.Execute(conn, "INSERT OR REPLACE INTO ChangeRecord(Id,status) VALUES(@Id,@statu)", Parameters, transaction);
                 }
                 //提交事务         
                 transaction.Commit();

@@ -1,0 +1,72 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using C5.Framework.Client.Table;
+using C5.Mdm.Client.Service;
+using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
+using Xunit;
+
+namespace Tests.Mdm
+{
+    /// <summary>
+    /// 047 客户资料：登录建的本地表上，登录的基础资料下载（DownloadBasicTask）从后台存下的客户，在揽件的寄件人手机框里按手机号列出，
+    /// 选中填寄件客户；寄件区县框列出数据文件的区县
+    /// </summary>
+    [Collection("Backend")]
+    public class CustomerLookupTests : IClassFixture<SecurityCenterFixture>
+    {
+        [Fact]
+        public void SenderPhoneBoxListsTheCustomerOfTheSignInDownload()
+        {
+            AuthManager.Login("admin", "123456", null);
+            // the districts from the stand-in, not those an earlier test left in the cache
+            DataCache.Clear();
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(system);
+            config.ConnectionStrings.ConnectionStrings.Add(new ConnectionStringSettings("CRM", "Data Source=" + Path.GetTempFileName(), "System.Data.SQLite"));
+            try
+            {
+                // the sign-in's tasks: the local tables, then the basic-data download (the stand-in's customers C0001, C0002)
+                new DataBaseManager().CreateDataBaseTask();
+                new DownloadBasicTask().Do();
+                using (new Tests.Screens.ScreenDialogs())
+                using (var main = new FrmMainBase())
+                {
+                    main.Show();
+                    main.LoadView("/BillInput/FrmInputBill", "C5.Exp.Client.BillInput", "揽件");
+                    Form input = main.FindView("/BillInput/FrmInputBill").MdiChild;
+                    Func<string, AutoCompleteTextBox> box = name => (AutoCompleteTextBox)input.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(input);
+                    Func<string, string, int> type = (name, text) =>
+                    {
+                        AutoCompleteTextBox edit = box(name);
+                        edit.Focus();
+                        foreach (char key in text)
+                        {
+                            edit.AppendText(key.ToString());
+                            Application.DoEvents();
+                        }
+                        return edit.ItemCount;
+                    };
+
+                    // C0001's contact mobile: the list opens at the 7th digit
+                    Assert.Equal(1, type("atxtSendPhone", "13800000001"));
+                    box("atxtSendPhone").SelectCurrentItem();
+                    Assert.Equal("KH0001", box("atxtSendCustomerCode").Text);
+                    Assert.Equal("上海某电商", box("atxtSendName").Text);
+
+                    Assert.Equal(1, type("atxtSendCounty", "浦东"));
+                    box("atxtSendCounty").SelectCurrentItem();
+                    Assert.Equal("浦东新区", box("atxtSendCounty").Text);
+                    input.Close();
+                }
+            }
+            finally
+            {
+                config.ConnectionStrings.ConnectionStrings.Remove("CRM");
+            }
+        }
+    }
+}
