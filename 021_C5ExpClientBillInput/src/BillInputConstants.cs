@@ -202,16 +202,16 @@ namespace C5.Exp.Client.BillInput
     }
 
     /// <summary>
-    /// 发件客户自动完成的列
+    /// 发件客户自动完成的列标题
     /// </summary>
     public static class BillUtility
     {
-        public const string Mobile = "Mobilephone";
-        public const string CustomerName = "Name";
-        public const string CustomerPhone = "Phone";
-        public const string CustomerAddress = "Address";
-        public const string CustomerCode = "Code";
-        public const string CustomerPost = "PostalCode";
+        public const string Mobile = "手机";
+        public const string CustomerName = "客户名称";
+        public const string CustomerPhone = "联系电话";
+        public const string CustomerAddress = "联系地址";
+        public const string CustomerCode = "流水号";
+        public const string CustomerPost = "邮编";
 
         /// <summary>
         /// 选中的发件客户行按列填到输入框，行中没有的列不改动输入框
@@ -219,7 +219,9 @@ namespace C5.Exp.Client.BillInput
         public static void FillSendCustomer(System.Data.DataRowView view, DevExpress.XtraEditors.TextEdit code, DevExpress.XtraEditors.TextEdit name,
             DevExpress.XtraEditors.TextEdit mobile, DevExpress.XtraEditors.TextEdit phone, DevExpress.XtraEditors.TextEdit address)
         {
-            string[] columns = { CustomerCode, CustomerName, Mobile, CustomerPhone, CustomerAddress };
+            string[] columns = { BillUtilityResource.AutoCompleteField_SendCustomerCode, BillUtilityResource.AutoCompleteField_SendCustomerName,
+                BillUtilityResource.AutoCompleteField_SendCustomerMobile, BillUtilityResource.AutoCompleteField_SendCustomerPhone,
+                BillUtilityResource.AutoCompleteField_SendCustomerAddress };
             DevExpress.XtraEditors.TextEdit[] boxes = { code, name, mobile, phone, address };
             for (int i = 0; i < columns.Length; i++)
             {
@@ -232,16 +234,16 @@ namespace C5.Exp.Client.BillInput
     }
 
     /// <summary>
-    /// 发件客户自动完成的列标题
+    /// 发件客户自动完成的列（查询结果的字段）
     /// </summary>
     public static class BillUtilityResource
     {
-        public const string AutoCompleteField_SendCustomerMobile = "手机";
-        public const string AutoCompleteField_SendCustomerName = "客户名称";
-        public const string AutoCompleteField_SendCustomerPhone = "联系电话";
-        public const string AutoCompleteField_SendCustomerAddress = "联系地址";
-        public const string AutoCompleteField_SendCustomerCode = "流水号";
-        public const string AutoCompleteField_SendCustomerPost = "邮编";
+        public const string AutoCompleteField_SendCustomerMobile = "Mobilephone";
+        public const string AutoCompleteField_SendCustomerName = "Name";
+        public const string AutoCompleteField_SendCustomerPhone = "Phone";
+        public const string AutoCompleteField_SendCustomerAddress = "Address";
+        public const string AutoCompleteField_SendCustomerCode = "Code";
+        public const string AutoCompleteField_SendCustomerPost = "PostalCode";
     }
 
     /// <summary>

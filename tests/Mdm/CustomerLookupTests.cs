@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using C5.Framework.Client.Table;
@@ -51,8 +52,12 @@ namespace Tests.Mdm
                         return edit.ItemCount;
                     };
 
-                    // C0001's contact mobile: the list opens at the 7th digit
+                    // C0001's contact mobile: the list opens at the 7th digit and shows the customer's name and code
                     Assert.Equal(1, type("atxtSendPhone", "13800000001"));
+                    DataGridViewRow row = Application.OpenForms.OfType<Form>().Where(form => form.Visible)
+                        .SelectMany(form => form.Controls.OfType<DataGridView>()).Single().Rows[0];
+                    Assert.Contains("上海某电商", row.Cells.Cast<DataGridViewCell>().Select(cell => cell.FormattedValue));
+                    Assert.Contains("KH0001", row.Cells.Cast<DataGridViewCell>().Select(cell => cell.FormattedValue));
                     box("atxtSendPhone").SelectCurrentItem();
                     Assert.Equal("KH0001", box("atxtSendCustomerCode").Text);
                     Assert.Equal("上海某电商", box("atxtSendName").Text);
