@@ -28,10 +28,7 @@ namespace Tests.BillInput
         public void SavedBillIsCountedAndPagedOnTheSignInTables()
         {
             AuthManager.Login("admin", "123456", null);
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(system);
-            config.ConnectionStrings.ConnectionStrings.Add(new ConnectionStringSettings("CRM", "Data Source=" + Path.GetTempFileName(), "System.Data.SQLite"));
-            try
+            using (new Tests.Screens.LocalDatabase())
             {
                 new DataBaseManager().CreateDataBaseTask();
                 var dao = new BillInputDao();
@@ -46,10 +43,6 @@ namespace Tests.BillInput
                 Assert.Equal("YT1234567890", bill.WaybillNo);
                 Assert.Equal("admin", bill.CreateUserCode);
             }
-            finally
-            {
-                config.ConnectionStrings.ConnectionStrings.Remove("CRM");
-            }
         }
 
         [Fact]
@@ -58,11 +51,10 @@ namespace Tests.BillInput
             AuthManager.Login("admin", "123456", null);
             // the MDM lists (districts, stations) from the stand-in, not those an earlier test left in the cache
             C5.Mdm.Client.Service.DataCache.Clear();
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(system);
+            var database = new Tests.Screens.LocalDatabase();
+            Configuration config = database.Config;
             Configuration client = ConfigurationManager.OpenMappedExeConfiguration(
                 new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Express.exe.config") }, ConfigurationUserLevel.None);
-            config.ConnectionStrings.ConnectionStrings.Add(new ConnectionStringSettings("CRM", "Data Source=" + Path.GetTempFileName(), "System.Data.SQLite"));
             // the pickup count that the save checks (LanShouDao, YTODB) comes from the stand-in
             config.ConnectionStrings.ConnectionStrings.Add(client.ConnectionStrings.ConnectionStrings["YTODB"]);
             var saved = SystemData.SystemParamInfos;
@@ -114,7 +106,7 @@ namespace Tests.BillInput
             finally
             {
                 SystemData.SystemParamInfos = saved;
-                config.ConnectionStrings.ConnectionStrings.Remove("CRM");
+                database.Dispose();
                 config.ConnectionStrings.ConnectionStrings.Remove("YTODB");
             }
         }

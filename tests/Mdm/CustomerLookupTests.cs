@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -25,10 +23,7 @@ namespace Tests.Mdm
             AuthManager.Login("admin", "123456", null);
             // the districts from the stand-in, not those an earlier test left in the cache
             DataCache.Clear();
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(system);
-            config.ConnectionStrings.ConnectionStrings.Add(new ConnectionStringSettings("CRM", "Data Source=" + Path.GetTempFileName(), "System.Data.SQLite"));
-            try
+            using (new Tests.Screens.LocalDatabase())
             {
                 // the sign-in's tasks: the local tables, then the basic-data download (the stand-in's customers C0001, C0002)
                 new DataBaseManager().CreateDataBaseTask();
@@ -56,8 +51,9 @@ namespace Tests.Mdm
                     Assert.Equal(1, type("atxtSendPhone", "13800000001"));
                     DataGridViewRow row = Application.OpenForms.OfType<Form>().Where(form => form.Visible)
                         .SelectMany(form => form.Controls.OfType<DataGridView>()).Single().Rows[0];
-                    Assert.Contains("上海某电商", row.Cells.Cast<DataGridViewCell>().Select(cell => cell.FormattedValue));
-                    Assert.Contains("KH0001", row.Cells.Cast<DataGridViewCell>().Select(cell => cell.FormattedValue));
+                    object[] shown = row.Cells.Cast<DataGridViewCell>().Select(cell => cell.FormattedValue).ToArray();
+                    Assert.Contains("上海某电商", shown);
+                    Assert.Contains("KH0001", shown);
                     box("atxtSendPhone").SelectCurrentItem();
                     Assert.Equal("KH0001", box("atxtSendCustomerCode").Text);
                     Assert.Equal("上海某电商", box("atxtSendName").Text);
@@ -67,10 +63,6 @@ namespace Tests.Mdm
                     Assert.Equal("浦东新区", box("atxtSendCounty").Text);
                     input.Close();
                 }
-            }
-            finally
-            {
-                config.ConnectionStrings.ConnectionStrings.Remove("CRM");
             }
         }
     }
