@@ -45,7 +45,7 @@ namespace C5.Mdm.Client.Service.Dao
         public CustomerDao()
         {
             // The child DAOs are created once per CustomerDao. SaveCusInfo uses them to write the
-            // contact, address and recipient rows that go with a customer, Store the pulled contacts and addresses.
+            // contact, address and recipient rows that go with a customer; Store writes the pulled contacts and addresses.
             cusAddressDao = new CusAddressDao();
             cusTelDao = new CusTelDao();
             recipientDao = new RecipientDao();
