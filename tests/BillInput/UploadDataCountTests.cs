@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using C5.Common.Client;
@@ -93,6 +94,8 @@ namespace Tests.BillInput
                     ((SimpleButton)field(input, "btnSave")).PerformClick();
 
                     Assert.Equal("YT88000000001" + MessageData.Save_Bill_Success, field(input, "lblSuccessMsg").Text);
+                    // the save empties the boxes and no list opens on a box the user isn't typing in
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form.Visible && form.GetType().Name == "AutoCompletePopup");
                     Control local = field(input, "ucSelectLocalBill1");
                     ((SimpleButton)field(local, "btnSelect")).PerformClick();
                     var row = (WaybillInputInfo)Assert.Single((IList)((GridControl)field(local, "gridControl1")).DataSource);

@@ -70,27 +70,43 @@ namespace Tests
         {
             var data = new StationData();
             object selected = null;
-            var box = new AutoCompleteTextBox
+            using (var form = new Form())
             {
-                AutoCompleteGetData = data,
-                Columns = new ColumnEntryCollection { new ColumnEntry("编码", "CODE", 80, 0) },
-                Triggers = new AutoCompleteTriggerCollection { new TextLengthTrigger(2), new ShortCutTrigger(Keys.Escape, TriggerState.Close) }
-            };
-            box.ItemSelected += item => selected = item;
+                var box = new AutoCompleteTextBox
+                {
+                    AutoCompleteGetData = data,
+                    Columns = new ColumnEntryCollection { new ColumnEntry("编码", "CODE", 80, 0) },
+                    Triggers = new AutoCompleteTriggerCollection { new TextLengthTrigger(2), new ShortCutTrigger(Keys.Escape, TriggerState.Close) }
+                };
+                box.ItemSelected += item => selected = item;
+                var other = new Button();
+                form.Controls.Add(other);
+                form.Controls.Add(box);
+                form.Show();
+                other.Focus();
+                Application.DoEvents();
 
-            box.Text = "a";
-            Assert.Empty(data.Lookups);
-            box.Text = "ab";
-            Assert.Equal(new[] { "ab" }, data.Lookups.ToArray());
-            Assert.Equal(2, box.ItemCount);
+                // the screen's code fills a box the user isn't typing in: no lookup, no list
+                box.Text = "xy";
+                Assert.Empty(data.Lookups);
 
-            box.TriggersEnabled = false;
-            box.Text = "abc";
-            Assert.Single(data.Lookups);
+                box.Focus();
+                Application.DoEvents();
+                box.Text = "a";
+                Assert.Empty(data.Lookups);
+                box.Text = "ab";
+                Assert.Equal(new[] { "ab" }, data.Lookups.ToArray());
+                Assert.Equal(2, box.ItemCount);
 
-            box.SelectCurrentItem();
-            Assert.Equal("abc1", ((DataRowView)selected)["CODE"]);
-            Assert.Equal("abc1", box.SelectValue);
+                box.TriggersEnabled = false;
+                box.Text = "abc";
+                Assert.Single(data.Lookups);
+
+                // the shown list's highlighted row
+                box.SelectCurrentItem();
+                Assert.Equal("ab1", ((DataRowView)selected)["CODE"]);
+                Assert.Equal("ab1", box.SelectValue);
+            }
         }
 
         [Fact]

@@ -179,7 +179,8 @@ namespace NORRAREL.Framework.Client.CoreManager
             if (selecting)
                 return;
             textChangedSinceSelect = true;
-            if (TriggersEnabled && Triggers != null)
+            // 只有用户在框里输入（框有焦点）时才按触发器弹出；界面代码给不在焦点的框赋值不弹出列表
+            if (TriggersEnabled && Triggers != null && owner.Focused)
                 Act(Triggers.OnTextChanged(owner.Text), false);
         }
 
