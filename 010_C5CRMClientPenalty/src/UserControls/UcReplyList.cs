@@ -181,6 +181,10 @@ namespace C5.CRM.Client.Penalty.UserControls
                     sbHtmlContent.Append("</div></body>");
                 }
                 //注册HTMl文档是否可用,对任何HTML内容进行设置浏览器绘制来进行优化
+                if (this.webBrowser1.IsBusy)
+                {
+                    this.webBrowser1.Stop();
+                }
                 if (!this.webBrowser1.IsBusy)
                 {
                     //为webBrowser1.Document.Window对象指定事件处理程序，以处理标准的Windows浏览器事件。
