@@ -5,8 +5,8 @@ namespace C5.Exp.Client.BillInput
         public static string WrapPagingProcedure(string sourceSql, string key, string keyType, string stringOrder,
             int pageIndex, int pageSize)
         {
-            // The page size is capped at 50 rows, but the upper bound still uses the full
-            // @PageSize. For example page 2 with size 100 returns rows 151 to 200. @PageSize is
+            // The page size is capped at 50 rows, and the pages step by that capped size. For
+            // example page 2 with size 100 returns rows 51 to 100. @PageSize is
             // not declared here, so callers must supply it as a parameter.
             var procedureSql = "Declare @TotalCount " + keyType + "; "
                                 + "Declare @PageCount " + keyType + "; "
@@ -15,7 +15,7 @@ namespace C5.Exp.Client.BillInput
                                 + "if(@PageSize>=50) "
                                 + "set @PageCount =50; "
                                  + " select * from ( SELECT Row_NUMBER() OVER(Order by " + stringOrder + ") as rownumber," + key + ",@TotalCount as TotalCount From("
-                                + sourceSql + ") t ) t where rownumber<=" + pageIndex + "*@PageSize and rownumber>" + pageIndex + "*@PageSize-@PageCount" +
+                                + sourceSql + ") t ) t where rownumber<=" + pageIndex + "*@PageCount and rownumber>" + pageIndex + "*@PageCount-@PageCount" +
                                  " order by " + stringOrder;
             return procedureSql;
         }
