@@ -111,6 +111,8 @@ namespace C5.ExpImage.Client.Service
             var versionInfo = new MdmVersionInfo() { BasicDataType = type.ToString() };
             string requestUrlAdr = System.Configuration.ConfigurationManager.AppSettings["BasicDataDownAddress"];
             BasicDataResponse<T> response;
+            object previousVersion = null;
+            bool isFirstPage = true;
             do
             {
                 if (downloadVersionType == DownloadVersionType.All)
@@ -143,6 +145,14 @@ namespace C5.ExpImage.Client.Service
                             request.Version = request.Version - 1;
                         }
                     }
+                    if (!isFirstPage && Equals(previousVersion, request.Version))
+                    {
+                        // The stored version did not move past the previous page, so asking again
+                        // would return the same page.
+                        break;
+                    }
+                    isFirstPage = false;
+                    previousVersion = request.Version;
                 }
                 response = HttpHelper.SendJsonData<BasicDataResponse<T>>(requestUrlAdr + url, request);
                 // Only a RetVal of 1 is treated as a usable response; otherwise nothing is stored,
