@@ -857,6 +857,8 @@ namespace Midero.Client.BillSettle
                         {
                             _progressBar.Hide();
                             CommonUI.ShowNoticeMessageBox(err);
+                            faillistAdjusts.AddRange(currentisAdjusts);
+                            faillistAdjusts.AddRange(listAdjusts);
                             break;
                         }
                         else if (lhBilldetails != null && !string.IsNullOrEmpty(err))
