@@ -134,8 +134,9 @@ namespace C5.CRM.Client.ComplaintConsult
                 _ComplaintProblemInfo.Extend1 = cbbBigProblem.Text;
                 _ComplaintProblemInfo.Extend2 = cbbSmallProblem.Text;
 
-                // This takes the customer-type text as it is shown at this point, before
-                // ComplaintUserRole is loaded into the combo further down.
+                // This takes the customer-type text after ComplaintUserRole has been loaded
+                // into the combo.
+                cbbCustomerType.EditValue = _ComplaintProblemInfo.ComplaintUserRole;
                 _ComplaintProblemInfo.Extend3 = cbbCustomerType.Text;
 
                 txtCustomerName.Text = _ComplaintProblemInfo.CustomerName;
