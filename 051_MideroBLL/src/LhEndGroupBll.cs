@@ -250,8 +250,9 @@ namespace Midero.BLL
                         result = resultBase.GetDefaultData<BasePageResponse<LhEndOrg>>();
                         if (result != null)
                         {
-                            // Max throws if the page list is empty; the outer catch then returns
-                            // an empty list and drops the pages already read.
+                            // An empty page ends the paging and keeps the pages already read.
+                            if (result.objLst == null || !result.objLst.Any())
+                                break;
                             endOrg.id = result.objLst.Max(m => m.id);//分页的id 是当前页最后一个值
                             endOrgs.AddRange(result.objLst);
                         }
