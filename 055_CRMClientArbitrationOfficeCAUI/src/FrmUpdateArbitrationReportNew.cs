@@ -189,8 +189,9 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                                 {
                                     UcArbitrationOfficeAdd1.txtWaybillNo.Properties.ReadOnly = true;
                                     UcArbitrationOfficeAdd1.BtnSearch.Enabled = false;
-                                    // ProInfo is a fresh empty object, so the lookup result in
-                                    // info is not what fills the control, and the tab name comes
+                                    ProInfo = info.ProblemApplyInfo;
+                                    // ProInfo is the lookup result's ProblemApplyInfo, so that
+                                    // record fills the control, and the tab name comes
                                     // from ProInfo.WaybillNo.
                                     UcArbitrationOfficeAdd1.ArbitrationOfficePerfectByFaJian(ProInfo);
                                     UcArbitrationOfficeAdd1.formUrl = "ArbitrationOfficePerfectByFa";
