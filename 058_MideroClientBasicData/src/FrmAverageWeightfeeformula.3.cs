@@ -365,6 +365,7 @@ namespace Midero.Client.BasicData
                         // the next line.
                         txtWeight4.Text = "9999";
                         txtWeight4.TextChanged -= new EventHandler(this.TxtWeight4_TextChanged);
+                        btnAddGroup2.Enabled = true;
                         RemoveBinding(int.Parse(btnNumber));
                         averageLst3 = new List<LhAverageWeightFeeFormula>();
                         txtBaseWeight3.Text = string.Empty;
@@ -382,6 +383,7 @@ namespace Midero.Client.BasicData
                         txtWeight6.ReadOnly = true;
                         txtWeight6.Text = "9999";
                         txtWeight6.TextChanged -= new EventHandler(this.TxtWeight6_TextChanged);
+                        btnAddGroup3.Enabled = true;
                         RemoveBinding(int.Parse(btnNumber));
                         averageLst4 = new List<LhAverageWeightFeeFormula>();
                         txtBaseWeight4.Text = string.Empty;
@@ -399,6 +401,7 @@ namespace Midero.Client.BasicData
                         txtWeight8.ReadOnly = true;
                         txtWeight8.Text = "9999";
                         txtWeight8.TextChanged -= new EventHandler(this.TxtWeight8_TextChanged);
+                        btnAddGroup4.Enabled = true;
                         // Pairs with the AutoScroll switched on when range 5 is added.
                         layoutControl.AutoScroll = false;
                         RemoveBinding(int.Parse(btnNumber));
@@ -418,6 +421,7 @@ namespace Midero.Client.BasicData
                         txtWeight10.ReadOnly = true;
                         txtWeight10.Text = "9999";
                         txtWeight10.TextChanged -= new EventHandler(this.TxtWeight10_TextChanged);
+                        btnAddGroup5.Enabled = true;
                         RemoveBinding(int.Parse(btnNumber));
                         averageLst6 = new List<LhAverageWeightFeeFormula>();
                         txtBaseWeight6.Text = string.Empty;
@@ -435,6 +439,7 @@ namespace Midero.Client.BasicData
                         txtWeight12.ReadOnly = true;
                         txtWeight12.Text = "9999";
                         txtWeight12.TextChanged -= new EventHandler(this.TxtWeight12_TextChanged);
+                        btnAddGroup6.Enabled = true;
                         RemoveBinding(int.Parse(btnNumber));
                         averageLst7 = new List<LhAverageWeightFeeFormula>();
                         txtBaseWeight7.Text = string.Empty;
