@@ -106,16 +106,16 @@ namespace Midero.Client.Common
                 {
                     return;
                 }
-                // Splits on every dot, so the folder is everything before the first dot and the
-                // extension is the second piece; paths with more dots lose the rest.
-                string[] fileName = targetFilePath.Split('.');
+                // The folder is the target path without its extension, and the extension is kept
+                // for the moved file.
+                string[] fileName = { Path.Combine(Path.GetDirectoryName(targetFilePath), Path.GetFileNameWithoutExtension(targetFilePath)), Path.GetExtension(targetFilePath) };
                 if (!Directory.Exists(fileName[0]))
                 {
                     //如果文件夹不存在则创建
                     Directory.CreateDirectory(fileName[0]);
                 }
                 //移动文件（文件将来存放的目标路径）
-                File.Move(sourceFilePath, fileName[0] + "\\\\" + k.ToString("d2") + "." + fileName[1]);
+                File.Move(sourceFilePath, fileName[0] + "\\\\" + k.ToString("d2") + fileName[1]);
             }
             catch (Exception e)
             {
@@ -172,11 +172,10 @@ namespace Midero.Client.Common
                                 {
                                     if (s != null && !string.IsNullOrEmpty(s.ToString()))
                                     {
-                                        // Values that are not DateTime reach here; a non-null
-                                        // non-DateTime value makes this cast throw, which the
-                                        // catch swallows so nothing is exported.
-                                        DateTime _time = (DateTime)s;
-                                        string sttr = _time.ToString("yyyy-MM-dd HH:mm:ss");
+                                        // Values that are not DateTime reach here; text that
+                                        // parses as a date is formatted, anything else is kept as text.
+                                        DateTime _time;
+                                        string sttr = DateTime.TryParse(s.ToString(), out _time) ? _time.ToString("yyyy-MM-dd HH:mm:ss") : s.ToString();
                                         dr[columnsLst[j].name] = sttr;
                                     }
                                 }
@@ -198,8 +197,7 @@ namespace Midero.Client.Common
                 string msg = "";
                 ExcelHelper.ExportToExcelCustomization(tempTable, columnsLst, filePath, out msg);
                 progressBar.Hide();
-                // Errors raised here go into the local catch, which discards them, so callers
-                // still get true.
+                // Errors raised here are passed on by the local catch, so callers get false.
                 if (!String.IsNullOrEmpty(msg))
                 {
                     throw new Exception(msg);
@@ -207,6 +205,7 @@ namespace Midero.Client.Common
             }
             catch (Exception exc)
             {
+                throw;
             }
             finally
             {
@@ -416,7 +415,7 @@ namespace Midero.Client.Common
                 {
                     // Reached only when at least one detail remains, because lh[0] throws on an
                     // empty list; a list holding only the total record ends up here and the error
-                    // is swallowed by the catch below.
+                    // is passed on by the catch below.
                     _time = lh[0].createTimeStr;
                 }
 
@@ -458,6 +457,7 @@ namespace Midero.Client.Common
             }
             catch (Exception exc)
             {
+                throw;
             }
             finally
             {
@@ -507,8 +507,8 @@ namespace Midero.Client.Common
                                 {
                                     if (s != null && !string.IsNullOrEmpty(s.ToString()))
                                     {
-                                        DateTime _time = (DateTime)s;
-                                        string sttr = _time.ToString("yyyy-MM-dd HH:mm:ss");
+                                        DateTime _time;
+                                        string sttr = DateTime.TryParse(s.ToString(), out _time) ? _time.ToString("yyyy-MM-dd HH:mm:ss") : s.ToString();
                                         dr[columnsLst[j].name] = sttr;
                                     }
                                 }
