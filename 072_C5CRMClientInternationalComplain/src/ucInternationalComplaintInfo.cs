@@ -358,7 +358,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
         {
             // The big-category list depends on the source, so it is rebound on every source
             // change, with the "all" row first.
-            BindBigType(cbbBigProblem, cbbAcceptedSource.EditValue.ToString(), true);
+            BindBigType(cbbBigProblem, Convert.ToString(cbbAcceptedSource.EditValue), true);
 
             if (cbbAcceptedSource.EditValue != null)
             {
