@@ -45,7 +45,7 @@ namespace C5.CRM.Client.RealEvaluation
 
         public void DoCallOut(string PhoneNumber)
         {
-            CallPhoneManager.OutCall();
+            CallPhoneManager.OutCallAutoPhone(PhoneNumber);
         }
 
         #endregion
