@@ -189,6 +189,7 @@ namespace C5.Mdm.Client.Service
 
             BasicDataResponse<T> resp;
             int count = 0;
+            long? previousVersion = null;
             do
             {
                 string typeName = "";
@@ -231,6 +232,13 @@ namespace C5.Mdm.Client.Service
                             request.Version = request.Version - 1;
                         }
                     }
+                    if (count > 1 && previousVersion == request.Version)
+                    {
+                        // The stored version did not move past the previous page, so asking again
+                        // would return the same page.
+                        break;
+                    }
+                    previousVersion = request.Version;
                 }
 
                 //数据
