@@ -772,6 +772,9 @@ namespace Midero.Client.BillSettle
                             HideProgress();
                             return new List<LhBillingDetails>();
                         }
+                        // An empty page ends the paging and keeps the pages already read.
+                        if (response.lhBillingDetailsMap.Count == 0)
+                            break;
 
 
                         // The highest autoId on this page is the cursor for the next request, so

@@ -340,6 +340,9 @@ namespace Midero.Client.BillSettle
                                         }
                                         response = resultMap.GetDefaultData<LhBillingDetailResp>();
                                         if (response.lhBillingDetailsMap == null) return;
+                                        // An empty page ends the paging and keeps the pages
+                                        // already read.
+                                        if (response.lhBillingDetailsMap.Count == 0) break;
                                         // The largest autoId on this page is sent with the next
                                         // request as maxAutoId.
                                         baseRequestModel.maxAutoId = response.lhBillingDetailsMap.Max(m => m.autoId);
