@@ -127,7 +127,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
         {
             // Changing the source reloads the big categories. BindBigType sets ItemIndex 0, which
             // in turn cascades to the mid and small lists.
-            BindBigType(cbbBigProblem, cbbAcceptedSource.EditValue.ToString(), true);
+            BindBigType(cbbBigProblem, Convert.ToString(cbbAcceptedSource.EditValue), true);
             if (cbbAcceptedSource.EditValue != null)
             {
                 int internationalType = 1;
