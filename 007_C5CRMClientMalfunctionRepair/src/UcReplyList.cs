@@ -169,8 +169,12 @@ namespace C5.CRM.Client.MalfunctionRepair
                     // The closing markup comes from WebBrowseStyleHelper. Any opening markup it
                     // expects is not written by this method.
                     resultreplyinfo.Append("</tbody></table>" + WebBrowseStyleHelper.GetHtmlEnd());
-                    // While the browser is still loading, the built HTML is dropped and the view
-                    // stays as it was until the next call.
+                    // A load still running, such as the blank page of ClearWebBrowser, is stopped
+                    // so that the built HTML is written.
+                    if (this.webBrowser1.IsBusy)
+                    {
+                        this.webBrowser1.Stop();
+                    }
                     if (!this.webBrowser1.IsBusy)
                     {
                         // The error handler is attached to the document that is currently loaded.
