@@ -289,6 +289,7 @@ namespace C5.Mdm.Client.Service
             string baseUrl = BaseRegularSettings.Instance().GetString(ServiceUrlConstants.BASE_URL);
             BasicDataResponse<T> srvresponse;
             int forCount = 0;
+            long? previousVersion = null;
             do
             {
                 //下载类型
@@ -320,6 +321,13 @@ namespace C5.Mdm.Client.Service
                         if (request.Version > 0) request.Version -= 1;
                         else request.Version = 0;
                     }
+                    if (forCount > 1 && previousVersion == request.Version)
+                    {
+                        // The stored version did not move past the previous page, so asking again
+                        // would return the same page.
+                        break;
+                    }
+                    previousVersion = request.Version;
                 }
 
                 // A response with RetVal other than success stores nothing, but HavaNextPage is

@@ -1,6 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
+using C5.Common.Client;
 using System.Windows.Forms;
 using C5.Framework.Client.Table;
 using C5.Mdm.Client.Service;
@@ -64,6 +70,61 @@ namespace Tests.Mdm
                     input.Close();
                 }
             }
+        }
+
+        [Fact]
+        public void SignInDownloadStopsWhenAPageLeavesTheStoredVersionWhereItWas()
+        {
+            AuthManager.Login("admin", "123456", null);
+            // a base-data service whose every customer page says another page follows and carries version 5 only
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string address = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/datadis";
+            probe.Stop();
+            int pages = 0;
+            using (HttpListener listener = new HttpListener())
+            {
+                listener.Prefixes.Add(address + "/");
+                listener.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (listener.IsListening)
+                        {
+                            HttpListenerContext context = listener.GetContext();
+                            new StreamReader(context.Request.InputStream).ReadToEnd();
+                            string answer = "{\"VersionRecords\":[{\"BasicDataType\":\"Customer\",\"Count\":1,\"Version\":1,\"StationCode\":\"S0001\"}]}";
+                            if (context.Request.Url.AbsolutePath.EndsWith("getCustomerInfo"))
+                                // a service that never moves on ends after six pages, so a download that keeps asking still returns
+                                answer = "{\"RetVal\":1,\"HavaNextPage\":" + (Interlocked.Increment(ref pages) < 6 ? 1 : 0) + ",\"SyncRecords\":[{\"Id\":\"C0009\",\"Code\":\"KH0009\",\"Name\":\"某客户\",\"Status\":\"0\",\"Used\":\"1\",\"Type\":\"1\",\"VersionNo\":5}]}";
+                            byte[] body = Encoding.UTF8.GetBytes(answer);
+                            context.Response.OutputStream.Write(body, 0, body.Length);
+                            context.Response.Close();
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }) { IsBackground = true }.Start();
+                string service = BaseRegularSettings.Instance().GetString(BaseRegularSettingKeys.MdmBasicDataService);
+                BaseRegularSettings.Instance().SetValue(BaseRegularSettingKeys.MdmBasicDataService, address);
+                try
+                {
+                    using (new Tests.Screens.LocalDatabase())
+                    using (new Tests.Screens.ScreenDialogs())
+                    {
+                        new DataBaseManager().CreateDataBaseTask();
+                        new DownloadBasicTask().Do();
+                    }
+                }
+                finally
+                {
+                    BaseRegularSettings.Instance().SetValue(BaseRegularSettingKeys.MdmBasicDataService, service);
+                }
+            }
+            // the first page stores version 5; the second asks from 4 and stores 5 again; asking from 4 once more would get that page again
+            Assert.Equal(2, pages);
         }
     }
 }
