@@ -45,5 +45,5 @@ namespace NORRAREL.Framework.MVC { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.MVC.Controls { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.Net.Common { internal static class NamespaceMarker { } }
 namespace NORRAREL.Framework.WinForms.Controls { internal static class NamespaceMarker { } }
-// UcCAArbitrationOfficeAdd.17.cs names this type only in a using alias that nothing uses.
+// UcCAArbitrationOfficeAdd.GoodsLookup.cs names this type only in a using alias that nothing uses.
 namespace CRM.Client.ArbitrationOffice.CAUI.Properties { internal static class Resources { } }
