@@ -111,7 +111,7 @@ namespace C5.ExpImage.Client.Service
             var versionInfo = new MdmVersionInfo() { BasicDataType = type.ToString() };
             string requestUrlAdr = System.Configuration.ConfigurationManager.AppSettings["BasicDataDownAddress"];
             BasicDataResponse<T> response;
-            object previousVersion = null;
+            long? previousVersion = null;
             bool isFirstPage = true;
             do
             {
@@ -145,7 +145,7 @@ namespace C5.ExpImage.Client.Service
                             request.Version = request.Version - 1;
                         }
                     }
-                    if (!isFirstPage && Equals(previousVersion, request.Version))
+                    if (!isFirstPage && previousVersion == request.Version)
                     {
                         // The stored version did not move past the previous page, so asking again
                         // would return the same page.
