@@ -197,15 +197,11 @@ namespace Midero.Client.Common
                 string msg = "";
                 ExcelHelper.ExportToExcelCustomization(tempTable, columnsLst, filePath, out msg);
                 progressBar.Hide();
-                // Errors raised here are passed on by the local catch, so callers get false.
+                // Errors raised here reach the caller, which returns false.
                 if (!String.IsNullOrEmpty(msg))
                 {
                     throw new Exception(msg);
                 }
-            }
-            catch (Exception exc)
-            {
-                throw;
             }
             finally
             {
@@ -415,7 +411,7 @@ namespace Midero.Client.Common
                 {
                     // Reached only when at least one detail remains, because lh[0] throws on an
                     // empty list; a list holding only the total record ends up here and the error
-                    // is passed on by the catch below.
+                    // reaches the caller.
                     _time = lh[0].createTimeStr;
                 }
 
@@ -454,10 +450,6 @@ namespace Midero.Client.Common
                 {
                     throw new Exception(msg);
                 }
-            }
-            catch (Exception exc)
-            {
-                throw;
             }
             finally
             {
