@@ -250,11 +250,11 @@ namespace Midero.Client.BusinessReport
         private void MemonyCapital(DevExpress.XtraEditors.TextEdit textEdit)
         {
             string amount = textEdit.Text;
-            if (!string.IsNullOrEmpty(amount))
+            decimal value;
+            if (!string.IsNullOrEmpty(amount) && decimal.TryParse(amount, out value))
             {
-                // decimal.Parse throws when the field holds text that is not a number, such as a
-                // lone "." while typing.
-                string result = ConvertToChinese(decimal.Parse(amount));
+                // Text that is not a number, such as a lone "." while typing, is skipped above.
+                string result = ConvertToChinese(value);
                 // "整" is appended only when the result has no fen or jiao, meaning the amount has
                 // no fractional part after formatting.
                 if (!string.IsNullOrEmpty(result) && result.IndexOf("分") == -1 && result.IndexOf("角") == -1)
@@ -339,12 +339,16 @@ namespace Midero.Client.BusinessReport
                 this.ccbClassb.EditValue = dtaClassb.Rows[0]["CODE"];
                 this.ccbClassb.ItemIndex = 0;
             }
+            else
+            {
+                this.ccbClassb.EditValue = null;
+            }
 
         }
 
         private void ccbClassb_EditValueChanged(object sender, EventArgs e)
         {
-            string classbCode = this.ccbClassb.EditValue.ToString();
+            string classbCode = Convert.ToString(this.ccbClassb.EditValue);
             // canModifyCode "1" allows only a debit amount and "2" only a credit amount. The other
             // field is zeroed and hidden. Any other code leaves both fields as they were.
             string canModifyCode = list.Where(infos => infos.TypeName == "BusinessReport" && infos.code == classbCode).Select(infos => infos.canModifyCode).FirstOrDefault();
