@@ -132,9 +132,10 @@ namespace Midero.Client.BusinessReport
                             ClearControl(layoutControlTaking);
                             ClearControl(layoutControlPeriod);
                             UpdateModel = LhBrSimple;
-                            // Only the receiving (JG) fields are filled from the model. Every
-                            // other editable field stays empty from the ClearControl calls above,
-                            // so the user has to fill it in.
+                            // Only the receiving (JG) fields, costSubDlv, offlinePackageCost and
+                            // inSubTotal are filled from the model. Every other editable field
+                            // stays empty from the ClearControl calls above, so the user has to
+                            // fill it in.
                             BindJGModel();
                         }
                     }
@@ -208,7 +209,10 @@ namespace Midero.Client.BusinessReport
             txtJGOther.Text = UpdateModel.jgOther.ToString();
             txtJGBalanceIn.Text = UpdateModel.extend09.ToString();
             txtJGBalanceOut.Text = UpdateModel.extend08.ToString();
+            txtSubSendFee.Text = UpdateModel.costSubDlv.ToString();
             txtJgBuildBag.Text = UpdateModel.extend10.ToString();
+            txtXxBuildBag.Text = UpdateModel.offlinePackageCost.ToString();
+            txtFBIn.Text = UpdateModel.inSubTotal.ToString();
         }
         /// <summary>
         /// 绑定运营数据
