@@ -177,9 +177,12 @@ namespace C5.CRM.Client.AutoDistribute
                 CrmComboBoxHelper.InitComplaintTypeLookUpEdit(cbbComplaintType, typeof(ComplaintType), false);
             }
 
-            // Later bindings replace this one. InitComplaintType, called further down, sets the
-            // data source to every ComplaintType and selects the first.
-            EnumBindHelper.InitLookUpEdit(cbbComplaintType, typeof(ComplaintType), false);
+            // Outside C5, later bindings replace this one. InitComplaintType, called further down,
+            // sets the data source to every ComplaintType and selects the first.
+            if (ChooseSystem.SystemName != ChooseSystem.C5System)
+            {
+                EnumBindHelper.InitLookUpEdit(cbbComplaintType, typeof(ComplaintType), false);
+            }
             EnumBindHelper.InitRepositoryItemLookUpEdit(gccbStateId, typeof(ComplaintProcessStatus));
 
             pgManualWork.BindingSource = bindsource1;
@@ -209,7 +212,14 @@ namespace C5.CRM.Client.AutoDistribute
             InitTimeControl();
 
             // 绑定投诉类型
-            InitComplaintType();
+            if (ChooseSystem.SystemName != ChooseSystem.C5System)
+            {
+                InitComplaintType();
+            }
+            else
+            {
+                this.cbbComplaintType.ItemIndex = 0;
+            }
 
             txtStartDate.Properties.ShowClear = true;
             txtEndDate.Properties.ShowClear = true;
@@ -720,12 +730,12 @@ namespace C5.CRM.Client.AutoDistribute
             {
                 chkAllStationAssist.Visible = true;
 
+                // For head users a new type starts with no transfer station. The handler lists and
+                // the big problem list are then reloaded for the new type.
+                this.autoAssistStationCode.Tag = null;
+                this.autoAssistStationCode.Text = string.Empty;
+                AssistStationCode = null;
             }
-            // A new type starts with no transfer station. The handler lists and the big problem
-            // list are then reloaded for the new type.
-            this.autoAssistStationCode.Tag = null;
-            this.autoAssistStationCode.Text = string.Empty;
-            AssistStationCode = null;
             InitBigProblem(BusinessType.Complaint, Convert.ToInt32(this.cbbComplaintType.EditValue), false);
         }
 
