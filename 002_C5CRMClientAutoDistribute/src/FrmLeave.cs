@@ -88,7 +88,8 @@ namespace C5.CRM.Client.AutoDistribute
 
             SelectCommandString = @"Select [ST_ID_] ,[YG_ID_]
                                         ,[YG_Name_]                                       
-                                        ,[ST_BeginTime_]";
+                                        ,[ST_BeginTime_]
+                                        ,[ST_EndTime_]";
             // New and edited rows start focus on the person-code column.
             DefalutAddColumn = "YG_ID_";               
             DefalutEditColumn = "YG_ID_";
@@ -269,17 +270,16 @@ namespace C5.CRM.Client.AutoDistribute
                 DataSet result = WcfDataAccessHelper.ExecuteDataset(SelectCommandString + " where  IsDeleted_ = @IsDeleted_ and YG_ID_ = ? ", new string[] { TableName }, param);
                 foreach (DataRow row in result.Tables[0].Rows)
                 {
-                    // Reaching the row being edited ends the scan, so rows returned after it are
-                    // not compared.
+                    // The row being edited is skipped, so it is not compared with itself.
                     if (row["ST_ID_"].ToString() == id)
                     {
-                        break;
+                        continue;
                     }
 
                     DateTime begin = Convert.ToDateTime(row["ST_BeginTime_"]);
                     DateTime end = Convert.ToDateTime(row["ST_EndTime_"]);
 
-                    // All comparisons are strict, so periods that only touch do not count.
+                    // Periods that only touch do not count.
                     // Existing leave 1–10 and a new period 10–15: 10 > 1 but 10 < 10 fails, and no
                     // other test matches.
                     if (startTime > begin && startTime < end)
@@ -294,9 +294,9 @@ namespace C5.CRM.Client.AutoDistribute
                         isHaved = true;
                         break;
                     }
-                    // This catches a new period that wholly contains an existing one, for example
-                    // new 1–20 around existing 5–10.
-                    if (startTime < begin && endTime > end)
+                    // This catches a new period that wholly contains or equals an existing one, for
+                    // example new 1–20 around existing 5–10.
+                    if (startTime <= begin && endTime >= end)
                     {
                         str = str + "时间【" + startTime.ToShortDateString() + "】至【" + endTime.ToShortDateString() + "】" + Environment.NewLine;
                         isHaved = true;
@@ -372,8 +372,6 @@ namespace C5.CRM.Client.AutoDistribute
 
             // This value fills @IsDeleted_, so only records not marked deleted are returned.
             ParameterInfos.Add(new ParameterInfo("@IsDeleted_", "0"));
-
-            sWhere += " order by ST_BeginTime_ desc";
 
         }
 
