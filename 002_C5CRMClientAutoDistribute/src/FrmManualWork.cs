@@ -71,6 +71,7 @@ namespace C5.CRM.Client.AutoDistribute
 
         private void FrmManualWork_Load(object sender, EventArgs e)
         {
+            C5.Common.Client.EnumBindHelper.InitLookUpEdit(cbbComplainType, typeof(ComplaintType), false);
             //加载投诉类型CRM并且限制投诉权限
             if (ChooseSystem.SystemName == ChooseSystem.C5System)
             {
@@ -82,7 +83,6 @@ namespace C5.CRM.Client.AutoDistribute
                 CrmComboBoxHelper.InitComplaintTypeLookUpEdit(cbbComplainType, typeof(ComplaintType), false);
             }
             //加载投诉状态
-            C5.Common.Client.EnumBindHelper.InitLookUpEdit(cbbComplainType, typeof(ComplaintType), false);
             C5.Common.Client.EnumBindHelper.InitRepositoryItemLookUpEdit(gccbStateId, typeof(ComplaintProcessStatus));
             //加载投诉件类型
             CrmComboBoxHelper.InitBigType(cbbComplainBigProblem, true);
@@ -465,7 +465,7 @@ namespace C5.CRM.Client.AutoDistribute
             txtstartNo.Text = txtstartNo.Text.Trim();
             if (UtilityHelper.IsInt(txtstartNo.Text) && txtstartNo.Text.Length == 1)
             {
-                txtstartNo.Text = "3000" + txtstartNo.Text;
+                txtstartNo.Text = "0" + txtstartNo.Text;
             }
         }
 
@@ -478,7 +478,7 @@ namespace C5.CRM.Client.AutoDistribute
             txtendNo.Text = txtendNo.Text.Trim();
             if (UtilityHelper.IsInt(txtendNo.Text) && txtendNo.Text.Length == 1)
             {
-                txtendNo.Text = "3000" + txtendNo.Text;
+                txtendNo.Text = "0" + txtendNo.Text;
             }
 
         }
