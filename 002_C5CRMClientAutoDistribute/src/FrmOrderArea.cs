@@ -370,7 +370,7 @@ namespace C5.CRM.Client.AutoDistribute
             // A deleted row skips validation and returns false, so deletes always reach Update.
             if (changeRow.RowState != DataRowState.Deleted)
             {
-                string queryStr = " WHERE DEL_IF = :DEL_IF ";
+                string queryStr = " AND DEL_IF = :DEL_IF ";
                 List<ParameterInfo> parameters = new List<ParameterInfo>();
                 //行数据
                 String pro_code = dataset.Tables[0].Rows[0]["PROVINCE_CODE"].ToString();
@@ -386,15 +386,16 @@ namespace C5.CRM.Client.AutoDistribute
                 {
                     queryStr += " AND IDENTITY_ID != :IdentityID";
                     parameters.Add(new ParameterInfo("IdentityID", changeRow["IDENTITY_ID"]));
-                    queryStr += "  AND (PROVINCE_CODE !=:PROVINCE_CODE "+"OR ORDE_TRAFFIC !=:ORDE_TRAFFIC )";
+                    queryStr += "  AND (PROVINCE_CODE =:PROVINCE_CODE "+"AND ORDE_TRAFFIC =:ORDE_TRAFFIC )";
                 }
                 // A new row has no IDENTITY_ID yet, so the match is narrowed by province instead
                 // of excluding itself.
                 if (changeRow.RowState == DataRowState.Added)
                 {
-                    queryStr += "  AND (PROVINCE_CODE =:PROVINCE_CODE"+" AND ORDE_TRAFFIC =:ORDE_TRAFFIC ";
+                    queryStr += "  AND (PROVINCE_CODE =:PROVINCE_CODE"+" AND ORDE_TRAFFIC =:ORDE_TRAFFIC )";
                 }
                 parameters.Add(new ParameterInfo("PROVINCE_CODE", pro_code));
+                parameters.Add(new ParameterInfo("ORDE_TRAFFIC", changeRow["ORDE_TRAFFIC"]));
                 // This fragment comes from the shared string table. The ORG_CODE parameter added
                 // next must keep that exact name, because the fragment binds to it by name.
                 queryStr += ResourceHost.StringTable.ol99ukmDA(1624);
@@ -404,7 +405,7 @@ namespace C5.CRM.Client.AutoDistribute
                 queryStr += " AND ACCEPT_USER_STATUS = :ACCEPT_USER_STATUS";
                 parameters.Add(new ParameterInfo("ACCEPT_USER_STATUS", 0));
                 // A second shared fragment is appended here. DEL_IF is added right after it and is
-                // also bound by the opening " WHERE DEL_IF = :DEL_IF " clause.
+                // also bound by the opening " AND DEL_IF = :DEL_IF " clause.
                 queryStr += ResourceHost.StringTable.ol99ukmDA(1828);
                 parameters.Add(new ParameterInfo("DEL_IF", 0));
 
