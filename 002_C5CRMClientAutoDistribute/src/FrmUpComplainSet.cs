@@ -264,7 +264,6 @@ namespace C5.CRM.Client.AutoDistribute
                         dataset.Tables[0].Rows[i]["OfficeName"] = dr["ManageStationCode"].ToString();
                         dataset.Tables[0].Rows[i]["CreateCode"] = AuthManager.AuthUserInfo.DepartmentCode;
                         dataset.Tables[0].Rows[i]["CreateNm"] = AuthManager.AuthUserInfo.DepartmentName;
-                        dataset.Tables[0].Rows[i]["Statu"] = 3;
                     }
                 }
                 // The insert SQL and its parameter list are built from the first row's layout, so
@@ -346,6 +345,7 @@ namespace C5.CRM.Client.AutoDistribute
             sWhere += @" AND CreateStationCode=@CreateStationCode ";
             ParameterInfos.Add(new ParameterInfo("CreateStationCode", AuthManager.AuthUserInfo.StationId));
             sWhere += @" AND Statu <> @Statu ";
+            ParameterInfos.Add(new ParameterInfo("Statu", 3));
         }
         #endregion
 
@@ -447,8 +447,9 @@ namespace C5.CRM.Client.AutoDistribute
                 string officeCode = dSet.Tables[0].Rows[0]["OfficeCode"].ToString();
                 string stationCode = dSet.Tables[0].Rows[0]["StationCode"].ToString();
 
-                var strOtherCondition = @" WHERE 1=1  ";
+                var strOtherCondition = @" AND 1=1  ";
                 List<ParameterInfo> parameterList = new List<ParameterInfo>();
+                parameterList.Add(new ParameterInfo("ParentId", dr["ParentId"]));
 
                 // For an edited row, its own Id is excluded so it is not reported as a duplicate
                 // of itself.
@@ -456,7 +457,7 @@ namespace C5.CRM.Client.AutoDistribute
                 {
                     strOtherCondition += @" AND Id<>@Id ";
                     parameterList.Add(new ParameterInfo("Id", dr["Id"]));
-                    strOtherCondition += @" AND UserCode<>@UserCode ";
+                    strOtherCondition += @" AND UserCode=@UserCode ";
                     parameterList.Add(new ParameterInfo("UserCode", userCode));
                 }
                 // For a new row, the lookup is narrowed to rows with the same staff number.
@@ -470,7 +471,7 @@ namespace C5.CRM.Client.AutoDistribute
                 strOtherCondition += @" AND StationCode=@StationCode ";
                 parameterList.Add(new ParameterInfo("StationCode", stationCode));
                 strOtherCondition += @" AND LeaderCode=@LeaderCode ";
-                parameterList.Add(new ParameterInfo("LeaderCode", 0));
+                parameterList.Add(new ParameterInfo("LeaderCode", leadCode));
                 strOtherCondition += @" AND Statu=@Statu ";
                 parameterList.Add(new ParameterInfo("Statu", 0));
                 DataSet dsTest = WcfDataAccessHelper.ExecuteDataset(
