@@ -27,12 +27,13 @@ namespace C5.CRM.Client.Config
                 switch (type)
                 {
                     // Only JustCall sends a local value: the JustCallAddress setting travels as
-                    // the configuration and "JustCall" as the type; any other type sends neither.
+                    // the configuration and "JustCall" as the type; any other type sends only its type name.
                     case StationConfigInfoType.JustCall://有些情况下需要重新加载JustCall配置的，需要加下处理
                         stationinfo.ConfigurationInfo = CRMSettings.Instance().GetString("JustCallAddress");
                         stationinfo.DataType = StationConfigInfoType.JustCall.ToString();
                         break;
                     default:
+                        stationinfo.DataType = type.ToString();
                         break;
                 }
 
