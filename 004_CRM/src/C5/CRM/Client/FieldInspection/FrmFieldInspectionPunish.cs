@@ -219,6 +219,7 @@ namespace C5.CRM.Client.FieldInspection
             catch (Exception ex)
             {
                 ExceptionHelper.HandleException(ex);
+                return;
             }
 
            frmFieldinspectionFillPunish.Close();
@@ -244,6 +245,7 @@ namespace C5.CRM.Client.FieldInspection
                 // A null or empty result shows a notice and writes no file.
                 if (infoList == null || infoList.Count <= 0)
                 {
+                    gridColumn1.Visible = AuthManager.AuthUserInfo.StationType == StationType.HEAD;
                     HideProgress();
                     CommonUI.ShowNoticeMessageBox(CommonSys.DATARECORD_NOTFOUNDS);
                     return;
@@ -255,6 +257,7 @@ namespace C5.CRM.Client.FieldInspection
             }
             catch (Exception ex)
             {
+                gridColumn1.Visible = AuthManager.AuthUserInfo.StationType == StationType.HEAD;
                 ExceptionHelper.HandleException(ex);
                 HideProgress();
             }
@@ -285,6 +288,7 @@ namespace C5.CRM.Client.FieldInspection
                 }
                 catch (Exception ex)
                 {
+                    gridControl1.DataSource = FieldinspectionPunishbindingSource;
                     CommonUI.ShowErrorMessageBox(ex.Message);
                     return;
                 }
