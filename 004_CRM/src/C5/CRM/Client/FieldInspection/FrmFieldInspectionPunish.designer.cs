@@ -239,8 +239,8 @@ namespace C5.CRM.Client.FieldInspection
             this.gridColumn1.Caption = "免处罚操作";
             this.gridColumn1.ColumnEdit = this.repositoryItemButtonEdit1;
             this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.OptionsColumn.AllowEdit = false;
-            this.gridColumn1.OptionsColumn.AllowFocus = false;
+            this.gridColumn1.OptionsColumn.AllowEdit = true;
+            this.gridColumn1.OptionsColumn.AllowFocus = true;
             this.gridColumn1.OptionsFilter.AllowAutoFilter = false;
             this.gridColumn1.OptionsFilter.AllowFilter = false;
             this.gridColumn1.Visible = true;
