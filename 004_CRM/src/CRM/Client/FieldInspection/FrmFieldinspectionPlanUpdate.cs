@@ -201,7 +201,7 @@ namespace CRM.Client.FieldInspection
 
                             // The code is placed without quotes, so the filter compares it as a
                             // number.
-                            if (filedInspectionSource.Select("QualitySmallTypeCode=" + Convert.ToString(dataRow2["QualitySmallTypeCode"])).Length != 0)
+                            if (filedInspectionSource.Select("QualitySmallTypeCode=" + Convert.ToString(dataRow2["QualitySmallTypeCode"]) + " AND IsSelect=1").Length != 0)
                             {
                                 isSelectFlag = true;
                                 smallTypeName = dataRow2["QualitySmallTypeCode"];
@@ -225,6 +225,12 @@ namespace CRM.Client.FieldInspection
                             // Only the last matching code in the group is kept as the preselected
                             // value, because a radio group shows one choice.
                             editorRow1.Properties.Value = smallTypeName; 
+                            qualitySmallTypeInfos.Add(new QualitySmallTypeInfo
+                            {
+                                SmallTypeId = Convert.ToInt32(smallTypeName),
+                                MidTypeId = Convert.ToInt32(radioGroup.Name),
+                                CheckFlag = Convert.ToString(1)
+                            });
                         }
                     }
 
