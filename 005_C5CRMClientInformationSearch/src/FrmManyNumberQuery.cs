@@ -82,7 +82,7 @@ namespace C5.CRM.Client.InformationSearch
                 // Each carriage return becomes a "-", so lines and typed hyphens both act as
                 // separators. The whole hyphen-joined string is what goes to the service later,
                 // not the split array.
-                string wayBillNums = this.txtWaybillNo.Text.Trim().ToUpper().Replace("\r", "-");
+                string wayBillNums = this.txtWaybillNo.Text.Trim().ToUpper().Replace("\r\n", "-").Replace("\r", "-").Replace("\n", "-");
                 // RemoveEmptyEntries drops the empty pieces left by blank lines or doubled
                 // separators. Text made only of separators gives an empty array.
                 string[] waybillNumbers = wayBillNums.Split(new string[] { "-" }, StringSplitOptions.RemoveEmptyEntries);
@@ -229,7 +229,7 @@ namespace C5.CRM.Client.InformationSearch
                 // A negative row handle is not a data row, so nothing is appended.
                 if (rowHandle >= 0)
                 {
-                    string wayBillo = gridView1.GetDataRow(0).Table.Rows[rowHandle].ItemArray[0].ToString();
+                    string wayBillo = gridView1.GetDataRow(rowHandle).ItemArray[0].ToString();
                     // Appending "\r" keeps each picked number on its own separator-delimited line
                     // for the split in btnSelect_Click.
                     this.txtWaybillNo.Text = this.txtWaybillNo.Text + wayBillo + "\r";
@@ -323,9 +323,10 @@ namespace C5.CRM.Client.InformationSearch
                 }
                 //清空输入框
                 txtWaybillNo.Text = "";
-                // If the browser is still loading, nothing is rendered and the history is not
-                // updated, yet the input has already been cleared.
-                if (!webBrowser1.IsBusy)
+                // If the browser is still loading, that load is stopped so this result replaces
+                // it.
+                if (webBrowser1.IsBusy)
+                    webBrowser1.Stop();
                 {
                     webBrowser1.ScriptErrorsSuppressed = true;
                     webBrowser1.Left = 0;
@@ -706,10 +707,10 @@ namespace C5.CRM.Client.InformationSearch
                     strBuilder.Append("<td>" + HtmlText(j.OpEmpName) + tdTwo);
                     strBuilder.Append("<td>" + HtmlText(j.IoType) + tdTwo);
 
-                    // Convert.ToInt32 maps a null code to 0, which falls to the default case. A
-                    // non-numeric code throws, and BillBaseInfors catches that and shows it
-                    // through the common handler.
-                    switch (Convert.ToInt32(j.OpCode))
+                    // A null or non-numeric code gives 0, which falls to the default case.
+                    int opCodeValue;
+                    int.TryParse(j.OpCode, out opCodeValue);
+                    switch (opCodeValue)
                     {
                         case 311:
                             j.OtherInfo = "揽件员：" + j.EmpName;
@@ -829,6 +830,10 @@ namespace C5.CRM.Client.InformationSearch
         {
             DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs arg = (DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)e;
             DevExpress.XtraTab.XtraTabPage page = (DevExpress.XtraTab.XtraTabPage)arg.Page;
+            foreach (Control control in page.Controls.Cast<Control>().ToList())
+            {
+                control.Dispose();
+            }
             page.Controls.Clear();
             xtraTabControl1.TabPages.Remove(page);
             page.Dispose();
