@@ -507,8 +507,12 @@ namespace C5.CRM.Client.InformationSearch
                 // Adds the focused history row's number to the input with a trailing comma. The
                 // empty entry this leaves is dropped when the query splits the text.
                 int queryId = gridView1.FocusedRowHandle;
-                string queryInfo = gridView1.GetDataRow(0).Table.Rows[queryId].ItemArray[0].ToString();
-                txtWaybillNo.Text += queryInfo + ",";
+                DataRow focusedRow = gridView1.GetDataRow(queryId);
+                if (focusedRow != null)
+                {
+                    string queryInfo = focusedRow.ItemArray[0].ToString();
+                    txtWaybillNo.Text += queryInfo + ",";
+                }
             }
 
         }
@@ -859,6 +863,10 @@ namespace C5.CRM.Client.InformationSearch
             {
                 if (item.Text == pText)
                 {
+                    foreach (Control control in item.Controls.Cast<Control>().ToList())
+                    {
+                        control.Dispose();
+                    }
                     item.Controls.Clear();
                     xtraTabControl1.TabPages.Remove(item);
                     item.Dispose();
