@@ -180,11 +180,11 @@ namespace C5.CRM.Client.InformationSearch
                     catch (Exception exception)
                     {
                         CommonUI.HandleUIException(exception);
+                        return;
                     }
                     //如果保存成功 则返回OK
                     this.DialogResult = DialogResult.OK;
-                    // This line runs after the catch as well, so the dialog closes with OK even
-                    // when the send threw.
+                    // This line runs only when the send completed without throwing.
                     this.Close();
                 }
                 else
