@@ -137,7 +137,7 @@ namespace C5.CRM.Client.InformationSearch
             this.colArbitrageDate.Caption = "仲裁时间";
             this.colArbitrageDate.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
             this.colArbitrageDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.colArbitrageDate.FieldName = "ApplyDate";
+            this.colArbitrageDate.FieldName = "ArbitrageDate";
             this.colArbitrageDate.Name = "colArbitrageDate";
             this.colArbitrageDate.OptionsColumn.AllowEdit = false;
             this.colArbitrageDate.OptionsColumn.ReadOnly = true;
