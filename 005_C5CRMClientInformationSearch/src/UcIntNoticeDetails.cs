@@ -68,6 +68,8 @@ namespace C5.CRM.Client.InformationSearch
                     strTitle.Append("</font>" + Environment.NewLine);
                     Document doc = this.richEditControl1.Document;
                     doc.BeginUpdate();
+                    try
+                    {
                     // Anchors are renamed to lable and img tags to bare a tags, whose closing tags
                     // then also become lable, so links and images do not render. NewLine becomes
                     // br so that line breaks survive in the HTML.
@@ -86,8 +88,12 @@ namespace C5.CRM.Client.InformationSearch
                     props.FontName = "宋体";
                     props.FontSize = 12;
                     doc.EndUpdateCharacters(props);
+                    }
+                    finally
+                    {
                     // Pairs with BeginUpdate so the editor redraws only once.
                     doc.EndUpdate();
+                    }
                 }
             }
             catch (Exception ex)
