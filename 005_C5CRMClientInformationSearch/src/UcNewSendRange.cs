@@ -33,9 +33,10 @@ namespace C5.CRM.Client.InformationSearch
                 // clearing it.
                 if (dataAbnormalInfo == null || dataAbnormalInfo.StationDataInfos == null)
                     return;
-                // While a previous page is still loading, this call is dropped with no retry, so
-                // the panel keeps showing the older station until SetData is called again.
-                if (!webBrowser1.IsBusy)
+                // While a previous page is still loading, that load is stopped so the newer
+                // station replaces it.
+                if (webBrowser1.IsBusy)
+                    webBrowser1.Stop();
                 {
                     // Only the first station is shown. An empty list throws here, and the catch
                     // below reports it through the UI policy.
@@ -156,8 +157,8 @@ namespace C5.CRM.Client.InformationSearch
                     webBrowser1.Left = 10;
                     webBrowser1.Top = 10;
                     // Assigning DocumentText loads the page asynchronously, so IsBusy stays true
-                    // until it finishes. That is what makes an immediate second call fall into the
-                    // skip above.
+                    // until it finishes. That is why an immediate second call stops the load
+                    // above.
                     webBrowser1.DocumentText = strBranch.ToString();
                 }
             }
