@@ -244,16 +244,23 @@ namespace C5.CRM.Client.InformationSearch
             ListView listView = sender as ListView;
             if (listView != null)
             {
-                ListViewItem item = listView.FocusedItem;
-                StationDataAbnormalInfo abnormalInfo = JsonConvert.DeserializeObject<StationDataAbnormalInfo>(
-                    ServiceInvoker.Invoke<IInformationSearchService, string>(service => service.FindStationByCode(item.Name), ModuleName.CRM));
-                if (abnormalInfo.StationDataInfos != null && abnormalInfo.StationDataInfos[0] != null)
+                try
                 {
-                    OnDoDetailsEvent(abnormalInfo.StationDataInfos[0]);
+                    ListViewItem item = listView.FocusedItem;
+                    StationDataAbnormalInfo abnormalInfo = JsonConvert.DeserializeObject<StationDataAbnormalInfo>(
+                        ServiceInvoker.Invoke<IInformationSearchService, string>(service => service.FindStationByCode(item.Name), ModuleName.CRM));
+                    if (abnormalInfo.StationDataInfos != null && abnormalInfo.StationDataInfos[0] != null)
+                    {
+                        OnDoDetailsEvent(abnormalInfo.StationDataInfos[0]);
+                    }
+                    if (abnormalInfo.ExcpTypeOutInfos != null)
+                    {
+                        OnDoStationAbnormalEvent(abnormalInfo.ExcpTypeOutInfos);
+                    }
                 }
-                if (abnormalInfo.ExcpTypeOutInfos != null)
+                catch (Exception ex)
                 {
-                    OnDoStationAbnormalEvent(abnormalInfo.ExcpTypeOutInfos);
+                    ExceptionHelper.HandleException(ex, PolicyEmnu.UIPolicy);
                 }
             }
         }
