@@ -116,9 +116,10 @@ namespace C5.CRM.Client.InformationSearch
             // because this loop is skipped.
             if (waybillAllInfo.ExpIssueInfos != null && waybillAllInfo.ExpIssueInfos.Count > 0)
             {
-                foreach (JgExpIssueInfo issue in waybillAllInfo.ExpIssueInfos)
+                foreach (JgServiceTraceResponceInfo trace in traces)
                 {
-                    foreach (JgServiceTraceResponceInfo trace in traces)
+                    bool matched = false;
+                    foreach (JgExpIssueInfo issue in waybillAllInfo.ExpIssueInfos)
                     {
                         // A trace with no CreateTime is compared as DateTime.MinValue, so it
                         // matches only an issue whose formatted time equals MinValue's.
@@ -129,19 +130,22 @@ namespace C5.CRM.Client.InformationSearch
                         }
                         // A trace that matches this issue's time takes the issue description. A
                         // trace that does not match takes the scan-type text for 310, 311 and 710,
-                        // or keeps its current note for other codes. With several issues, a later
-                        // issue's pass can overwrite a note set by an earlier one, so the last
-                        // matching pass wins.
+                        // or keeps its current note for other codes. With several issues, the
+                        // last issue whose time matches sets the note, and a non-matching issue
+                        // does not overwrite it.
                         if (UtilityHelper.FormatTime(issue.CreateTime) == UtilityHelper.FormatTime(traceTime))
                         {
                             trace.OtherInfo = issue.IssueDesc;
+                            matched = true;
                         }
-                        else
+                        else if (!matched)
                         {
-                            // Convert.ToInt32 throws on an OpCode that is not numeric, such as
-                            // "Async675" in ConvertOpcodeData. A null OpCode gives 0 and falls
+                            // An OpCode that is not numeric, such as "Async675" in
+                            // ConvertOpcodeData, or a null OpCode gives 0 and falls
                             // through the switch.
-                            switch (Convert.ToInt32(trace.OpCode))
+                            int opCodeValue;
+                            int.TryParse(trace.OpCode, out opCodeValue);
+                            switch (opCodeValue)
                             {
                                 case 310:
                                 case 311:
