@@ -151,11 +151,12 @@ namespace C5.CRM.Client.InformationSearch
             IList<JgServiceTraceResponceInfo> data = waybillAllInfo.WaybillTraceQueryInfos;
             data = FilterAddInfo(data, waybillAllInfo);
             #region 增加事故卡
-            // Each incident pass rewrites OtherInfo on every row. So the text a row ends up with
-            // comes from the last incident in the list, and it replaces the note FilterAddInfo
-            // set.
+            // Each incident pass rewrites OtherInfo on every row not yet matched to an incident.
+            // So a matched row keeps the text of the last incident that matches it, and it
+            // replaces the note FilterAddInfo set.
             if (waybillAllInfo.ExpIssueInfos != null && waybillAllInfo.ExpIssueInfos.Count > 0)
             {
+                var matchedRows = new HashSet<JgServiceTraceResponceInfo>();
                 foreach (var o in waybillAllInfo.ExpIssueInfos)
                 {
                     foreach (var item in data)
@@ -172,13 +173,15 @@ namespace C5.CRM.Client.InformationSearch
                         if (UtilityHelper.FormatTime(o.CreateTime) == UtilityHelper.FormatTime(oDate))
                         {
                             item.OtherInfo = o.IssueDesc;
+                            matchedRows.Add(item);
                         }
-                        else
+                        else if (!matchedRows.Contains(item))
                         {
-                            // OpCode must convert to an integer here, or the conversion throws.
-                            // Codes outside 310, 311, 710 and 745 keep whatever OtherInfo they
-                            // already had.
-                            switch (Convert.ToInt32(item.OpCode))
+                            // An OpCode that is not numeric gives 0. Codes outside 310, 311, 710
+                            // and 745 keep whatever OtherInfo they already had.
+                            int opCodeValue;
+                            int.TryParse(item.OpCode, out opCodeValue);
+                            switch (opCodeValue)
                             {
                                 case 311:
                                     item.OtherInfo = "整理员：" + item.EmpName;
