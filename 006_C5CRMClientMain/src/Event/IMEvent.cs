@@ -292,7 +292,7 @@ namespace C5.CRM.Client.Main.Event
                 {
                     var url = ServiceConfigs.GetServiceElement("YJAddress").ServiceAddress;
                     object[] initObjs = new object[] { url };
-                    Assembly impl = Assembly.LoadFrom("NORRAREL.Framework.Cef.Core.dll");
+                    Assembly impl = Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "NORRAREL.Framework.Cef.Core.dll");
                     FrmBase bs = impl.CreateInstance("NORRAREL.Framework.Cef.Core.FrmCefSharp", true, BindingFlags.Default, null, initObjs, null, null) as FrmBase;
                     FrmMainParent.GetFrmMain.LoadView(bs, "IT支持", url);
                 };
@@ -310,7 +310,7 @@ namespace C5.CRM.Client.Main.Event
                 {
                     if (authMenu.OpenModel == "ShowDialog")
                     {
-                        Assembly impl = Assembly.LoadFrom(authMenu.Addition);
+                        Assembly impl = Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, authMenu.Addition));
                         FrmBase bs = impl.CreateInstance(authMenu.Url) as FrmBase;
                         bs?.ShowDialog();
                     }
