@@ -491,11 +491,11 @@ namespace C5.CRM.Client.Main
 
         protected override void HotKeyCtrlF()
         {
-            if (xtclBottom.SelectedTabPageIndex == 6)
+            if (xtclBottom.SelectedTabPage == xtpStationProcess)
             {
                 this.ucSendRangeSelect1.CtrlFShowSearch();
             }
-            if (xtclBottom.SelectedTabPageIndex == 7)
+            if (xtclBottom.SelectedTabPage == xtpKnowledgeDetails)
             {
                 this.ucKnowledgeDetail1.CtrlFShowSearch();
             }
@@ -1015,7 +1015,8 @@ namespace C5.CRM.Client.Main
             this.xtpWaybillNoSelect,
             this.xtpIntNoticeSelect,
             this.xtpStationInfoSelect,
-            this.xtpKnowledgeSelect});
+            this.xtpKnowledgeSelect,
+            this.xtpOrderSelect});
             // 
             // xtpTelephoneRecordSelect
             // 
