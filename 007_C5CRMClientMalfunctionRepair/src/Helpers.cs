@@ -35,13 +35,27 @@ namespace C5.CRM.Client.MalfunctionRepair
             {
                 GetSource getSource = BaseDataService.FindBigProblem;
                 // The data is fetched on a thread-pool thread, so this method returns before the
-                // control is bound. The catch below covers only starting the call, not failures
-                // inside the callback.
+                // control is bound. The catch below covers only starting the call; failures
+                // inside the callback are reported on the UI thread.
                 getSource.BeginInvoke(
                     ar =>
                     {
                         /*获取数据*/
-                        dataTable = getSource.EndInvoke(ar);
+                        try
+                        {
+                            dataTable = getSource.EndInvoke(ar);
+                        }
+                        catch (Exception exp)
+                        {
+                            lookUpEdit.BeginInvoke(
+                                new ThreadStart(
+                                    () =>
+                                    {
+                                        lookUpEdit.Properties.DataSource = null;
+                                        CommonUI.HandleUIException(exp);
+                                    }));
+                            return;
+                        }
 
                         /* 是否显示全部*/
                         if (isAll)
@@ -115,7 +129,22 @@ namespace C5.CRM.Client.MalfunctionRepair
                     ar =>
                     {
                         /*获取数据*/
-                        var dataTable = getSource.EndInvoke(ar);
+                        DataTable dataTable;
+                        try
+                        {
+                            dataTable = getSource.EndInvoke(ar);
+                        }
+                        catch (Exception exp)
+                        {
+                            lookUpEdit.BeginInvoke(
+                                new ThreadStart(
+                                    () =>
+                                    {
+                                        lookUpEdit.Properties.DataSource = null;
+                                        CommonUI.HandleUIException(exp);
+                                    }));
+                            return;
+                        }
 
                         /* 是否显示全部*/
                         if (isAll)
@@ -124,9 +153,9 @@ namespace C5.CRM.Client.MalfunctionRepair
                             row[CrmFixFixedSmallDataTableColumnName.CHARGEPERSONID] = ComboCommonValue.ComboAllKey;
                             row[CrmFixFixedSmallDataTableColumnName.CHARGEPERSONNAME] = ComboCommonValue.ComboAllValue;
                             row[CrmFixFixedSmallDataTableColumnName.PROBLEMTYPE] = problemType;
-                            // A category id of -1 lets the "all" row pass the "<>" filter below
-                            // for any bigProblemId other than -1.
-                            row[CrmFixFixedSmallDataTableColumnName.BIGPROBLEMID] = -1;
+                            // The "all" row carries the chosen category id so it passes the
+                            // filter below.
+                            row[CrmFixFixedSmallDataTableColumnName.BIGPROBLEMID] = bigProblemId;
                             dataTable.Rows.InsertAt(row, 0);
                         }
 
@@ -136,15 +165,15 @@ namespace C5.CRM.Client.MalfunctionRepair
                                 () =>
                                     {
                                         // Keeps rows of this problem type whose BIGPROBLEMID
-                                        // differs from bigProblemId. For example, type 2 and id 5
-                                        // gives "PROBLEMTYPE=2 and BIGPROBLEMID<>5".
+                                        // equals bigProblemId. For example, type 2 and id 5
+                                        // gives "PROBLEMTYPE=2 and BIGPROBLEMID=5".
                                         lookUpEdit.Properties.DataSource = new DataView(dataTable)
                                            {
                                                RowFilter = CrmFixFixedSmallDataTableColumnName.PROBLEMTYPE
                                                            + "=" + problemType
                                                            + " and "
                                                            + CrmFixFixedSmallDataTableColumnName.BIGPROBLEMID
-                                                           + "<>" + bigProblemId
+                                                           + "=" + bigProblemId
                                            }.ToTable();
                                         lookUpEdit.Properties.ValueMember = CrmFixFixedSmallDataTableColumnName.CHARGEPERSONID;
                                         lookUpEdit.Properties.DisplayMember = CrmFixFixedSmallDataTableColumnName.CHARGEPERSONNAME;
@@ -185,7 +214,16 @@ namespace C5.CRM.Client.MalfunctionRepair
                     ar =>
                     {
                         /*获取数据*/
-                        var dataTable = getSource.EndInvoke(ar);
+                        DataTable dataTable;
+                        try
+                        {
+                            dataTable = getSource.EndInvoke(ar);
+                        }
+                        catch (Exception)
+                        {
+                            // As in the catch below, the failure is swallowed.
+                            return;
+                        }
 
                         /*绑定*/
                         control.Invoke(
@@ -233,7 +271,16 @@ namespace C5.CRM.Client.MalfunctionRepair
                     ar =>
                     {
                         /*获取数据*/
-                        var dataTable = getSource.EndInvoke(ar);
+                        DataTable dataTable;
+                        try
+                        {
+                            dataTable = getSource.EndInvoke(ar);
+                        }
+                        catch (Exception)
+                        {
+                            // As in the catch below, the failure is swallowed.
+                            return;
+                        }
 
                         /*绑定*/
                         control.Invoke(
