@@ -63,6 +63,7 @@ namespace C5.CRM.Client.MalfunctionRepair
                             sw.Write(strReplace("'" + mi.FaultNumber) + Convert.ToChar(9));
                             // ProcessStatus.Value requires a status to be present; reading it when
                             // empty throws and ends the export.
+                            strStatus = "";
                             switch (((int)mi.ProcessStatus.Value).ToString())
                             {
                                 case "1":
@@ -127,6 +128,7 @@ namespace C5.CRM.Client.MalfunctionRepair
 
                             // Satisfaction codes 1 to 5 map to display text, in the same way as
                             // the status codes above.
+                            strSatisfaction = "";
                             if (mi.Satisfaction != null)
                             {
                                 switch (((int)mi.Satisfaction.Value).ToString())
