@@ -158,10 +158,9 @@ namespace C5.CRM.Client.MalfunctionRepair
                         this.source.Remove(this.source[i]);
                 }
             }
-            else
+            else if (checkModel != null)
             {
-                // This branch runs when the box is checked, and also when no record matched the
-                // caption.
+                // This branch runs when the box is checked and a record matched the caption.
                 this.source.Add(checkModel);//控件被选中时，添加到集合中
             }
         }
