@@ -35,7 +35,15 @@ namespace C5.CRM.Client.MalfunctionRepair
             {
                 // EndInvoke rethrows any exception from the service call, on this background
                 // thread.
-                var data = getSource.EndInvoke(ar);
+                IList<SmallProblemInfo> data;
+                try
+                {
+                    data = getSource.EndInvoke(ar);
+                }
+                catch (System.Exception)
+                {
+                    return;
+                }
                 //分组查询出所有的大类问题——》用于构造VGridControl中的CategoryRow
                 var bigProblem = data.GroupBy(s => new { s.BigProblemId, s.BigProblemName }).Select(g => new SmallProblemInfo() { BigProblemId = g.Key.BigProblemId, BigProblemName = g.Key.BigProblemName }).ToList();
                 // The callback runs on a thread-pool thread, so all grid changes are marshalled
