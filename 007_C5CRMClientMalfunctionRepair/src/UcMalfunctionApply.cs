@@ -283,6 +283,7 @@ namespace C5.CRM.Client.MalfunctionRepair
                         // The numbering restarts at 1 for each new category header.
                         count = 1;
                         sb.Append(source[i].BigProblemName + "(" + count + "):" + source[i].SmallProblemName + ";\r\n");
+                        count++;
                     }
                 }
             }
