@@ -43,11 +43,10 @@ namespace C5.CRM.Client.MalfunctionRepair
                 string id = malfunctionApplyInfo.Id;
                 string compressedResultObj = ServiceProxyFactory.Create<IMalfunctionRepairService>(ModuleName.CRM).GetProcessInfos(id);
                 IList<MalfunctionProcessInfo> malfunctionList = SerializerUtil<IList<MalfunctionProcessInfo>>.Deserialize(DataCompressor.Instance.Decompress(compressedResultObj, CompressionAlgorithm.Deflate), SerializeType.Json);
-                // Sorting happens before the null check at 52, so a null list from the
-                // deserializer throws here and is reported through the catch block instead of
-                // being skipped. Entries with no ProcessTime sort after all dated ones in
+                // A null list from the deserializer is left unsorted and skipped by the check
+                // below. Entries with no ProcessTime sort after all dated ones in
                 // descending order.
-                malfunctionList = malfunctionList.OrderByDescending(i => i.ProcessTime).ToList();
+                if (malfunctionList != null) malfunctionList = malfunctionList.OrderByDescending(i => i.ProcessTime).ToList();
                 StringBuilder resultreplyinfo = new StringBuilder();
                 if (malfunctionList != null && malfunctionList.Count > 0)
                 {
