@@ -200,7 +200,7 @@ namespace C5.CRM.Client.InternationalExpress
         private static object ConvertValueType(Type t, string value)
         {
             // Only a Nullable<T> property has its type name read from the generic argument. Any
-            // other property type falls to the default branch and gets the raw string. Parsing
+            // other property type is matched by its own name. Parsing
             // uses the current culture, and Parse throws on text it cannot read.
             object cellValue = null;
             //配置化标识
@@ -209,6 +209,10 @@ namespace C5.CRM.Client.InternationalExpress
             if (t.Name == "Nullable`1")
             {
                 protertyType = t.GetGenericArguments()[0].Name;
+            }
+            else
+            {
+                protertyType = t.Name;
             }
             // The case labels compare against Type.Name, so a type whose name is not listed is
             // kept as a string.
@@ -362,7 +366,7 @@ namespace C5.CRM.Client.InternationalExpress
                                     // Unconverted cells keep their sheet type. Numeric cells are
                                     // stored as their display text, and a formula is stored as
                                     // text with a leading "=", not as its result.
-                                    switch (cell.CellType)
+                                    switch (cell == null ? NPOI.SS.UserModel.CellType.Blank : cell.CellType)
                                     {
                                         case NPOI.SS.UserModel.CellType.Blank:
                                             dr[index] = System.DBNull.Value;
@@ -385,10 +389,10 @@ namespace C5.CRM.Client.InternationalExpress
                                             break;
                                     }
                                 }else{
-                                    // A converted column needs a string cell. A blank cell or a
+                                    // A converted column reads the cell's text. A blank cell or a
                                     // value that does not resolve leaves the column unset, with no
                                     // error.
-                                    string cellString = cell.StringCellValue; //根据Excel列的索引获得每一个格子的数据
+                                    string cellString = cell == null ? null : cell.ToString(); //根据Excel列的索引获得每一个格子的数据
                                     if (!String.IsNullOrWhiteSpace(cellString))
                                     {
                                         object cellValue = ConvertOtherType(dic[i], cellString);
