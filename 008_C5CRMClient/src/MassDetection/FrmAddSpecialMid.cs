@@ -65,9 +65,10 @@ namespace C5.CRM.Client.MassDetection
             decimal sum = 0;
             if (tResult != null && tResult.Tables[0] != null && tResult.Tables[0].Rows.Count > 0)
             {
-                // The direct cast requires SUM to return a decimal; a DBNull result, when no rows
-                // match, fails this cast.
-                sum = (decimal)tResult.Tables[0].Rows[0][0];
+                // SUM may return any numeric type; a DBNull result, when no rows match, leaves
+                // the sum at 0.
+                object sumValue = tResult.Tables[0].Rows[0][0];
+                sum = sumValue == DBNull.Value ? 0 : Convert.ToDecimal(sumValue);
             }
             if (dResult != null)
             {
