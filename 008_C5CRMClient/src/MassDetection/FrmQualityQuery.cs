@@ -237,7 +237,7 @@ namespace C5.CRM.Client.MassDetection
                 DeleteTag = 0
             };
             // Filters by creator only when an item was picked; typed text alone leaves Tag unset.
-            if (atxtcheckedUser.Tag != null && !string.IsNullOrEmpty(atxtcheckedUser.Tag.ToString()))
+            if (atxtcheckedUser.Tag != null && !string.IsNullOrEmpty(atxtcheckedUser.Tag.ToString()) && !string.IsNullOrEmpty(atxtcheckedUser.Text))
             {
                 QualityQueryCriterion.CreateUserCode = (string)atxtcheckedUser.Tag;
             }
@@ -513,8 +513,8 @@ namespace C5.CRM.Client.MassDetection
             parameterInfos.Add(new ParameterInfo("deletetag", 0));
             if (this.cbbQualityUser.Visible == false)
             {
-                // The cast requires a group to be selected in cmbGroupCode.
-                parameterInfos.Add(new ParameterInfo("groupcode", (int)cmbGroupCode.EditValue));
+                // The value is converted from the group selected in cmbGroupCode.
+                parameterInfos.Add(new ParameterInfo("groupcode", Convert.ToInt32(cmbGroupCode.EditValue)));
                 if (!string.IsNullOrEmpty(this.atxtQuatilyUser.Text) && this.atxtQuatilyUser.Tag != null)
                 {
                     sql += " and qualityusercode=@qualityusercode";
@@ -725,7 +725,7 @@ namespace C5.CRM.Client.MassDetection
             {
                 if (this.cbbQualityUser.Visible == false)
                 {
-                    parameterInfos.Add(new ParameterInfo(groupParameter, (int)cmbGroupCode.EditValue));
+                    parameterInfos.Add(new ParameterInfo(groupParameter, Convert.ToInt32(cmbGroupCode.EditValue)));
                     if (!string.IsNullOrEmpty(this.atxtQuatilyUser.Text) && this.atxtQuatilyUser.Tag != null)
                     {
                         parameterInfos.Add(new ParameterInfo(userParameter, this.QualityQueryCriterion.QualityUserCode));
@@ -874,7 +874,8 @@ select qualityusercode,sum(ifnull(personmarks,0)) as personmarks from PM_QUALITY
                     }
                     else if (lastUserCode == dr["qualityusercode"].ToString())
                     {
-                        setCell(penaltyColumn, dr["penaltypoints"]);
+                        object penalty = columnNames.Contains(penaltyColumn) ? resulTable.Rows[rowIndex][penaltyColumn] : DBNull.Value;
+                        setCell(penaltyColumn, penalty is DBNull ? dr["penaltypoints"] : (object)(Convert.ToDecimal(penalty) + Convert.ToDecimal(dr["penaltypoints"])));
                         setCell(itemColumn, dr["itemcount"]);
                     }
                     else
