@@ -168,7 +168,7 @@ namespace C5.CRM.Client.MassDetection
                 // range.
                 this.QualityScoreCriterion.GroupCode = (short?)Convert.ToByte(this.lkGroupCode.EditValue);
             }
-            if (this.atxtBQualityUser.EditValue != null && this.atxtBQualityUser.Text != "")
+            if (this.atxtBQualityUser.EditValue != null && this.atxtBQualityUser.Text != "" && this.atxtBQualityUser.Tag != null)
             {
                 this.QualityScoreCriterion.QualityUserCode = this.atxtBQualityUser.Tag.ToString();
             }
@@ -254,7 +254,6 @@ namespace C5.CRM.Client.MassDetection
             // Setting this flag before the search makes the next search fetch rows per inspector
             // instead of per team. The search clears it after one use, so later plain searches
             // return to team totals.
-            isBtn = true;
             try
             {
                 // Column visibility tells which level the grid holds. The search shows this column
@@ -274,6 +273,7 @@ namespace C5.CRM.Client.MassDetection
                     // While the inspector column is hidden, the grid holds team totals. Here the
                     // button drills down by rerunning the search with the flag set, instead of
                     // opening a detail form.
+                    isBtn = true;
                     btnSearch_Click(null, null);
                 }
             }
