@@ -78,7 +78,7 @@ namespace C5.CRM.Client.MassDetection
                 GridViewHelper.Readonly(gvComplaintProblem);
                 CrmComboBoxHelper.InitBigType(cmbBigProblem);
                 EnumBindHelper.InitLookUpEdit(cbbAcceptType, typeof(BusinessType), false);
-                EnumBindHelper.InitLookUpEdit(cmbComplaintName, typeof(ComplaintType));
+                CrmComboBoxHelper.InitComplaintTypeLookUpEdit(cmbComplaintName, typeof(ComplaintType), true, functionRight);
 
                 List<EnumComBoxInfo> complaintTypes = (List<EnumComBoxInfo>)cmbComplaintName.Properties.DataSource;
                 for (int i = 0; i < complaintTypes.Count; i++)
