@@ -279,7 +279,7 @@ namespace C5.CRM.Client.MassDetection
             this.grpGroupType.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.grpGroupType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("责任机构", "责任机构"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("责任机构", "责任部门")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("责任部门", "责任部门")});
             this.grpGroupType.Size = new System.Drawing.Size(100, 23);
             this.grpGroupType.TabIndex = 262;
             // 
