@@ -279,7 +279,7 @@ namespace C5.CRM.Client.MassDetection
             if (flag != string.Empty)
             {
                 //该大类是否为特定类
-                if (flag.Split('|')[1] == "1")
+                if (flag.Split('|').Length > 1 && flag.Split('|')[1] == "1")
                 {
                     // The empty TABLENAME column tags rows as sibling middle scores, which
                     // separates them from the retention rows added by the UNION in MODIFY.
@@ -292,9 +292,9 @@ namespace C5.CRM.Client.MassDetection
                     if (operationFlag == "MODIFY")
                     {
                         // Retention rows come back with TABLENAME set to "<strId>-保留金额". The
-                        // column names are swapped relative to the first SELECT, but UNION ALL
-                        // matches by position, so the amount still lands in QUALITY_MIDDLE_SCORE.
-                        commandText += @" UNION ALL SELECT :ENTERPRISE_TYPE_STATION_NO||'-保留金额' TABLENAME,RETENTION_AMOUNT QUALITY_MIDDLE_SCORE FROM TBLQUALITY_MIDDLE_RETENTION WHERE ENTERPRISE_TYPE_STATION_NO = :ENTERPRISE_TYPE_STATION_NO";
+                        // columns follow the order of the first SELECT, because UNION ALL
+                        // matches by position, so the amount lands in QUALITY_MIDDLE_SCORE.
+                        commandText += @" AND ID <> :ENTERPRISE_TYPE_STATION_NO UNION ALL SELECT RETENTION_AMOUNT QUALITY_MIDDLE_SCORE,:ENTERPRISE_TYPE_STATION_NO||'-保留金额' TABLENAME FROM TBLQUALITY_MIDDLE_RETENTION WHERE ENTERPRISE_TYPE_STATION_NO = :ENTERPRISE_TYPE_STATION_NO";
                         parameterInfos.Add(new ParameterInfo("ENTERPRISE_TYPE_STATION_NO", strId));
                     }
                     DataSet scoreDataset = WcfDataAccessHelper.ExecuteDataset(commandText, new string[] { "P_QUALITY" }, parameterInfos);
@@ -306,16 +306,15 @@ namespace C5.CRM.Client.MassDetection
                         {
                             if (datarow["TABLENAME"].ToString() == string.Empty)
                             {
-                                // Every sibling score is added in, including the stored score of
-                                // the row being edited.
+                                // Every sibling score is added in. On edits the query leaves out
+                                // the stored score of the row being edited.
                                 int quatilyMiddleTypeScore = Convert.ToInt32(datarow["QUALITY_MIDDLE_SCORE"]);
                                 qualityMiddleTypeScore1 = qualityMiddleTypeScore1 + quatilyMiddleTypeScore;
                             }
                             else
                             {
-                                // The result set has no ENTERPRISE_TYPE_STATION_NO column, so this
-                                // lookup always depends on that column being present.
-                                if (datarow["TABLENAME"].ToString() == datarow["ENTERPRISE_TYPE_STATION_NO"] + "-保留金额")
+                                // Retention amounts of this item also count toward the total.
+                                if (datarow["TABLENAME"].ToString() == strId + "-保留金额")
                                 {
                                     int quatilyMiddleTypeScore = Convert.ToInt32(datarow["QUALITY_MIDDLE_SCORE"]);
                                     qualityMiddleTypeScore1 = qualityMiddleTypeScore1 + quatilyMiddleTypeScore;
@@ -352,14 +351,14 @@ namespace C5.CRM.Client.MassDetection
                     // The first SELECT gives big-type scores tagged with ENTERPRISE_TYPE. The
                     // BIG_TYPE_ID filter appended next applies only to the TBLQUALITY_MIDDLE part
                     // of the union.
-                    string commandText = @"SELECT QUALITY_BIG_SCORE,TABLENAME FROM (SELECT T3.QUALITY_BIG_SCORE,T3.ENTERPRISE_TYPE TABLENAME	FROM TBLQUALITY_BIG T3 WHERE T3.FLAG <> 1) UNION ALL SELECT QUALITY_MIDDLE_SCORE,'' TABLENAME FROM TBLQUALITY_MIDDLE WHERE FLAG <> 1";
+                    string commandText = @"SELECT QUALITY_BIG_SCORE QUALITY_MIDDLE_SCORE,TABLENAME FROM (SELECT T3.QUALITY_BIG_SCORE,T3.ENTERPRISE_TYPE TABLENAME	FROM TBLQUALITY_BIG T3 WHERE T3.FLAG <> 1) UNION ALL SELECT QUALITY_MIDDLE_SCORE,'' TABLENAME FROM TBLQUALITY_MIDDLE WHERE FLAG <> 1";
                     List<ParameterInfo> parameterInfos = new List<ParameterInfo>();
                     commandText += @" AND BIG_TYPE_ID = :BigTypeId";
                     parameterInfos.Add(new ParameterInfo("BigTypeId", qualityBigTypeId));
                     //当修改时
                     if (operationFlag == "MODIFY")
                     {
-                        commandText += @" UNION ALL SELECT :ENTERPRISE_TYPE_STATION_NO||'-保留金额' TABLENAME,RETENTION_AMOUNT QUALITY_MIDDLE_SCORE FROM TBLQUALITY_MIDDLE_RETENTION WHERE ENTERPRISE_TYPE_STATION_NO = :ENTERPRISE_TYPE_STATION_NO";
+                        commandText += @" UNION ALL SELECT RETENTION_AMOUNT QUALITY_MIDDLE_SCORE,:ENTERPRISE_TYPE_STATION_NO||'-保留金额' TABLENAME FROM TBLQUALITY_MIDDLE_RETENTION WHERE ENTERPRISE_TYPE_STATION_NO = :ENTERPRISE_TYPE_STATION_NO";
                         parameterInfos.Add(new ParameterInfo("ENTERPRISE_TYPE_STATION_NO", strId));
                     }
                     DataTable totalScoreDatatable = WcfDataAccessHelper.ExecuteDataset(commandText, new string[] { "P_QUALITY" }, parameterInfos).Tables[0];
@@ -400,7 +399,7 @@ namespace C5.CRM.Client.MassDetection
                 parameterInfos.Add(new ParameterInfo("BigTypeId", qualityBigTypeId));
                 if (operationFlag == "MODIFY")
                 {
-                    commandText += @"  UNION ALL SELECT :ENTERPRISE_TYPE_STATION_NO||'-保留金额' TABLENAME,RETENTION_AMOUNT QUALITY_MIDDLE_SCORE FROM TBLQUALITY_MIDDLE_RETENTION WHERE ENTERPRISE_TYPE_STATION_NO = :ENTERPRISE_TYPE_STATION_NO";
+                    commandText += @"  UNION ALL SELECT RETENTION_AMOUNT QUALITY_MIDDLE_SCORE,:ENTERPRISE_TYPE_STATION_NO||'-保留金额' TABLENAME FROM TBLQUALITY_MIDDLE_RETENTION WHERE ENTERPRISE_TYPE_STATION_NO = :ENTERPRISE_TYPE_STATION_NO";
                     parameterInfos.Add(new ParameterInfo("ENTERPRISE_TYPE_STATION_NO", strId));
                 }
                 DataSet scoreDataset = WcfDataAccessHelper.ExecuteDataset(commandText, new string[] { "P_QUALITY" }, parameterInfos);
@@ -415,7 +414,7 @@ namespace C5.CRM.Client.MassDetection
                             int quatilyMiddleTypeScore = Convert.ToInt32(datarow["QUALITY_MIDDLE_SCORE"]);
                             middleScoreSum = middleScoreSum + quatilyMiddleTypeScore;
                         }
-                        else if (datarow["TABLENAME"].ToString() == datarow["ENTERPRISE_TYPE_STATION_NO"] + "-保留金额")
+                        else if (datarow["TABLENAME"].ToString() == strId + "-保留金额")
                         {
                             int quatilyMiddleTypeScore = Convert.ToInt32(datarow["QUALITY_MIDDLE_SCORE"]);
                             middleScoreSum = middleScoreSum + quatilyMiddleTypeScore;
@@ -454,8 +453,8 @@ namespace C5.CRM.Client.MassDetection
                 }
                 // NVL(SUM(...),0) always returns one row, so Rows[0][0] exists even when nothing
                 // matches.
-                int sumScore = Convert.ToInt32(WcfDataAccessHelper.ExecuteDataset(commandText, new string[] { "P_QUALITY" }, parameterInfos).Tables[0].Rows[0][0]);
-                if (qualityMiddleTypeScore < sumScore)
+                int sumScore = commandText == null ? 0 : Convert.ToInt32(WcfDataAccessHelper.ExecuteDataset(commandText, new string[] { "P_QUALITY" }, parameterInfos).Tables[0].Rows[0][0]);
+                if (commandText != null && qualityMiddleTypeScore < sumScore)
                 {
                     CommonUI.ShowNoticeMessageBox("中间项分值小于特殊类/异地扣款类此类型的总分");
                     return false;
@@ -641,7 +640,7 @@ CREATE_USER_NAME,CREATE_TIME,CREATE_STATION_CODE FROM TBLQUALITY_MIDDLE WHERE 1=
                 }
                 else
                 {
-                    if (ValidateInputData(dataRow["ID"].ToString(), bigId, bigScore, int.Parse(dataRow["SCORE"].ToString()), bigLable, "MODIFY", dataRow["SELECTION_TYPE"].ToString()))
+                    if (ValidateInputData(dataRow["ID"].ToString(), bigId, bigScore, int.Parse(dataRow["SCORE"].ToString()), dataRow["ID"].ToString(), "MODIFY", dataRow["SELECTION_TYPE"].ToString()))
                     {
                         isValidate = true;
                     }
@@ -815,9 +814,9 @@ CREATE_USER_NAME,CREATE_TIME,CREATE_STATION_CODE FROM TBLQUALITY_MIDDLE WHERE 1=
                     DataRow dr = view.GetDataRow(view.FocusedRowHandle);
                     if (dr["GROUP_CODE"] != null && dr["GROUP_CODE"].ToString() != "" && dr["GROUP_CODE"].ToString() != "-1")
                     {
-                        if (dr["VALID_FLAG"] != null && dr["VALID_FLAG"].ToString() != "" && dr["VALID_FLAG"].ToString() != "-1")
+                        if (dr["VALID_FLAG"] != null && dr["VALID_FLAG"].ToString() != "" && dr["VALID_FLAG"].ToString() != "-1" && dr["COMPLAINT_TYPE"].ToString() != "")
                         {
-                            // COMPLAINT_TYPE is parsed without the empty check used for the other
+                            // COMPLAINT_TYPE is parsed only when it is not empty, like the other
                             // two fields.
                             DataTable dataTable = new QuatilySetDao().FindQualityBigTypeCodeByCreateStationCodeGroupCode(NORRAREL.SecurityCenter.Core.AuthManager.AuthUserInfo.StationId, int.Parse(dr["GROUP_CODE"].ToString()), int.Parse(dr["VALID_FLAG"].ToString()), int.Parse(dr["COMPLAINT_TYPE"].ToString()));
 
@@ -1183,8 +1182,8 @@ CREATE_USER_NAME,CREATE_TIME,CREATE_STATION_CODE FROM TBLQUALITY_MIDDLE WHERE 1=
                 }
                 else
                 {
-                    // A FLAG without '|' makes Split(...)[1] throw. Kind "3" blocks adding.
-                    if (view["FLAG"].ToString().Split('|')[1] == "3")
+                    // A FLAG without '|' carries no kind and is allowed. Kind "3" blocks adding.
+                    if (view["FLAG"].ToString().Split('|').Length > 1 && view["FLAG"].ToString().Split('|')[1] == "3")
                     {
                         CommonUI.ShowErrorMessageBox("只有中间项/大类型/异地扣款类，可以添加特殊类");
                         return;
