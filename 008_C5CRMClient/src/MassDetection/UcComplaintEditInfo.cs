@@ -100,9 +100,12 @@ namespace C5.CRM.Client.MassDetection
                     htmlStr.Append("<strong>问题回复：</strong>" + HtmlText(complaintProblemInfo.RejectReason) + endP);
                 }
                 htmlStr.Append(@"</body></html>");
-                // While the browser is still loading, this call changes nothing and the previous
-                // content stays.
-                if (!webBrowser1.IsBusy)
+                // While the browser is still loading, the pending load is stopped so the new
+                // record replaces it.
+                if (webBrowser1.IsBusy)
+                {
+                    webBrowser1.Stop();
+                }
                 {
                     // On the first call there is no document yet, so the handler is attached only
                     // from a later call.
@@ -114,8 +117,8 @@ namespace C5.CRM.Client.MassDetection
                     webBrowser1.Left = 20;
                     webBrowser1.Top = 20;
                     webBrowser1.Font = new System.Drawing.Font("宋体", 9F);
-                    // Setting DocumentText starts an asynchronous load, which is why the busy
-                    // check above matters.
+                    // Setting DocumentText starts an asynchronous load, which is why a pending
+                    // load is stopped above.
                     webBrowser1.DocumentText = htmlStr.ToString();
                 }
             }
