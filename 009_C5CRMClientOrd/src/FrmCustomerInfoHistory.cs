@@ -137,8 +137,7 @@ namespace C5.CRM.Client.Ord
         /// </summary>
         protected void SetParameter(ref string sWhere)
         {
-            // A new list is created on every call. Update appends to this same list, so Fill must
-            // have run before Update; otherwise ParameterInfos is still null.
+            // A new list is created on every call. Update sets its own list for each row it writes.
             ParameterInfos = new List<ParameterInfo>();
 
             if (!string.IsNullOrWhiteSpace(txtCustomerName.Text))
@@ -264,16 +263,21 @@ namespace C5.CRM.Client.Ord
 
             var sql = @"update crmorderinfodetail set senderaddress=:SENDERADDRESS 
                 where id= :ID ";
-            // Only the first changed row is written. With several edited rows, one save persists
-            // just one of them, and the AcceptChanges that follows clears the pending state of the
-            // rest.
-            ParameterInfos.Add(new ParameterInfo("SENDERADDRESS", dataSet.Tables[0].Rows[0]["SENDERADDRESS"]));
-            ParameterInfos.Add(new ParameterInfo("ID", dataSet.Tables[0].Rows[0]["ID"]));
+            // Every changed row is written, each with its own fresh parameter list.
             #endregion
 
             // The result is the number of rows affected. A return of 0 means no row has this ID,
             // and the caller then shows no message.
-            return DaoObjectFactory.Instance.CreateDao<IDataAccessBase, DataAccessBase>().ExecuteNonQuery(sql, ParameterInfos);
+            var db = DaoObjectFactory.Instance.CreateDao<IDataAccessBase, DataAccessBase>();
+            int count = 0;
+            foreach (DataRow row in dataSet.Tables[0].Rows)
+            {
+                ParameterInfos = new List<ParameterInfo>();
+                ParameterInfos.Add(new ParameterInfo("SENDERADDRESS", row["SENDERADDRESS"]));
+                ParameterInfos.Add(new ParameterInfo("ID", row["ID"]));
+                count += db.ExecuteNonQuery(sql, ParameterInfos);
+            }
+            return count;
         }
 
         /// <summary>
@@ -285,8 +289,8 @@ namespace C5.CRM.Client.Ord
         {
             string sMessage = string.Empty;
             string sColumn = string.Empty;
-            // This checks only the first row of the change set, matching Update, which also writes
-            // only that row. A DBNull address converts to an empty string and fails the check.
+            // This checks only the first row of the change set, while Update writes every changed
+            // row. A DBNull address converts to an empty string and fails the check.
             if (string.IsNullOrEmpty(dsChange.Tables[0].Rows[0]["SENDERADDRESS"].ToString()))
             {
                 sColumn += string.IsNullOrEmpty(sColumn) ? "SENDERADDRESS" : "";
