@@ -266,8 +266,8 @@ namespace C5.CRM.Client.Ord
                 {
                     var newItem = selection.GetSelectedRow(i) as OrderReportInfo;
                     // Extend2 is cast directly to DateTime, so every selected row must carry a
-                    // date there. A row dated exactly on the period start is accepted here but
-                    // refused by the single-row edit, which uses a strict greater-than.
+                    // date there. A row dated exactly on the period start is accepted here and
+                    // by the single-row edit.
                     if (newItem != null && (DateTime)newItem.Extend2<SearchDateMin)
                     {
                         CommonUI.ShowErrorMessageBox("存在当月不可修改的滞纳金，请取消选择！");
@@ -460,9 +460,9 @@ namespace C5.CRM.Client.Ord
             }
             #endregion
 
-            // The comparison is strict, so a penalty dated exactly on the first day of the open
-            // period is refused here, while the batch path accepts it.
-            if (newOrderReportInfos != null && (DateTime)newOrderReportInfos.Extend2 > SearchDateMin)
+            // The comparison is inclusive, so a penalty dated exactly on the first day of the open
+            // period is accepted here, as in the batch path.
+            if (newOrderReportInfos != null && (DateTime)newOrderReportInfos.Extend2 >= SearchDateMin)
             {
                 var frm = new FrmUpdateAmount(newOrderReportInfos);
                 frm.ShowDialog();
