@@ -82,6 +82,13 @@ namespace C5.CRM.Client.Ord
                     return;
                 }
                 reportVerifyInfo.OrderReportID = OrderReportInfo.ID;
+                var oldReportState = OrderReportInfo.ReportState;
+                var oldUpdateUserCode = OrderReportInfo.UpdateUserCode;
+                var oldUpdateUserName = OrderReportInfo.UpdateUserName;
+                var oldUpdateStationCode = OrderReportInfo.UpdateStationCode;
+                var oldUpdateStationName = OrderReportInfo.UpdateStationName;
+                var oldUpdateTime = OrderReportInfo.UpdateTime;
+                bool saved = false;
                 // The report takes the chosen check flag as its new state, and the update user,
                 // station and time come from the logged-in user and CoreTime before the report is
                 // sent with the new review.
@@ -97,11 +104,21 @@ namespace C5.CRM.Client.Ord
                 try
                 {
                     ServiceInvoker.Invoke<ICalderenOrderService>(service => service.InsertReportVerify(reportVerifyInfo, OrderReportInfo), ModuleName.CRM);
+                    saved = true;
                     CommonUI.ShowMessageBox("险情审核完毕！");
                     this.Close();
                 }
                 catch (Exception ex)
                 {
+                    if (!saved)
+                    {
+                        OrderReportInfo.ReportState = oldReportState;
+                        OrderReportInfo.UpdateUserCode = oldUpdateUserCode;
+                        OrderReportInfo.UpdateUserName = oldUpdateUserName;
+                        OrderReportInfo.UpdateStationCode = oldUpdateStationCode;
+                        OrderReportInfo.UpdateStationName = oldUpdateStationName;
+                        OrderReportInfo.UpdateTime = oldUpdateTime;
+                    }
                     ExceptionHelper.HandleException(ex);
                 }
             }
