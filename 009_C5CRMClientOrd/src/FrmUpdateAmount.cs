@@ -54,6 +54,12 @@ namespace C5.CRM.Client.Ord
                 // The log line must be appended before Extend1 is overwritten, or it would record
                 // the new amount as the old one; each entry ends with a line break so entries stay
                 // one per line.
+                var oldExtend5 = OrderReportInfo.Extend5;
+                var oldExtend1 = OrderReportInfo.Extend1;
+                var oldStationCode = OrderReportInfo.UpdateStationCode;
+                var oldUpdateTime = OrderReportInfo.UpdateTime;
+                var oldUserCode = OrderReportInfo.UpdateUserCode;
+                var oldUserName = OrderReportInfo.UpdateUserName;
                 OrderReportInfo.Extend5 += AuthManager.AuthUserInfo.UserName + "将金额从" + OrderReportInfo.Extend1 + "修改为" + newamount + "\r\n";// 记录更改金额操作
                 OrderReportInfo.Extend1 = newamount;
                 OrderReportInfo.UpdateStationCode = AuthManager.AuthUserInfo.StationId;
@@ -62,13 +68,19 @@ namespace C5.CRM.Client.Ord
                 OrderReportInfo.UpdateUserName = AuthManager.AuthUserInfo.UserName;
                 try
                 {
-                    // The success message and Close run even when this call throws, because the
-                    // catch only passes the exception to HandleException.
+                    // When this call throws, the previous values are put back and the form stays open.
                     ServiceInvoker.Invoke<ICalderenOrderService>(service => service.UpdateAmount(OrderReportInfo), ModuleName.CRM);
                 }
                 catch (Exception ex)
                 {
                     ex.HandleException();
+                    OrderReportInfo.Extend5 = oldExtend5;
+                    OrderReportInfo.Extend1 = oldExtend1;
+                    OrderReportInfo.UpdateStationCode = oldStationCode;
+                    OrderReportInfo.UpdateTime = oldUpdateTime;
+                    OrderReportInfo.UpdateUserCode = oldUserCode;
+                    OrderReportInfo.UpdateUserName = oldUserName;
+                    return;
                 }
 
                 CommonUI.ShowMessageBox("修改金额成功！");
