@@ -116,8 +116,8 @@ namespace C5.CRM.Client.Ord
                 stringDetail.Append("收件人地址：" + Html(orderinfos.RecipientAddress) + td_end_tr);
                 stringDetail.Append(tr_nr);
                 stringDetail.Append("邮编：" + Html(orderinfos.RecipientPostalCode) + td_next);
-                stringDetail.Append("保价：" + Html(orderinfos.CodFee) + td_next);
-                stringDetail.Append("代收货款：" + Html(orderinfos.OfferFee) + td_end_tr);
+                stringDetail.Append("保价：" + Html(orderinfos.OfferFee) + td_next);
+                stringDetail.Append("代收货款：" + Html(orderinfos.CodFee) + td_end_tr);
 
                 stringDetail.Append(tr_th);
                 stringDetail.Append("订单初次保存" + td_end_tr);
