@@ -695,12 +695,12 @@ namespace C5.CRM.Client.Ord
 
         #region 选择客户电话
         /// <summary>
-        /// The customer is passed to the host first, and then the form is filled from the same row.
+        /// The form is filled from the row first, and then the customer is passed to the host.
         /// </summary>
         private void atxtCallPhone_ItemSelected(object obj)
         {
-            OnEventsGetCustomerInfo(obj,null);
             GetCusInfo(obj);
+            OnEventsGetCustomerInfo(obj,null);
         }
         #endregion
 
