@@ -89,10 +89,10 @@ namespace C5.CRM.Client.Ord
 
                 }
                 //获取营业员，客户营业部
-                if (!string.IsNullOrEmpty(s_acp_saleMan.Text))
+                if (string.IsNullOrEmpty(s_acp_saleMan.Text))
                 {
-                    // The sales agent is looked up only when the agent box already has text, so an
-                    // empty box stays empty after a pick.
+                    // The sales agent is looked up only when the agent box is empty, so an agent
+                    // already chosen is kept after a pick.
                     DataRow userDataRow = UserDataService.FindUserById(drv[FormTextHelper.SROPENEMPLOYEECODE] as string);
                     if (userDataRow != null)
                     {
