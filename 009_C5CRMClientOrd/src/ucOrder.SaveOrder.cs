@@ -159,7 +159,7 @@ namespace C5.CRM.Client.Ord
                 else if (_isbnetOdrer)
                 {
                     // Only the _isbnetOdrer path sets ModifyOrgCode here, and the assignment near
-                    // the end of the getter overwrites it.
+                    // the end of the getter leaves it in place.
                     orderInfo.ModifyOrgCode = this.agingCode;
                     orderInfo.Id = orderInfo.Id.Replace("1010", "8888");
 
@@ -250,7 +250,10 @@ namespace C5.CRM.Client.Ord
                 orderInfo.QualityState = 10;
                 orderInfo.OrderCreateTime = DateTime.Now;
                 orderInfo.ModifyTime = DateTime.Now;
-                orderInfo.ModifyOrgCode = AuthManager.AuthUserInfo.StationCode;
+                if (ck_Weipin.Checked || !_isbnetOdrer)
+                {
+                    orderInfo.ModifyOrgCode = AuthManager.AuthUserInfo.StationCode;
+                }
                 orderInfo.ModifyUserCode = AuthManager.AuthUserInfo.LoginName;
                 return orderInfo;
             }
@@ -331,6 +334,10 @@ namespace C5.CRM.Client.Ord
                 //如果手输重量不为空
                 if (goodsWeight != "")
                 {
+                    if (!NORRAREL.Framework.Client.CoreManager.UtilityHelper.IsFloat(goodsWeight))
+                    {
+                        return goodsFee;
+                    }
                     // The heavier of volume weight and entered weight is used, and entered weight
                     // is also rounded up. For example, a volume weight of 2 against an entered 3.2
                     // gives 4.
