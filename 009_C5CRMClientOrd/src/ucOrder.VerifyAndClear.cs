@@ -294,7 +294,7 @@ namespace C5.CRM.Client.Ord
             #endregion
 
             //收件部门
-            if (!atxtAcceptStation.Enabled)
+            if (atxtAcceptStation.Enabled)
             {
                 var station = atxtAcceptStation.Text.Trim();
                 if (string.IsNullOrEmpty(station))
