@@ -95,6 +95,11 @@ namespace C5.CRM.Client.Ord
                 int v = Convert.ToInt32(Math.Ceiling((Convert.ToDouble(txtL) * Convert.ToDouble(txtW) * Convert.ToDouble(txtH)) / 6000));
                 if (gg != "")
                 {
+                    if (!UtilityHelper.IsFloat(this.order_txt_weigth.Text))
+                    {
+                        CommonUI.ShowNoticeMessageBox("重量只能为数值类型.", order_txt_weigth);
+                        return;
+                    }
                     // The quote uses whichever is larger, the volumetric or the entered weight. A
                     // fractional entered weight is rounded up, so 3.2 against a volumetric 3 gives
                     // 4.
@@ -191,9 +196,8 @@ namespace C5.CRM.Client.Ord
                             {
 
                                 this.labWebTypeB1.Text = "经济网络网络";
-                                // Serverdata.data is indexed with the same loop index i that walks
-                                // priceInfo.
-                                this.labAgingAndMoneyB1.Text = "时效(" + priceInfo[i].Serverdata.data[i].EffectiveTypeName + ")";
+                                // Serverdata.data is read from its first element for each entry.
+                                this.labAgingAndMoneyB1.Text = "时效(" + (priceInfo[i].Serverdata != null && priceInfo[i].Serverdata.data[0] != null ? priceInfo[i].Serverdata.data[0].EffectiveTypeName : "") + ")";
                                 this.labMoneyB1.Text = "首重总价(" + priceInfo[i].result + "元)";
                             }
                             else
@@ -201,26 +205,26 @@ namespace C5.CRM.Client.Ord
                                 this.labWebTypeB1.Text = priceInfo[i].result;
 
                             }
-                            if (priceInfo[i].Serverdata != null && priceInfo[i].Serverdata.data[i] != null)
+                            if (priceInfo[i].Serverdata != null && priceInfo[i].Serverdata.data[0] != null)
                             {
-                                if (priceInfo[i].Serverdata.data[i].firstWeightPrice != null && priceInfo[i].Serverdata.data[i].continuedPrice != null)
+                                if (priceInfo[i].Serverdata.data[0].firstWeightPrice != null && priceInfo[i].Serverdata.data[0].continuedPrice != null)
                                 {
                                     float continuedWeight;
                                     // When the first weight covers the whole parcel, there is no
                                     // extra weight. Otherwise, for example, 5 kg against a 3 kg
                                     // first weight leaves 2 kg × continuedPrice.
-                                    if (Convert.ToInt32(priceInfo[i].Serverdata.data[i].firstWeight) >= strWeight)
+                                    if (Convert.ToInt32(priceInfo[i].Serverdata.data[0].firstWeight) >= strWeight)
                                     {
                                         continuedWeight = 0;
                                     }
                                     else
                                     {
-                                        continuedWeight = (strWeight - Convert.ToInt32(priceInfo[i].Serverdata.data[i].firstWeight));
+                                        continuedWeight = (strWeight - Convert.ToInt32(priceInfo[i].Serverdata.data[0].firstWeight));
                                     }
-                                    this.labFirstWeightB1.Text = "首重" + priceInfo[i].Serverdata.data[i].firstWeight + "KG:";
-                                    this.labFirstMoneyB1.Text = "￥" + priceInfo[i].Serverdata.data[i].firstWeightPrice + "元";
+                                    this.labFirstWeightB1.Text = "首重" + priceInfo[i].Serverdata.data[0].firstWeight + "KG:";
+                                    this.labFirstMoneyB1.Text = "￥" + priceInfo[i].Serverdata.data[0].firstWeightPrice + "元";
                                     this.labAddedWeightB1.Text = "续重" + continuedWeight + "KG:";
-                                    this.labAddedMoneyB1.Text = "￥" + (continuedWeight * Convert.ToInt32(priceInfo[i].Serverdata.data[i].continuedPrice)) + "元";
+                                    this.labAddedMoneyB1.Text = "￥" + (continuedWeight * Convert.ToInt32(priceInfo[i].Serverdata.data[0].continuedPrice)) + "元";
                                 }
                                 else
                                 {
@@ -239,7 +243,7 @@ namespace C5.CRM.Client.Ord
                             {
 
                                 this.labWebTypeB2.Text = "经济网络网络";
-                                this.labAgingAndMoneyB2.Text = "时效(" + priceInfo[i].Serverdata.data[i].EffectiveTypeName + ")";
+                                this.labAgingAndMoneyB2.Text = "时效(" + (priceInfo[i].Serverdata != null && priceInfo[i].Serverdata.data[0] != null ? priceInfo[i].Serverdata.data[0].EffectiveTypeName : "") + ")";
                                 this.labMoneyB2.Text = "首重总价(" + priceInfo[i].result + "元)";
                             }
                             else
@@ -247,23 +251,23 @@ namespace C5.CRM.Client.Ord
                                 this.labWebTypeB2.Text = priceInfo[i].result;
 
                             }
-                            if (priceInfo[i].Serverdata != null && priceInfo[i].Serverdata.data[i] != null)
+                            if (priceInfo[i].Serverdata != null && priceInfo[i].Serverdata.data[0] != null)
                             {
-                                if (priceInfo[i].Serverdata.data[i].firstWeightPrice != null && priceInfo[i].Serverdata.data[i].continuedPrice != null)
+                                if (priceInfo[i].Serverdata.data[0].firstWeightPrice != null && priceInfo[i].Serverdata.data[0].continuedPrice != null)
                                 {
                                     float continuedWeight1;
-                                    if (Convert.ToInt32(priceInfo[i].Serverdata.data[i].firstWeight) >= strWeight)
+                                    if (Convert.ToInt32(priceInfo[i].Serverdata.data[0].firstWeight) >= strWeight)
                                     {
                                         continuedWeight1 = 0;
                                     }
                                     else
                                     {
-                                        continuedWeight1 = (strWeight - Convert.ToInt32(priceInfo[i].Serverdata.data[i].firstWeight));
+                                        continuedWeight1 = (strWeight - Convert.ToInt32(priceInfo[i].Serverdata.data[0].firstWeight));
                                     }
-                                    this.labFirstWeightB2.Text = "首重" + priceInfo[i].Serverdata.data[i].firstWeight + "KG:";
-                                    this.labFirstMoneyB2.Text = "￥" + priceInfo[i].Serverdata.data[i].firstWeightPrice + "元";
+                                    this.labFirstWeightB2.Text = "首重" + priceInfo[i].Serverdata.data[0].firstWeight + "KG:";
+                                    this.labFirstMoneyB2.Text = "￥" + priceInfo[i].Serverdata.data[0].firstWeightPrice + "元";
                                     this.labAddedWeightB2.Text = "续重" + continuedWeight1 + "KG:";
-                                    this.labAddedMoneyB2.Text = "￥" + (continuedWeight1 * Convert.ToInt32(priceInfo[i].Serverdata.data[i].continuedPrice)) + "元";
+                                    this.labAddedMoneyB2.Text = "￥" + (continuedWeight1 * Convert.ToInt32(priceInfo[i].Serverdata.data[0].continuedPrice)) + "元";
                                 }
                                 else
                                 {
