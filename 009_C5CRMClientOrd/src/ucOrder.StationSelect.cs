@@ -195,7 +195,7 @@ namespace C5.CRM.Client.Ord
                                 }
 
                                 //我司加盟商件，如果有增值重量区间 说明是网销件
-                                if (acceptStationInfos[0].BNetJsonResult.data != null &&
+                                if (acceptStationInfos[0].BNetJsonResult != null && acceptStationInfos[0].BNetJsonResult.data != null &&
                                     acceptStationInfos[0].BNetJsonResult.data.Count > 0) //采用传过来的 百度查出来的类型
                                 {
                                     foreach (var item in acceptStationInfos[0].BNetJsonResult.data)
