@@ -51,7 +51,7 @@ namespace C5.CRM.Client.Ord
             // check on the cancel time below.
             if ((String)dr["IS_CANCEL_ORDER"] == "Y")
             {
-                e.Appearance.ForeColor = Color.Black;// 根据是或否确定字段颜色
+                e.Appearance.ForeColor = Color.DarkGray;// 根据是或否确定字段颜色
             }
             else if (Convert.ToString(dr["ORDER_CANCEL_TIME"]) != "")
             {
