@@ -317,19 +317,18 @@ namespace C5.CRM.Client.Ord
                         s_txt_name.Text = CustomerCallInfo.ContactName;
                     if (string.IsNullOrEmpty(s_acp_customerCode.Text))
                         s_acp_customerCode.Text = CustomerCallInfo.StationCusCode;
+                    // The city Tag is set together with the city name, when the city box was empty.
                     if (string.IsNullOrEmpty(s_acp_city.Text))
+                    {
                         s_acp_city.Text = CustomerCallInfo.CityName;
-                    // Tests s_acp_phone rather than s_acp_city; the phone was filled just above
-                    // whenever it was empty, so the city Tag is set only if the phone stayed empty
-                    // after that step.
-                    if (string.IsNullOrEmpty(s_acp_phone.Text))
                         s_acp_city.Tag = CustomerCallInfo.CityId;
+                    }
+                    // The area Tag is set together with the area name, when the area box was empty.
                     if (string.IsNullOrEmpty(s_acp_area.Text))
+                    {
                         s_acp_area.Text = CustomerCallInfo.CountName;
-                    // This runs after s_acp_area.Text may have been filled above, so the area Tag
-                    // is set only when both the box and CustomerCallInfo.CountName are empty.
-                    if (string.IsNullOrEmpty(s_acp_area.Text))
                         s_acp_area.Tag = CustomerCallInfo.CountId;
+                    }
                     if (string.IsNullOrEmpty(s_txt_address.Text))
                         s_txt_address.Text = CustomerCallInfo.Address;
                     // The dispatch employee is looked up only when an id is present; an id with no
