@@ -377,7 +377,7 @@ namespace C5.CRM.Client.Ord
             // RecipientMobile
             // 
             this.RecipientMobile.Caption = "手机";
-
+            this.RecipientMobile.FieldName = "RecipientMobile";
             this.RecipientMobile.Name = "RecipientMobile";
             this.RecipientMobile.OptionsColumn.AllowEdit = false;
             this.RecipientMobile.OptionsColumn.ReadOnly = true;
