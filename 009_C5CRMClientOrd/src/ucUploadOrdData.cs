@@ -95,7 +95,7 @@ namespace C5.CRM.Client.Ord
                     KeyWord = txtKeyWork.Text.Trim(),
                     PageIndex = pageIndex,
                     PageSize = pageSize,
-                    SearchCondition = cbbCondition.SelectedItem.ToString(),
+                    SearchCondition = Convert.ToString(cbbCondition.SelectedItem),
                     CreateStartTime = dtComplaintStartDate.Text,
                     CreateEndTime = dtComplaintEndDate.Text,
                     IsUpload = IsRemote
