@@ -18,7 +18,7 @@ namespace C5.CRM.Client.Penalty
         public string dutyBigProblemId { get; set; }
 
         [Newtonsoft.Json.JsonIgnore]
-        public string dutyBigProblemType { get { return bp.problemType; } }
+        public string dutyBigProblemType { get { return bp?.problemType; } }
 
         public string dutyBigProblemName { get; set; }
         public string id { get; set; }
