@@ -158,6 +158,7 @@ namespace C5.CRM.Client.Penalty
                     PageSize = pageSize,
                     Criterion = this.CriterionOne
                 };
+                this.btnDelete.Enabled = this.btnUpdate.Enabled = true;
                 //责任类型
                 if ((int)this.cbbPenaltyType.ItemIndex == 4)
                 {
@@ -175,8 +176,7 @@ namespace C5.CRM.Client.Penalty
                         }
                         DataTable orgt = C5.CRM.Client.Penalty.Dao.PenaltyDao.orgTable(s);
                         // For both summary types, delete and update are disabled. Summary rows are
-                        // not single charges, and no later branch in this method turns those
-                        // buttons back on.
+                        // not single charges; each load turns those buttons back on first.
                         string ss = orgt.Rows[0]["TYPE"] as string;
                         if (ss == "MANAGE_AREA")
                         {
@@ -541,7 +541,7 @@ namespace C5.CRM.Client.Penalty
                     {
                         PageIndex = 0,
                         PageSize = 50000,//传大点的页数，避免pageSize为空报错
-                        Criterion = this.Criterion
+                        Criterion = this.CriterionOne
                     };
                     C5.CRM.Client.Common.ExeclUtil.ExportBestWith(this.gridView1);
                     var pageData = ServiceInvoker.Invoke<IPenaltyService, PageData<ComplaintDutyInfo>>(service => service.FindDutyPageOne(criterionOne), ModuleName.CRM);
