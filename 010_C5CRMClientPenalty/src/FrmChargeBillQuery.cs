@@ -306,6 +306,7 @@ namespace C5.CRM.Client.Penalty
             }
             catch (Exception ex)
             {
+                HideProgress();
                 CommonUI.ShowNoticeMessageBox("导出失败:" + ex.Message);
             }
         }
