@@ -371,6 +371,8 @@ namespace C5.CRM.Client.Penalty
             {
                 foreach (var item in list)
                 {
+                    if (item.ComplaintTime == null)
+                        continue;
                     if (item.ProcessTime != null)
                     {
                         // First-reply deadline is ComplaintTime plus 30 minutes. With no
@@ -401,6 +403,8 @@ namespace C5.CRM.Client.Penalty
                     //当工单为投诉件时计算
                     if (item.TypeCode == 1 && item.ComplaintType == 1)
                     {
+                        if (item.ComplaintTime == null)
+                            continue;
                         string tempValue = string.Empty;
                         if (item.DutyFirstReplyTime != null)
                         {
