@@ -358,9 +358,9 @@ namespace C5.CRM.Client.Penalty
             // only the waybill, the complaint type and the station scope.
             if (string.IsNullOrWhiteSpace(_criterion.ComplaintProblemCriterion.WaybillNo))
             {
-                // This throws when the handler lookup has no value. SetConditions runs outside a
-                // try in btnSearch_Click, btnAudit_Click and btnUpdate_Click.
-                _criterion.ComplaintDutyCriterion.ProcessUserCode = this.cbbProcessUserCode.EditValue.ToString();
+                // When the handler lookup has no value, no handler filter is set. SetConditions runs
+                // outside a try in btnSearch_Click, btnAudit_Click and btnUpdate_Click.
+                _criterion.ComplaintDutyCriterion.ProcessUserCode = this.cbbProcessUserCode.EditValue == null ? null : this.cbbProcessUserCode.EditValue.ToString();
 
                 _criterion.ComplaintProblemCriterion.BigProblemId = ConvertToQuestionMark.ConvertEditValueToInt(this.cmbBigProblem);
                 _criterion.ComplaintProblemCriterion.SmallProblemId = ConvertToQuestionMark.ConvertEditValueToInt(this.cmbSmallProblem);
@@ -632,8 +632,8 @@ namespace C5.CRM.Client.Penalty
         private void gridView_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
             // The operation column is bound to ComplaintDuty.StateId, so CellValue holds the duty
-            // state. The button's Tag records whether the dialog opens in edit mode ("处理") or view
-            // mode ("查看"). gbtnOperation_ButtonClick reads that Tag.
+            // state. The button's caption shows whether the dialog opens in edit mode ("处理") or view
+            // mode ("查看"). gbtnOperation_ButtonClick applies the same rule to the focused row.
             if (e.Column == gcOperation)
             {
                 string complaintCount = this.gridView5.GetRowCellDisplayText(e.RowHandle, "ComplaintDuty.AppealCount");
@@ -646,9 +646,9 @@ namespace C5.CRM.Client.Penalty
                     // Head office can act on appealed, waiting-for-check and rejected records.
                     // Management areas can act only on appealed records. Every other state is view
                     // only.
-                    if ((int)e.CellValue == (int)StationDutyStatus.APPEALED ||
+                    if (e.CellValue is int && ((int)e.CellValue == (int)StationDutyStatus.APPEALED ||
                         (int)e.CellValue == (int)StationDutyStatus.WAITING_FOR_CHECK ||
-                        (int)e.CellValue == (int)StationDutyStatus.APPEAL_REJECTED)
+                        (int)e.CellValue == (int)StationDutyStatus.APPEAL_REJECTED))
                     {
                         button.Item.Buttons[0].Caption = "处理";
                         button.Item.Buttons[0].Tag = true;
@@ -661,7 +661,7 @@ namespace C5.CRM.Client.Penalty
                 }
                 else if (AuthManager.AuthUserInfo.StationType == StationType.MANAGE_AREA || AuthManager.AuthUserInfo.StationType == StationType.REGION_MANAGE)//管理区
                 {
-                    if ((int)e.CellValue == (int)StationDutyStatus.APPEALED)
+                    if (e.CellValue is int && (int)e.CellValue == (int)StationDutyStatus.APPEALED)
                     {
                         button.Item.Buttons[0].Caption = "处理";
                         button.Item.Buttons[0].Tag = true;
@@ -679,15 +679,34 @@ namespace C5.CRM.Client.Penalty
         {
             try
             {
-                // The Tag set in gridView_CustomDrawCell decides whether the dialog may edit. For
-                // station types other than head office or manager level, the Tag is whatever the
-                // last drawn cell left there.
-                OpenDutyAppealProcess((bool)e.Button.Tag);
+                // The focused row's duty state decides whether the dialog may edit. Station types
+                // other than head office or manager level open it in view mode.
+                OpenDutyAppealProcess(CanProcessDuty(this.gridView5.GetRowCellValue(this.gridView5.FocusedRowHandle, gcOperation)));
             }
             catch (Exception ex)
             {
                 CommonUI.HandleUIException(ex);
             }
+        }
+
+        private static bool CanProcessDuty(object stateValue)
+        {
+            if (stateValue == null || stateValue == DBNull.Value)
+            {
+                return false;
+            }
+            int state = Convert.ToInt32(stateValue);
+            if (AuthManager.AuthUserInfo.StationType == StationType.HEAD)
+            {
+                return state == (int)StationDutyStatus.APPEALED ||
+                       state == (int)StationDutyStatus.WAITING_FOR_CHECK ||
+                       state == (int)StationDutyStatus.APPEAL_REJECTED;
+            }
+            if (AuthManager.AuthUserInfo.StationType == StationType.MANAGE_AREA || AuthManager.AuthUserInfo.StationType == StationType.REGION_MANAGE)
+            {
+                return state == (int)StationDutyStatus.APPEALED;
+            }
+            return false;
         }
 
         private void OpenDutyAppealProcess(bool canProcess)
