@@ -298,9 +298,9 @@ namespace C5.CRM.Client.Penalty
             }
             if (autoRewardStation.Tag != null)
             {
-                // Tag holds the selected DataRowView here, not a code string, so ToString sends
-                // the row view's text rather than the station code kept in RewardStationCode.
-                RequestInfo.DeliveryManStationId = autoRewardStation.Tag.ToString();
+                // Tag holds the selected DataRowView here, not a code string, so the station code
+                // is taken from RewardStationCode.
+                RequestInfo.DeliveryManStationId = RewardStationCode;
             }
             if (atxtDeliveryUser.Tag != null)
             {
