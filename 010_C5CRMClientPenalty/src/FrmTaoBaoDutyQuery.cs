@@ -472,9 +472,8 @@ namespace C5.CRM.Client.Penalty
                 string.IsNullOrWhiteSpace(Criterion.ComplaintProblemCriterion.OrderNo) &&
                 string.IsNullOrWhiteSpace(Criterion.ComplaintDutyCriterion.BillNo))
             {
-                // EditValue is read without a null check, so the handler list must have been bound
-                // in Initialize before any search.
-                Criterion.ComplaintDutyCriterion.ProcessUserCode = cbbProcessUserCode.EditValue.ToString();
+                // When the handler lookup has no value, no handler filter is set.
+                Criterion.ComplaintDutyCriterion.ProcessUserCode = cbbProcessUserCode.EditValue == null ? null : cbbProcessUserCode.EditValue.ToString();
                 Criterion.ComplaintProblemCriterion.BigProblemId = ConvertToQuestionMark.ConvertEditValueToInt(cmbBigProblem);
                 Criterion.ComplaintProblemCriterion.SmallProblemId = ConvertToQuestionMark.ConvertEditValueToInt(cmbSmallProblem);
                 Criterion.ComplaintDutyCriterion.RegisterStartTime = ConvertToQuestionMark.ConvertDateEditValue(dtCompliantProcessStartDate);
@@ -712,7 +711,7 @@ namespace C5.CRM.Client.Penalty
                 {
                     // Head office may process states 20, 100 and 30. Every other state opens
                     // read-only.
-                    if ((int)e.CellValue == 20 || (int)e.CellValue == 100 || (int)e.CellValue == 30)
+                    if (e.CellValue is int && ((int)e.CellValue == 20 || (int)e.CellValue == 100 || (int)e.CellValue == 30))
                     {
                         viewInfo.Item.Buttons[0].Caption = "处理";
                         viewInfo.Item.Buttons[0].Tag = true;
@@ -729,7 +728,7 @@ namespace C5.CRM.Client.Penalty
                 {
                     // Area and regional managers may act only on state 20. Other station types get
                     // neither a caption nor a Tag from this handler.
-                    if ((int)e.CellValue == 20)
+                    if (e.CellValue is int && (int)e.CellValue == 20)
                     {
                         viewInfo.Item.Buttons[0].Caption = "处理";
                         viewInfo.Item.Buttons[0].Tag = true;
@@ -749,7 +748,7 @@ namespace C5.CRM.Client.Penalty
             try
             {
                 // The Tag set while drawing the cell decides whether the form allows processing.
-                OpenDutyAppealProcess((bool)e.Button.Tag);
+                OpenDutyAppealProcess(e.Button.Tag is bool && (bool)e.Button.Tag);
             }
             catch (Exception ex)
             {
