@@ -389,8 +389,8 @@ namespace C5.CRM.Client.Penalty
 
                 #region 处理人
 
-                _criterion.ComplaintDutyCriterion.ProcessUserCode = cbbProcessUserCode.EditValue.ToString();
-                _criterion.ComplaintProblemCriterion.RegisterUserCode = cbbRegisterCode.EditValue.ToString();
+                _criterion.ComplaintDutyCriterion.ProcessUserCode = cbbProcessUserCode.EditValue == null ? null : cbbProcessUserCode.EditValue.ToString();
+                _criterion.ComplaintProblemCriterion.RegisterUserCode = cbbRegisterCode.EditValue == null ? null : cbbRegisterCode.EditValue.ToString();
                 #endregion 处理人
 
                 //投诉性质
@@ -640,6 +640,9 @@ namespace C5.CRM.Client.Penalty
                     Send(ar =>
                     {
                         CommonUI.HandleUIException(((Exception)ar));
+                        gcOperation.Visible = true;
+                        gcOperation.VisibleIndex = 0;
+                        lblProgress.Visible = false;
                         btnExport.Enabled = true;
                     }
                         , ex);
@@ -673,6 +676,9 @@ namespace C5.CRM.Client.Penalty
                         Send(ar =>
                         {
                             CommonUI.HandleUIException(((Exception)ar));
+                            gcOperation.Visible = true;
+                            gcOperation.VisibleIndex = 0;
+                            lblProgress.Visible = false;
                             btnExport.Enabled = true;
                         }
                             , ex);
