@@ -162,12 +162,22 @@ namespace C5.CRM.Client.Penalty.UserControls
         /// </summary>
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            ShowProgress("查询中，请稍候……");
-            // Conditions must be copied into Criterion before the reload, because the pager's
-            // LoadData reads only Criterion.
-            this.SetConditions();
-            this.pagerControl1.ReLoadData();
-            HideProgress();
+            try
+            {
+                ShowProgress("查询中，请稍候……");
+                // Conditions must be copied into Criterion before the reload, because the pager's
+                // LoadData reads only Criterion.
+                this.SetConditions();
+                this.pagerControl1.ReLoadData();
+            }
+            catch (Exception ex)
+            {
+                CommonUI.HandleUIException(ex);
+            }
+            finally
+            {
+                HideProgress();
+            }
         }
 
         /// <summary>
