@@ -114,9 +114,8 @@ namespace C5.CRM.Client.Penalty.UserControls
                 meProcessContent.Text = CurrentDuty.ProcessContent;
 
 
-                // A DutyType of 0 turns the three captions into reward wording. No branch sets
-                // them back, so after LoadData with a reward the captions stay in reward wording
-                // for later non-reward duties.
+                // A DutyType of 0 turns the three captions into reward wording; any other duty
+                // gets the default captions back.
                 if (CurrentDuty.DutyType != null && CurrentDuty.DutyType == 0)
                 {
                     lblDutyMoney.Text = "奖励金额";
@@ -124,6 +123,12 @@ namespace C5.CRM.Client.Penalty.UserControls
                     lblStation.Text = "奖励网点";
 
 
+                }
+                else
+                {
+                    lblDutyMoney.Text = "责任金额";
+                    lblProcessContent.Text = "处理原因";
+                    lblStation.Text = "责任网点";
                 }
 
                 // Runs on every load, including Load and each LoadData call, so each display makes
