@@ -160,7 +160,7 @@ namespace C5.CRM.Client.Penalty.UserControls
             // the search goes by waybill, the fixed type codes and the station list only.
             if (string.IsNullOrEmpty(this.Criterion.WaybillNo))
             {
-                Criterion.RegisterUserCode = cbbRegisterUserCode.EditValue.ToString();
+                Criterion.RegisterUserCode = cbbRegisterUserCode.EditValue == null ? null : cbbRegisterUserCode.EditValue.ToString();
                 this.Criterion.BigProblemId = ConvertToQuestionMark.ConvertEditValueToInt(this.cmbBigProblem);
                 this.Criterion.SmallProblemId = ConvertToQuestionMark.ConvertEditValueToInt(this.cmbSmallProblem);
                 this.Criterion.DutyState = ConvertToQuestionMark.ConvertEditValueToInt(this.cmbLiabilityState);
