@@ -155,7 +155,7 @@ namespace C5.CRM.Client.Penalty.UserControls
             if (string.IsNullOrEmpty(Criterion.OrderNo) && string.IsNullOrEmpty(Criterion.WaybillNo))
             {
                 //登记人
-                Criterion.RegisterUserCode = cbbRegisterUserCode.EditValue.ToString();
+                Criterion.RegisterUserCode = cbbRegisterUserCode.EditValue == null ? null : cbbRegisterUserCode.EditValue.ToString();
                 //问题大类
                 Criterion.BigProblemId = ConvertToQuestionMark.ConvertEditValueToInt(cmbBigProblem);
                 //问题小类
