@@ -266,7 +266,7 @@ namespace C5.CRM.Client.Penalty.UserControls
             // not narrowed by dates, states or categories.
             if (string.IsNullOrEmpty(Criterion.WaybillNo))
             {
-                Criterion.RegisterUserCode = (cbbRegisterUserCode.EditValue).ToString();
+                Criterion.RegisterUserCode = cbbRegisterUserCode.EditValue == null ? null : (cbbRegisterUserCode.EditValue).ToString();
                 Criterion.BigProblemId = ConvertToQuestionMark.ConvertEditValueToInt(this.cmbBigProblem);
                 Criterion.SmallProblemId = ConvertToQuestionMark.ConvertEditValueToInt(this.cmbSmallProblem);
                 Criterion.DutyState = ConvertToQuestionMark.ConvertEditValueToInt(this.cmbLiabilityState);
