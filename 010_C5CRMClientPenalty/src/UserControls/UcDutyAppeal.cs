@@ -232,9 +232,9 @@ namespace C5.CRM.Client.Penalty.UserControls
             }
             else
             {
-                // Only DinShop shows the appeal type on switching back to appeal, while Load also
-                // shows it for EnterpriseMallGrdCp; the two places must be kept in step by hand.
-                if (CurrentComplaint.ComplaintProblem != null && CurrentComplaint.ComplaintProblem.ComplaintType == (int)CrmComplaintType.DinShop)
+                // Switching back to appeal shows the appeal type for DinShop and EnterpriseMallGrdCp,
+                // as Load does; the two places must be kept in step by hand.
+                if (CurrentComplaint.ComplaintProblem != null && (CurrentComplaint.ComplaintProblem.ComplaintType == (int)CrmComplaintType.DinShop || CurrentComplaint.ComplaintProblem.ComplaintType == (int)CrmComplaintType.EnterpriseMallGrdCp))
                 {
                     labAppealType.Visible = true;
                     cmbAppealType.Visible = true;
@@ -328,6 +328,7 @@ namespace C5.CRM.Client.Penalty.UserControls
             // The gallery item's Tag holds the IssueImages key, the full file path, so removing by
             // it keeps the gallery and the dictionary in step.
             IssueImages.Remove(btn.Tag.ToString());
+            list.RemoveAll(i => i.FilePath == btn.Tag.ToString());
         }
 
         private void galleryControl1_Gallery_ItemClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)
@@ -398,10 +399,10 @@ namespace C5.CRM.Client.Penalty.UserControls
                     {
                         foreach (var strItem in strFilPaths)
                         {
-                            FileInfo finfo = new FileInfo(strItem);
-                            long size = finfo.Length;
                             try
                             {
+                                FileInfo finfo = new FileInfo(strItem);
+                                long size = finfo.Length;
                                 Image img = Image.FromFile(strItem);
 
                                 // The 5 MB check is on the original file size on disk; the image
