@@ -172,7 +172,7 @@ namespace C5.CRM.Client.Penalty.UserControls
                                 }
                             }
 
-                            if (!string.IsNullOrEmpty(item.AppealUserCode) && onlines != null && onlines[0].State != "unregistered")
+                            if (!string.IsNullOrEmpty(item.AppealUserCode) && (state == "online" || state == "offline"))
                             {
                                 if (state == "online")
                                 {
@@ -232,7 +232,7 @@ namespace C5.CRM.Client.Penalty.UserControls
                                     break;
                                 }
                             }
-                            if (!string.IsNullOrEmpty(item.ProcessUserCode) && onlines != null && onlines[0].State != "unregistered")
+                            if (!string.IsNullOrEmpty(item.ProcessUserCode) && (state == "online" || state == "offline"))
                             {
                                 if (state == "online")
                                 {
