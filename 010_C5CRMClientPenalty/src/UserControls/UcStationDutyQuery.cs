@@ -201,7 +201,8 @@ namespace C5.CRM.Client.Penalty.UserControls
                 //投诉标量
                 EnumBindHelper.InitLookUpEdit(cmbComplaintScalar, typeof(ComplaintScalar));
                 //投诉类型
-                EnumBindHelper.InitLookUpEdit(cmbComplaintName, typeof(ComplaintType));
+                if (cmbComplaintName.Properties.DataSource == null)
+                    EnumBindHelper.InitLookUpEdit(cmbComplaintName, typeof(ComplaintType));
                 //责任状态
                 EnumBindHelper.InitLookUpEdit(cmbLiabilityState, typeof(StationDutyStatus));
                 //类型
@@ -580,8 +581,8 @@ namespace C5.CRM.Client.Penalty.UserControls
                 ButtonEditViewInfo editInfo = (ButtonEditViewInfo)((GridCellInfo)e.Cell).ViewInfo;
                 // The operation column is bound to ComplaintDuty.StateId, so state 10 shows "处理"
                 // and any other state "查看"; the button tag carries that choice to the click
-                // handler. The cast throws if the state is null.
-                if ((int)e.CellValue == 10)
+                // handler. A null state shows "查看".
+                if (e.CellValue is int && (int)e.CellValue == 10)
                 {
                     editInfo.Item.Buttons[0].Caption = "处理";
                     editInfo.Item.Buttons[0].Tag = true;
