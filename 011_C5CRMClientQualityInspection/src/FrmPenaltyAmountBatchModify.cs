@@ -66,7 +66,7 @@ namespace C5.CRM.Client.QualityInspection
         private void btnSubmit_Click(object sender, EventArgs e)
         {
             base.DialogResult = DialogResult.OK;
-            base.Dispose();
+            base.Close();
         }
 
         /// <summary>
@@ -77,9 +77,13 @@ namespace C5.CRM.Client.QualityInspection
         {
             if ((base.ShowDialog() == DialogResult.OK) && !string.IsNullOrEmpty(this.txtNewAmount.Text))
             {
-                // The text holds only typed digits, at most six, so the largest value, 999999,
-                // fits in an int.
-                return Convert.ToInt32(this.txtNewAmount.Text);
+                // Pasted text can bypass the key filter, so text that is not an int is treated
+                // like empty text.
+                int amount;
+                if (int.TryParse(this.txtNewAmount.Text, out amount))
+                {
+                    return amount;
+                }
             }
             return -1;
         }
