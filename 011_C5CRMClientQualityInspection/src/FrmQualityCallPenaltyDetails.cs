@@ -369,8 +369,9 @@ namespace C5.CRM.Client.QualityInspection
                     {
                         QualityInspectionDao.Instance.UpdatePenaltyAmount(qualityCall);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        CommonUI.HandleUIException(ex);
                     }
                 }
                 // The grid is reloaded once after all rows have been sent.
