@@ -631,6 +631,12 @@ namespace C5.CRM.Client.QualityInspection
                     rectificationReport.CustomerServicePhone = txtCustomerServicePhone.Text;
                     rectificationReport.CompanyUserName = txtCompanyUserName.Tag.ToString();
                     rectificationReport.CompanyPhone = txtCompanyPhone.Text;
+                    rectificationReport.PhoneTkkoQuantity = Convert.ToInt32(txtPhoneTkkoQuantity.Text);
+                    rectificationReport.PhoneSendQuantity = Convert.ToInt32(txtPhoneSendQuantity.Text);
+                    rectificationReport.PhoneNumberOfSaleman = Convert.ToInt32(txtPhoneNumberOfSaleman.Text);
+                    rectificationReport.PhoneCustomerServiceNumber = Convert.ToInt32(txtPhoneCustomerServiceNumber.Text);
+                    rectificationReport.SeatsNumber = Convert.ToInt32(txtSeatsNumber.Text);
+                    rectificationReport.PlanSeatsNumber = Convert.ToInt32(txtPlanSeatsNumber.Text);
                     rectificationReport.IsDelete = 0;
                     string[] arrState = qualityRollCall.ClassState.ToUpper().Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
                     rectificationReport.BusinessCorrectiveActions = ucqb204.txtBusinessCorrectiveActions.Text.Trim();
@@ -639,9 +645,8 @@ namespace C5.CRM.Client.QualityInspection
                     rectificationReport.BusinessCompletionTime = ucqb204.txtCompleteTime.DateTime;
                     rectificationReport.BusinessMainReasons = ucqb204.txtMainReasons.Text.Trim();
                     QualityRectificationReportInfo correctiveAudit = new QualityRectificationReportInfo();
-                    // Only the text fields and ucqb204 values are reserialised; the staffing
-                    // figures are not copied into rectificationReport, so they are stored with
-                    // their default values in the new JSON.
+                    // The text fields, staffing figures and ucqb204 values are reserialised into
+                    // the new JSON.
                     var json = GetJSON<QualityRectificationReportInfo>(rectificationReport);
                     correctiveAudit.Id = updateins.Id;
                     correctiveAudit.QualityId = updateins.QualityId;
@@ -733,14 +738,17 @@ namespace C5.CRM.Client.QualityInspection
                     qualityRectificationInformation.RectificationId = qualityRollCall.Id;
                     qualityRectificationInformation.RectificationStationCode = qualityRollCall.NamedStationCode;
                     qualityRectificationInformation.ActualTime = qualityRollCall.ActualTime;
-                    // If the second option is selected and the case is confirmed, AtThisTime takes
-                    // the current deadline; with the first option and not confirmed, it stays at
-                    // its default.
+                    // If the second option is selected and the case is not confirmed, AtThisTime
+                    // takes the new deadline; otherwise it takes the current deadline.
                     if (!ucca.ckEditIsUpdate.Checked)//非更新状态
                     {
                         if (ucca.txtAuditProgramme.SelectedIndex == 1)
                         {
                             qualityRectificationInformation.AtThisTime = Convert.ToDateTime(ucca.QualityTime.Text.Trim());
+                        }
+                        else
+                        {
+                            qualityRectificationInformation.AtThisTime = qualityRollCall.AsOfTheTime;
                         }
                     }
                     else
@@ -805,9 +813,7 @@ namespace C5.CRM.Client.QualityInspection
                     qualityRectificationInformation.AuditTime = Convert.ToDateTime(CoreTime.SystemTime);
                     qualityRectificationInformation.AuditUserCode = AuthManager.AuthUserInfo.LoginName;
                     qualityRectificationInformation.AuditUserName = AuthManager.AuthUserInfo.UserName;
-                    // When AtThisTime was left unset, the subtraction uses DateTime's default and
-                    // the negative result is stored as 0 only if it is below zero; a later
-                    // ActualTime gives a very large day count.
+                    // A negative day count is stored as 0.
                     DateTime dateActualTime = Convert.ToDateTime(qualityRectificationInformation.ActualTime);
                     DateTime dateAsOfTheTime = Convert.ToDateTime(qualityRectificationInformation.AtThisTime);
                     TimeSpan ts1 = dateActualTime.Subtract(dateAsOfTheTime);
@@ -1049,7 +1055,7 @@ namespace C5.CRM.Client.QualityInspection
                         // prior rows whose second-newest row has the same station, it adds the
                         // stored count of each listed row whose state is the own-report or closed
                         // state. Example: prior counts 1 and 2 in qualifying rows give 1 + 1 + 2 =
-                        // 4. Any other case resets it to 0, not 1.
+                        // 4. Any other case keeps it at 1.
                         if (page.DataBody != null && page.DataBody.Count >= 2)//库里有2条及以上数据了
                         {
                             //判断上一次的网点编码和库里最新一条数据的网点编码是否一致，如果不一致，次数要从1开始，如果一致，次数等于上一次的数据次数加1
@@ -1069,12 +1075,12 @@ namespace C5.CRM.Client.QualityInspection
                             }
                             else
                             {
-                                correctiveAudit.ContinuousCumulativeNumber = 0;
+                                correctiveAudit.ContinuousCumulativeNumber = 1;
                             }
                         }
                         else
                         {
-                            correctiveAudit.ContinuousCumulativeNumber = 0;
+                            correctiveAudit.ContinuousCumulativeNumber = 1;
                         }
 
                         // The state is chosen from the superior lookup: a non-empty transfer
@@ -1100,8 +1106,8 @@ namespace C5.CRM.Client.QualityInspection
                                 }
                             }
                             // The report row is inserted before the roll call is updated; if the
-                            // update then fails, the inner catch only reports it and the outer
-                            // session still completes, so the inserted report stays.
+                            // update then fails, the inner catch reports it and returns before the
+                            // session completes.
                             QualityInspectionDao.Instance.RectificationReportInsert(correctiveAudit);
                             // ActualTime becomes the report's creation time, so the interval
                             // counts whole days from the deadline to this save.
@@ -1128,10 +1134,11 @@ namespace C5.CRM.Client.QualityInspection
                         catch (Exception ex)
                         {
                             ExceptionHelper.HandleException(ex);
+                            return;
                         }
                     }
-                    // Complete runs on every path that reaches it, including a "No" answer and a
-                    // caught failure in the inner block; a validation failure returns before this
+                    // Complete runs on every path that reaches it, including a "No" answer; a
+                    // validation failure or a caught failure in the inner block returns before this
                     // line, so the session is disposed without completing.
                     session.Complete();
                 }
