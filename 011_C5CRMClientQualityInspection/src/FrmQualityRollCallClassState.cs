@@ -37,7 +37,7 @@ namespace C5.CRM.Client.QualityInspection
             // Checks run in this order, and the first failure shows a notice and stops.
             if (ckEditQualityBig264.Checked == false && ckEditQualityBig261.Checked == false
                 && ckEditQualityBig263.Checked == false && ckEditQualityBig265.Checked == false
-                && ckEditQualityBig205.Checked == false)
+                && ckEditQualityBig205.Checked == false && ckEditQualityBig262.Checked == false)
             {
                 NORRAREL.Framework.Client.CoreManager.CommonUI.ShowNoticeMessageBox(CoreI18N.ResourceManager.GetValue("BigTypeNot"));
                 return;
