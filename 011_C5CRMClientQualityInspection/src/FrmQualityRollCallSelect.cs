@@ -219,14 +219,24 @@ namespace C5.CRM.Client.QualityInspection
         private void btnSearch_Click(object sender, EventArgs e)
         {
             base.ShowProgress("正在查询");
-            complaintProblemInfoBindingSource = null;
-            SetConditions();
-            // Focus is cleared before the reload, so no row from the old result stays focused.
-            gridView1.FocusedRowHandle = -1;
-            // Reloading makes the pager call pagerControl1_LoadData with the criterion that was
-            // just built.
-            pagerControl1.ReLoadData();
-            base.HideProgress();
+            try
+            {
+                complaintProblemInfoBindingSource = null;
+                SetConditions();
+                // Focus is cleared before the reload, so no row from the old result stays focused.
+                gridView1.FocusedRowHandle = -1;
+                // Reloading makes the pager call pagerControl1_LoadData with the criterion that was
+                // just built.
+                pagerControl1.ReLoadData();
+            }
+            catch (Exception ex)
+            {
+                CommonUI.HandleUIException(ex);
+            }
+            finally
+            {
+                base.HideProgress();
+            }
         }
         /// <summary>
         /// 功能：网格加载
