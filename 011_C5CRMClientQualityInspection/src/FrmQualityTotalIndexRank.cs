@@ -139,8 +139,10 @@ namespace C5.CRM.Client.QualityInspection
                     {
                         QualityInspectionDao.Instance.UpdatePenaltyAmount(info);
                     }
-                    catch 
-                    { }
+                    catch (Exception ex)
+                    {
+                        CommonUI.HandleUIException(ex);
+                    }
                 }
                 // Reloading raises RowCountChanged, which fills the station names again and clears
                 // the check marks.
