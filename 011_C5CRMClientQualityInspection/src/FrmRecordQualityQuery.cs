@@ -166,7 +166,7 @@ namespace C5.CRM.Client.QualityInspection
                 // The date range is half-open: the start is included and the end is excluded.
                 strSQl += @"AND GeneralDate >= :startDate
                                and GeneralDate < :endDate
-                             group by station4evaluatecode,STATION4EVALUATENAME
+                             group by GeneralDate,station4evaluatecode,STATION4EVALUATENAME
                              order by GeneralDate,station4evaluatecode ";
 
                 parameters.Add(new ParameterInfo("startDate", JustCallCerition.AgentAnswerStamp));
@@ -230,9 +230,9 @@ namespace C5.CRM.Client.QualityInspection
                 // this table on the next query.
                 gcRecords.DataSource = newTable;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                CommonUI.HandleUIException(ex);
             }
             finally
             {
@@ -258,7 +258,7 @@ namespace C5.CRM.Client.QualityInspection
             if (JustCallCerition != null)
             {
                 //获取质检结果列数据
-                string strSql = "SELECT t.NAME,t.CODE FROM QUALITYINSPECTION t ORDER BY t.CODE";
+                string strSql = "SELECT t.NAME,t.CODE,t.DESCRIPTION FROM QUALITYINSPECTION t ORDER BY t.CODE";
                 List<ParameterInfo> parameters = new List<ParameterInfo>();
                 DataSet ds = WcfDataAccessHelper.ExecuteDataset(strSql + "\r\n", new string[] { "InspectionItem" }, parameters);
 
@@ -315,7 +315,7 @@ namespace C5.CRM.Client.QualityInspection
                                      left join DEPT station on station.code=t.STATIONCODE
                                      left join DEPT company on company.id = station.PARENTID
                                      left join DEPT part on part.id = company.PARENTID
-                                     left join DEPT Region on Region.id = part.PARENTID where 1=1 ";
+                                     left join DEPT Region on Region.id = part.PARENTID where 1=1 and t.CREATETIME >= :startDate and t.CREATETIME < :endDate ";
                 parameter.Add(new ParameterInfo("startDate", JustCallCerition.AgentAnswerStamp));
                 parameter.Add(new ParameterInfo("endDate", JustCallCerition.AgentEndStamp));
                 // Unlike GetData, no station filter leaves this query unrestricted, with no
