@@ -29,6 +29,7 @@ namespace C5.CRM.Client.Service
       ,APT.TYPECODE comproblemtypecode
       ,APT.TYPENAME comproblemtypenm
       ,C_ADVICEDEPT comadvicedept
+      ,APT.COMPLAINT_TYPE complainttype
   FROM {0}.DMS_AFTERPROBLEM_TYPE APT,tmp_afterproblemtype tmp
   WHERE APT.STATS=1 and APT.ISADD=1 and APT.TYPECODE=tmp.typecode";
                 // {0} takes the schema name, so the table is read from the CBS schema whatever the
@@ -114,7 +115,7 @@ namespace C5.CRM.Client.Service
             if (result == null || result.Rows.Count == 0)
             {
                 // Unlike FindBigProblem, this query has no status filter and no join, so inactive
-                // types are included and complaint_type is also selected.
+                // types are included.
                 string sql = string.Format(@"SELECT APT.ID comproblemtypeid
       ,APT.STATS comproblemstatus
       ,C_DATAVALUE comadvicedepttype
@@ -578,14 +579,7 @@ on DMS_AFTERPROBLEM_SSTYPE.SSTYPEID=DMS_AFTERPROBLEM_ASTYPE.SSTYPEID";
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataTable FindInternationalOftenLanguage()
         {
-            string json = DataCache.GetData<string>("CrmInternationalStoreOftenLanguage");
-            DataTable dt = null;
-            if (!string.IsNullOrEmpty(json))
-            {
-                // The cached entry under this key is read as a JSON string and deserialized. An
-                // empty or missing string falls through to the query.
-                dt = JsonConvert.DeserializeObject<DataTable>(json);
-            }
+            DataTable dt = DataCache.GetData<DataTable>("CrmInternationalStoreOftenLanguage");
             if ((dt == null) || (dt.Rows.Count == 0))
             {
                 // Columns are aliased to the names used by FindOftenLanguageConfig (ID, CONTENT,
