@@ -249,7 +249,7 @@ namespace C5.CRM.Client.Statistics
                 // An empty string means no registering-organisation type is checked, and the
                 // criterion field is then left unset. Otherwise the checked TypeId values arrive
                 // joined by commas and are split back into an array.
-                if (!object.Equals(this.cceRegisterStationType.EditValue, ""))
+                if (this.cceRegisterStationType.EditValue != null && !object.Equals(this.cceRegisterStationType.EditValue, ""))
                 {
                     string strReg = this.cceRegisterStationType.EditValue.ToString();
                     c.RegisterStationType = strReg.Split(',');
@@ -268,13 +268,13 @@ namespace C5.CRM.Client.Statistics
                 // This takes the first table of the returned set; ComplaintStationCodeList and
                 // RegisterStationType may be null when no filter is chosen.
                 DataTable statisticsUnitIssueTable = StatisticsDao.Instance.ComplaintBySendStation(c, strStationType, strStationId).Tables[0];
-                // With no rows, this returns without rebinding; the finally block still hides the
-                // progress box.
+                this.gridControl1.DataSource = statisticsUnitIssueTable;
+                // With no rows, this returns after binding the empty result; the finally block
+                // still hides the progress box.
                 if (statisticsUnitIssueTable == null || !(statisticsUnitIssueTable.Rows.Count > 0))
                 {
                     return;
                 }
-                this.gridControl1.DataSource = statisticsUnitIssueTable;
                 gridView1.BestFitColumns();
                 // The result must contain a column named 合计. If it does not, the indexer yields
                 // null and the failure is reported through the catch block.
@@ -298,9 +298,9 @@ namespace C5.CRM.Client.Statistics
         /// <param name="e"></param>
         private void btnReset_Click(object sender, EventArgs e)
         {
-            // This hides and unchecks the box. If line 272 then changes the level, the
-            // EditValueChanged handler decides visibility again.
-            this.chkContainsAll.Checked = this.chkContainsAll.Visible = false;
+            // This unchecks the box. Its visibility follows the level through the
+            // EditValueChanged handler.
+            this.chkContainsAll.Checked = false;
             this.chkIsFenliu.Checked = false;
             this.cmbComplaintType.ItemIndex = 0;
             this.cmbStationType.ItemIndex = 0;
