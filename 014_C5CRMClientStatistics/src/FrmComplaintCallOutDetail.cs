@@ -335,6 +335,7 @@ namespace C5.CRM.Client.Statistics {
             // Type 4 is never offered by InitStaticStationType, so that branch is not reached from
             // this form's own list.
             if(!string.IsNullOrEmpty(this.txtStation.Text)) {
+                CrmStatisticsDetailCriterion.ComplaintStationCodeList = null;
                 if(CrmStatisticsDetailCriterion.StatisticsStationType == 1 || CrmStatisticsDetailCriterion.StatisticsStationType == 6) {
                     CrmStatisticsDetailCriterion.ComplaintStationCodeList = (List<string>)this.txtStation.Tag;
                     }
@@ -451,6 +452,7 @@ namespace C5.CRM.Client.Statistics {
                     }
                 }
             catch(Exception ex) {
+                HideProgress();
                 ExceptionHelper.HandleException(ex);
                 }
             }
