@@ -50,8 +50,8 @@ namespace C5.CRM.Client.Statistics
                 return;
             }
             // Both values carry a time, so a span of exactly 31 days passes and 31 days plus one
-            // second is rejected. This check runs whatever grouping is chosen in rgDateType.
-            if (dtCallOutStartTime.DateTime.AddDays(31) < dtCallOutEndTime.DateTime)
+            // second is rejected. This check runs only for the day grouping (index 0).
+            if (rgDateType.SelectedIndex == 0 && dtCallOutStartTime.DateTime.AddDays(31) < dtCallOutEndTime.DateTime)
             {
                 NORRAREL.Framework.Client.CoreManager.CommonUI.ShowMessageBox("按天查询请选择31天以内的数据！");
                 return;
@@ -117,7 +117,7 @@ namespace C5.CRM.Client.Statistics
                 // An empty string means no registering type is ticked, and then
                 // RegisterStationType stays unset. The ticked TypeId values arrive comma-joined,
                 // so splitting gives codes such as HEAD or BRANCH.
-                if (!Equals(cceRegisterStationType.EditValue, ""))
+                if (cceRegisterStationType.EditValue != null && !Equals(cceRegisterStationType.EditValue, ""))
                 {
                     string cctypecode = cceRegisterStationType.EditValue.ToString();
                     criterion.RegisterStationType = cctypecode.Split(',');
