@@ -93,7 +93,7 @@ namespace C5.CRM.Client.Statistics
             {
                 CommonUI.ShowMessageBox("请选择正确的起始日期！");
             }
-            else if (dtCallOutStartTime.DateTime.AddDays(31) < dtCallOutEndTime.DateTime)
+            else if (rgDateType.SelectedIndex == 0 && dtCallOutStartTime.DateTime.AddDays(31) < dtCallOutEndTime.DateTime)
             {
                 CommonUI.ShowMessageBox("按天查询请选择31天以内的数据！");
             }
