@@ -246,11 +246,10 @@ namespace C5.CRM.Client.Statistics
                 DataTable dt = StatisticsDao.Instance.ComplaintRateByDutyStation(cri, orgType, orgCode);
                 #endregion
 
+                // The result always replaces the old DataSource, even when it is null or empty.
+                this.gridControl1.DataSource = dt;
                 if (dt != null && dt.Rows.Count > 0)
                 {
-                    // When the result is null or empty, the grid keeps its old DataSource, but its
-                    // columns were already cleared above.
-                    this.gridControl1.DataSource = dt;
                     this.gridView1.BestFitColumns();
                     // This indexer expects the result to contain the total column named "合计(万分)".
                     this.gridView1.Columns["合计(万分)"].Width = 80;
@@ -296,8 +295,8 @@ namespace C5.CRM.Client.Statistics
         /// </summary>
         private void btnReset_Click(object sender, EventArgs e)
         {
-            // Both Checked and Visible are set to false by the chained assignment.
-            this.chkContainsAll.Checked = this.chkContainsAll.Visible = false;
+            // Checked is cleared here; Visible follows the dimension through EditValueChanged.
+            this.chkContainsAll.Checked = false;
             this.cmbComplaintType.ItemIndex = 0;
             this.cmbStationType.ItemIndex = 0;
             this.txtStation.Tag = null;
