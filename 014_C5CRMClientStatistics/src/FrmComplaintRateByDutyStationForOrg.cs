@@ -249,10 +249,10 @@ namespace C5.CRM.Client.Statistics
                 criterion.StatisticsStationType = (int)cmbStationType.EditValue;//统计组织类型【1全网 2管区 3省区 4转运中心 5分公司 6分部】
                 criterion.StatisticsType = 0;//绩效排名统计标识【0非排名 1排名】
 
-                // An empty edit value means no register organisation type was chosen, and
+                // An empty or null edit value means no register organisation type was chosen, and
                 // RegisterStationType is then left unset. Otherwise the checked values arrive as
                 // one comma-separated string of TypeId values such as "HEAD,BRANCH".
-                if (!Equals(cceRegisterStationType.EditValue, ""))
+                if (cceRegisterStationType.EditValue != null && !Equals(cceRegisterStationType.EditValue, ""))
                 {
                     string str = cceRegisterStationType.EditValue.ToString();
                     //登记组织类型【1总部 2管区 3省区 4转运中心 5分公司 6分部】 可选形式总部,管区,省区,转运中心,分公司,分部
@@ -267,9 +267,9 @@ namespace C5.CRM.Client.Statistics
                 }
 
                 DataTable dt = StatisticsDao.Instance.ComplaintRateByDutyStation(criterion, stationType, stationId);
+                gridControl1.DataSource = dt;
                 if (dt != null && dt.Rows.Count > 0)
                 {
-                    gridControl1.DataSource = dt;
                     gridView1.BestFitColumns();
                     // The result table is expected to contain this total column; the indexer
                     // lookup depends on the column name returned by the query.
@@ -322,9 +322,9 @@ namespace C5.CRM.Client.Statistics
         /// <param name="e"></param>
         private void btnReset_Click(object sender, EventArgs e)
         {
-            // Hides and unchecks the include-subordinates box in one assignment, matching the
-            // default station level.
-            chkContainsAll.Checked = chkContainsAll.Visible = false;
+            // Unchecks the include-subordinates box; its visibility follows the station level
+            // through EditValueChanged.
+            chkContainsAll.Checked = false;
             cmbComplaintType.ItemIndex = 0;
             cmbStationType.ItemIndex = 0;
             txtStation.Tag = null;
