@@ -100,9 +100,9 @@ namespace C5.CRM.Client.Statistics
                 // The data is read from the sixth table on the page; a layout change would make
                 // this pick the wrong table or throw.
                 HtmlNodeCollection list = htmlDoc.DocumentNode.SelectNodes("//table")[5].ChildNodes;
-                // The first child of that table is dropped before rows are read, as it is not a
+                // The first row of that table is dropped before rows are read, as it is not a
                 // data row.
-                list.Remove(0);
+                list.Remove(list.FindFirst("tr"));
                 foreach (HtmlNode htmlNode in list)
                 {
                     // Whitespace text nodes between rows are skipped.
