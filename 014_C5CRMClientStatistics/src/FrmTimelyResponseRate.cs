@@ -450,8 +450,13 @@ namespace C5.CRM.Client.Statistics
                         GridBand grid1 = gridBand1.Children.AddBand("完结平均时长");
                         grid1.Width = 150;
                         gridBandsChild.Add(grid1);
-
+                        grid1 = gridBand1.Children.AddBand("完结及时总票数");
+                        grid1.Width = 150;
+                        gridBandsChild.Add(grid1);
                         grid1 = gridBand1.Children.AddBand("完结及时票数");
+                        grid1.Width = 150;
+                        gridBandsChild.Add(grid1);
+                        grid1 = gridBand1.Children.AddBand("完结未及时票数");
                         grid1.Width = 150;
                         gridBandsChild.Add(grid1);
                         grid1 = gridBand1.Children.AddBand("完结及时率");
@@ -463,8 +468,13 @@ namespace C5.CRM.Client.Statistics
                         GridBand grid1 = gridBand1.Children.AddBand("申请完结平均时长");
                         grid1.Width = 150;
                         gridBandsChild.Add(grid1);
-
+                        grid1 = gridBand1.Children.AddBand("申请完结总票数");
+                        grid1.Width = 150;
+                        gridBandsChild.Add(grid1);
                         grid1 = gridBand1.Children.AddBand("申请完结及时票数");
+                        grid1.Width = 150;
+                        gridBandsChild.Add(grid1);
+                        grid1 = gridBand1.Children.AddBand("申请完结未及时票数");
                         grid1.Width = 150;
                         gridBandsChild.Add(grid1);
                         grid1 = gridBand1.Children.AddBand("申请完结及时率");
@@ -1280,10 +1290,10 @@ namespace C5.CRM.Client.Statistics
                 statisticsCriterion.ComplaintEndTime = Convert.ToDateTime(dtEndTime.Text);
                 statisticsCriterion.ComplaintType = Convert.ToInt32(cmbComplaintType.EditValue);
                 statisticsCriterion.StatisticsStationType = Convert.ToInt32(cmbStationType.EditValue);
-                // An empty EditValue means nothing is ticked and no problem-category filter is
-                // sent. Otherwise the checked IDs arrive comma-joined and are trimmed one by one,
+                // An empty or null EditValue means nothing is ticked and no problem-category filter
+                // is sent. Otherwise the checked IDs arrive comma-joined and are trimmed one by one,
                 // because the joined text can carry spaces after the commas.
-                if (!(ccbBigProblem.EditValue).Equals(""))
+                if (ccbBigProblem.EditValue != null && !(ccbBigProblem.EditValue).Equals(""))
                 {
                     string bigProblemStr = ccbBigProblem.EditValue.ToString();
                     string[] list = bigProblemStr.Split(',');
@@ -1296,7 +1306,7 @@ namespace C5.CRM.Client.Statistics
                 }
                 // This uses the same rule as the problem categories: empty means no source filter,
                 // and otherwise a trimmed list of the checked source IDs.
-                if (!(ccbComplaintSource.EditValue).Equals(""))
+                if (ccbComplaintSource.EditValue != null && !(ccbComplaintSource.EditValue).Equals(""))
                 {
                     string complaintSource = ccbComplaintSource.EditValue.ToString();
                     string[] list = complaintSource.Split(',');
@@ -1346,9 +1356,9 @@ namespace C5.CRM.Client.Statistics
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            // This is a chained assignment that hides and unticks both option checkboxes in one
-            // statement.
-            chkContainsAll.Checked = this.chkContainsAll.Visible = this.chkIsActiveAssist.Visible = chkIsActiveAssist.Checked = false;
+            // Both option checkboxes are unticked; their visibility follows the station level and
+            // statistics type through their EditValueChanged handlers.
+            chkContainsAll.Checked = chkIsActiveAssist.Checked = false;
             cmbComplaintType.ItemIndex = 0;
             cmbStatisticsType.ItemIndex = 0;
             this.cmbStationType.ItemIndex = 0;
