@@ -242,6 +242,7 @@ namespace C5.ET.Client.ElectronicTicket
             }
             catch (Exception ex)
             {
+                HideProgress();
                 CommonUI.HandleUIException(ex);
             }
         }
