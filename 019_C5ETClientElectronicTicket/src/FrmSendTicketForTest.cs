@@ -217,6 +217,7 @@ namespace C5.ET.Client.ElectronicTicket
             }
             catch (Exception exception)
             {
+                HideProgress();
                 CommonUI.HandleUIException(exception);
             }
         }
