@@ -209,15 +209,21 @@ namespace C5.ET.Client.ElectronicTicket
 
                    Thread thread = new Thread(delegate()
                     {
+                    try
+                    {
                         for (int i = 0; i < rowCount; i++)
                         {
                             isNextPost = false;
                             importInfo = new TicketCustomerDetailInfo();
-                            importInfo.Amount = Convert.ToDouble(ucTicketImportBill1.TxtAmount.Text);
-                            importInfo.RewardWaybillNo = GetGridViewCellValue(i, "运单号");
-                            importInfo.CustomerName = GetGridViewCellValue(i, "寄件人");
-                            importInfo.CustomerMobilePhone = GetGridViewCellValue(i, "联系电话");
-                            importInfo.TicketSourceId = ucTicketImportBill1.TicketSource.EditValue.ToString();
+                            this.Invoke(new ThreadStart(
+                                () =>
+                                {
+                                    importInfo.Amount = Convert.ToDouble(ucTicketImportBill1.TxtAmount.Text);
+                                    importInfo.RewardWaybillNo = GetGridViewCellValue(i, "运单号");
+                                    importInfo.CustomerName = GetGridViewCellValue(i, "寄件人");
+                                    importInfo.CustomerMobilePhone = GetGridViewCellValue(i, "联系电话");
+                                    importInfo.TicketSourceId = ucTicketImportBill1.TicketSource.EditValue.ToString();
+                                }));
                             importList.Add(importInfo);
                     // Every 50th row sends the current batch and starts a new list, e.g. 120 rows
                     // go as 50, 50, then a final 20 after the loop.
@@ -258,6 +264,25 @@ namespace C5.ET.Client.ElectronicTicket
                     gridView1.OptionsBehavior.ReadOnly = false;
                     CommonUI.ShowNoticeMessageBox("保存成功!");
                             }));
+                    }
+                    catch (Exception ex)
+                    {
+                        try
+                        {
+                            this.Invoke(new ThreadStart(
+                                () =>
+                                {
+                                    ucTicketImportBill1.BtnSave.Enabled = true;
+                                    ucTicketImportBill1.BtnImportExecl.Enabled = true;
+                                    gridView1.OptionsBehavior.ReadOnly = false;
+                                    CommonUI.HandleUIException(ex);
+                                }));
+                        }
+                        catch (Exception)
+                        {
+                            // The form is already closed, so there is nothing left to unlock.
+                        }
+                    }
                     });
                     thread.Start();
                 }
