@@ -126,14 +126,17 @@ namespace C5.Exp.Client.BillInput
                 if (info.UploadScope == "T")
                 {
                     where += " AND ((UploadStatus = :UploadStatus and DesOrgCode = :orgCode) OR (UploadStatus <> :UploadStatus and ZoneNum == :orgCode AND t.DesOrgCode != :orgCode)) ";
+                    list.Add(new ParameterInfo("orgCode", AuthManager.AuthUserInfo.StationId));
                 }
                 else if (info.UploadScope == "O")
                 {
                     where += " AND UploadStatus=:UploadStatus and ZoneNum =:orgCode AND t.DesOrgCode != :orgCode ";
+                    list.Add(new ParameterInfo("orgCode", AuthManager.AuthUserInfo.StationId));
                 }
                 else if (info.UploadScope == "W")
                 {
                     where += " AND UploadStatus=:UploadStatus and DesOrgCode =:orgCode ";
+                    list.Add(new ParameterInfo("orgCode", AuthManager.AuthUserInfo.StationId));
                 }
                 list.Add(new ParameterInfo("UploadStatus", info.UploadStatus));
                 
