@@ -417,10 +417,11 @@ namespace C5.Exp.Client.BillInput
         /// <returns></returns>
         public int FindUploadDataCount(PageCriterion<BillInputCriterion> pageCriterion)
         {
+            DbFactory dbFactory = new DbFactory(DataBaseName.CRM);
+            IDbConnection dbConn = null;
             try
             {
-                DbFactory dbFactory = new DbFactory(DataBaseName.CRM);
-                IDbConnection dbConn = dbFactory.CreateDbConnection();
+                dbConn = dbFactory.CreateDbConnection();
                 string sql, whereSql;
 
                 // Counts bills not yet uploaded whose creation time is at least a day old, plus
@@ -432,9 +433,9 @@ namespace C5.Exp.Client.BillInput
 	                      INNER JOIN com_customer_station b ON a.SENDER_CUSTOMER_NO=b.CUSTOMER_NO 
 	                      LEFT JOIN SALE_REVENUE c ON a.WAYBILL_NO=c.OUT_ORDER_CODE 
                           WHERE  
-                             1=1  [whereSql] 
-	                         AND (((a.IS_UPLOADED is null or a.IS_UPLOADED<>1) AND {0}('now','-1 day','localtime') >= a.CREATE_TIME)
-	                               OR (a.IS_UPLOADED=1 AND a.IS_UPLOAD_SUCCESS is null AND {0}('now','-1 day','localtime') >= a.UPLOAD_TIME)
+                             [whereSql] 
+	                         AND (((a.IS_UPLOADED is null or a.IS_UPLOADED<>1) AND datetime('now','-1 day','localtime') >= a.CREATE_TIME)
+	                               OR (a.IS_UPLOADED=1 AND a.IS_UPLOAD_SUCCESS is null AND datetime('now','-1 day','localtime') >= a.UPLOAD_TIME)
                              ) 
                           ORDER BY a.CREATE_TIME ASC"; 
                
@@ -451,6 +452,10 @@ namespace C5.Exp.Client.BillInput
             }
             catch (Exception ex)
             {
+                if (dbConn != null)
+                {
+                    dbFactory.Release(dbConn);
+                }
                 ExceptionHelper.HandleException(ex);
             }
             // Zero is also returned after a handled exception, so callers cannot tell a failure
@@ -531,29 +536,29 @@ namespace C5.Exp.Client.BillInput
                            C.CPU_ID,
                            C.CODER,
                            c.CODE_DATE AS CodeDate , a.INPUT_TIME,a.IS_UPLOAD_SUCCESS,a.UPLOAD_FAIL_REASON
-                    FROM  (     SELECT * FROM
+                    FROM  (     SELECT * FROM (SELECT * FROM
                                 exp_waybill AS a1
                                 where [Withwhere]
-                                and ((a1.IS_UPLOAD_SUCCESS IS NULL AND a1.IS_UPLOADED ISNULL and {0}('now','-2day','localtime') <= a1.CREATE_TIME)
-                                or  (a1.IS_UPLOADED=1 AND  a1.IS_UPLOAD_SUCCESS is null  AND {0}('now','-2hour','localtime')>= a1.UPLOAD_TIME)) 
+                                and ((a1.IS_UPLOAD_SUCCESS IS NULL AND a1.IS_UPLOADED ISNULL and datetime('now','-2day','localtime') <= a1.CREATE_TIME)
+                                or  (a1.IS_UPLOADED=1 AND  a1.IS_UPLOAD_SUCCESS is null  AND datetime('now','-2hour','localtime')>= a1.UPLOAD_TIME)) 
                                 ORDER BY a1.CREATE_TIME ASC 
-                                LIMIT {2} 
+                                LIMIT [currentRow]) 
 
                                 union all
 
-                                SELECT * FROM
+                                SELECT * FROM (SELECT * FROM
                                 exp_waybill AS a2
                                 where [Withwhere]
                                 and (
                                 (a2.IS_UPLOAD_SUCCESS IS not NULL AND a2.IS_UPLOAD_SUCCESS = 0)
                                 ) 
                                 ORDER BY a2.UPLOAD_TIME
-                                LIMIT {1} 
+                                LIMIT [currentRow]) 
 
                                 ) AS a
                       LEFT  JOIN 
                      (SELECT CPU_ID,CODER,CODE_DATE,WAYBILL_NO FROM exp_bill_code) AS c
-                     ON  a.WaybillNo=c.WAYBILL_NO";
+                     ON  a.WAYBILL_NO=c.WAYBILL_NO";
                    
                         string whereSql;
                         List<ParameterInfo> list = GetSelectParams(pageCriterion.Criterion, out whereSql);
@@ -570,7 +575,7 @@ namespace C5.Exp.Client.BillInput
                             IList<RequestWaybillInputInfo> minfo = new List<RequestWaybillInputInfo>();
                             while (reader.Read())
                             {
-                                string receivePhone = reader.GetStringOrNull("ReceiverLinkway");
+                                string receivePhone = reader.GetStringOrNull("RECEIVER_LINKWAY");
 
                                 // TransAmt and PayableAmt are both read from PAYABLE_AMT. The
                                 // receiver phone is RSA-encrypted here, so the returned list never
