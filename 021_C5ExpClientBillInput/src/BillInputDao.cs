@@ -64,10 +64,12 @@ namespace C5.Exp.Client.BillInput
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CheckInput(string waybillNo, ref WaybillInputInfo inputInfo)
         {
+            DbFactory db = null;
+            IDbConnection connection = null;
             try
             {
-                DbFactory db = new DbFactory(DataBaseName.CRM);
-                IDbConnection connection = db.CreateDbConnection();
+                db = new DbFactory(DataBaseName.CRM);
+                connection = db.CreateDbConnection();
                 List<ParameterInfo> sqlParameters = new List<ParameterInfo>()
                 {
                     new ParameterInfo(BillInputParamsHelper.KeyWaybillNo, waybillNo),
@@ -132,10 +134,6 @@ namespace C5.Exp.Client.BillInput
                         // unreachable server the same as a free waybill.
                         return 0;//调用远程校验接口的异常时直接返回0  
                     }
-                    finally
-                    {
-                        db.Release(connection);
-                    }
                     // Reached when the server answers with a RetVal not handled above.
                     return 0;
                 }
@@ -143,6 +141,13 @@ namespace C5.Exp.Client.BillInput
             catch (Exception)
             {
                 return 0;//调用远程校验接口的异常时直接返回 0 
+            }
+            finally
+            {
+                if (connection != null)
+                {
+                    db.Release(connection);
+                }
             }
             return 0;
         }
@@ -280,8 +285,6 @@ namespace C5.Exp.Client.BillInput
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int InsertBillCheckAgain(WaybillInputInfo inputInfo, string customerStationCode)
         {
-            DbFactory db = new DbFactory(DataBaseName.CRM);
-            IDbConnection connection = db.CreateDbConnection();
             WaybillInputInfo waybillInfo = new WaybillInputInfo();
             // Only bills with a goods value above zero go through the online check. Zero or
             // negative values skip it and are only written locally.
@@ -307,6 +310,8 @@ namespace C5.Exp.Client.BillInput
                     return OnlineInsertWaybillInfo(inputInfo);
                 }
             }
+            DbFactory db = new DbFactory(DataBaseName.CRM);
+            IDbConnection connection = db.CreateDbConnection();
             #region 其它
             try
             {
@@ -337,8 +342,6 @@ namespace C5.Exp.Client.BillInput
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int InsertBill(WaybillInputInfo inputInfo, string customerStationCode)
         {
-            DbFactory db = new DbFactory(DataBaseName.CRM);
-            IDbConnection connection = db.CreateDbConnection();
             WaybillInputInfo waybillInfo = new WaybillInputInfo();
             if (inputInfo.GoodsValue > 0)
             {
@@ -360,6 +363,8 @@ namespace C5.Exp.Client.BillInput
                     return OnlineInsertWaybillInfo(inputInfo);
                 }
             }
+            DbFactory db = new DbFactory(DataBaseName.CRM);
+            IDbConnection connection = db.CreateDbConnection();
             #region 其它
             try
             {
@@ -521,7 +526,8 @@ namespace C5.Exp.Client.BillInput
         {
             try
             {
-                IDbConnection connection = new DbFactory(DataBaseName.CRM).CreateDbConnection();
+                DbFactory db = new DbFactory(DataBaseName.CRM);
+                IDbConnection connection = db.CreateDbConnection();
                 // LIKE with a plain waybill number matches that exact text. A % or _ inside the
                 // number would act as a wildcard.
                 string sql = BillInputParamsHelper.UpdateSql + @" WHERE WaybillNo LIKE @WaybillNo ";
@@ -529,7 +535,9 @@ namespace C5.Exp.Client.BillInput
                 para.Add(new ParameterInfo(BillInputParamsHelper.KeyUploadStatus, inputInfo.UploadStatus));
                 para.Add(new ParameterInfo(BillInputParamsHelper.KeyUploadMsg, inputInfo.UploadMsg));
                 para.Add(new ParameterInfo(BillInputParamsHelper.KeyWaybillNo, inputInfo.WaybillNo));
-                return connection.Execute(sql, SqliteParamsHelper.ChangeDynamicParameters(para));
+                int rows = connection.Execute(sql, SqliteParamsHelper.ChangeDynamicParameters(para));
+                db.Release(connection);
+                return rows;
             }
             catch (Exception ex)
             {
