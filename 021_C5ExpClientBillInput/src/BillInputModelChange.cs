@@ -209,10 +209,9 @@ namespace C5.Exp.Client.BillInput
                 StringBuilder inv = new StringBuilder();
                 foreach (var invoice in aboardInputInfo.InvoiceList)
                 {
-                    // Writes six fields with the SKU first, while GetForeignBillInfo reads unit
-                    // price from index 2 and leaves index 1 out, so the positions do not line up
-                    // on a round trip.
-                    string strinv = string.Format("{0}/{1}/{2}/{3}/{4}/{5}", invoice.Sku, invoice.UnitPrice, invoice.SaleURL, invoice.Quantity, invoice.HSCode, invoice.Note);
+                    // Writes seven fields with the SKU first and an empty index 1, matching the
+                    // positions GetForeignBillInfo reads on a round trip.
+                    string strinv = string.Format("{0}//{1}/{2}/{3}/{4}/{5}", invoice.Sku, invoice.UnitPrice, invoice.SaleURL, invoice.Quantity, invoice.HSCode, invoice.Note);
                     inv.Append(strinv + ",");
                 }
                 // Drops the trailing comma; the list is known to be non-empty here, so the length
