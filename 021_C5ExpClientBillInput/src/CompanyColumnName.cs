@@ -130,7 +130,7 @@ namespace C5.Exp.Client.BillInput
                     AddDictionary("pjsj", "thistranstime");
                     // Lookups use the default ordinal, case-sensitive comparer, so a file header
                     // must match these keys exactly, including case ("Phone" is not "phone").
-                    AddDictionary("dept_code", "thistranstime");
+                    AddDictionary("dept_code", "dept_code");
                     AddDictionary("tranTime", "thistranstime");
 
                     //快件重量
