@@ -732,7 +732,7 @@ namespace C5.Exp.Client.BillInput
             // Changing the destination text drops the to-pay and collection flags and the previous
             // selection, so they cannot stay attached to different text.
             CanPostPay = CanCollection = string.Empty;
-            atxtDesOrg.Tag = string.Empty;
+            atxtDesOrg.Tag = null;
         }
         /// <summary>
         /// 快件类型 keydown事件
