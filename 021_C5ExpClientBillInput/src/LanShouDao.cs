@@ -190,8 +190,13 @@ namespace C5.Exp.Client.BillInput
                                       }
                                   }
                                   // Volume is parsed from the CustomerWeight text column. An empty
-                                  // or non-numeric value throws, and the method returns null.
-                                  info.Volume = Convert.ToDouble(dr.GetString("CustomerWeight"));
+                                  // value leaves Volume at its default; a non-numeric value throws,
+                                  // and the method returns null.
+                                  string customerWeight = dr.GetString("CustomerWeight");
+                                  if (!String.IsNullOrEmpty(customerWeight))
+                                  {
+                                      info.Volume = Convert.ToDouble(customerWeight);
+                                  }
                                   info.InputWeight = Convert.ToDouble(dr.GetDecimal("Weight"));
                               }
                           }
