@@ -38,13 +38,12 @@ namespace C5.Exp.Client.BillInput
         /// <returns></returns>
         public static System.Collections.Generic.IList<TimeOutInfo> CheckIsTimeOutTable(string stationCode, string def)
         {
-            // The cache key depends only on the station, so the first def queried for a station is
-            // the one cached and reused for every later def.
-            DataTable timeOutTable = DataCache.GetData<DataTable>(stationCode + "TimeOutDays");
+            // The cache key depends on both the station and the def.
+            DataTable timeOutTable = DataCache.GetData<DataTable>(stationCode + "TimeOutDays" + def);
             if (timeOutTable == null)
             {
                 timeOutTable = CheckIsTimeOut(stationCode, def);
-                DataCache.SetData(stationCode + "TimeOutDays", timeOutTable);
+                DataCache.SetData(stationCode + "TimeOutDays" + def, timeOutTable);
 
             }
             System.Collections.Generic.IList<TimeOutInfo> timeOutList = new System.Collections.Generic.List<TimeOutInfo>();
@@ -70,11 +69,11 @@ namespace C5.Exp.Client.BillInput
         {
             // This uses a separate cache key but runs the same procedure, so its rows match
             // CheckIsTimeOutTable's for the same station and def.
-            DataTable timeOutTable = DataCache.GetData<DataTable>(stationCode + "LoongFilesTypeDays");
+            DataTable timeOutTable = DataCache.GetData<DataTable>(stationCode + "LoongFilesTypeDays" + def);
             if (timeOutTable == null)
             {
                 timeOutTable = CheckIsTimeOut(stationCode, def);
-                DataCache.SetData(stationCode + "LoongFilesTypeDays", timeOutTable);
+                DataCache.SetData(stationCode + "LoongFilesTypeDays" + def, timeOutTable);
 
             }
             System.Collections.Generic.IList<TimeOutInfo> timeOutList = new System.Collections.Generic.List<TimeOutInfo>();
