@@ -271,8 +271,8 @@ namespace C5.Exp.Client.BillInput
                         {
                             // The grid is rebound only when something was saved, so the rows left
                             // in the view are the failed ones. Until then the grid stays bound to
-                            // the imported table, which this loop never changes.
-                            gridControl1.DataSource = dataTables;
+                            // the imported table, and after that to a copy, which this loop never changes.
+                            gridControl1.DataSource = dataTables.Copy();
                         }
                         CommonUI.ShowNoticeMessageBox("运单数据保存完毕,成功" + successCount + "条,失败" + errorCount + "条!");
                     }
