@@ -296,10 +296,12 @@ namespace C5.Exp.Client.BillInput.UserControl
                         if (!chkCollection.Checked)
                         {
                             SetMessage(MessageData.Electronic_Bill_Must);
+                            return false;
                         }
                         if (chkToPay.Checked || chkCivilToPay.Checked)
                         {
                             SetMessage(MessageData.Electronic_Bill_Only);
+                            return false;
                         }
                     }
                     // CheckDBillCode must run first: the && skips CheckDesOrgPower unless the
@@ -749,6 +751,10 @@ namespace C5.Exp.Client.BillInput.UserControl
                         NORRAREL.Framework.Core.Logger.Write("修改--------" + txtWaybillNo.Text);
                         UpdateWaybillNo(inputInfo, this.atxtSendStationCode.Text);
                         NORRAREL.Framework.Core.Logger.Write("修改---------" + txtWaybillNo.Text + "，验证通过");
+                        if (this.UpdateWaybillNoInfo == null)
+                        {
+                            SavaBillInputSucess(inputInfo);
+                        }
                        
                     }
                     else
@@ -763,11 +769,10 @@ namespace C5.Exp.Client.BillInput.UserControl
                             this.ClearText();
                             this.UpdateWaybillNoInfo = null;
                           AddTotalCount();
+                            // This is raised only after a successful save.
+                            SavaBillInputSucess(inputInfo);
                         }                       
                     }
-
-                    // This is raised after either branch has run.
-                    SavaBillInputSucess(inputInfo);
 
                     this.txtWaybillNo.Focus();
                 }
@@ -804,7 +809,7 @@ namespace C5.Exp.Client.BillInput.UserControl
             // Permissions from the previously chosen destination are dropped whenever the text
             // changes.
             this.CanPostPay = this.CanCollection = string.Empty;
-            this.atxtDesOrg.Tag = string.Empty;
+            this.atxtDesOrg.Tag = null;
         }
         private void rgExpressType_KeyDown(object sender, KeyEventArgs e)
         {
