@@ -63,7 +63,7 @@ namespace C5.Exp.Client.SegmentInput
                 string provideId = logisticProviderId;
                 // logistics_interface carries that same json text, and changing either side alone
                 // breaks the digest match.
-                string returnResult = HttpHelper.GetHttpResult(segmentCodeUrl + "output_data_type=json&input_data_type=json&msg_type=TMS_WAYBILL_DISTRIBUTE_INFO_CALC&logistic_provider_id=" + provideId + "&data_digest=" + dataDigest + "&logistics_interface=" + json);
+                string returnResult = HttpHelper.GetHttpResult(segmentCodeUrl + "output_data_type=json&input_data_type=json&msg_type=TMS_WAYBILL_DISTRIBUTE_INFO_CALC&logistic_provider_id=" + provideId + "&data_digest=" + dataDigest + "&logistics_interface=" + HttpUtility.UrlEncode(json, Encoding.UTF8));
 
                 // A body containing "response" is read as an XML error reply. Otherwise it is
                 // parsed as JSON.
