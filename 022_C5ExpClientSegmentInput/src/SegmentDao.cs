@@ -389,7 +389,7 @@ namespace C5.Exp.Client.SegmentInput
             IDbHelper helper = DbHelperFactory.CreateDbHelper("ytodb");
             // The sort text is passed through SafeSortField before it is concatenated, because it
             // cannot be sent as a parameter.
-            string sql = "SELECT TOP(100) * FROM T_C5_INPUT_SEGMENT WHERE CPU_ID = @CpuId AND UPLOAD_STATUS =@UploadStatus AND CREATE_TIME >=@CreateStartTime AND CREATE_TIME <=@CreateEndTime ORDER BY" + SafeSortField(sortFiled);
+            string sql = "SELECT TOP(100) * FROM T_C5_INPUT_SEGMENT WHERE CPU_ID = @CpuId AND UPLOAD_STATUS =@UploadStatus AND CREATE_TIME >=@CreateStartTime AND CREATE_TIME <=@CreateEndTime ORDER BY " + (SafeSortField(sortFiled) ?? " CREATE_TIME DESC ");
             try
             {
                 var parameters = new[]
