@@ -493,12 +493,12 @@ namespace C5.Exp.Service.Contract.Model
         private double? pkgHeight;
 
         /// <summary>
-        /// Starts as the four-character text "null", not a null reference, so a freshly built
-        /// record always serializes SourceOrgCode with that string value. Any filter or comparison
-        /// that tests this field for null or empty will not treat an untouched record as unset.
+        /// Starts as a null reference, so a freshly built record serializes SourceOrgCode as
+        /// null. Any filter or comparison that tests this field for null or empty will treat an
+        /// untouched record as unset.
         /// Only an explicit assignment changes it.
         /// </summary>
-        private string sourceOrgCode = "null";
+        private string sourceOrgCode;
 
         private string desOrgCode;
 
