@@ -639,6 +639,7 @@ namespace C5.ExpImage.Client.ImageInput
                     // Disposes the previous enlarged image before it is replaced, so each repaint
                     // does not keep another cloned bitmap.
                     picBigMirror.Image.Dispose();
+                    picBigMirror.Image = null;
                 }
 
                 g = null;
