@@ -391,8 +391,8 @@ namespace C5.ExpImage.Client.ImageInput
                 long s1 = cs1.ElapsedMilliseconds;
 
                 string loadSingle = string.Empty;
-                // Holds only the ids stored during this pass, so only these are reported back
-                // through UpdateDownloadStatus at the end of the batch.
+                // Holds the ids stored during this pass or already stored before it, so these are
+                // reported back through UpdateDownloadStatus at the end of the batch.
                 listId.Clear();
                 if (listService != null && listService.Count > 0)
                 {
@@ -419,7 +419,7 @@ namespace C5.ExpImage.Client.ImageInput
                         ImageDownloadInfo bill = new ImageDownloadInfo();
                         bill.WayBillNo = item.WaybillNo;
                         // A waybill already in the local store is skipped. It is not inserted or
-                        // counted again, and its id is not reported back.
+                        // counted again, but its id is reported back.
                         if (!imageDownloadDao.IsLoad(bill))  //下载到本地数据库
                         {
                             listId.Add(item.Id.ToString());
@@ -481,6 +481,10 @@ namespace C5.ExpImage.Client.ImageInput
                             }
 
 
+                        }
+                        else
+                        {
+                            listId.Add(item.Id.ToString());
                         }
 
 
@@ -759,6 +763,10 @@ namespace C5.ExpImage.Client.ImageInput
                         }
 
                         totalDeleteCount += result;
+                    }
+                    else
+                    {
+                        throw new Exception(listInput.WaybillNo + "保存到本地失败");
                     }
                     SetMessage(txtWaybillNo.Text + MessageData.Save_Bill_Success, true);
                     ClearText(true);
