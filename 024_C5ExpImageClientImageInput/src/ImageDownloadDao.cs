@@ -92,10 +92,10 @@ namespace C5.ExpImage.Client.ImageInput
         public IList<ImageDownloadInfo> GetTopData(int top, int localWayBillStatus)
         {
             // Shift window used by the per-clerk counts. From 13:00 onward, the lower bound is
-            // 13:00 of the current SQLite date. The upper bound, START OF DAY +37 hours, is 13:00
-            // of the next day. SQLite evaluates 'NOW' in UTC, while the hour test below reads
-            // CoreTime.SystemTime.
-            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','+13 HOUR')";
+            // 13:00 of the current date. The upper bound, START OF DAY +37 hours, is 13:00
+            // of the next day. Both bounds and the hour test below read CoreTime.SystemTime.
+            string now = simpleDate.Format(CoreTime.SystemTime);
+            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','+13 HOUR')";
 
             // Before 13:00, the lower bound moves back to 13:00 of the previous day (START OF DAY
             // -11 hours). The upper bound stays at 13:00 of the next day. At 09:00 on the 10th,
@@ -103,7 +103,7 @@ namespace C5.ExpImage.Client.ImageInput
             // the 10th, it runs from 13:00 on the 10th to 13:00 on the 11th.
             if (CoreTime.SystemTime.Hour < 13)
             {
-                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','-11 HOUR')";
+                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','-11 HOUR')";
             }
 
             // Returns at most "top" rows of the given status for the logged-in clerk within the
@@ -113,9 +113,9 @@ namespace C5.ExpImage.Client.ImageInput
                          "DOWNLOAD_PERSON_ID DOWNLOAD_PERSON_ID,DOWNLOAD_TIME DOWNLOAD_TIME,STATUS STATUS,WAYBILL_TYPE WAYBILL_TYPE "
                          + "FROM T_IMAGE_DOWNLOAD_WAYBILL WHERE DOWNLOAD_PERSON_ID=@LoginName"
                          + " AND STATUS='" + localWayBillStatus + "' " + sqlDownLoadtime
-                         + "AND DOWNLOAD_TIME<DATETIME('NOW','+0 HOUR','START OF DAY','+37 HOUR') LIMIT " + top;
+                         + "AND DOWNLOAD_TIME<DATETIME(@Now,'+0 HOUR','START OF DAY','+37 HOUR') LIMIT " + top;
             // The login name must match DOWNLOAD_PERSON_ID exactly as it was stored by InsertBill.
-            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty) };
+            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty), new SQLiteParameter("@Now", now) };
 
             var read = SQLiteFactory.ImgInputDB().ExecuteReader(sql, parameters);
             IList<ImageDownloadInfo> listData = new List<ImageDownloadInfo>();
@@ -149,16 +149,17 @@ namespace C5.ExpImage.Client.ImageInput
         {
             // Same shift window as GetTopData. The count covers every status for the logged-in
             // clerk.
-            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','+13 HOUR')";
+            string now = simpleDate.Format(CoreTime.SystemTime);
+            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','+13 HOUR')";
 
             if (CoreTime.SystemTime.Hour < 13)
             {
-                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','-11 HOUR')";
+                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','-11 HOUR')";
             }
 
             string sql = "SELECT COUNT(*) FROM  T_IMAGE_DOWNLOAD_WAYBILL WHERE DOWNLOAD_PERSON_ID=@LoginName "
-                         + sqlDownLoadtime + " AND DOWNLOAD_TIME<DATETIME('NOW','+0 HOUR','START OF DAY','+37 HOUR')";
-            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty) };
+                         + sqlDownLoadtime + " AND DOWNLOAD_TIME<DATETIME(@Now,'+0 HOUR','START OF DAY','+37 HOUR')";
+            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty), new SQLiteParameter("@Now", now) };
             var result = SQLiteFactory.ImgInputDB().ExecuteScalar(sql, parameters);
             return Convert.ToInt32(result);
         }
@@ -170,17 +171,18 @@ namespace C5.ExpImage.Client.ImageInput
         public int GetDataCompleteSingle()
         {
             // Same shift window. Only STATUS '1' rows are counted.
-            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','+13 HOUR')";
+            string now = simpleDate.Format(CoreTime.SystemTime);
+            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','+13 HOUR')";
 
             if (CoreTime.SystemTime.Hour < 13)
             {
-                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','-11 HOUR')";
+                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','-11 HOUR')";
             }
 
             string sql = "SELECT COUNT(*) FROM T_IMAGE_DOWNLOAD_WAYBILL WHERE DOWNLOAD_PERSON_ID=@LoginName "
                          + sqlDownLoadtime +
-                         " AND DOWNLOAD_TIME<DATETIME('NOW','+0 HOUR','START OF DAY','+37 HOUR') AND STATUS = '1'";
-            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty) };
+                         " AND DOWNLOAD_TIME<DATETIME(@Now,'+0 HOUR','START OF DAY','+37 HOUR') AND STATUS = '1'";
+            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty), new SQLiteParameter("@Now", now) };
 
             var result = SQLiteFactory.ImgInputDB().ExecuteScalar(sql, parameters);
             return Convert.ToInt32(result);
@@ -194,18 +196,19 @@ namespace C5.ExpImage.Client.ImageInput
         public int GetNoCompleteCount()
         {
                 // Same shift window. Only STATUS '0' rows are counted.
-                string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','+13 HOUR')";
+                string now = simpleDate.Format(CoreTime.SystemTime);
+                string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','+13 HOUR')";
 
                 if (CoreTime.SystemTime.Hour < 13)
                 {
-                    sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','-11 HOUR')";
+                    sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','-11 HOUR')";
                 }
 
             string sql = "SELECT COUNT(*) FROM T_IMAGE_DOWNLOAD_WAYBILL WHERE DOWNLOAD_PERSON_ID=@LoginName "
                          + sqlDownLoadtime
                          +
-                         " AND DOWNLOAD_TIME<DATETIME('NOW','+0 HOUR','START OF DAY','+37 HOUR') AND STATUS = '0'";
-            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty) };
+                         " AND DOWNLOAD_TIME<DATETIME(@Now,'+0 HOUR','START OF DAY','+37 HOUR') AND STATUS = '0'";
+            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty), new SQLiteParameter("@Now", now) };
 
             var result = SQLiteFactory.ImgInputDB().ExecuteScalar(sql, parameters);
             return Convert.ToInt32(result);
@@ -298,16 +301,17 @@ namespace C5.ExpImage.Client.ImageInput
         public int GetInValidBill()
         {
             // Same shift window. Only STATUS '2' rows are counted.
-            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','+13 HOUR')";
+            string now = simpleDate.Format(CoreTime.SystemTime);
+            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','+13 HOUR')";
 
             if (CoreTime.SystemTime.Hour < 13)
             {
-                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','-11 HOUR')";
+                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','-11 HOUR')";
             }
             string sql = "SELECT COUNT(*) FROM T_IMAGE_DOWNLOAD_WAYBILL WHERE DOWNLOAD_PERSON_ID=@LoginName "
                          + sqlDownLoadtime +
-                         " AND DOWNLOAD_TIME<DATETIME('NOW','+0 HOUR','START OF DAY','+37 HOUR') AND STATUS = '2'";
-            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty) };
+                         " AND DOWNLOAD_TIME<DATETIME(@Now,'+0 HOUR','START OF DAY','+37 HOUR') AND STATUS = '2'";
+            var parameters = new[] { new SQLiteParameter("@LoginName", AuthManager.AuthUserInfo.LoginName ?? string.Empty), new SQLiteParameter("@Now", now) };
 
             var result = SQLiteFactory.ImgInputDB().ExecuteScalar(sql, parameters);
             return Convert.ToInt32(result);
@@ -321,19 +325,20 @@ namespace C5.ExpImage.Client.ImageInput
         {
             // Same shift window, but there is no DOWNLOAD_PERSON_ID filter. This count covers
             // not-collected rows from every clerk on this workstation.
-            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','+13 HOUR')";
+            string now = simpleDate.Format(CoreTime.SystemTime);
+            string sqlDownLoadtime = "AND DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','+13 HOUR')";
 
             if (CoreTime.SystemTime.Hour < 13)
             {
-                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','-11 HOUR')";
+                sqlDownLoadtime = " AND  DOWNLOAD_TIME>=DATETIME(@Now,'+0 HOUR','START OF DAY','-11 HOUR')";
             }
 
             // "WHERE 1=1" lets the window fragment, which begins with AND, be appended directly.
             string sql = "SELECT COUNT(*) FROM T_IMAGE_DOWNLOAD_WAYBILL WHERE 1=1 "
                        + sqlDownLoadtime +
-                         " AND DOWNLOAD_TIME<DATETIME('NOW','+0 HOUR','START OF DAY','+37 HOUR') AND STATUS = '3'";
+                         " AND DOWNLOAD_TIME<DATETIME(@Now,'+0 HOUR','START OF DAY','+37 HOUR') AND STATUS = '3'";
 
-            var result = SQLiteFactory.ImgInputDB().ExecuteScalar(sql);
+            var result = SQLiteFactory.ImgInputDB().ExecuteScalar(sql, new SQLiteParameter("@Now", now));
             return Convert.ToInt32(result);
         }
 
