@@ -551,6 +551,8 @@ namespace C5.ExpImage.Service.Contract.Model
         [XmlIgnore]
         public DateTime? UpdateTime { get { return m_updateTime; } set { m_updateTime = value; } }
 
+        [XmlIgnore]
+        [JsonIgnore]
         public int? m_enabled;
         [XmlIgnore]
         public int? Enabled
