@@ -155,8 +155,7 @@ namespace C5.ExpImage.Service.ImageInput
                 string[] ReadValueArray ={ System.Configuration.ConfigurationManager.AppSettings["RedisServer"] };
                   string[] ValueArray = { System.Configuration.ConfigurationManager.AppSettings["RedisServer"] };
 
-                PooledRedisClientManager prcm = RedisHelper.CreateManager(ReadValueArray, ValueArray);
-
+                using (PooledRedisClientManager prcm = RedisHelper.CreateManager(ReadValueArray, ValueArray))
                 using (IRedisClient redis = client = prcm.GetClient())
                 {
                     // The last four characters must parse as an integer; otherwise the exception
