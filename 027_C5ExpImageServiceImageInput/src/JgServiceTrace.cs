@@ -16,8 +16,8 @@ namespace C5.ExpImage.Service.ImageInput
         public static T NewSendJsonData<T>(int display, string[] obj, string jgServiceAddress)
         {
             JgServiceTrace js = new JgServiceTrace();
-            // If the remote call fails, track yields "" rather than throwing, so deserialization
-            // here decides what the caller gets.
+            // If the remote call fails, track throws, so the failure reaches the caller rather
+            // than being deserialized as an empty result.
             string aaa = js.track(display, obj, jgServiceAddress);
             return JsonConvert.DeserializeObject<T>(aaa);
         }
@@ -30,18 +30,11 @@ namespace C5.ExpImage.Service.ImageInput
         /// <returns></returns>
         public string track(int display, string[] numbers, string jgServiceAddress)
         {
-            try
-            {
-                CHessianProxyFactory factory = new CHessianProxyFactory();
-                // A new proxy factory and proxy are built on every call; no connection is held
-                // between calls.
-                ITraceFace trace = (ITraceFace)factory.Create(typeof(ITraceFace), jgServiceAddress);
-                return trace.track(display, numbers);
-            }
-            catch (Exception)
-            {
-                return "";
-            }
+            CHessianProxyFactory factory = new CHessianProxyFactory();
+            // A new proxy factory and proxy are built on every call; no connection is held
+            // between calls.
+            ITraceFace trace = (ITraceFace)factory.Create(typeof(ITraceFace), jgServiceAddress);
+            return trace.track(display, numbers);
         }
         #endregion
 
