@@ -101,8 +101,8 @@ namespace C5.Framework.Client.Table
         {
             if (versionNo == 0)
             {
-                // A stored version of 0 (no version table, no connection, or any error while
-                // reading) is treated as version 4, so the first script tried is Sql5.sql; scripts
+                // A stored version of 0 (no version table or no connection) is treated as
+                // version 4, so the first script tried is Sql5.sql; scripts
                 // Sql1 to Sql4 are never run from here.
                 versionNo = 4;
             }
@@ -201,8 +201,8 @@ namespace C5.Framework.Client.Table
         /// <returns></returns>
         private int GetVersionNo()
         {
-            // Any failure, including an unreachable database, is reported as version 0, which
-            // callers cannot tell apart from a database that has no version table.
+            // An unreachable database is reported as version 0, which callers cannot tell apart
+            // from a database that has no version table; other failures reach the caller.
             try
             {
                 if (CheckIsConnection())
@@ -221,9 +221,9 @@ namespace C5.Framework.Client.Table
             }
             catch (Exception)
             {
-                // Swallowing here means an unreachable database still goes on to the upgrade step
-                // with version 0.
-                return 0;
+                // An error while reading the version is passed on rather than read as version 0,
+                // so no upgrade step runs on a guessed version.
+                throw;
             }
         }
 
