@@ -32,7 +32,7 @@ namespace C5.Mdm.Service.Contract.BasicData.DownLoadInfo
 
             // Reads through the whole nested object and adds only the value after a
             // LocalDateTimeHuge key; if that key is absent, the result is the 1970 base.
-            while (reader.Depth >= depth && reader.Read())
+            while (reader.Read() && reader.Depth > depth)
             {
                 if (reader.Value != null && "LocalDateTimeHuge".ToString() == reader.Value.ToString())
                 {
