@@ -85,15 +85,15 @@ namespace C5.Mdm.Service.Contract
 		private string name;
 
 		/// <summary>
-		/// A null or empty stored name reads as Emp.Name. Emp must therefore be set before reading,
-		/// or the getter throws NullReferenceException. Setting "" cannot force an empty name.
+		/// A null or empty stored name reads as Emp.Name when Emp is set; without Emp the stored
+		/// value is returned. Setting "" cannot force an empty name while Emp is set.
 		/// </summary>
 		public string Name
 		{
 			get
 			{
 				if (string.IsNullOrEmpty(name))
-				{ return Emp.Name; }
+				{ return Emp != null ? Emp.Name : name; }
 				else
 				{ return name; }
 			}
@@ -115,15 +115,15 @@ namespace C5.Mdm.Service.Contract
 		private string code;
 
 		/// <summary>
-		/// Same fallback as Name: a null or empty code reads as Emp.Code and requires Emp to be
-		/// non-null.
+		/// Same fallback as Name: a null or empty code reads as Emp.Code when Emp is set,
+		/// otherwise the stored value.
 		/// </summary>
 		public string Code
 		{
 			get
 			{
 				if (string.IsNullOrEmpty(code))
-				{ return Emp.Code; }
+				{ return Emp != null ? Emp.Code : code; }
 				else
 				{ return code; }
 			}
