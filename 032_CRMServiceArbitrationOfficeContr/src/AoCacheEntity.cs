@@ -11,7 +11,7 @@ using NORRAREL.SecurityCenter.Core;
 namespace CRM.Service.ArbitrationOffice.Contract
 {
 	/// <summary>
-	/// Process-wide lookup cache in static, unsynchronized Dictionary instances. Each CrmCacheType
+	/// Process-wide lookup cache in static Dictionary instances; GetName, AddCache and ModifyCache take one lock. Each CrmCacheType
 	/// maps to its own dictionary, so keys only need to be unique within one type. OrganizationInfo
 	/// is kept in its own dictionary, per its own note about deadlock.
 	/// </summary>
@@ -76,6 +76,8 @@ namespace CRM.Service.ArbitrationOffice.Contract
 
         #endregion
 
+        private static readonly object CacheLock = new object();
+
         /// <summary>
         /// 获取缓存
         /// </summary>
@@ -88,6 +90,7 @@ namespace CRM.Service.ArbitrationOffice.Contract
             // and yields default(T).
             object obj = null;
 
+            lock (CacheLock)
             switch (type)
             {
                 case CrmCacheType.ExpressContentInfo:
@@ -193,6 +196,7 @@ namespace CRM.Service.ArbitrationOffice.Contract
 
             // StationAccountTypeInfo has no case in this switch, so adding under that type always
             // returns false.
+            lock (CacheLock)
             switch (type)
             {
 
@@ -303,14 +307,15 @@ namespace CRM.Service.ArbitrationOffice.Contract
             // Replace-only: false if the key is absent. An absent key is never inserted here.
             bool b = false;
 
+            lock (CacheLock)
             switch (type)
             {
                 case CrmCacheType.ExpressContentInfo:
 
                     if (ExpressContentInfo.ContainsKey(key) == true)
                     {
-                        // Removing then adding is not atomic. Another thread reading in between
-                        // will see the key as missing.
+                        // Removing then adding runs under the cache lock, so readers going through
+                        // GetName never see the key as missing.
                         if (ExpressContentInfo.Remove(key) == true)
                         {
                             b = true;
