@@ -85,7 +85,6 @@ namespace CRM.Service.ArbitrationOffice.Contract
         {
             try
             {
-                info = new ProblemApplyInfo();
                 if (info == null)
                 {
                     Logger.Write("实体类为空");
