@@ -561,11 +561,13 @@ namespace C5.CRM.Cefsharp.MyJsEvent
             PropertyDescriptorCollection pdc = TypeDescriptor.GetProperties(type);
             for (int i = 0; i < lstT.Count; i++)
             {
+                int col = 0;
                 for (int j = 0; j < gridView.Columns.Count; j++)
                 {
 
                     if (!gridView.Columns[j].Caption.Equals("Mark"))
                     {
+                        int c = col++;
                         object o = pdc[gridView.Columns[j].FieldName].GetValue(lstT[i]);
                         if (o == null) continue;
 
@@ -575,13 +577,13 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                             {
                                 if ((DateTime)o > new DateTime(2000, 1, 1))
                                 {
-                                    book.Worksheets[0].Cells[i + 1, j].PutValue(o.ToString());
+                                    book.Worksheets[0].Cells[i + 1, c].PutValue(o.ToString());
                                 }
                             }
                         }
                         else
                         {
-                            book.Worksheets[0].Cells[i + 1, j].PutValue(o.ToString());
+                            book.Worksheets[0].Cells[i + 1, c].PutValue(o.ToString());
                         }
                     }
                 }
