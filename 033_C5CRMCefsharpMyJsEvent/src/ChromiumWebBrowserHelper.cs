@@ -92,11 +92,12 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                     }
                     //设置API网关认证需要的四个参数
                     headers.Add("empno", AuthManager.AuthUserInfo.LoginName);
-                    headers.Add("nonce", ShaHelper.GetNonce());
+                    string nonce = ShaHelper.GetNonce();
+                    headers.Add("nonce", nonce);
 
                     DateTime dtpShowDateTime = DateTime.Now;
                     headers.Add("curTime", ShaHelper.GetTimeStamp(dtpShowDateTime));
-                    headers.Add("checkSum", ShaHelper.GetcheckSum(false, dtpShowDateTime, ShaHelper.GetNonce()));
+                    headers.Add("checkSum", ShaHelper.GetcheckSum(false, dtpShowDateTime, nonce));
                     headers.Add("accessToken", AuthManager.AuthTicket);
                     using (IPostData postData = request.PostData)
                     {
