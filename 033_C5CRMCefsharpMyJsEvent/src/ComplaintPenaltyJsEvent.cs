@@ -37,7 +37,7 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                             service => service.FindProblemDutyPageByDutyId(id), ModuleName.CRM);
                     // The state check runs first, and each later branch can only turn the flag
                     // back off, so every rule below must hold for processing to stay allowed.
-                    if (compProDuty.ComplaintDuty.StateId == 10)
+                    if (compProDuty != null && compProDuty.ComplaintDuty.StateId == 10)
                     {
                         canProcess = true;
                     }
