@@ -63,8 +63,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
         }
 
         /// <summary>
-        /// Called from the page. The page gets one of three strings back through the callback:
-        /// success, user cancelled, or no data.
+        /// Called from the page. The page gets one of four strings back through the callback:
+        /// success, user cancelled, no data, or a failed export.
         /// </summary>
         public void exportDailyCollectRateDetailInfo(string fileName, dynamic dynamic, IJavascriptCallback callback)
         {
@@ -161,9 +161,9 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                     }
                     catch (Exception ex)
                     {
-                        // Any failure after parsing is only logged. The page gets no callback on
-                        // this path.
+                        // Any failure after parsing is logged and the page is told the export failed.
                         Logger.Write("exportDailyCollectRateDetailInfo" + ex.Message);
+                        callback.ExecuteAsync("导出失败").Wait();
                     }
                 }
                 else
