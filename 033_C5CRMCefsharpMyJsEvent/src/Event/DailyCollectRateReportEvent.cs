@@ -63,9 +63,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
         }
 
         /// <summary>
-        /// Entry point called by the page. The callback reports success, a cancelled save, or no
-        /// data. The page gets no reply when the first page is empty or when an exception is
-        /// thrown.
+        /// Entry point called by the page. The callback reports success, a cancelled save, no
+        /// data, or a failed export. The page gets no reply when the first page is empty.
         /// </summary>
         public void exportDailyCollectRateReportInfo(string fileName, dynamic dynamic, IJavascriptCallback callback)
         {
@@ -161,8 +160,9 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                     }
                     catch (Exception ex)
                     {
-                        // Exceptions end the export with a log entry only. The page is not told.
+                        // Exceptions end the export with a log entry and a failure reply to the page.
                         Logger.Write("exportDailyCollectRateReportInfo" + ex.Message);
+                        callback.ExecuteAsync("导出失败").Wait();
                     }
                 }
                 else
