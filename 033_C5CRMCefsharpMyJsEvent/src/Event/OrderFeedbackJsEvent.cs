@@ -165,9 +165,10 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                     }
                     catch (Exception ex)
                     {
-                        // Exceptions are only logged, and the callback is not invoked, so the page
-                        // gets no reply after a failure.
+                        // Exceptions are logged, and the page is told that the export failed.
                         Logger.Write("exportOrderFeedbackInfo" + ex.Message);
+                        var task = callback.ExecuteAsync("导出失败");
+                        task.Wait();
                     }
                 }
                 else
