@@ -155,8 +155,17 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                     }
                     catch (Exception ex)
                     {
-                        // Failures are only logged, and the page receives no callback.
+                        // Failures are logged and reported to the page through the callback.
                         Logger.Write("exportOrderReportInfo" + ex.Message);
+                        try
+                        {
+                            var task = callback.ExecuteAsync("导出失败");
+                            task.Wait();
+                        }
+                        catch (Exception ex2)
+                        {
+                            Logger.Write("exportOrderReportInfo" + ex2.Message);
+                        }
                     }
                 }
                 else
