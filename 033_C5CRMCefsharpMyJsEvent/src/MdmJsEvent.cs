@@ -979,7 +979,7 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                 LhFeeTypeBll feeTypeBll = new LhFeeTypeBll();
                 List<LhFeeType> feeTypeList = feeTypeBll.GetLhFeeType();
                 List<OrgInfo> orgInfoList = new List<OrgInfo>();
-                if (feeTypeList == null && feeTypeList.Count == 0)
+                if (feeTypeList == null || feeTypeList.Count == 0)
                 {
                     return null;
                 }
