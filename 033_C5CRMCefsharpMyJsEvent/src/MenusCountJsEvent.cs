@@ -195,19 +195,24 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         catch (Exception ex)
                                         {
                                             NORRAREL.Framework.Core.Logger.Write("调用分页接口异常：" + ex.Message);
+                                            complete.ExecuteAsync(false, "调用分页接口异常：" + ex.Message);
+                                            return;
                                         }
                                     }
 
                                     string[] arrRow = new string[] { "所属系统", "菜单名称", "访问次数" };
                                     //创建Excel文件
+                                    try
+                                    {
                                     using (ExcelPackage excel = new ExcelPackage(new FileInfo(filePath)))
                                     {
                                         // If the chosen path is an existing workbook, its first
-                                        // sheet is written over in place. Otherwise a new sheet
+                                        // sheet is cleared and written over in place. Otherwise a new sheet
                                         // named "Sheet1" is added. The sheet is addressed with
                                         // index 1, because this code uses a 1-based worksheet
                                         // collection.
                                         ExcelWorksheet sheet = excel.Workbook.Worksheets.Count > 0 ? excel.Workbook.Worksheets[1] : excel.Workbook.Worksheets.Add("Sheet1");
+                                        sheet.Cells.Clear();
 
                                         // The header goes in row 1, with column j taking
                                         // arrRow[j-1], since Excel columns start at 1.
@@ -229,6 +234,13 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         // The save writes to the path chosen in the dialog.
                                         // Success is reported only after the save returns.
                                         excel.Save();
+                                    }
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        NORRAREL.Framework.Core.Logger.Write("导出Excel失败：" + ex.Message);
+                                        complete.ExecuteAsync(false, "导出Excel失败：" + ex.Message);
+                                        return;
                                     }
 
                                     complete.ExecuteAsync(true, "导出成功");
@@ -397,6 +409,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         catch (Exception ex)
                                         {
                                             NORRAREL.Framework.Core.Logger.Write("调用分页接口异常：" + ex.Message);
+                                            complete.ExecuteAsync(false, "调用分页接口异常：" + ex.Message);
+                                            return;
                                         }
                                     }
 
@@ -414,12 +428,15 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         "访问次数"                                         
                                     };
                                     //创建Excel文件
+                                    try
+                                    {
                                     using (ExcelPackage excel = new ExcelPackage(new FileInfo(filePath)))
                                     {
                                         // An existing workbook at the chosen path keeps its other
-                                        // contents. Its first sheet is written over from row 1
-                                        // onward.
+                                        // contents. Its first sheet is cleared and written over
+                                        // from row 1 onward.
                                         ExcelWorksheet sheet = excel.Workbook.Worksheets.Count > 0 ? excel.Workbook.Worksheets[1] : excel.Workbook.Worksheets.Add("Sheet1");
+                                        sheet.Cells.Clear();
 
                                         for (int j = 1; j <= arrRow.Length; j++)
                                         {
@@ -445,6 +462,13 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         }
 
                                         excel.Save();
+                                    }
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        NORRAREL.Framework.Core.Logger.Write("导出Excel失败：" + ex.Message);
+                                        complete.ExecuteAsync(false, "导出Excel失败：" + ex.Message);
+                                        return;
                                     }
 
                                     complete.ExecuteAsync(true, "导出成功");
@@ -607,6 +631,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     catch (Exception ex)
                                     {
                                         NORRAREL.Framework.Core.Logger.Write("调用分页接口异常：" + ex.Message);
+                                        complete.ExecuteAsync(false, "调用分页接口异常：" + ex.Message);
+                                        return;
                                     }
                                 }
 
@@ -624,9 +650,12 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         "访问次数"                                         
                                     };
                                 //创建Excel文件
+                                try
+                                {
                                 using (ExcelPackage excel = new ExcelPackage(new FileInfo(filePath)))
                                 {
                                     ExcelWorksheet sheet = excel.Workbook.Worksheets.Count > 0 ? excel.Workbook.Worksheets[1] : excel.Workbook.Worksheets.Add("Sheet1");
+                                    sheet.Cells.Clear();
 
                                     for (int j = 1; j <= arrRow.Length; j++)
                                     {
@@ -650,6 +679,13 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     }
 
                                     excel.Save();
+                                }
+                                }
+                                catch (Exception ex)
+                                {
+                                    NORRAREL.Framework.Core.Logger.Write("导出Excel失败：" + ex.Message);
+                                    complete.ExecuteAsync(false, "导出Excel失败：" + ex.Message);
+                                    return;
                                 }
 
                                 complete.ExecuteAsync(true, "导出成功");
@@ -821,6 +857,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                 catch (Exception ex)
                                 {
                                     NORRAREL.Framework.Core.Logger.Write("调用分页接口异常：" + ex.Message);
+                                    complete.ExecuteAsync(false, "调用分页接口异常：" + ex.Message);
+                                    return;
                                 }
                             }
 
@@ -841,11 +879,14 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         "访问时间"
                                     };
                             //创建Excel文件
+                            try
+                            {
                             using (ExcelPackage excel = new ExcelPackage(new FileInfo(filePath)))
                             {
                                 // An existing workbook at the chosen path has its first sheet
-                                // written over. A new workbook gets a sheet named "Sheet1".
+                                // cleared and written over. A new workbook gets a sheet named "Sheet1".
                                 ExcelWorksheet sheet = excel.Workbook.Worksheets.Count > 0 ? excel.Workbook.Worksheets[1] : excel.Workbook.Worksheets.Add("Sheet1");
+                                sheet.Cells.Clear();
 
                                 for (int j = 1; j <= arrRow.Length; j++)
                                 {
@@ -872,11 +913,18 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     sheet.Cells[k, 13].Value = listRowData[k - 2].sumCount;
                                     // The visit time is parsed with the current culture and
                                     // written back as text in yyyy-MM-dd form. If parsing throws
-                                    // here, the task ends without calling the completion callback.
+                                    // here, the page gets a failed completion.
                                     sheet.Cells[k, 14].Value = DateTime.Parse(listRowData[k - 2].visit_time).ToString("yyyy-MM-dd");
                                 }
 
                                 excel.Save();
+                            }
+                            }
+                            catch (Exception ex)
+                            {
+                                NORRAREL.Framework.Core.Logger.Write("导出Excel失败：" + ex.Message);
+                                complete.ExecuteAsync(false, "导出Excel失败：" + ex.Message);
+                                return;
                             }
 
                             complete.ExecuteAsync(true, "导出成功");
@@ -1033,14 +1081,19 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     catch (Exception ex)
                                     {
                                         NORRAREL.Framework.Core.Logger.Write("调用分页接口异常：" + ex.Message);
+                                        complete.ExecuteAsync(false, "调用分页接口异常：" + ex.Message);
+                                        return;
                                     }
                                 }
 
                                 string[] arrRow = new string[] { "所属系统", "菜单名称", "访问次数" };
                                 //创建Excel文件
+                                try
+                                {
                                 using (ExcelPackage excel = new ExcelPackage(new FileInfo(filePath)))
                                 {
                                     ExcelWorksheet sheet = excel.Workbook.Worksheets.Count > 0 ? excel.Workbook.Worksheets[1] : excel.Workbook.Worksheets.Add("Sheet1");
+                                    sheet.Cells.Clear();
 
                                     for (int j = 1; j <= arrRow.Length; j++)
                                     {
@@ -1057,6 +1110,13 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     }
 
                                     excel.Save();
+                                }
+                                }
+                                catch (Exception ex)
+                                {
+                                    NORRAREL.Framework.Core.Logger.Write("导出Excel失败：" + ex.Message);
+                                    complete.ExecuteAsync(false, "导出Excel失败：" + ex.Message);
+                                    return;
                                 }
 
                                 complete.ExecuteAsync(true, "导出成功");
@@ -1219,6 +1279,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     catch (Exception ex)
                                     {
                                         NORRAREL.Framework.Core.Logger.Write("调用分页接口异常：" + ex.Message);
+                                        complete.ExecuteAsync(false, "调用分页接口异常：" + ex.Message);
+                                        return;
                                     }
                                 }
 
@@ -1236,9 +1298,12 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         "访问次数"                                         
                                     };
                                 //创建Excel文件
+                                try
+                                {
                                 using (ExcelPackage excel = new ExcelPackage(new FileInfo(filePath)))
                                 {
                                     ExcelWorksheet sheet = excel.Workbook.Worksheets.Count > 0 ? excel.Workbook.Worksheets[1] : excel.Workbook.Worksheets.Add("Sheet1");
+                                    sheet.Cells.Clear();
 
                                     for (int j = 1; j <= arrRow.Length; j++)
                                     {
@@ -1263,6 +1328,13 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     }
 
                                     excel.Save();
+                                }
+                                }
+                                catch (Exception ex)
+                                {
+                                    NORRAREL.Framework.Core.Logger.Write("导出Excel失败：" + ex.Message);
+                                    complete.ExecuteAsync(false, "导出Excel失败：" + ex.Message);
+                                    return;
                                 }
 
                                 complete.ExecuteAsync(true, "导出成功");
@@ -1426,6 +1498,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     catch (Exception ex)
                                     {
                                         NORRAREL.Framework.Core.Logger.Write("调用分页接口异常：" + ex.Message);
+                                        complete.ExecuteAsync(false, "调用分页接口异常：" + ex.Message);
+                                        return;
                                     }
                                 }
 
@@ -1443,9 +1517,12 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         "访问次数"                                         
                                     };
                                 //创建Excel文件
+                                try
+                                {
                                 using (ExcelPackage excel = new ExcelPackage(new FileInfo(filePath)))
                                 {
                                     ExcelWorksheet sheet = excel.Workbook.Worksheets.Count > 0 ? excel.Workbook.Worksheets[1] : excel.Workbook.Worksheets.Add("Sheet1");
+                                    sheet.Cells.Clear();
 
                                     for (int j = 1; j <= arrRow.Length; j++)
                                     {
@@ -1470,6 +1547,13 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     }
 
                                     excel.Save();
+                                }
+                                }
+                                catch (Exception ex)
+                                {
+                                    NORRAREL.Framework.Core.Logger.Write("导出Excel失败：" + ex.Message);
+                                    complete.ExecuteAsync(false, "导出Excel失败：" + ex.Message);
+                                    return;
                                 }
 
                                 complete.ExecuteAsync(true, "导出成功");
@@ -1633,6 +1717,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                     catch (Exception ex)
                                     {
                                         NORRAREL.Framework.Core.Logger.Write("调用分页接口异常：" + ex.Message);
+                                        complete.ExecuteAsync(false, "调用分页接口异常：" + ex.Message);
+                                        return;
                                     }
                                 }
 
@@ -1653,9 +1739,12 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         "访问时间"
                                     };
                                 //创建Excel文件
+                                try
+                                {
                                 using (ExcelPackage excel = new ExcelPackage(new FileInfo(filePath)))
                                 {
                                     ExcelWorksheet sheet = excel.Workbook.Worksheets.Count > 0 ? excel.Workbook.Worksheets[1] : excel.Workbook.Worksheets.Add("Sheet1");
+                                    sheet.Cells.Clear();
 
                                     for (int j = 1; j <= arrRow.Length; j++)
                                     {
@@ -1680,12 +1769,19 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                                         sheet.Cells[k, 12].Value = listRowData[k - 2].thi_menu_name;
                                         sheet.Cells[k, 13].Value = listRowData[k - 2].sumCount;
                                         // The visit time is parsed with the current culture and
-                                        // written as yyyy-MM-dd text. A parse exception here ends
-                                        // the task without calling the completion callback.
+                                        // written as yyyy-MM-dd text. A parse exception here sends
+                                        // the page a failed completion.
                                         sheet.Cells[k, 14].Value = DateTime.Parse(listRowData[k - 2].visit_time).ToString("yyyy-MM-dd");
                                     }
 
                                     excel.Save();
+                                }
+                                }
+                                catch (Exception ex)
+                                {
+                                    NORRAREL.Framework.Core.Logger.Write("导出Excel失败：" + ex.Message);
+                                    complete.ExecuteAsync(false, "导出Excel失败：" + ex.Message);
+                                    return;
                                 }
 
                                 complete.ExecuteAsync(true, "导出成功");
