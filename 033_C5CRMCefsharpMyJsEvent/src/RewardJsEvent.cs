@@ -93,7 +93,7 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                 sb.Append("&nbsp;发布时间：" + dict["newStartDate"]);
                 sb.Append("&nbsp;点击数：" + dict["newHits"]);
                 sb.Append("</center></div></br>");
-                sb.Append(dict["newContent"].Replace("&gt;", ">").Replace("&lt;", "<").Replace("&nbsp;", " ").Replace("&quot;", "/\"").Replace("'", "/'/g").Replace("/CMS/News/image", "http://203.0.113.15/CMS/News/image").Replace("/CMS/News/file", "http://203.0.113.15/CMS/News/file"));
+                sb.Append(dict["newContent"].Replace("&gt;", ">").Replace("&lt;", "<").Replace("&nbsp;", " ").Replace("&quot;", "\"").Replace("/CMS/News/image", "http://203.0.113.15/CMS/News/image").Replace("/CMS/News/file", "http://203.0.113.15/CMS/News/file"));
                 loadHtml(sb.ToString(), title);
             }
             else
