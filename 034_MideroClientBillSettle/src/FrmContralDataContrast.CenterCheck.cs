@@ -45,6 +45,11 @@ namespace Midero.Client.BillSettle
                     List<string> tempList = Validation.Clone(billQueryCritertion.wayBillNos);
                     List<LhContralDataInfo> tempall = contralDataBll.GetAllContralData(billQueryCritertion,tempList, ref errorMessage);
                     HideProgress();
+                    if (!string.IsNullOrEmpty(errorMessage))
+                    {
+                        CommonUI.ShowNoticeMessageBox(errorMessage);
+                        return;
+                    }
 
                     // opFlag 0, 1 and 2 map to the three tabs in order. A row with any other
                     // opFlag appears in none of them.
