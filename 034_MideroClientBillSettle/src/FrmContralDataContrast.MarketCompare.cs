@@ -335,6 +335,7 @@ namespace Midero.Client.BillSettle
             {
                 string returnMsg = string.Empty;
                 int failNum = 0;
+                bool stopped = false;
                 // Only rows that pass the grid's current filter are submitted, in display order.
                 // Rows hidden by a filter are neither sent nor counted.
                 var rows = gvAdjustDetail.DataController.GetAllFilteredAndSortedRows();
@@ -418,6 +419,7 @@ namespace Midero.Client.BillSettle
                             {
                                 _progressBar.Hide();
                                 CommonUI.ShowNoticeMessageBox(returnMsg);
+                                stopped = true;
                                 break;
                             }
 
@@ -452,7 +454,7 @@ namespace Midero.Client.BillSettle
                         returnMsg = string.Format("成功导入{0}条,失败{1}条", rows.Count - onlineAjustErrorList.Count, onlineAjustErrorList.Count);
                         CommonUI.ShowNoticeMessageBox(returnMsg);
                     }
-                    else
+                    else if (!stopped)
                     {
                         _progressBar.Hide();
                         // totalNum counts only the rows that had a weight or destination and were
