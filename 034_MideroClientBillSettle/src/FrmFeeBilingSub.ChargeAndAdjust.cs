@@ -77,10 +77,11 @@ namespace Midero.Client.BillSettle
         
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            // While btnAddChargeF is disabled, closing returns without calling the base handler,
-            // so the base closing logic is skipped.
+            // While btnAddChargeF is disabled, closing is cancelled without calling the base
+            // handler.
             if (!btnAddChargeF.Enabled)
             {
+                e.Cancel = true;
                 return;
             }
             base.OnFormClosing(e);
