@@ -107,7 +107,10 @@ namespace Midero.Client.BillSettle
                     else if (i == 1)
                         dr["Column2"] = "揽收目的地";
                     else if (i == 2)
+                    {
+                        dr["Column1"] = "3";
                         dr["Column2"] = "订单目的地";
+                    }
                     dtDesorg.Rows.Add(dr);
                 }
 
@@ -262,10 +265,12 @@ namespace Midero.Client.BillSettle
                     if ("3".Equals(effectiveType))
                     {
                         var effective = relationList.Where(d => d.type == "effective" && d.parentId == EffectiveType.空运.ToString()).ToList();
+                        pageReq.critertion.effectiveType = effective.Count > 0 ? Convert.ToString(effective[0].code) : null;
                     }
                     else
                     {
                         var effective = relationList.Where(d => d.type == "effective" && d.parentId == EffectiveType.航空.ToString()).ToList();
+                        pageReq.critertion.effectiveType = effective.Count > 0 ? Convert.ToString(effective[0].code) : null;
                     }
                 }
 
