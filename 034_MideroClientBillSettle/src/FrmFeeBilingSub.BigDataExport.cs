@@ -274,11 +274,16 @@ namespace Midero.Client.BillSettle
                                 ends.Add(row.settCode);
                             }
                         }
-                        // When every selected row is over the limit, settCodes is not replaced and
-                        // keeps whatever was there before.
+                        // When every selected row is over the limit, a notice is shown and nothing
+                        // is exported.
                         if (ends != null && ends.Count > 0)
                         {
                             _pageBigCritertion.settCodes = ends;
+                        }
+                        else
+                        {
+                            CommonUI.ShowNoticeMessageBox("导出的计费成功数据必须大于0小于104W");
+                            return;
                         }
                     }
                     else
