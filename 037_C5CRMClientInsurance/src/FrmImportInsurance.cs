@@ -271,7 +271,7 @@ namespace C5.CRM.Client.Insurance
             var isphone = "^(([0\\+]\\d{2,3}-)?(0\\d{2,3})-)(\\d{7,8})(-(\\d{3,}))?$";
             var fix = "^(0[0-9]{2,3}\\-)?([2-9][0-9]{6,7})+(\\-[0-9]{1,4})?$";
             var fax = "^((\\(\\d{3}\\))|(\\d{3}\\-))?(\\(0\\d{2,3}\\)|0\\d{2,3}-)?[1-9]\\d{6,7}$";
-            var mobil = "^1(3[0-9]|4[57]|5[0-35-9]|7[06-8]|8[89])\\d{8}$";
+            var mobil = "^1(3[0-9]|4[57]|5[0-35-9]|7[06-8]|8[0-9])\\d{8}$";
             var isID = @"^(\d{18,18}|\d{15,15}|\d{17,17}x|\d{17,17}X)$";
             // The number passes if it matches any of these five patterns. A mobile number is 11
             // digits starting with 1 and one of the listed second/third digit pairs.
@@ -387,7 +387,7 @@ namespace C5.CRM.Client.Insurance
             var openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = "Excel文件(*.xls)|*.xls";
             var result = openFileDialog.ShowDialog();
-            if (openFileDialog.FileName.IndexOf(".xlsx") < 0)
+            if (!openFileDialog.FileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase))
                 return null;
             DataTable dt;
             using (var fileStream = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read))
