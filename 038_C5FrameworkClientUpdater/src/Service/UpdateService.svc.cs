@@ -52,6 +52,11 @@ namespace C5.Framework.Client.Updater.Service
                     }
                 }
             }
+            string rootDir = Path.GetFullPath(fileName.Substring(0, fileName.Length - versionRequestInfo.Path.Length));
+            if (Path.IsPathRooted(versionRequestInfo.Path) || !Path.GetFullPath(fileName).StartsWith(rootDir, StringComparison.OrdinalIgnoreCase))
+            {
+                throw new SecurityException("非法访问");
+            }
             if (File.Exists(fileName))
             {
                 long fileSize;
@@ -106,6 +111,11 @@ namespace C5.Framework.Client.Updater.Service
                         }
                     }
                 }
+            }
+            string rootDir = Path.GetFullPath(fileName.Substring(0, fileName.Length - versionRequestInfo.Path.Length));
+            if (Path.IsPathRooted(versionRequestInfo.Path) || !Path.GetFullPath(fileName).StartsWith(rootDir, StringComparison.OrdinalIgnoreCase))
+            {
+                throw new SecurityException("非法访问");
             }
             if (File.Exists(fileName))
             {
