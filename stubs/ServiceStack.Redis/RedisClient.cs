@@ -19,7 +19,7 @@ namespace ServiceStack.Redis
     }
 
     /// <summary>Hands out clients connected to the first read-write host ("host:port", port 6379 when none).</summary>
-    public class PooledRedisClientManager
+    public class PooledRedisClientManager : IDisposable
     {
         private readonly string[] readWriteHosts;
 
@@ -34,6 +34,11 @@ namespace ServiceStack.Redis
         {
             string[] parts = readWriteHosts[0].Split(':');
             return new RedisClient(parts[0], parts.Length > 1 ? int.Parse(parts[1]) : 6379);
+        }
+
+        /// <summary>Nothing to release: each client holds its own connection.</summary>
+        public void Dispose()
+        {
         }
     }
 
