@@ -39,9 +39,10 @@ namespace C5.CRM.Client.InformationSearch
                     return;
                 }
 
-                // While the browser is still loading an earlier page, this call builds nothing and
-                // the previous page stays on screen.
-                if (!this.webBrowser1.IsBusy)
+                // While the browser is still loading an earlier page, that load is stopped so
+                // this station's page replaces it.
+                if (this.webBrowser1.IsBusy)
+                    this.webBrowser1.Stop();
                 {
                     string strBr = "<br>";  // 换行
                     string strDivEnd = "</div>";
