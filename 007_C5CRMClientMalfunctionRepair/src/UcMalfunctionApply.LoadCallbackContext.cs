@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using C5.CRM.Service.MalfunctionRepair.Contract;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -22,7 +24,15 @@ namespace C5.CRM.Client.MalfunctionRepair
 
             public void OnLoadCompleted(IAsyncResult ar)
             {
-                var data = getSource.EndInvoke(ar);
+                IList<SmallProblemInfo> data;
+                try
+                {
+                    data = getSource.EndInvoke(ar);
+                }
+                catch (Exception)
+                {
+                    return;
+                }
                 var bigProblems = data.GroupBy(s => new { s.BigProblemId, s.BigProblemName }).ToList();
                 owner.Invoke(new ThreadStart(() =>
                 {
