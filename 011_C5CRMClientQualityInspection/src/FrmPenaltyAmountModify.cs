@@ -22,7 +22,11 @@ namespace C5.CRM.Client.QualityInspection
             txtOldAmount.Text = Convert.ToString(penaltyAmount);
             if (base.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(txtNewAmount.Text))
             {
-                return Convert.ToInt32(txtNewAmount.Text);
+                int amount;
+                if (int.TryParse(txtNewAmount.Text, out amount))
+                {
+                    return amount;
+                }
             }
             return -1;
         }
