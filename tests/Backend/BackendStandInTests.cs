@@ -98,7 +98,7 @@ namespace Tests.Services
             DataTable table = CrmBaseDataService.FindBigProblem();
 
             Assert.Equal(new object[] { "延误", "破损" }, table.Rows.Cast<DataRow>().Select(row => row["comproblemtypenm"]));
-            Assert.Equal(new[] { "comproblemtypeid", "comproblemstatus", "comadvicedepttype", "comproblemtypecode", "comproblemtypenm", "comadvicedept" },
+            Assert.Equal(new[] { "comproblemtypeid", "comproblemstatus", "comadvicedepttype", "comproblemtypecode", "comproblemtypenm", "comadvicedept", "complainttype" },
                 table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
         }
 

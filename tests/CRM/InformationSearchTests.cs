@@ -1,7 +1,10 @@
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using C5.CRM.Client.InformationSearch;
 using C5.CRM.Service.Contract.Model;
 using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
+using Tests.Screens;
 using Xunit;
 
 namespace Tests.CRM
@@ -25,6 +28,31 @@ namespace Tests.CRM
                 string range = view.Controls.Find("memoRange", true)[0].Text;
                 Assert.Contains("浦东新区全境", range);
                 Assert.Contains("不派送范围：洋山港", range);
+            }
+        }
+    }
+
+    /// <summary>
+    /// C5.CRM.Client.InformationSearch：批量查单由菜单路由打开，一行一个的运单号经后台一次查询
+    /// </summary>
+    [Collection("Backend")]
+    public class ManyNumberQueryTests : IClassFixture<SecurityCenterFixture>
+    {
+        [Fact]
+        public void NumbersOnSeparateLinesAreQueriedTogether()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/InformationSearch/FrmManyNumberQueryTest", "C5.CRM.Client.InformationSearch", "批量查单");
+                Form view = main.FindView("/InformationSearch/FrmManyNumberQueryTest").MdiChild;
+                view.Controls.Find("txtWaybillNo", true)[0].Text = "YT1234567890123\r\nYT1234567890124";
+                ((SimpleButton)view.Controls.Find("btnSelect", true)[0]).PerformClick();
+                Application.DoEvents();
+
+                Assert.Empty(dialogs.Messages);   // 两个单号都合规，不提示“不是有效的运单号”
             }
         }
     }

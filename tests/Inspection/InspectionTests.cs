@@ -50,6 +50,24 @@ namespace Tests.Inspection
             });
         }
 
+        /// <summary>
+        /// 考核罚款：总部查询后，即使导出没有数据，点一行的免罚按钮仍有回应（打开免罚窗或提示超期）
+        /// </summary>
+        [Fact]
+        public void PunishRowWaiveButtonAnswersAfterAnEmptyExport()
+        {
+            OnScreen("/FieldInspection/FrmFieldinspectionPunish", "CRM.Client.FieldInspection", (dialogs, view) =>
+            {
+                Click(view, "btnSearch");
+                Click(view, "btnExport");
+                Assert.Single(dialogs.Messages);
+                var grid = (DevExpress.XtraGrid.Views.Grid.GridView)view.Controls.Find("gridControl1", true).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                var waive = grid.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Caption == "免处罚操作");
+                GridClicks.ClickCellButton(grid, 0, waive, ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)waive.ColumnEdit).Buttons[0]);
+                Assert.Equal(2, dialogs.Messages.Count);
+            });
+        }
+
         [Fact]
         public void RollCallReportScreenSearchesTheReports()
         {
@@ -57,6 +75,21 @@ namespace Tests.Inspection
             {
                 Click(view, "btnSearch");
                 Assert.Empty(dialogs.Messages);
+            });
+        }
+
+        /// <summary>
+        /// 查询报告：时限填得超出范围时，查询提示错误，不中断
+        /// </summary>
+        [Fact]
+        public void RollCallReportSearchWithAnOverlongTimeLimitTellsTheError()
+        {
+            OnScreen("/QualityInspection/FrmQualityRollCallSelect", "C5.CRM.Client.QualityInspection", (dialogs, view) =>
+            {
+                view.Controls.Find("txtIntervalOfTimeStartDate", true)[0].Text = "1";
+                view.Controls.Find("txtIntervalOfTimeEndDate", true)[0].Text = "40000";
+                Click(view, "btnSearch");
+                Assert.Single(dialogs.Messages);
             });
         }
 
@@ -88,6 +121,24 @@ namespace Tests.Inspection
             });
         }
 
+        /// <summary>
+        /// 加盟分公司个人报表：按月统计可查一个季度，31 天的限制只管按天
+        /// </summary>
+        [Fact]
+        public void BranchCallOutReportQueriesAQuarterByMonth()
+        {
+            OnScreen("/Statistics/FrmComplaintOutCallByBranch", "C5.CRM.Client.Statistics", (dialogs, view) =>
+            {
+                ((RadioGroup)view.Controls.Find("rgDateType", true)[0]).SelectedIndex = 2;
+                var start = (DateEdit)view.Controls.Find("dtCallOutStartTime", true)[0];
+                start.DateTime = ((DateEdit)view.Controls.Find("dtCallOutEndTime", true)[0]).DateTime.AddDays(-90);
+                Click(view, "btnSelect");
+                Assert.Empty(dialogs.Messages);
+                var grid = (DevExpress.XtraGrid.Views.Grid.GridView)view.Controls.Find("gridControl1", true).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                Assert.Equal(2, grid.RowCount);
+            });
+        }
+
         [Fact]
         public void BranchUsersGetTheStationHomePage()
         {
@@ -108,6 +159,27 @@ namespace Tests.Inspection
         {
             OnScreen("/AutoDistribute/FrmManualSearch", "C5.CRM.Client.AutoDistribute", (dialogs, view) =>
             {
+                Click(view, "btnSearch");
+                Assert.Empty(dialogs.Messages);
+            });
+        }
+
+        /// <summary>
+        /// 人工转单：尾号框各填一位数字（离开时补成两位）即可查询，不报“须为2位数字”
+        /// </summary>
+        [Fact]
+        public void ManualWorkSearchTakesOneDigitTails()
+        {
+            OnScreen("/AutoDistribute/FrmManualWork", "C5.CRM.Client.AutoDistribute", (dialogs, view) =>
+            {
+                var start = (TextEdit)view.Controls.Find("txtstartNo", true)[0];
+                var end = (TextEdit)view.Controls.Find("txtendNo", true)[0];
+                start.Focus();
+                start.Text = "5";
+                end.Focus();
+                end.Text = "6";
+                view.Controls.Find("btnSearch", true)[0].Focus();
+                Application.DoEvents();
                 Click(view, "btnSearch");
                 Assert.Empty(dialogs.Messages);
             });

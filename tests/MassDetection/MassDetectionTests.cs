@@ -35,6 +35,27 @@ namespace Tests.MassDetection
             }
         }
 
+        /// <summary>
+        /// 质检评分查询：质检员只输入了名字、未从列表选中时，仍按组查询，不报错
+        /// </summary>
+        [Fact]
+        public void ScoreSearchWithATypedButUnpickedInspectorRuns()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/MassDetection/FrmQualityScoreQuery", "C5.CRM.Client.MassDetection", "/MassDetection/FrmQualityScoreQuery");
+                Application.DoEvents();
+                Form view = main.FindView("/MassDetection/FrmQualityScoreQuery").MdiChild;
+                view.Controls.Find("atxtBQualityUser", true)[0].Text = "管理员";
+                ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
         [Theory]
         [InlineData("C5.CRM.Client.MassDetection.UserControls.UcCommonComplaintShow")]
         [InlineData("C5.CRM.Client.MassDetection.UcConsultExpress")]

@@ -77,6 +77,38 @@ namespace Tests.Midero
             Assert.Empty(errors.Where(e => e is NullReferenceException || e is FormatException));
         }
 
+        /// <summary>
+        /// 经营报表制单：借方金额删到只剩小数点（如“0.”删去 0）时不抛未处理的异常
+        /// </summary>
+        [Fact]
+        public void NewEntryAmountLeftAsALonePointRaisesNoError()
+        {
+            AuthManager.Login("admin", "123456", null);
+            Exception error = null;
+            var typing = new Timer { Interval = 1 };
+            typing.Tick += delegate
+            {
+                // once its own notices are answered
+                var add = Application.OpenForms.Cast<Form>().Last() as global::Midero.Client.BusinessReport.FrmBusinessAdd;
+                if (add == null) return;
+                typing.Stop();
+                try { add.Controls.Find("txtDebtor", true)[0].Text = "."; }
+                catch (Exception ex) { error = ex; }
+                add.Close();
+            };
+            using (new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/BusinessReport/FrmBusinessReportList", "Midero.Client.BusinessReport", "FrmBusinessReportList");
+                Application.DoEvents();
+                typing.Start();
+                ((Button)main.FindView("/BusinessReport/FrmBusinessReportList").MdiChild.Controls.Find("btnAdd", true)[0]).PerformClick();
+                typing.Dispose();
+            }
+            Assert.Null(error);
+        }
+
         [Fact]
         public void ArrivedAndDeliveredPagesSplitByPageType_TodayOnesAlsoInTheirOwnList()
         {
@@ -92,4 +124,5 @@ namespace Tests.Midero
             Assert.Equal(new[] { "W4" }, monitor.WayDYYPWQ.Select(w => w.waybillNo));
         }
     }
+
 }

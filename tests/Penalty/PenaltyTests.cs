@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -112,6 +114,65 @@ namespace Tests.Penalty
                 Application.DoEvents();
                 Assert.NotNull(main.FindView("/Penalty/FrmTaobaoDataImprot").MdiChild);
                 Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        /// <summary>
+        /// 普通责任查询：清空处理人后查询，不按处理人过滤，查出替身数据文件里的责任
+        /// </summary>
+        [Fact]
+        public void GeneralDutySearchWithTheHandlerClearedListsTheDuties()
+        {
+            const string url = "/Penalty/FrmGeneralDutyQuery";
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(url, "C5.CRM.Client.Penalty", "普通责任查询");
+                Application.DoEvents();
+                Form view = main.FindView(url).MdiChild;
+                ((LookUpEdit)view.Controls.Find("cbbProcessUserCode", true)[0]).EditValue = null;
+                ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+                var grid = (GridView)view.Controls.Find("gridControl5", true).OfType<GridControl>().Single().MainView;
+                Assert.Equal(2, grid.RowCount);
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        /// <summary>
+        /// 星级激励查询：选中一个赏罚网点后查询，发给服务的网点是选中网点的编码
+        /// </summary>
+        [Fact]
+        public void StarExcitationSearchSendsThePickedStationsCode()
+        {
+            const string url = "/Penalty/FrmStationStarExcitationQuery";
+            AuthManager.Login("admin", "123456", null);
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(url, "C5.CRM.Client.Penalty", "星级激励查询");
+                Application.DoEvents();
+                Form view = main.FindView(url).MdiChild;
+                var station = (AutoCompleteTextBox)view.Controls.Find("autoRewardStation", true)[0];
+                station.Focus();
+                station.Text = "S0101";
+                station.ShowList();
+                station.SelectCurrentItem();
+                Console.SetOut(log);
+                try
+                {
+                    ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                Assert.Contains("\"DeliveryManStationId\":\"S0101\"", log.ToString());
             }
         }
 
