@@ -322,6 +322,7 @@ namespace C5.Exp.Client.BillInput
                                     if (barCodeType == BarCodeType.贵宾码)
                                     {
                                         this.chkCivilToPay.Enabled = true;
+                                        this.chkCivilToPay.Checked = true;
                                     }
                                 }
                                 this.txtToPaymentAmt.Text = service.IncrementAmt.ToString();
