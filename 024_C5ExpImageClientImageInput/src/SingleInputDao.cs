@@ -434,19 +434,19 @@ namespace C5.ExpImage.Client.ImageInput
         {
             // The window runs from 13:00 to 13:00 the next day. From 13:00 onward it starts at
             // today 13:00. Before 13:00 it starts at yesterday 13:00, which is start of day minus
-            // 11 hours. The hour check uses CoreTime.SystemTime, while DATETIME('NOW') is
-            // evaluated by SQLite itself.
-            string strNow = "AND CREATE_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','+13 HOUR')";
+            // 11 hours. Both bounds and the hour check read CoreTime.SystemTime.
+            string now = simpleDate.Format(CoreTime.SystemTime);
+            string strNow = "AND CREATE_TIME>=DATETIME(@NOW,'+0 HOUR','START OF DAY','+13 HOUR')";
             if (CoreTime.SystemTime.Hour < 13)
             {
-                strNow = @" AND  CREATE_TIME>=DATETIME('NOW','+0 HOUR','START OF DAY','-11 HOUR')";
+                strNow = @" AND  CREATE_TIME>=DATETIME(@NOW,'+0 HOUR','START OF DAY','-11 HOUR')";
             }
             // The upper bound, start of day plus 37 hours, is 13:00 tomorrow. Only rows in the
             // UploadSuccess state created by the logged-in user are counted.
-            string sql = @"SELECT COUNT(*) FROM T_IMAGE_INPUT_WAYBILL WHERE 1=1 " + strNow + @" AND CREATE_TIME<DATETIME('NOW','+0 HOUR','START OF DAY','+37 HOUR') 
+            string sql = @"SELECT COUNT(*) FROM T_IMAGE_INPUT_WAYBILL WHERE 1=1 " + strNow + @" AND CREATE_TIME<DATETIME(@NOW,'+0 HOUR','START OF DAY','+37 HOUR') 
                       AND UPLOAD_STATUS='" + (int)InputState.UploadSuccess + "' AND CREATE_USER_CODE=@LOGINNAME";
             // The count is limited to rows created under the current login name.
-            SQLiteParameter[] parameters = { new SQLiteParameter("@LOGINNAME", DbType.String) { Value = AuthManager.AuthUserInfo.LoginName } };
+            SQLiteParameter[] parameters = { new SQLiteParameter("@LOGINNAME", DbType.String) { Value = AuthManager.AuthUserInfo.LoginName }, new SQLiteParameter("@NOW", DbType.String) { Value = now } };
             return Convert.ToInt32(SQLiteFactory.WaybillInputDB().ExecuteScalar(sql, parameters));
         }
         /// <summary>
