@@ -243,8 +243,8 @@ namespace VELBEVEX.Framework.Client.Table
         /// </summary>
         private int GetVersionNo()
         {
-            // Any failure, including an unreachable server or an unknown type, is reported as
-            // version 0, which starts the upgrade from Sql3.
+            // An unreachable server or an unknown type is reported as version 0, which starts the
+            // upgrade from Sql3; other failures reach the caller.
             try
             {
                 if (CheckConnection())
@@ -264,7 +264,9 @@ namespace VELBEVEX.Framework.Client.Table
             }
             catch (Exception)
             {
-                return 0;
+                // An error while reading the version is passed on rather than read as version 0,
+                // so no upgrade step runs on a guessed version.
+                throw;
             }
         }
 
