@@ -273,7 +273,7 @@ namespace C5.CRM.Client.Statistics
         /// <param name="e"></param>
         private void btnReset_Click(object sender, EventArgs e)
         {
-            chkContainsAll.Checked = chkContainsAll.Visible = false ;
+            chkContainsAll.Checked = false ;
             chkIsFenliu.Checked = false;
             cmbComplaintType.ItemIndex = 0;
             cmbStationType.ItemIndex = 0;

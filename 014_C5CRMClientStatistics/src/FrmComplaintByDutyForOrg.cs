@@ -205,10 +205,10 @@ namespace C5.CRM.Client.Statistics
                 // A checked box sends 1 and an unchecked box sends -1.
                 CrmStatistics.IsFenLiu = chkIsFenliu.Checked ? 1 : -1;//将已分流
                 CrmStatistics.StatisticsStationType = (int)cmbStationType.EditValue;
-                // An empty string means no registering type is chosen, and btnReset_Click sets
-                // exactly that value. Otherwise the edit value is the chosen TypeId values joined
-                // by commas.
-                if (!this.cceRegisterStationType.EditValue.Equals(""))
+                // An empty string or null means no registering type is chosen, and btnReset_Click
+                // sets the empty string. Otherwise the edit value is the chosen TypeId values
+                // joined by commas.
+                if (this.cceRegisterStationType.EditValue != null && !this.cceRegisterStationType.EditValue.Equals(""))
                 {
                     string registerStationType = this.cceRegisterStationType.EditValue.ToString();
                     CrmStatistics.RegisterStationType = registerStationType.Split(',');

@@ -189,9 +189,9 @@ namespace C5.CRM.Client.Statistics
                 criterion.IsFenLiu = (this.chkIsFenliu.Checked) ? 1 : -1;
                 criterion.StatisticsStationType = (int)this.cmbStationType.EditValue;
                 criterion.StatisticsType = 1;
-                // An empty string means no registering level is checked, which is the value Reset
-                // writes. Otherwise the edit value is the comma-joined TypeIds.
-                if (!Object.Equals(cceRegisterStationType.EditValue, ""))
+                // An empty string or null means no registering level is checked; Reset writes the
+                // empty string. Otherwise the edit value is the comma-joined TypeIds.
+                if (cceRegisterStationType.EditValue != null && !Object.Equals(cceRegisterStationType.EditValue, ""))
                 {
                     string strRegStatationType = cceRegisterStationType.EditValue.ToString();
                     criterion.RegisterStationType = strRegStatationType.Split(',');
@@ -203,9 +203,9 @@ namespace C5.CRM.Client.Statistics
                     criterion.ComplaintStationCodeList = (List<string>)this.txtStation.Tag;
                 }
                 DataTable dt = StatisticsDao.Instance.ComplaintBySendStation(criterion, userStationType, userStationId).Tables[0];
+                this.gridControl1.DataSource = dt;
                 if (dt != null && dt.Rows.Count > 0)
                 {
-                    this.gridControl1.DataSource = dt;
                     this.gridView1.BestFitColumns();
                     // Every non-empty result is expected to contain a 合计 column.
                     this.gridView1.Columns["合计"].Width = 80;
@@ -224,8 +224,8 @@ namespace C5.CRM.Client.Statistics
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            // The chained assignment hides the box and clears it together.
-            this.chkContainsAll.Checked = this.chkContainsAll.Visible = false;
+            // The box is cleared; its visibility follows the level through EditValueChanged.
+            this.chkContainsAll.Checked = false;
             this.chkIsFenliu.Checked = false;
             this.cmbComplaintType.ItemIndex = 0;
             this.cmbStationType.ItemIndex = 0;
