@@ -1,12 +1,18 @@
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using C5.Exp.Client.BillInput;
 using C5.Exp.Client.BillInput.UserControl;
+using C5.Framework.Client.Table;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.SecurityCenter.Core;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using Xunit;
 
 namespace Tests.BillInput
@@ -85,6 +91,53 @@ namespace Tests.BillInput
         }
 
         [Fact]
+        public void RowsCorrectedAfterASaveAreAllSavedOnTheNextSave()
+        {
+            AuthManager.Login("admin", "123456", null);
+            string[] head = { "运单号", "事由码", "用途码", "发货日期", "页数", "张数", "收件人详细地址", "揽件员", "寄件人", "寄件人手机", "收件人", "目的站" };
+            var workbook = new HSSFWorkbook();
+            ISheet sheet = workbook.CreateSheet("运单导入");
+            string[][] rows = { head,
+                new[] { "YT88000000011", "01", "A", "2026-12-01", "1", "1", "人民路1号", "0002", "张三", "13800000001", "李四", "S0201" },
+                new[] { "YT88000000012", "01", "A", "2026-12-01", "1", "1", "人民路2号", "0002", "", "13800000002", "李四", "S0201" },
+                new[] { "YT88000000013", "01", "A", "2026-12-01", "1", "1", "人民路3号", "0002", "", "13800000003", "李四", "S0201" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            string path = Path.Combine(Path.GetTempPath(), "billimport-" + Path.GetRandomFileName() + ".xls");
+            using (var stream = File.Create(path)) workbook.Write(stream);
+            try
+            {
+                using (new Tests.Screens.LocalDatabase())
+                using (var dialogs = new Tests.Screens.ScreenDialogs { FileName = path })
+                using (var import = new UcBillImport())
+                {
+                    new DataBaseManager().CreateDataBaseTask();
+                    ((SimpleButton)import.Controls.Find("btn_ImportExecl", true)[0]).PerformClick();
+                    dialogs.FileName = null;
+                    var save = (SimpleButton)import.Controls.Find("btn_Save", true)[0];
+                    save.PerformClick();
+                    // the grid keeps the two rows without a sender; the user fills them in and saves again
+                    var view = (GridView)((GridControl)import.Controls.Find("gridControl1", true)[0]).MainView;
+                    Assert.Equal(2, view.RowCount);
+                    view.SetRowCellValue(0, "寄件人", "王五");
+                    view.SetRowCellValue(1, "寄件人", "赵六");
+                    save.PerformClick();
+
+                    var dao = new BillInputDao();
+                    Assert.Equal(1, dao.CheckInput("YT88000000012"));
+                    Assert.Equal(1, dao.CheckInput("YT88000000013"));
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void MacauReceiverGoesOutWithItsCountryAndGoodsAsInvoiceLines()
         {
             var bill = new WaybillInputInfo
@@ -103,6 +156,22 @@ namespace Tests.BillInput
             Assert.Equal("书", line.Sku);
             Assert.Equal("3", line.Quantity);
             Assert.Equal("YT1234567890", BillInputModelChange.GetChinaBillInfo(aboard).WaybillNo);
+        }
+
+        [Fact]
+        public void PartnerGoodsGoBackOutWithTheirPriceAndQuantity()
+        {
+            // a bill fetched from the partner (GetForeignServiceBill) is entered and sent back to it (InsertForeignBill)
+            var partner = new AboardBillInputInfo
+            {
+                OrderNo = "YT1234567890",
+                OrderWeight = "1.5",
+                InvoiceList = new List<InvoiceList> { new InvoiceList { Sku = "书", UnitPrice = "20", SaleURL = "url", Quantity = "3", HSCode = "4901", Note = "备注" } }
+            };
+            WaybillInputInfo bill = BillInputModelChange.GetChinaBillInfo(partner);
+            InvoiceList line = Assert.Single(BillInputModelChange.GetForeignBillInfo(bill).InvoiceList);
+            Assert.Equal("20", line.UnitPrice);
+            Assert.Equal("3", line.Quantity);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using C5.ExpImage.Client.ImageInput;
 using C5.ExpImage.Client.Service;
+using NORRAREL.Framework.Client.CoreManager;
 using Xunit;
 
 namespace Tests.ImageInput
@@ -25,6 +26,26 @@ namespace Tests.ImageInput
             Assert.Equal(1, dao.UpdateDownLoadBill(waybillNo, 1));
             Assert.Empty(dao.GetData(waybillNo, 0));
             Assert.Equal("u01", Assert.Single(dao.GetData(waybillNo, 1)).DownLoadPersonId);
+        }
+
+        [Fact]
+        public void BillStoredThisShiftIsCountedOnTheServerClock()
+        {
+            new ImageInputDBTask();
+            ImageDownloadDao dao = new ImageDownloadDao();
+            TimeSpan offset = CoreTime.SystemTime - DateTime.Now;
+            // the server's clock reads 14:00 on the next day
+            CoreTime.CheckTime(DateTime.Today.AddDays(1).AddHours(14));
+            try
+            {
+                int before = dao.GetNoCollectionBill();
+                dao.InsertBill(new ImageDownloadInfo { Id = Guid.NewGuid().ToString(), WayBillNo = "77" + DateTime.Now.Ticks.ToString().Substring(8), Status = "3" });
+                Assert.Equal(before + 1, dao.GetNoCollectionBill());
+            }
+            finally
+            {
+                CoreTime.CheckTime(DateTime.Now + offset);
+            }
         }
     }
 }

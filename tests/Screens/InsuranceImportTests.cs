@@ -27,8 +27,8 @@ namespace Tests.Screens
                 string[] values = r == 0 ? head : rows[r - 1];
                 for (int c = 0; c < values.Length; c++) row.CreateCell(c).SetCellValue(values[c]);
             }
-            // 界面只接受名字里带“.xlsx”的文件，却按 xls（HSSF）读取
-            string path = Path.Combine(Path.GetTempPath(), "insurance-" + Path.GetRandomFileName() + ".xlsx.xls");
+            // 界面按 xls（HSSF）读取所选的 .xls 文件
+            string path = Path.Combine(Path.GetTempPath(), "insurance-" + Path.GetRandomFileName() + ".xls");
             using (var stream = File.Create(path)) workbook.Write(stream);
             return path;
         }
