@@ -199,6 +199,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                     catch (Exception ex)
                     {
                         Logger.Write("exportissueinfo错误" + ex.Message);
+                        Task<CefSharp.JavascriptResponse> task = callback.ExecuteAsync("导出失败");
+                        task.Wait();
                     }
                 }
                 else

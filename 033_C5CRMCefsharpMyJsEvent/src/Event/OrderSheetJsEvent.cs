@@ -149,8 +149,10 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                     }
                     catch (Exception ex)
                     {
-                        // Only the message is logged, and the page is not notified of the failure.
+                        // The message is logged, and the page is told that the export failed.
                         Logger.Write("exportOrderSheetinfo"+ex.Message);
+                        var task = callback.ExecuteAsync("导出失败");
+                        task.Wait();
                     }
                 }
                 else

@@ -27,8 +27,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
         public void exportvoucherinfo(string fileName, dynamic dynamic, IJavascriptCallback callback)
         {
             // The export runs on its own thread so the browser's JavaScript binding call returns
-            // at once; the page learns the outcome only through the callback string, and nothing
-            // is sent back when an exception is caught.
+            // at once; the page learns the outcome only through the callback string, including
+            // a failure reply when an exception is caught.
             Thread t = new Thread(() =>
             {
                 if (dynamic != null)
@@ -38,8 +38,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                         string jsonStr = dynamic as string;
                         VourcherExportInfo result = JsonToType<VourcherExportInfo>(jsonStr);
                         // A null list, or a payload that is not a JSON string, throws here and
-                        // ends in the catch, so the page gets no callback at all; only an empty
-                        // list reports "无数据".
+                        // ends in the catch, which reports "导出失败"; only an empty list reports
+                        // "无数据".
                         if (result.list.Count > 0)
                         {
                             using (SaveFileDialog save = new SaveFileDialog())
@@ -75,6 +75,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                     catch (Exception e1)
                     {
                         Logger.Write("exportvoucherinfo" + e1.Message);
+                        var task = callback.ExecuteAsync("导出失败");
+                        task.Wait();
                     }
                 }
                 else
@@ -85,7 +87,7 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
             });
 
             // SaveFileDialog is a COM-backed dialog and needs a single-threaded apartment; without
-            // STA, ShowDialog throws, and the catch inside the thread would only log it.
+            // STA, ShowDialog throws, and the catch inside the thread would report a failure.
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
         }
@@ -152,7 +154,7 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
 		public void exportClaimConfirmExcel(string fileName, dynamic dynamic, IJavascriptCallback callback)
         {
             // Same threading and callback contract as exportvoucherinfo: an STA worker, a wait on
-            // each callback, and no callback when an exception occurs.
+            // each callback, and a failure reply when an exception occurs.
             Thread t = new Thread(() =>
             {
                 if (dynamic != null)
@@ -161,7 +163,7 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                     {
                         string jsonStr = dynamic as string;
                         CrmClaimConfirmExportInfo result = JsonToType<CrmClaimConfirmExportInfo>(jsonStr);
-                        // A null list throws and is only logged; an empty list reports "无数据".
+                        // A null list throws and is reported as a failure; an empty list reports "无数据".
                         if (result.list.Count > 0)
                         {
                             using (SaveFileDialog save = new SaveFileDialog())
@@ -194,6 +196,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                     catch (Exception e1)
                     {
                         Logger.Write("exportClaimConfirmExcel" + e1.Message);
+                        var task = callback.ExecuteAsync("导出失败");
+                        task.Wait();
                     }
                 }
                 else
