@@ -38,5 +38,16 @@ namespace Tests
             Assert.Equal("分部", new TSysLoginLog { Type_Code = "SUB_DEPARTMENT" }.TypeName);
             Assert.Equal("", new TSysLoginLog { Type_Code = "head" }.TypeName);
         }
+
+        // The master-data service sends dates as objects carrying LocalDateTimeHuge; the fields after the date still arrive.
+        [Fact]
+        public void DownloadedWaybillKeepsTheFieldsAfterItsDate()
+        {
+            var got = Newtonsoft.Json.JsonConvert.DeserializeObject<C5.Mdm.Service.Contract.BasicData.DownLoadInfo.ExpWaybillDownloadInfo>(
+                "{\"WaybillNo\":\"YT100\",\"CreateTime\":{\"LocalDateTimeHuge\":86400000},\"Status\":\"1\",\"Weight\":2.5}");
+
+            Assert.Equal("1", got.Status);
+            Assert.Equal(2.5m, got.Weight);
+        }
     }
 }

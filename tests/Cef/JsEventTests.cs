@@ -1,6 +1,11 @@
+using System.Collections.Specialized;
 using System.Linq;
 using System.Windows.Forms;
 using C5.CRM.Cefsharp.MyJsEvent;
+using CefSharp;
+using CefSharp.WinForms;
+using NORRAREL.Framework.Client.Net;
+using NORRAREL.SecurityCenter.Core;
 using NORRAREL.Framework.Cef.Core;
 using NORRAREL.Framework.Client.CoreManager;
 using Xunit;
@@ -72,6 +77,39 @@ namespace Tests.Cef
                 Assert.False(dialog.Visible);
                 Assert.Equal("Submit", UcComplaintApplyEnd.CancelOrSubmit);
                 Assert.Equal("已联系客户", UcComplaintApplyEnd.ComplaintApplyReplyContent);
+            }
+        }
+    }
+
+    /// <summary>
+    /// 申请完结页面（UcComplaintApplyEnd）的浏览器给页面发出的 POST 加上 API 网关认证头
+    /// </summary>
+    [Collection("ShellStart")]
+    public class BrowserGatewayHeaderTests : IClassFixture<SecurityCenterFixture>
+    {
+        private class PageRequest : IRequest
+        {
+            public string Url { get; set; }
+            public string Method { get; set; }
+            public NameValueCollection Headers { get; set; }
+            public IPostData PostData { get { return null; } }
+        }
+
+        [Fact]
+        public void CheckSumIsMadeFromTheNonceThatIsSent()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var page = new UcComplaintApplyEnd())
+            {
+                page.ShowPage();
+                var browser = page.Controls.OfType<ChromiumWebBrowser>().Single();
+                var request = new PageRequest { Url = browser.Address, Method = "POST", Headers = new NameValueCollection { { "Content-Type", "application/json" } } };
+                // 浏览器在 POST 发出前交给页面的请求处理
+                browser.RequestHandler.OnBeforeResourceLoad(browser, browser.GetBrowser(), null, request, null);
+
+                string nonce = request.Headers["nonce"];
+                string curTime = request.Headers["curTime"];
+                Assert.Equal(ShaHelper.GetcheckSum(false, ShaHelper.ConvertTimeStampToDateTime(curTime), nonce), request.Headers["checkSum"]);
             }
         }
     }
