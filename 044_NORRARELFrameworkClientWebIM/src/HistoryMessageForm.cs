@@ -455,10 +455,11 @@ namespace NORRAREL.Framework.Client.WebIM
                     }
 
                     nc.Add("empno", AuthManager.AuthUserInfo.LoginName);
-                    nc.Add("nonce", ShaHelper.GetNonce());
+                    string nonce = ShaHelper.GetNonce();
+                    nc.Add("nonce", nonce);
                     DateTime time = DateTime.Now;
                     nc.Add("curTime", ShaHelper.GetTimeStamp(time));
-                    nc.Add("checkSum", ShaHelper.GetcheckSum(false, time, ShaHelper.GetNonce()));
+                    nc.Add("checkSum", ShaHelper.GetcheckSum(false, time, nonce));
                     nc.Add("accessToken", AuthManager.AuthTicket);
 
                     using (var postData = request.PostData)

@@ -674,12 +674,13 @@ namespace NORRAREL.Framework.Client.WebIM
                             headers.Add(item, request.Headers[item]);
                     }
                     headers.Add("empno", AuthManager.AuthUserInfo.LoginName);
-                    headers.Add("nonce", ShaHelper.GetNonce());
+                    string nonce = ShaHelper.GetNonce();
+                    headers.Add("nonce", nonce);
                     // The same time value is used for curTime and for the checksum, so the two
                     // always match.
                     DateTime CurrentTime = System.DateTime.Now;
                     headers.Add("curTime", ShaHelper.GetTimeStamp(CurrentTime));
-                    headers.Add("checkSum", ShaHelper.GetcheckSum(false, CurrentTime, ShaHelper.GetNonce()));
+                    headers.Add("checkSum", ShaHelper.GetcheckSum(false, CurrentTime, nonce));
                     headers.Add("accessToken", AuthManager.AuthTicket);
                     using (IPostData postData = request.PostData)
                     {

@@ -75,10 +75,11 @@ namespace C5.CRM.Client.ComplaintConsult
                             newHeader.Add(key, request.Headers[key]);
                     }
                     newHeader.Add("X-Wdgj-UserName", AuthManager.AuthUserInfo.LoginName);
-                    newHeader.Add("X-Wdgj-Nonce", ShaHelper.GetNonce());
+                    string nonce = ShaHelper.GetNonce();
+                    newHeader.Add("X-Wdgj-Nonce", nonce);
                     DateTime nowTime = DateTime.Now;
                     newHeader.Add("X-Wdgj-TimeStamp", ShaHelper.GetTimeStamp(nowTime));
-                    newHeader.Add("X-Wdgj-CheckSum", ShaHelper.GetcheckSum(false, nowTime, ShaHelper.GetNonce()));
+                    newHeader.Add("X-Wdgj-CheckSum", ShaHelper.GetcheckSum(false, nowTime, nonce));
                     newHeader.Add("X-Wdgj-AccessToken", AuthManager.AuthTicket);
                     using (IPostData _postDatas = request.PostData)
                     {
