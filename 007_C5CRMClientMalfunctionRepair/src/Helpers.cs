@@ -129,22 +129,7 @@ namespace C5.CRM.Client.MalfunctionRepair
                     ar =>
                     {
                         /*获取数据*/
-                        DataTable dataTable;
-                        try
-                        {
-                            dataTable = getSource.EndInvoke(ar);
-                        }
-                        catch (Exception exp)
-                        {
-                            lookUpEdit.BeginInvoke(
-                                new ThreadStart(
-                                    () =>
-                                    {
-                                        lookUpEdit.Properties.DataSource = null;
-                                        CommonUI.HandleUIException(exp);
-                                    }));
-                            return;
-                        }
+                        var dataTable = getSource.EndInvoke(ar);
 
                         /* 是否显示全部*/
                         if (isAll)
@@ -214,16 +199,7 @@ namespace C5.CRM.Client.MalfunctionRepair
                     ar =>
                     {
                         /*获取数据*/
-                        DataTable dataTable;
-                        try
-                        {
-                            dataTable = getSource.EndInvoke(ar);
-                        }
-                        catch (Exception)
-                        {
-                            // As in the catch below, the failure is swallowed.
-                            return;
-                        }
+                        var dataTable = getSource.EndInvoke(ar);
 
                         /*绑定*/
                         control.Invoke(
@@ -271,16 +247,7 @@ namespace C5.CRM.Client.MalfunctionRepair
                     ar =>
                     {
                         /*获取数据*/
-                        DataTable dataTable;
-                        try
-                        {
-                            dataTable = getSource.EndInvoke(ar);
-                        }
-                        catch (Exception)
-                        {
-                            // As in the catch below, the failure is swallowed.
-                            return;
-                        }
+                        var dataTable = getSource.EndInvoke(ar);
 
                         /*绑定*/
                         control.Invoke(
