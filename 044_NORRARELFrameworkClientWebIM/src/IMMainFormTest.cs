@@ -508,11 +508,10 @@ namespace NORRAREL.Framework.Client.WebIM
                     }
                     //添加头文件
                     Headers.Add("empno", AuthManager.AuthUserInfo.LoginName);
-                    string nonce = ShaHelper.GetNonce();
-                    Headers.Add("nonce", nonce);
+                    Headers.Add("nonce", ShaHelper.GetNonce());
                     var dt = DateTime.Now;
                     Headers.Add("curTime", ShaHelper.GetTimeStamp(dt));
-                    Headers.Add("checkSum", ShaHelper.GetcheckSum(false, dt, nonce));
+                    Headers.Add("checkSum", ShaHelper.GetcheckSum(false, dt, ShaHelper.GetNonce()));
                     Headers.Add("accessToken", AuthManager.AuthTicket);
 
                     using (IPostData postData = request.PostData)
