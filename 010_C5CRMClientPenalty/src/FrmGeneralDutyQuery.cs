@@ -637,40 +637,14 @@ namespace C5.CRM.Client.Penalty
             if (e.Column == gcOperation)
             {
                 string complaintCount = this.gridView5.GetRowCellDisplayText(e.RowHandle, "ComplaintDuty.AppealCount");
-                // One repository button is shared by every row, so the caption and Tag are set
-                // again on each cell paint. The button reflects the row being drawn.
+                // One repository button is shared by every row, so the caption is set again on
+                // each cell paint. The button reflects the row being drawn.
                 var button = ((DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo)e.Cell).ViewInfo as DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo;
-                //总部
-                if (AuthManager.AuthUserInfo.StationType == StationType.HEAD)
+                // Head office and management areas see which rows they can act on; other station
+                // types keep the designer's caption.
+                if (AuthManager.AuthUserInfo.StationType == StationType.HEAD || AuthManager.AuthUserInfo.StationType == StationType.MANAGE_AREA || AuthManager.AuthUserInfo.StationType == StationType.REGION_MANAGE)
                 {
-                    // Head office can act on appealed, waiting-for-check and rejected records.
-                    // Management areas can act only on appealed records. Every other state is view
-                    // only.
-                    if (e.CellValue is int && ((int)e.CellValue == (int)StationDutyStatus.APPEALED ||
-                        (int)e.CellValue == (int)StationDutyStatus.WAITING_FOR_CHECK ||
-                        (int)e.CellValue == (int)StationDutyStatus.APPEAL_REJECTED))
-                    {
-                        button.Item.Buttons[0].Caption = "处理";
-                        button.Item.Buttons[0].Tag = true;
-                    }
-                    else
-                    {
-                        button.Item.Buttons[0].Caption = "查看";
-                        button.Item.Buttons[0].Tag = false;
-                    }
-                }
-                else if (AuthManager.AuthUserInfo.StationType == StationType.MANAGE_AREA || AuthManager.AuthUserInfo.StationType == StationType.REGION_MANAGE)//管理区
-                {
-                    if (e.CellValue is int && (int)e.CellValue == (int)StationDutyStatus.APPEALED)
-                    {
-                        button.Item.Buttons[0].Caption = "处理";
-                        button.Item.Buttons[0].Tag = true;
-                    }
-                    else
-                    {
-                        button.Item.Buttons[0].Caption = "查看";
-                        button.Item.Buttons[0].Tag = false;
-                    }
+                    button.Item.Buttons[0].Caption = CanProcessDuty(e.CellValue) ? "处理" : "查看";
                 }
             }
         }
@@ -689,6 +663,10 @@ namespace C5.CRM.Client.Penalty
             }
         }
 
+        /// <summary>
+        /// Head office can act on appealed, waiting-for-check and rejected records, management
+        /// areas only on appealed ones; every other state or station type is view only.
+        /// </summary>
         private static bool CanProcessDuty(object stateValue)
         {
             if (stateValue == null || stateValue == DBNull.Value)
