@@ -47,22 +47,7 @@ namespace C5.CRM.Client.Ord
                 var restore = new List<Action>();
                 foreach (var item in OrderReportInfos)
                 {
-                    var target = item;
-                    var oldExtend1 = item.Extend1;
-                    var oldExtend5 = item.Extend5;
-                    var oldStationCode = item.UpdateStationCode;
-                    var oldTime = item.UpdateTime;
-                    var oldUserCode = item.UpdateUserCode;
-                    var oldUserName = item.UpdateUserName;
-                    restore.Add(() =>
-                    {
-                        target.Extend1 = oldExtend1;
-                        target.Extend5 = oldExtend5;
-                        target.UpdateStationCode = oldStationCode;
-                        target.UpdateTime = oldTime;
-                        target.UpdateUserCode = oldUserCode;
-                        target.UpdateUserName = oldUserName;
-                    });
+                    restore.Add(FrmUpdateAmount.KeepAmountFields(item));
                     // This log line must be built before Extend1 is overwritten, so it records the
                     // old amount.
                     item.Extend5 +=

@@ -51,15 +51,10 @@ namespace C5.CRM.Client.Ord
 
             if (ucUpdateAmount1.GetUpdateAmount(out newamount))
             {
+                var restore = KeepAmountFields(OrderReportInfo);
                 // The log line must be appended before Extend1 is overwritten, or it would record
                 // the new amount as the old one; each entry ends with a line break so entries stay
                 // one per line.
-                var oldExtend5 = OrderReportInfo.Extend5;
-                var oldExtend1 = OrderReportInfo.Extend1;
-                var oldStationCode = OrderReportInfo.UpdateStationCode;
-                var oldUpdateTime = OrderReportInfo.UpdateTime;
-                var oldUserCode = OrderReportInfo.UpdateUserCode;
-                var oldUserName = OrderReportInfo.UpdateUserName;
                 OrderReportInfo.Extend5 += AuthManager.AuthUserInfo.UserName + "将金额从" + OrderReportInfo.Extend1 + "修改为" + newamount + "\r\n";// 记录更改金额操作
                 OrderReportInfo.Extend1 = newamount;
                 OrderReportInfo.UpdateStationCode = AuthManager.AuthUserInfo.StationId;
@@ -74,18 +69,36 @@ namespace C5.CRM.Client.Ord
                 catch (Exception ex)
                 {
                     ex.HandleException();
-                    OrderReportInfo.Extend5 = oldExtend5;
-                    OrderReportInfo.Extend1 = oldExtend1;
-                    OrderReportInfo.UpdateStationCode = oldStationCode;
-                    OrderReportInfo.UpdateTime = oldUpdateTime;
-                    OrderReportInfo.UpdateUserCode = oldUserCode;
-                    OrderReportInfo.UpdateUserName = oldUserName;
+                    restore();
                     return;
                 }
 
                 CommonUI.ShowMessageBox("修改金额成功！");
                 this.Close();
             }
+        }
+
+        /// <summary>
+        /// Takes the fields that an amount edit changes and returns the action that puts them back
+        /// (used here and by FrmListUpdateAmount when the service call fails).
+        /// </summary>
+        internal static Action KeepAmountFields(OrderReportInfo info)
+        {
+            var extend1 = info.Extend1;
+            var extend5 = info.Extend5;
+            var stationCode = info.UpdateStationCode;
+            var updateTime = info.UpdateTime;
+            var userCode = info.UpdateUserCode;
+            var userName = info.UpdateUserName;
+            return () =>
+            {
+                info.Extend1 = extend1;
+                info.Extend5 = extend5;
+                info.UpdateStationCode = stationCode;
+                info.UpdateTime = updateTime;
+                info.UpdateUserCode = userCode;
+                info.UpdateUserName = userName;
+            };
         }
 
         /// <summary>
