@@ -25,7 +25,8 @@ namespace Midero.Client.Codsett
         /// Validates an imported adjustment sheet whose first row holds the column headers and
         /// saves the valid rows. It returns the failure table only when rows were rejected or
         /// failed to save. It returns null on a header error, when no rows are valid, or when
-        /// everything succeeded. errorMessage always carries the text to show the user.
+        /// everything succeeded. errorMessage carries the text to show the user; it is empty after
+        /// an exception, which is shown at once.
         /// </summary>
         private DataTable DataTableToObject(DataTable data, string filePath, out string errorMessage)
         {
@@ -237,6 +238,12 @@ namespace Midero.Client.Codsett
                     if (failList == null && string.IsNullOrEmpty(message))
                     {
                         iSuccessCount = LhStlCodSignDetailsList.Count;
+                        if (iErrorCount > 0)
+                        {
+                            _progressBar.Hide();
+                            errorMessage = string.Format("成功导入{0}条,失败{1}条，失败数据详见{2}", iSuccessCount, iErrorCount, filePath);
+                            return table;
+                        }
                     }
                     else
                     {
@@ -268,7 +275,8 @@ namespace Midero.Client.Codsett
             {
                 _progressBar.Hide();
                 CommonUI.HandleUIException(ex);
-
+                errorMessage = string.Empty;
+                return null;
             }
             _progressBar.Hide();
             errorMessage= string.Format("已全部导入,共{0}条", iSuccessCount);
@@ -383,9 +391,9 @@ namespace Midero.Client.Codsett
         /// </summary>
         private void OnThread()
         {
+            NORRAREL.Framework.Client.Net.ResultMap resultMap = null;
             try
             {
-                NORRAREL.Framework.Client.Net.ResultMap resultMap = new NORRAREL.Framework.Client.Net.ResultMap();
                 BasePageReq<BillQueryCritertion> req = new BasePageReq<BillQueryCritertion>()
                 {
                     critertion = this.critertion,
@@ -400,9 +408,8 @@ namespace Midero.Client.Codsett
                     //获取数据
                     resultMap = MasterBll.GetCodBillingSpin(req);
                 };
-                // Invoke runs the request on the UI thread and blocks this worker until it
-                // returns.
-                this.Invoke(act);
+                // The request runs on this worker thread so the UI stays responsive.
+                act();
             }
             catch (Exception ex)
             {
@@ -414,6 +421,25 @@ namespace Midero.Client.Codsett
                 // Exceptions are reported on the UI thread because the message box must be shown
                 // from there.
                 this.Invoke(action);
+            }
+            finally
+            {
+                Action restore = () =>
+                {
+                    panelControl2.Visible = false;
+                    panelControl1.Enabled = true;
+                    SetButtonStatus(true);
+                    if (ButtonEnable == true)
+                    {
+                        btnGetBill.Enabled = true;
+                    }
+                    if (resultMap != null && resultMap.status != 200)
+                    {
+                        CommonUI.ShowNoticeMessageBox(resultMap.message);
+                    }
+                    btnQuery_Click(null, null);
+                };
+                this.Invoke(restore);
             }
 
         }

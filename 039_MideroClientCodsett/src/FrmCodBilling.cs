@@ -481,8 +481,12 @@ namespace Midero.Client.Codsett
                         btnAdjust.Enabled = true;
                     }
                     // This runs after both outcomes, whether or not rejected rows were written, so
-                    // it shows the summary text set by DataTableToObject.
-                    CommonUI.ShowNoticeMessageBox(errorMessage);
+                    // it shows the summary text set by DataTableToObject (empty after an exception
+                    // that was already shown).
+                    if (!string.IsNullOrEmpty(errorMessage))
+                    {
+                        CommonUI.ShowNoticeMessageBox(errorMessage);
+                    }
 
 
                 }
