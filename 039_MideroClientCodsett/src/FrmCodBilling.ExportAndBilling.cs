@@ -70,19 +70,19 @@ namespace Midero.Client.Codsett
             {
                 // Status codes other than 0 to 3 keep the status name carried over from the
                 // grouped data, which the grouping does not set.
-                if (tempItem.lhBillStatus.Equals("0"))
+                if ("0".Equals(tempItem.lhBillStatus))
                 {
                     tempItem.lhBillStatusName = "未发送";
                 }
-                else if (tempItem.lhBillStatus.Equals("1"))
+                else if ("1".Equals(tempItem.lhBillStatus))
                 {
                     tempItem.lhBillStatusName = "已发送";
                 }
-                else if (tempItem.lhBillStatus.Equals("2"))
+                else if ("2".Equals(tempItem.lhBillStatus))
                 {
                     tempItem.lhBillStatusName = "已签收";
                 }
-                else if (tempItem.lhBillStatus.Equals("3"))
+                else if ("3".Equals(tempItem.lhBillStatus))
                 {
                     tempItem.lhBillStatusName = "已退签";
                 }
@@ -295,23 +295,30 @@ namespace Midero.Client.Codsett
                         if (req.pageIndex != pageCount)
                         {
                             //  更新进度条
-                            progressBarControl1.Position = req.pageIndex * this.pagesize;
-                            Application.DoEvents();
+                            int position = req.pageIndex * this.pagesize;
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                progressBarControl1.Position = position;
+                                Application.DoEvents();
+                            });
                         }
                     } while (req.pageIndex < pageCount);
 
-                    this.panelControl2.Visible = false;
-                    this.panelControl1.Enabled = true;
-                    Application.DoEvents();
-                    progressBarControl1.Position = 0;
-                    this.SetButtonStatus(true);
-                    if (!this.btnGetBill.Enabled)
+                    this.Invoke((MethodInvoker)delegate
                     {
-                        this.btnGetBill.Enabled = true;
-                    }
-                    // After all pages are fetched, the query handler is run to refresh the grid
-                    // with the new data.
-                    btnQuery_Click(null, null);
+                        this.panelControl2.Visible = false;
+                        this.panelControl1.Enabled = true;
+                        Application.DoEvents();
+                        progressBarControl1.Position = 0;
+                        this.SetButtonStatus(true);
+                        if (!this.btnGetBill.Enabled)
+                        {
+                            this.btnGetBill.Enabled = true;
+                        }
+                        // After all pages are fetched, the query handler is run to refresh the grid
+                        // with the new data.
+                        btnQuery_Click(null, null);
+                    });
                 }
                 catch(Exception ex)
                 {
