@@ -435,7 +435,8 @@ namespace Midero.Client.BillSettle
                     {
                         // A non-null result means some rows failed and holds the header plus the
                         // failed rows. Null means either every row succeeded or the template was
-                        // rejected, and both cases only leave a message in error.
+                        // rejected, and both cases only leave a message in error; after an exception,
+                        // already shown, error is empty.
                         DataTable data = DataTableToObjectAdjust(dt, a, out error);
                         if (data != null)
                         {
@@ -459,7 +460,10 @@ namespace Midero.Client.BillSettle
                     {
                         button.Enabled = true;
                     }
-                    CommonUI.ShowNoticeMessageBox(error);
+                    if (!string.IsNullOrEmpty(error))
+                    {
+                        CommonUI.ShowNoticeMessageBox(error);
+                    }
                 }
                 else
                 {
@@ -911,6 +915,8 @@ namespace Midero.Client.BillSettle
             {
                 _progressBar.Hide();
                 CommonUI.HandleUIException(ax);
+                errorMessage = string.Empty;
+                return null;
             }
             finally
             {

@@ -53,10 +53,11 @@ namespace Midero.Client.Codsett
                     actionName = "业务员收钱查询单号是否存在"
                 };
                 var result = _bll.FindCodInmonitorByWaybillnos(paramInfo, out msg);
-                if (!string.IsNullOrEmpty(msg))
+                if (!string.IsNullOrEmpty(msg) || result == null || result.Count == 0)
                 {
-                    CommonUI.ShowNoticeMessageBox(msg);
+                    if (!string.IsNullOrEmpty(msg)) CommonUI.ShowNoticeMessageBox(msg);
                     HideProgress();
+                    return;
                 }
                 // Only one waybill number was queried, so the first returned entry is taken as
                 // that row's refreshed data.
@@ -680,6 +681,8 @@ namespace Midero.Client.Codsett
                         if (tempResult == null && !string.IsNullOrEmpty(message))
                         {
                             CommonUI.ShowNoticeMessageBox(message);
+                            lstFailMonitor.AddRange(temps);
+                            lstFailMonitor.AddRange(lstInMonitor);
                             break;
                         }
                         // Returned rows count as failures only when a message comes back with
@@ -721,7 +724,7 @@ namespace Midero.Client.Codsett
                 CommonUI.HandleUIException(ex);
             }
             _progressBar.Hide();
-            errorMessage = string.Format("已全部导入,共{0}条", total);
+            errorMessage = string.Empty;
             return null;
         }
 
