@@ -1155,11 +1155,11 @@ namespace CRM.Client.ArbitrationOffice.Business
             foreach (var res in ArbitrationOfficeCommonCache.DictionaryDepartment.Keys)
             {
                 string strData = res.ToString("d3");
-                if (!string.IsNullOrEmpty(dpOne))
+                if (string.IsNullOrEmpty(dpOne))
                 {
                     dpOne = strData;
                 }
-                if (!string.IsNullOrEmpty(dpTwo))
+                else if (string.IsNullOrEmpty(dpTwo))
                 {
                     dpTwo = strData;
                 }

@@ -1092,11 +1092,11 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                 var value = key.ToString();
                 if (functionRight.ContainsKey(value) && !functionRight[value])
                 {
-                    if (!String.IsNullOrEmpty(oldString))
+                    if (String.IsNullOrEmpty(oldString))
                     {
                         oldString = value;
                     }
-                    if (!String.IsNullOrEmpty(newString))
+                    else if (String.IsNullOrEmpty(newString))
                     {
                         newString = value;
                     }
