@@ -442,9 +442,9 @@ namespace CRM.Client.ArbitrationOffice.Business
 
             var flag = false;
             new BaseCommon().GetValueByCode(itemValues.Type, m_ScanControl.Text, out flag, true);
-            // Here flag true means the lookup found the code, and the scan is then not placed in
-            // the field.
-            if (flag) return false;
+            // Here flag false means the lookup did not find the code, and the scan is then not
+            // placed in the field.
+            if (!flag) return false;
 
             itemValues.Edit.Text = m_ScanControl.Text;
             if (IsAutoCheck && CheckEvent != null) CheckEvent(itemValues.Edit, type);
