@@ -17,11 +17,11 @@ namespace C5.CRM.Common
         /// 运输中原因
         /// </summary>
         [EnumDescription("运输中原因")]
-        TransportReason = 1,
+        TransportReason = 2,
         /// <summary>
         /// 不可抗拒原因
         /// </summary>
         [EnumDescription("不可抗拒原因")]
-        IrresistibleReason = 1
+        IrresistibleReason = 3
     }
 }
