@@ -16,7 +16,7 @@ namespace C5.CRM.Common
         /// <summary>
         /// 重要
         /// </summary>
-        [EnumDescription("请假")]
+        [EnumDescription("重要")]
         Important = 1,
         Urgent = 2
     }
