@@ -212,7 +212,7 @@ namespace Midero.Client.Head
                 BillQueryCritertion critertion = new BillQueryCritertion
                 {
                     startTime = UtilityHelper.FormatBeginTimeMs(dtpStartTime.Value),
-                    endTime = UtilityHelper.FormatBeginTimeMs(dtpEndTime.Value),
+                    endTime = UtilityHelper.FormatEndTimeMs(dtpEndTime.Value),
                     pageIndex = 0,
                     pageSize = 5000,
                 };
