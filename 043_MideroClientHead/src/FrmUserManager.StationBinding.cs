@@ -633,9 +633,9 @@ namespace Midero.Client.Head
             }
             _progressBar.Hide();
             errorMessage = string.Format("导入成功{0}条，失败{1}", success, failure);
-            // Returns null when no row failed. The header row alone never counts, because it is
-            // added only after the header checks pass.
-            return FailData.Rows.Count > 0 ? FailData : null;
+            // Returns null when no row failed. The header row alone does not count as a
+            // failure.
+            return FailData.Rows.Count > 1 ? FailData : null;
         }
 
         private DataTable FailDataTable()
