@@ -84,9 +84,8 @@ namespace Midero.Client.Head
             }
             else
             {
-                // If anything throws before the binding near the end, the grid keeps the rows of
-                // the previous query while the label may already show the new branch. The catch
-                // only closes the progress display and shows no message.
+                // If anything throws, the catch closes the progress display, clears the grid, the
+                // label and ManagerCode, and shows the error message.
                 try
                 {
                     // HideProgress is reached on both the normal and the catch path, so every
@@ -168,9 +167,14 @@ namespace Midero.Client.Head
                     this.gvUser.RefreshData();
                     HideProgress();
                 }
-                catch
+                catch (Exception ex)
                 {
                     HideProgress();
+                    ManagerCode = string.Empty;
+                    labelControl1.Text = string.Empty;
+                    this.bdsUsers.DataSource = null;
+                    this.gvUser.RefreshData();
+                    NORRAREL.Framework.Client.CoreManager.CommonUI.ShowNoticeMessageBox("查询失败：" + ex.Message);
                 }
             }
         }
