@@ -457,7 +457,7 @@ namespace NORRAREL.Framework.Client.WebIM
 			ThreadStart ts2 = delegate {
                 try
                 {
-                    MessageBox.Show(url);
+                    Logger.Write("saveimg:" + url);
                     string file = AppDomain.CurrentDomain.BaseDirectory + @"Resources\" + System.Guid.NewGuid().ToString() + ".png";
                     
 					using (WebClient client = new WebClient())
