@@ -508,10 +508,11 @@ namespace NORRAREL.Framework.Client.WebIM
                     }
                     //添加头文件
                     Headers.Add("empno", AuthManager.AuthUserInfo.LoginName);
-                    Headers.Add("nonce", ShaHelper.GetNonce());
+                    string nonce = ShaHelper.GetNonce();
+                    Headers.Add("nonce", nonce);
                     var dt = DateTime.Now;
                     Headers.Add("curTime", ShaHelper.GetTimeStamp(dt));
-                    Headers.Add("checkSum", ShaHelper.GetcheckSum(false, dt, ShaHelper.GetNonce()));
+                    Headers.Add("checkSum", ShaHelper.GetcheckSum(false, dt, nonce));
                     Headers.Add("accessToken", AuthManager.AuthTicket);
 
                     using (IPostData postData = request.PostData)
