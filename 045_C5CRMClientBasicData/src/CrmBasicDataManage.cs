@@ -40,21 +40,25 @@ namespace C5.CRM.Client.BasicData
         /// </summary>
         public void Download(CrmBasicDataType type)
         {
-            // The type is kept in a field because the thread entry point takes no argument. A
-            // second Download call made before the thread reads the field replaces the type for
-            // both threads.
+            // The type is kept in a field for the parameterless entry point, and each thread
+            // also receives its own copy so later Download calls do not replace it.
             this.downloadType = type;
             //触发调用服务方法
-            Thread thread = new Thread(this.OnDownload);
+            Thread thread = new Thread(() => this.OnDownload(type));
             thread.Start();
         }
 
         public void OnDownload()
         {
-            this.OnDownloadChanged("正在下载<" + EnumDescription.GetFieldText(this.downloadType) + ">基础数据...");
+            this.OnDownload(this.downloadType);
+        }
+
+        private void OnDownload(CrmBasicDataType type)
+        {
+            this.OnDownloadChanged("正在下载<" + EnumDescription.GetFieldText(type) + ">基础数据...");
             try
             {
-                this.DownloadAndSave(this.downloadType);
+                this.DownloadAndSave(type);
             }
             catch (Exception ex)
             {
