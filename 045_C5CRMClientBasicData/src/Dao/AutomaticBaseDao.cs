@@ -68,12 +68,22 @@ namespace C5.CRM.Client.BasicData.Dao
                     if (item.DeleteTag == "0")
                     {
                         // The cache is keyed by UserCode, and the first record seen for a code is
-                        // kept. Rows read before the save come first in updateItems, so an edited
-                        // record whose user is already cached does not replace the old copy.
+                        // kept here. The saved records are applied to the cache afterwards.
                         if (!AoCacheEntity.AutomaticBaseInfo.ContainsKey(item.UserCode))
                         {
                             AoCacheEntity.AutomaticBaseInfo.Add(item.UserCode, item);
                         }
+                    }
+                }
+                foreach (var item in obj)
+                {
+                    if (item.DeleteTag == "0")
+                    {
+                        AoCacheEntity.AutomaticBaseInfo[item.UserCode] = item;
+                    }
+                    else if (AoCacheEntity.AutomaticBaseInfo.ContainsKey(item.UserCode) && ((AutomaticBaseInfo)AoCacheEntity.AutomaticBaseInfo[item.UserCode]).Id == item.Id)
+                    {
+                        AoCacheEntity.AutomaticBaseInfo.Remove(item.UserCode);
                     }
                 }
 
