@@ -101,6 +101,7 @@ namespace C5.CRM.Client.BasicData.Dao
             parameters.Add(":ProblemName", obj.ProblemName);
             parameters.Add(":TypeCode", obj.TypeCode);
             parameters.Add(":BigProblemId", obj.BigProblemId);
+            parameters.Add(":ParentCode", obj.ComplaintType);
             parameters.Add(":CreateTime", obj.CreateTime);
             parameters.Add(":CreateUserCode", obj.CreateUserCode);
             parameters.Add(":CreateUserName", obj.CreateUserName);
