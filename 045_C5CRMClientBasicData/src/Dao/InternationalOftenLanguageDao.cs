@@ -121,7 +121,7 @@ where id = :Id";
 			{
 				new NORRAREL.Framework.Client.DataAccess.ParameterInfo("VERSION_NO",version)
 			};
-			DataSet ds = NORRAREL.Framework.Client.Net.ServiceInvoker.Invoke<NORRAREL.Framework.Client.DataAccess.IDataAccessService, DataSet>(service => service.ExecuteDataset("P_GTemp_Query",C5.Common.DataBaseName.CRM,oracleTable,CommandType.Text,60000,oraclePar));
+			DataSet ds = NORRAREL.Framework.Client.Net.ServiceInvoker.Invoke<NORRAREL.Framework.Client.DataAccess.IDataAccessService, DataSet>(service => service.ExecuteDataset("P_GTemp_Query",C5.Common.DataBaseName.CRM,oracleTable,CommandType.StoredProcedure,60000,oraclePar));
 			var dataList = new List<InternationalOftenLanguageInfo>();
 			if (ds != null && ds.Tables.Count > 0)
 			{
