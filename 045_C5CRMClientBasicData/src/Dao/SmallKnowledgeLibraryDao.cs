@@ -133,10 +133,10 @@ CreateTime=@CreateTime,UpdateUserName=@UpdateUserName,UpdateUserCode=@UpdateUser
                         // Id is required: a missing or non-numeric value throws and aborts the
                         // whole fetch.
                         model.Id = int.Parse(row["Id"].ToString());
-                        // A DataRow cell holding DBNull is not null, so these null checks never
-                        // take the default branch; an empty cell then fails in Convert.
-                        model.BigKnowledgeId = row["BigKnowledgeId"] == null ? -1 : Convert.ToDecimal(row["BigKnowledgeId"].ToString());
-                        model.MidKnowledgeId = row["MidKnowledgeId"] == null ? -1 : Convert.ToDecimal(row["MidKnowledgeId"].ToString());
+                        // A DataRow cell holding DBNull is not null, so the plain null checks below
+                        // never take the default branch; the two id columns test for an empty cell.
+                        model.BigKnowledgeId = row["BigKnowledgeId"] + "" == "" ? -1 : Convert.ToDecimal(row["BigKnowledgeId"].ToString());
+                        model.MidKnowledgeId = row["MidKnowledgeId"] + "" == "" ? -1 : Convert.ToDecimal(row["MidKnowledgeId"].ToString());
                         model.SmallKnowledgeTitle = row["SmallKnowledgeTitle"] == null ? null : row["SmallKnowledgeTitle"].ToString();
                         model.CreateStationName = row["CreateStationName"] == null ? null : row["CreateStationName"].ToString();
                         model.CreateStationCode = row["CreateStationCode"] == null ? null : row["CreateStationCode"].ToString();
