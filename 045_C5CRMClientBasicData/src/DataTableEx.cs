@@ -131,7 +131,7 @@ namespace C5.CRM.Client.BasicData
 
         /// <summary>
         /// 字段Pascal转换为大写加下划线格式
-        /// 每个大写字母前都添加下划线
+        /// 除首字符外每个大写字母前都添加下划线
         /// </summary>
         /// <param name="pro"></param>
         /// <returns></returns>
@@ -145,8 +145,8 @@ namespace C5.CRM.Client.BasicData
                 {
                     foreach (char cv in clumValue)
                     {
-                        //如果是大写字母，则在其前添加下划线
-                        if (cv > 64 && cv < 91)
+                        //如果是大写字母且不是首字符，则在其前添加下划线
+                        if (cv > 64 && cv < 91 && clumName.Length > 0)
                         {
                             clumName.Append("_");
                         }
