@@ -247,10 +247,21 @@ namespace C5.CRM.Client.BasicData
             //工作性质
             GetAssistWorkInfo.WorkCategory = "OA";
 
+            int activePushCount, upperLimit;
+            if (!int.TryParse(txtActivePushCount.Text, out activePushCount))
+            {
+                CommonUI.ShowMessageBox("主动推送数量必须为整数！");
+                return;
+            }
+            if (!int.TryParse(txtUpperLimit.Text, out upperLimit))
+            {
+                CommonUI.ShowMessageBox("接收上限值必须为整数！");
+                return;
+            }
             //主动推送数量
-            GetAssistWorkInfo.ActivePushCount = Convert.ToInt32(txtActivePushCount.Text);
+            GetAssistWorkInfo.ActivePushCount = activePushCount;
             //接收上限值
-            GetAssistWorkInfo.UpperLimit = Convert.ToInt32(txtUpperLimit.Text);
+            GetAssistWorkInfo.UpperLimit = upperLimit;
             //协助人网点代码
             GetAssistWorkInfo.AssistStationCode = AssistStationCode;
             //协助人网点名称

@@ -248,9 +248,20 @@ namespace C5.CRM.Client.BasicData
             // Every record added through this dialog is stored with category "0" and IsDefault 0.
             item.WorkCategory = "0";
             // The earlier checks only reject blank text. Input that is not a number, or that does
-            // not fit in an int, throws here instead of showing a message.
-            item.ActivePushCount = Convert.ToInt32(this.txtActivePushCount.Text);
-            item.UpperLimit = Convert.ToInt32(this.txtUpperLimit.Text);
+            // not fit in an int, is rejected here with a message.
+            int activePushCount, upperLimit;
+            if (!int.TryParse(this.txtActivePushCount.Text, out activePushCount))
+            {
+                CommonUI.ShowMessageBox("主动下发工单数目必须为整数！");
+                return;
+            }
+            if (!int.TryParse(this.txtUpperLimit.Text, out upperLimit))
+            {
+                CommonUI.ShowMessageBox("接单上限数目必须为整数！");
+                return;
+            }
+            item.ActivePushCount = activePushCount;
+            item.UpperLimit = upperLimit;
             item.AssistStationCode = AssistStationCode;
             item.AssistStationName = this.autoAssistStationCode.Text;
             item.DeleteTag = 0;
