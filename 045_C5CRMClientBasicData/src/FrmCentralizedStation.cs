@@ -647,7 +647,12 @@ namespace C5.CRM.Client.BasicData
                 // as Added. The AcceptChanges just below marks them Unchanged. Without it,
                 // HasChanges would be true straight after a search, and save would try to insert
                 // every loaded row.
-                dataSet = this.Fill();  //获取基础数据表
+                DataSet filled = this.Fill();
+                if (filled == null)
+                {
+                    return;
+                }
+                dataSet = filled;  //获取基础数据表
 
                 //获取变更标志
                 dataSet.AcceptChanges();
@@ -1383,8 +1388,8 @@ namespace C5.CRM.Client.BasicData
 
                 this.bindingSource1.AddNew();
 
-                // The binding position of the new row is used as its grid row handle.
-                addOrEditRow = this.bindingSource1.Position;  //新增数据后，要进入编辑状态的列的行数
+                // The binding position of the new row is mapped to its grid row handle.
+                addOrEditRow = myView.GetRowHandle(this.bindingSource1.Position);  //新增数据后，要进入编辑状态的列的行数
 
                 myView.OptionsBehavior.Editable = true;
                 this.bbtnAdd.Enabled = this.bbtnEdit.Enabled = this.bbtnDelete.Enabled = false;
