@@ -75,7 +75,7 @@ namespace C5.CRM.Client.BasicData
             //投诉类型
             if ((int)cbbComplaintType.EditValue != ComboCommonValue.ComboAllKey)
             {
-                sWhere += " AND q.ComplaintType =@ComplaintType ";
+                sWhere += " AND chsc.ComplaintType =@ComplaintType ";
                 ParameterInfos.Add(new ParameterInfo("ComplaintType", cbbComplaintType.EditValue.ToString()));
 
             }
