@@ -37,9 +37,9 @@ namespace C5.CRM.Client.BasicData
         {
             base.SetParameter(ref sWhere);
 
-            // Rows are always limited to the current user's StationId, whatever else is entered.
+            // Rows are always limited to the current user's DepartmentCode, whatever else is entered.
             sWhere += " AND DEPT_CODE = :DeptCode";            
-            this.ParameterInfos.Add(new ParameterInfo("DeptCode", AuthManager.AuthUserInfo.StationId));
+            this.ParameterInfos.Add(new ParameterInfo("DeptCode", AuthManager.AuthUserInfo.DepartmentCode));
             
             if (!string.IsNullOrEmpty(this.txtReferred.Text.Trim()))
             {
