@@ -171,8 +171,8 @@ namespace C5.CRM.Client.BasicData
                 ParameterInfos.Add(new ParameterInfo("ProvinceId", atxtProv.Tag));
             }
             // Types are bound from an enum, and reset puts -1 here to mean "all types". A null
-            // EditValue converts to 0, so an untouched box filters on type 0.
-            if (Convert.ToInt32(txtType.EditValue) > -1)
+            // EditValue, from a box never set, is treated as all types too.
+            if (txtType.EditValue != null && Convert.ToInt32(txtType.EditValue) > -1)
             {
                 sWhere += " AND Type = :Type";
                 ParameterInfos.Add(new ParameterInfo("Type", txtType.EditValue));

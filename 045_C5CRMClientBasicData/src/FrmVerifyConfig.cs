@@ -224,10 +224,9 @@ namespace C5.CRM.Client.BasicData
                 // null code.
                 this.ParameterInfos.Add(new ParameterInfo("PROVINCE_ID", this.atxtProv.Tag));
             }
-            // A type of -1 means no type filter; the reset button sets -1. An empty or null
-            // EditValue would fail Convert.ToInt32 or read as 0, so the type box must always hold
-            // a number.
-            if (Convert.ToInt32(this.txtType.EditValue) > -1)
+            // A type of -1 means no type filter; the reset button sets -1. A null EditValue, from
+            // a box never set, is treated as no type filter too.
+            if (this.txtType.EditValue != null && Convert.ToInt32(this.txtType.EditValue) > -1)
             {
                 sWhere += " AND A.TYPE = @TYPE ";
                 this.ParameterInfos.Add(new ParameterInfo("TYPE", this.txtType.EditValue));
