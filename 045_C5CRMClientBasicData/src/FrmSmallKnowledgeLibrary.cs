@@ -68,9 +68,9 @@ namespace C5.CRM.Client.BasicData
             ParameterInfos = new List<ParameterInfo>();
             // Starting with "1=1" lets every later condition be appended as " AND ...", whether or
             // not an earlier one was added.
-            sWhere += " 1=1 ";
-            // The "@dele" parameter is added to the list every time, even though no condition
-            // built here refers to it.
+            sWhere += " 1=1 AND ISNULL(Dele,0) = @dele ";
+            // The "@dele" parameter is added to the list every time, so rows marked as deleted
+            // are left out of the results.
             ParameterInfos.Add(new ParameterInfo("@dele", "0"));
             if (Convert.ToInt32(cbbBigKnowledgeLibrary.EditValue) != ComboCommonValue.ComboAllKey)
             {
@@ -131,7 +131,7 @@ namespace C5.CRM.Client.BasicData
                 string sql =
                     "update SmallKnowledgeLibrary set Dele = 1"
                     + " where SmallKnowledgeId = @Id";
-                return WcfDataAccessHelper.ExecuteNonQuery(sql, new List<ParameterInfo> { new ParameterInfo("@Id", dataRow["Id", DataRowVersion.Original]) });
+                return WcfDataAccessHelper.ExecuteNonQuery(sql, new List<ParameterInfo> { new ParameterInfo("@Id", dataRow["SmallKnowledgeId", DataRowVersion.Original]) });
             }
 
             // The lookup editors' data brings in Keyword and Title columns. They are dropped here
