@@ -159,9 +159,9 @@ namespace C5.CRM.Client.BasicData
             DataRow row = dataset.Tables[0].Rows[0];
             if (row.RowState == DataRowState.Deleted)
             {
-                // The delete is guarded by the EXISTS clause, so when that subquery finds nothing
-                // no row is removed and the call returns 0 affected rows.
-                string sqlForDelete = "Delete from [T_CRM_smallproblem] where [Id] = {Id} and exists(";
+                // The delete is guarded by the NOT EXISTS clause, so when that subquery finds a
+                // record no row is removed and the call returns 0 affected rows.
+                string sqlForDelete = "Delete from [T_CRM_smallproblem] where [Id] = {Id} and not exists(";
                 sqlForDelete = sqlForDelete + "Select top 1 1 from T_CRM_Arbitration_Apply a with(nolock) where a.IsValid=1 and ((a.ProblemId = {Id} and a.CompanyType=1)  or exists(select top 1 1 from T_CRM_ArbitApply_Course b with(nolock) where b.IsValid=1 and b.StateStep<3 and b.ApplyId=a.Id and b.SmallProblemId = {Id})))";
                 List<ParameterInfo> parameterInfos = new List<ParameterInfo>();
                 // A deleted row throws if its current values are read, so the key comes from the
@@ -169,7 +169,7 @@ namespace C5.CRM.Client.BasicData
                 parameterInfos.Add(new ParameterInfo("Id", row["Id", DataRowVersion.Original].ToString()));
                 return WcfDataAccessHelper.ExecuteNonQuery(sqlForDelete, parameterInfos);
             }
-            // Type, Dept and ComplaintType are dropped so the insert built below from the row
+            // Type and Dept are dropped so the insert built below from the row
             // leaves them out. This must run before GetInsertNoValue.
             if (dataset.Tables[0].Columns.Contains("Type"))
             {
@@ -178,10 +178,6 @@ namespace C5.CRM.Client.BasicData
             if (dataset.Tables[0].Columns.Contains("Dept"))
             {
                 dataset.Tables[0].Columns.Remove("Dept");
-            }
-            if (dataset.Tables[0].Columns.Contains("ComplaintType"))
-            {
-                dataset.Tables[0].Columns.Remove("ComplaintType");
             }
             DatabaseAccessHelper helper = new DatabaseAccessHelper();
             dataset = helper.GetConstantValue(dataset);
@@ -658,8 +654,8 @@ namespace C5.CRM.Client.BasicData
             this.gchkIsFine.AutoHeight = false;
             this.gchkIsFine.Name = "gchkIsFine";
             this.gchkIsFine.NullText = "1";
-            this.gchkIsFine.ValueChecked = (short) 0;
-            this.gchkIsFine.ValueUnchecked = (short) 1;
+            this.gchkIsFine.ValueChecked = (short) 1;
+            this.gchkIsFine.ValueUnchecked = (short) 0;
             this.colFines.Caption = "罚款";
             this.colFines.ColumnEdit = this.gtxtFines;
             this.colFines.DisplayFormat.FormatString = "F4";
