@@ -313,8 +313,9 @@ namespace C5.CRM.Client.BasicData
                 {
                     code = row[ColumnName.TransferStationCode].ToString();
                 }
-                // Both times are converted without a null check. This runs before CheckRowData's
-                // empty-field messages could stop the save, so empty times reach this point.
+                // Both times are converted without a null check. The base save runs CheckRowData
+                // before Update, and its empty-field messages stop the save, so empty times do not
+                // reach this point.
                 DateTime startTime = Convert.ToDateTime(row[ColumnName.ExceptionStartTime]);
                 DateTime endTime = Convert.ToDateTime(row[ColumnName.ExceptionEndTime]);
 
@@ -329,11 +330,11 @@ namespace C5.CRM.Client.BasicData
                     if (drv[ColumnName.ID].ToString() == id) continue;
                     DateTime itemStartTime = Convert.ToDateTime(drv[ColumnName.ExceptionStartTime]);
                     DateTime itemEndTime = Convert.ToDateTime(drv[ColumnName.ExceptionEndTime]);
-                    // These three branches use strict comparisons. A period that only touches an
-                    // existing one at a boundary, for example one ending at 10:00 when the next
-                    // starts at 10:00, is not reported. The loop stops at the first conflict
-                    // found.
-                    if (startTime > itemStartTime && startTime < itemEndTime)
+                    // These three branches treat equal start times and full containment as
+                    // overlaps. A period that only touches an existing one at a boundary, for
+                    // example one ending at 10:00 when the next starts at 10:00, is not reported.
+                    // The loop stops at the first conflict found.
+                    if (startTime >= itemStartTime && startTime < itemEndTime)
                     {
                         if (type == "PercentageItem")
                         {
@@ -359,7 +360,7 @@ namespace C5.CRM.Client.BasicData
                         state = true;
                         break;
                     }
-                    else if (startTime < itemStartTime && endTime > itemEndTime)
+                    else if (startTime <= itemStartTime && endTime >= itemEndTime)
                     {
                         if (type == "PercentageItem")
                         {
