@@ -40,20 +40,20 @@ namespace C5.CRM.Client.BasicData
                     DynamicParameters param = GetParameters(item);
                     //判断记录是否已存在: 存在则更新, 否则新增
                     if (cn.ExecuteScalar<long>(@"select count(1) from t_crm_basi_waybill_timeout where id=@Id", new { Id = item.Id }) > 0)
-                        cn.Execute(@"UPDATE t_crm_basi_waybill_timeout SET SETUP_STATION_CODE = @SetupStationCode,SETUP_STATION_NAME = @SetupStationName,TIMEOUT_DAYS = @TimeoutDays,
-TIMEOUT_REASON = @TimeoutReason,UPDATE_STATION_CODE = @UpdateStationCode,
-UPDATE_STATION_NAME = @UpdateStationName,UPDATE_USER_CODE = @UpdateUserCode,UPDATE_USER_NAME = @UpdateUserName,
-UPDATE_TIME = @UpdateTime,REMARK = @Remark,IS_DELETE = @IsDelete,
-VERSION_NO = @VersionNo,IS_AUDIT = @IsAudit,DEF = @Def where ID = @Id",param ,currentTransaction);
+                        cn.Execute(@"UPDATE t_crm_basi_waybill_timeout SET SETUP_STATION_CODE = @SETUP_STATION_CODE,SETUP_STATION_NAME = @SETUP_STATION_NAME,TIMEOUT_DAYS = @TIMEOUT_DAYS,
+TIMEOUT_REASON = @TIMEOUT_REASON,UPDATE_STATION_CODE = @UPDATE_STATION_CODE,
+UPDATE_STATION_NAME = @UPDATE_STATION_NAME,UPDATE_USER_CODE = @UPDATE_USER_CODE,UPDATE_USER_NAME = @UPDATE_USER_NAME,
+UPDATE_TIME = @UPDATE_TIME,REMARK = @REMARK,IS_DELETE = @IS_DELETE,
+VERSION_NO = @VERSION_NO,IS_AUDIT = @IS_AUDIT,DEF = @DEF where ID = @ID",param ,currentTransaction);
                     else
                         cn.Execute(@"INSERT INTO t_crm_basi_waybill_timeout(ID,SETUP_STATION_CODE,SETUP_STATION_NAME,TIMEOUT_DAYS,
 TIMEOUT_REASON,CREATE_TIME,CREATE_STATION_CODE,CREATE_STATION_NAME,UPDATE_STATION_CODE,
 UPDATE_STATION_NAME,CREATE_USER_CODE,CREATE_USER_NAME,UPDATE_USER_CODE,UPDATE_USER_NAME,
 UPDATE_TIME,REMARK,IS_DELETE,VERSION_NO,IS_AUDIT,DEF) values(
-@Id,@SetupStationCode,@SetupStationName,@TimeoutDays,@TimeoutReason,@CreateTime,@CreateStationCode,
-@CreateStationName,@UpdateStationCode,@UpdateStationName,@CreateUserCode,@CreateUserName,
-@UpdateUserCode,@UpdateUserName,@UpdateTime,@Remark,@IsDelete,@VersionNo,
-@IsAudit,@Def) ",param ,currentTransaction);
+@ID,@SETUP_STATION_CODE,@SETUP_STATION_NAME,@TIMEOUT_DAYS,@TIMEOUT_REASON,@CREATE_TIME,@CREATE_STATION_CODE,
+@CREATE_STATION_NAME,@UPDATE_STATION_CODE,@UPDATE_STATION_NAME,@CREATE_USER_CODE,@CREATE_USER_NAME,
+@UPDATE_USER_CODE,@UPDATE_USER_NAME,@UPDATE_TIME,@REMARK,@IS_DELETE,@VERSION_NO,
+@IS_AUDIT,@DEF) ",param ,currentTransaction);
                 }
                 // Commit only after every row succeeded; any failure before this point skips it.
                 currentTransaction.Commit();
@@ -119,7 +119,7 @@ UPDATE_TIME,REMARK,IS_DELETE,VERSION_NO,IS_AUDIT,DEF) values(
             // The service receives these names, so they must match what the query text refers to.
             ParameterInfo[] oraclePar = 
             {
-                new ParameterInfo("Ver",version),//开始版本号
+                new ParameterInfo("mVer",version),//开始版本号
                 new ParameterInfo("SetupStationCode",stationId)//站点ID
             };
             // Names the single table the service returns; the rows are read from ds.Tables["T"] by
@@ -127,7 +127,10 @@ UPDATE_TIME,REMARK,IS_DELETE,VERSION_NO,IS_AUDIT,DEF) values(
             string[] oracleTable = { "T" }; //返回表
 
             //调用服务
-            DataSet ds = ServiceInvoker.Invoke<IDataAccessService, DataSet>(t => t.ExecuteDataset(@" SELECT distinct to_number(A.VERSION_NO) version_no FROM t_crm_basi_waybill_timeout A  
+            DataSet ds = ServiceInvoker.Invoke<IDataAccessService, DataSet>(t => t.ExecuteDataset(@" SELECT distinct A.ID,A.SETUP_STATION_CODE,A.SETUP_STATION_NAME,A.TIMEOUT_DAYS,A.TIMEOUT_REASON,A.CREATE_TIME,
+A.CREATE_STATION_CODE,A.CREATE_STATION_NAME,A.UPDATE_STATION_CODE,A.UPDATE_STATION_NAME,A.CREATE_USER_CODE,A.CREATE_USER_NAME,
+A.UPDATE_USER_CODE,A.UPDATE_USER_NAME,A.UPDATE_TIME,A.REMARK,A.IS_DELETE,to_number(A.VERSION_NO) VERSION_NO,A.IS_AUDIT,A.DEF
+FROM t_crm_basi_waybill_timeout A  
 inner join t_crm_basi_waybill_timeout b on a.SETUP_STATION_CODE = b.SETUP_STATION_CODE 
 where b.VERSION_NO>:mVer 
 and b.SETUP_STATION_CODE != :SetupStationCode 
