@@ -81,7 +81,8 @@ namespace C5.CRM.Client.Common.Control
                              {
                                  // The preview receives a clone, so it keeps its own Image object
                                  // separate from the one held by WaybillNoPicture.
-                                 frmMain.InitMdiFormPreview(this, caption, (Image)WaybillNoPicture.Image.Clone());
+                                 if (WaybillNoPicture.Image != null)
+                                     frmMain.InitMdiFormPreview(this, caption, (Image)WaybillNoPicture.Image.Clone());
 
                              }));
                      });
