@@ -326,7 +326,7 @@ namespace C5.CRM.Client.Common
             {
                 dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
                                  string.Format("AND CREATE_STATION_CODE='{0}' ", AuthManager.AuthUserInfo.StationId) +
-                                 string.Format("AND COMPLAINT_TYPE != '{0}'", (int)ComplaintType.OptimumService);
+                                 string.Format("AND COMPLAINT_TYPE <> '{0}'", (int)ComplaintType.OptimumService);
             }
 
             
@@ -384,11 +384,15 @@ namespace C5.CRM.Client.Common
         }
 
         /// <summary>
-        /// stationCode is not used; the result is always filtered by the logged-in user's station.
+        /// The result is filtered by the given station code.
         /// </summary>
         public static DataTable FindAllBackStaffUserInfoByStation(string stationCode)
         {
-            return FindAllBackStaffUserInfo();
+            var dataView = new StaffConfigDao().FindAll(true).DefaultView;
+            dataView.RowFilter = string.Format("DELETE_TAG='{0}' ", 0) +
+                                 string.Format("AND BEFORE_OR_BACK='{0}' ", 0) +
+                                 string.Format("AND CREATE_STATION_CODE='{0}' ", stationCode);
+            return dataView.ToTable();
         }
         /// <summary>
         /// 获取本站所有维护人员
