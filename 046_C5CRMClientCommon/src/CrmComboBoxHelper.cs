@@ -1332,17 +1332,17 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.Properties.Columns.Clear();
                 DataTable dt = CrmBaseDataFromService.FindHeadUser(complaintType);
 
-                if (isAddAll && !IsColumnIncludeData(dt, "USER_CODE", -1))
+                if (isAddAll && !IsColumnIncludeData(dt, "HEAD_USER_CODE", -1))
                 {
                     DataRow dataRow = dt.NewRow();
-                    dataRow["USER_CODE"] = ComboCommonValue.ComboAllKey;
-                    dataRow["USER_NAME"] = ComboCommonValue.ComboAllValue;
+                    dataRow["HEAD_USER_CODE"] = ComboCommonValue.ComboAllKey;
+                    dataRow["HEAD_USER_NAME"] = ComboCommonValue.ComboAllValue;
                     dt.Rows.InsertAt(dataRow, 0);
                 }
 
                 lookUpEdit.Properties.Columns.Add(new LookUpColumnInfo("HEAD_USER_NAME", "组长名称"));
-                // The editor keys and displays on HEAD_USER_CODE and HEAD_USER_NAME, while the
-                // optional "all" row only fills USER_CODE and USER_NAME.
+                // The editor keys and displays on HEAD_USER_CODE and HEAD_USER_NAME, and the
+                // optional "all" row fills the HEAD_USER_* columns.
                 lookUpEdit.Properties.ValueMember = "HEAD_USER_CODE";
                 lookUpEdit.Properties.DisplayMember = "HEAD_USER_NAME";
                 lookUpEdit.Properties.DataSource = dt;
@@ -1416,17 +1416,17 @@ namespace C5.CRM.Client.Common
                 lookUpEdit.Properties.Columns.Clear();
 
                 DataTable dt = CrmBaseDataFromService.FindAllBeforeStaffHeader();
-                if (isAddAll && !IsColumnIncludeData(dt, "USER_CODE", -1))
+                if (isAddAll && !IsColumnIncludeData(dt, "HEAD_USER_CODE", -1))
                 {
                     DataRow dataRow = dt.NewRow();
-                    dataRow["USER_CODE"] = ComboCommonValue.ComboAllKey;
-                    dataRow["USER_NAME"] = ComboCommonValue.ComboAllValue;
+                    dataRow["HEAD_USER_CODE"] = ComboCommonValue.ComboAllKey;
+                    dataRow["HEAD_USER_NAME"] = ComboCommonValue.ComboAllValue;
                     dt.Rows.InsertAt(dataRow, 0);
                 }
 
                 lookUpEdit.Properties.Columns.Add(new LookUpColumnInfo("HEAD_USER_NAME", "接单人"));
-                // Team leaders are bound by HEAD_USER_CODE and HEAD_USER_NAME, while the "all"
-                // duplicate check and insert use USER_CODE and USER_NAME.
+                // Team leaders are bound by HEAD_USER_CODE and HEAD_USER_NAME, and so are the "all"
+                // duplicate check and insert.
                 lookUpEdit.Properties.ValueMember = "HEAD_USER_CODE";
                 lookUpEdit.Properties.DisplayMember = "HEAD_USER_NAME";
                 lookUpEdit.Properties.DataSource = dt;
