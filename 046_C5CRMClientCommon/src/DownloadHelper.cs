@@ -32,7 +32,7 @@ namespace C5.CRM.Client.Common
                 if (!Directory.Exists(currPath)) Directory.CreateDirectory(currPath);//子项目的文件路径
 
                 var newStream = myObj.GetResponseStream();
-                using (var newFile = File.OpenWrite(System.IO.Path.Combine(localPath, fileName)))
+                using (var newFile = File.Create(System.IO.Path.Combine(localPath, fileName)))
                 {
                     using (newStream)
                     {

@@ -44,7 +44,7 @@ namespace C5.Framework.Client.Updater
                     {
                         stream2 = file.Stream;
                     }
-                    using (FileStream stream = System.IO.File.OpenWrite(System.IO.Path.Combine(localPath, fileName)))
+                    using (FileStream stream = System.IO.File.Create(System.IO.Path.Combine(localPath, fileName)))
                     {
                         int num;
                         long num2;
