@@ -317,9 +317,9 @@ namespace C5.CRM.Client.Common
 
             // AddNew raises the grid's InitNewRow, where the subclass fills default values.
             bindingSource1.AddNew();
-            // The binding position is stored as the row handle that ShowingEditor and
+            // The binding position is mapped to the row handle that ShowingEditor and
             // CustomDrawCell compare against.
-            this.addOreditRow = bindingSource1.Position;
+            this.addOreditRow = colvw.GetRowHandle(bindingSource1.Position);
 
             colvw.OptionsBehavior.Editable = true;
             bbtnAdd.Enabled = bbtnEdit.Enabled = bbtnDelete.Enabled = false;
@@ -374,7 +374,7 @@ namespace C5.CRM.Client.Common
                 }
                 else
                 {
-                    tempColumn = (colvw.FocusedColumn.VisibleIndex > 0) ? colvw.Columns[1] : colvw.Columns[0];
+                    tempColumn = (colvw.FocusedColumn.VisibleIndex > 0) ? colvw.Columns[0] : colvw.Columns[1];
                 }
             }
             else
