@@ -32,8 +32,8 @@ namespace C5.CRM.Client.Common
 		/// always be set to empty.
 		public bool OnJSBeforeUnload(IWebBrowser browserControl, IBrowser browser, string message, bool isReload, IJsDialogCallback callback)
 		{
-			// Returning true here does not call the callback, so the page's unload waits on a
-			// Continue that only other code could supply.
+			// Continue is called before returning true, so the page's unload goes ahead at once.
+			callback.Continue(true, string.Empty);
 			return true;
 		}
 
