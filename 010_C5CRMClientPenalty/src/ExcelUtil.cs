@@ -192,9 +192,13 @@ namespace C5.CRM.Client.Penalty
                 for (int cellIndex = 0; cellIndex < headRow.LastCellNum; cellIndex++)
                 {
                     HSSFCell cell = (HSSFCell)headRow.GetCell(cellIndex);
+                    if (cell == null)
+                    {
+                        continue;
+                    }
                     // A header cell matches a mapper by its column name, ignoring case, but only
                     // if T has the property; SingleOrDefault throws when two mappers share a
-                    // column name. A missing header cell throws on ToString.
+                    // column name. A missing header cell is skipped.
                     ExcelMapper mapper = headMappers.SingleOrDefault(o => o.ExcelColumnName.Equals(cell.ToString(), StringComparison.OrdinalIgnoreCase) && properties.Any(p => p.Name.Equals(o.PropertyName)));
                     if (mapper != null)
                     {
@@ -403,6 +407,10 @@ namespace C5.CRM.Client.Penalty
                 for (int cellIndex = 0; cellIndex < headRow.LastCellNum; cellIndex++)
                 {
                     HSSFCell cell = (HSSFCell)headRow.GetCell(cellIndex);
+                    if (cell == null)
+                    {
+                        continue;
+                    }
                     ExcelMapper mapper = headMappers.SingleOrDefault(o => o.ExcelColumnName.Equals(cell.ToString(), StringComparison.OrdinalIgnoreCase) && dt.Columns.Contains(o.DataColumnName));
                     if (mapper != null)
                     {
@@ -428,6 +436,10 @@ namespace C5.CRM.Client.Penalty
                         }
 
                         HSSFCell cell = (HSSFCell)headRow.GetCell(cellIndex);
+                        if (cell == null)
+                        {
+                            continue;
+                        }
 
                         int dataColumnIndex = mappers[cellIndex].DataColumnIndex;
 

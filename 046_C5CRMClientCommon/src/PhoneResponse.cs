@@ -174,6 +174,10 @@ namespace C5.CRM.Client.Common
                 for (var i = 0; i < row.LastCellNum; i++)
                 {
                     var cell = row.GetCell(i);
+                    if (cell == null)
+                    {
+                        continue;
+                    }
                     // A mapper matches when its heading equals the cell text ignoring case and its
                     // PropertyName is a property of T. Two mappers with the same heading make
                     // SingleOrDefault throw.
@@ -272,15 +276,14 @@ namespace C5.CRM.Client.Common
                 case "Double":
                     result = double.Parse(value);
                     break;
-                // Type.Name of short is "Int16" and of float is "Single", so these two cases are
-                // never reached and such values stay strings.
-                case "Short":
+                // Type.Name of short is "Int16" and of float is "Single".
+                case "Int16":
                     result = short.Parse(value);
                     break;
                 case "Byte":
                     result = byte.Parse(value);
                     break;
-                case "Float":
+                case "Single":
                     result = float.Parse(value);
                     break;
                 case "Boolean":
@@ -346,6 +349,10 @@ namespace C5.CRM.Client.Common
                 for (var i = 0; i < row.LastCellNum; i++)
                 {
                     var cell = row.GetCell(i);
+                    if (cell == null)
+                    {
+                        continue;
+                    }
                     var mapper = headMappers.SingleOrDefault(o => o.ExcelColumnName.Equals(cell.ToString(), StringComparison.OrdinalIgnoreCase) && dt.Columns.Contains(o.DataColumnName));
                     if (mapper != null)
                     {
@@ -366,6 +373,10 @@ namespace C5.CRM.Client.Common
                         if (mappingDictionary.ContainsKey(i))
                         {
                             var cell = row.GetCell(i);
+                            if (cell == null)
+                            {
+                                continue;
+                            }
                             var columnIndex = mappingDictionary[i].DataColumnIndex;
 
                             if (mappingDictionary[i].Convert == ExcelMapper.ConvertType.None)
@@ -396,10 +407,10 @@ namespace C5.CRM.Client.Common
                             }
                             else
                             {
-                                // Converted columns are read as string cells; a non-empty value
+                                // Converted columns are read as cell text; a non-empty value
                                 // that fails conversion leaves the column unset instead of
                                 // failing.
-                                var cellString = cell.StringCellValue;
+                                var cellString = cell.ToString();
                                 if (!string.IsNullOrWhiteSpace(cellString))
                                 {
                                     var value = ConvertOtherType(mappingDictionary[i], cellString);

@@ -74,6 +74,10 @@ namespace C5.CRM.Client.ComplaintConsult
                 for (int i = 0; i < firstRow.LastCellNum; i++)
                 {
                     var cell = firstRow.GetCell(i);
+                    if (cell == null)
+                    {
+                        continue;
+                    }
                     // SingleOrDefault throws if two mappers share a header name for the same
                     // existing property. A mapper is used only when T has a property with its
                     // PropertyName.
@@ -279,6 +283,10 @@ namespace C5.CRM.Client.ComplaintConsult
                 for (int i = 0; i < firstRow.LastCellNum; i++)
                 {
                     var cell = firstRow.GetCell(i);
+                    if (cell == null)
+                    {
+                        continue;
+                    }
                     var excelMapper =
                         headMappers.SingleOrDefault(
                             o => o.ExcelColumnName.Equals(cell.ToString(), StringComparison.OrdinalIgnoreCase) && dt.Columns.Contains(o.DataColumnName));
@@ -304,6 +312,10 @@ namespace C5.CRM.Client.ComplaintConsult
                         if (dealedExcelMappingList.ContainsKey(i))
                         {
                             var cell = row.GetCell(i);
+                            if (cell == null)
+                            {
+                                continue;
+                            }
                             var dtColumnIndex = dealedExcelMappingList[i].DataColumnIndex;
 
                             if (dealedExcelMappingList[i].Convert == ExcelMapper.ConvertType.None)
