@@ -434,11 +434,11 @@ namespace C5.CRM.Client.Common
                     {
                         try
                         {
-                            // The continuation runs after the page returns its result, off the UI
-                            // thread. The surrounding try/catch only covers starting the script.
+                            // The continuation runs after the page returns its result and hands its
+                            // work to the UI thread. The surrounding try/catch only covers starting the script.
                             // An exception from t.Result inside the continuation is not caught by
                             // it.
-                            TaskWebBrowser(telephone).ContinueWith(t =>
+                            TaskWebBrowser(telephone).ContinueWith(t => this.InvokeOnUiThreadIfRequired(() =>
                             {
                                 var rm = t.Result.Result;
                                 if (rm != null && rm.ToString() != string.Empty)
@@ -472,7 +472,7 @@ namespace C5.CRM.Client.Common
                                     }
 
                                 }
-                            });
+                            }));
                             Logger.Write("外呼主线程|" + DateTime.Now);
                         }
                         catch (Exception ex)
@@ -510,10 +510,10 @@ namespace C5.CRM.Client.Common
 
                         //已启动
                         var task = webBrowser.EvaluateScriptAsync(string.Format("OnClickCall({0})", JsonConvert.SerializeObject(telPhone ?? string.Empty)));
-                        // Blocks the calling thread until the page script returns. This path reads
-                        // the response's Message rather than its Result.
+                        // Blocks the calling thread until the page script returns, then reads
+                        // the response's Result.
                         task.Wait();
-                        var rm = task.Result.Message;
+                        var rm = task.Result.Result;
                         if (rm != null && rm.ToString() != string.Empty)
                         {
                             PhoneResponse hccJson = new PhoneResponse(rm.ToString());
@@ -579,7 +579,7 @@ namespace C5.CRM.Client.Common
                     {
                         try
                         {
-                            TaskWebBrowser(telephone).ContinueWith(t =>
+                            TaskWebBrowser(telephone).ContinueWith(t => this.InvokeOnUiThreadIfRequired(() =>
                             {
                                 var rm = t.Result.Result;
                                 if (rm != null && rm.ToString() != string.Empty)
@@ -610,7 +610,7 @@ namespace C5.CRM.Client.Common
                                     }
 
                                 }
-                            });
+                            }));
                             Logger.Write("外呼主线程|" + DateTime.Now);
                         }
                         catch (Exception ex)
