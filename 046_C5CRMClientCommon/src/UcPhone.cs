@@ -369,7 +369,7 @@ namespace C5.CRM.Client.Common
                     string strTarget = "ivr";
                     string strNum = frmCall.TurnNumber.Trim();
                     // The type goes to the script as a string, "1" or "2".
-                    object objResult = this.webBrowser1.Document.InvokeScript("doTransfer", new object[] { Convert.ToString(iType), strTarget });
+                    object objResult = this.webBrowser1.Document.InvokeScript("doTransfer", new object[] { Convert.ToString(iType), strNum });
                     if (objResult != null)
                     {
                         PhoneResponse response = new PhoneResponse(objResult.ToString());
