@@ -48,7 +48,7 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
         public object GetDataSource(string keyValue)
         {
             //过滤特殊字符
-            if (System.Text.RegularExpressions.Regex.IsMatch(keyValue, @"((?=[!-~]+)[^A-Za-z0-9])"))
+            if (keyValue != null && System.Text.RegularExpressions.Regex.IsMatch(keyValue, @"((?=[!-~]+)[^A-Za-z0-9])"))
             {
                 return null;
             }
