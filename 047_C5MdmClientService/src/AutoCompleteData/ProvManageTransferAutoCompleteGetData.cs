@@ -11,7 +11,7 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
     public class ProvManageTransferAutoCompleteGetData : IAutoCompleteGetData
     {
         /// <summary>
-        /// Shared cache. Its contents depend on which overload runs first.
+        /// Shared cache. Both overloads load the same list into it.
         /// </summary>
         private DataTable datatable = null;
 
@@ -62,9 +62,9 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
         {
             if (datatable == null)
             {
-                // Loads only provincial companies. If this runs first, the keyed overload filters
-                // that narrower list instead.
-                datatable = OrgDataService.FindAllProvManage();
+                // Loads provincial companies and transfer centres, the same list the keyed
+                // overload filters.
+                datatable = OrgDataService.FindAllProvManageTransfer();
             }
             return datatable.DefaultView; 
         }
