@@ -11,7 +11,7 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
     public class ProvinceStationAutoCompleteGetData : IAutoCompleteGetData
     {
         /// <summary>
-        /// Shared by both overloads. The first call made decides which table is cached.
+        /// Shared by both overloads. Both cache the provincial organisation table.
         /// </summary>
         private DataTable datatable = null;
 
@@ -62,9 +62,8 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
         {
             if (datatable == null)
             {
-                // Loads users into the same field that the keyed overload filters by station
-                // columns.
-                datatable = UserDataService.FindUser();
+                // Loads provincial organisations unless the cache is already filled.
+                datatable = OrgDataService.FindProvinceOrg();
             }
             return datatable.DefaultView; 
         }
