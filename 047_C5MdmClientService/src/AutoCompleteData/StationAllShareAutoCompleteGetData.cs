@@ -11,7 +11,7 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
     public class StationAllShareAutoCompleteGetData : IAutoCompleteGetData
     {
         /// <summary>
-        /// Shared by both overloads. The first call made decides which table is cached.
+        /// Shared by both overloads. Both cache the shared organisation table.
         /// </summary>
         private DataTable datatable = null;
 
@@ -25,7 +25,7 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
         public object GetDataSource(string keyValue)
         {
             // 修改原因：检查用户输入的字符串是否都为符号，过滤只有特殊符号输入情况
-            if (Regex.IsMatch(keyValue, @"((?=[!-~]+)[^A-Za-z0-9])"))
+            if (keyValue != null && Regex.IsMatch(keyValue, @"((?=[!-~]+)[^A-Za-z0-9])"))
             {
                 return null;
             }
@@ -61,11 +61,12 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
         {
             if (datatable == null)
             {
-                // Loads users into the same field that the keyed overload filters by station
-                // columns.
-                datatable = UserDataService.FindUser();
+                // Loads the shared organisation list unless the cache is already filled.
+                datatable = OrgDataService.FindOrgAllShare();
             }
-            return datatable.DefaultView; 
+            // A view of its own, since the cached organisation table's default view may carry
+            // another caller's filter.
+            return new DataView(datatable); 
         }
 
         #endregion
