@@ -11,8 +11,7 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
     public class StationAutoCompleteGetData : IAutoCompleteGetData
     {
         /// <summary>
-        /// Shared by both overloads. The first call made decides whether this holds organisations
-        /// or users.
+        /// Shared by both overloads. Whichever call is made first loads the organisations into it.
         /// </summary>
         private DataTable datatable = null;
 
@@ -63,11 +62,13 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
         {
             if (datatable == null)
             {
-                // Loads users into the same field that the keyed overload filters by station
+                // Loads the same organisations that the keyed overload filters by station
                 // columns.
-                datatable = UserDataService.FindUser();
+                datatable = OrgDataService.FindOrg();
             }
-            return datatable.DefaultView; 
+            // A view of its own, since the cached organisation table's default view may carry
+            // another caller's filter.
+            return new DataView(datatable); 
         }
 
         #endregion
