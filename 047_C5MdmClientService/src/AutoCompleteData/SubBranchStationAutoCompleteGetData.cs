@@ -11,7 +11,7 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
     public class SubBranchStationAutoCompleteGetData : IAutoCompleteGetData
     {
         /// <summary>
-        /// Shared by both overloads. The first call made decides which table is cached.
+        /// Shared by both overloads. Both load the sub-branch station table.
         /// </summary>
         private DataTable datatable = null;
 
@@ -62,9 +62,9 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
         {
             if (datatable == null)
             {
-                // Loads users into the same field that the keyed overload filters by station
+                // Loads sub-branch stations into the same field that the keyed overload filters by station
                 // columns.
-                datatable = UserDataService.FindUser();
+                datatable = OrgDataService.FindSubBranchStation();
             }
             return datatable.DefaultView; 
         }
