@@ -11,10 +11,14 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
     public class NewDownStationAutoCompleteGetData : IAutoCompleteGetData
     {
         /// <summary>
-        /// Shared by both overloads. Whichever runs first loads it, with or without the type
-        /// restriction.
+        /// Loaded by the keyed overload, with the type restriction.
         /// </summary>
         DataTable datatable = null;
+
+        /// <summary>
+        /// Loaded by the parameterless overload, without the type restriction.
+        /// </summary>
+        DataTable allDatatable = null;
         string orgCode;
 
         /// <summary>
@@ -72,13 +76,12 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
         /// <returns></returns>
         public object GetDataSource()
         {
-            if (datatable == null)
+            if (allDatatable == null)
             {
-                // Loads without the type restriction. If this runs first, the keyed overload also
-                // filters the unrestricted list.
-                datatable = OrgDataService.FindDownStation(orgCode);
+                // Loads without the type restriction, into its own field.
+                allDatatable = OrgDataService.FindDownStation(orgCode);
             }
-            return datatable.DefaultView;
+            return allDatatable.DefaultView;
         }
 
         #endregion

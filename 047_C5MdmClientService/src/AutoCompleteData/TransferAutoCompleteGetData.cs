@@ -10,6 +10,8 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
     {
         private DataTable datatable;
 
+        private DataTable downStationTable;
+
         public object GetDataSource(string keyValue)
         {
             // Keys with ASCII punctuation or symbols give no list.
@@ -23,8 +25,8 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
             }
             if (datatable == null)
             {
-                // Only the keyed lookup fills the cache with transfer centres; whichever method
-                // runs first decides what this instance caches.
+                // Only the keyed lookup fills this cache with transfer centres; the full list
+                // keeps its own cache.
                 datatable = OrgDataService.FindTransferCenter();                
             }
             try
@@ -45,13 +47,12 @@ namespace C5.Mdm.Client.Service.AutoCompleteData
 
         public object GetDataSource()
         {
-            if (datatable == null)
+            if (downStationTable == null)
             {
-                // Loads the stations below the signed-in user's station, not transfer centres; if
-                // the keyed lookup ran first, its centres are returned instead.
-                datatable = OrgDataService.FindDownStation(AuthManager.AuthUserInfo.StationId);
+                // Loads the stations below the signed-in user's station, not transfer centres.
+                downStationTable = OrgDataService.FindDownStation(AuthManager.AuthUserInfo.StationId);
             }
-            return datatable.DefaultView;
+            return downStationTable.DefaultView;
         }
     }
 }
