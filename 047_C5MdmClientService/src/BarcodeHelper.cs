@@ -55,7 +55,9 @@ namespace C5.Mdm.Client.Service
                         NORRAREL.Framework.Core.ExceptionHelper.HandleException(ex, NORRAREL.Framework.Core.PolicyEmnu.LogOnly);
                         // After a failure the list built so far, or null, is returned, and the
                         // next access tries again.
-                        return barcodeList;
+                        IList<ScanRuleInfo> partial = barcodeList;
+                        barcodeList = null;
+                        return partial;
                     }
                 }
                 return barcodeList; //返回条码解析规则
