@@ -36,9 +36,6 @@ namespace C5.Mdm.Client.Service.Common
                     if (_instance == null)
                     {
                         _instance = new SpecialDistrictSettings();
-                        // Runs after Read and sets the built-in pairs, overwriting whatever value
-                        // the file held.
-                        SetDefaultsValue(_instance);
                     }
                 }
             }
