@@ -157,10 +157,8 @@ namespace C5.Mdm.Client.Service
 
             if (filterList != null && filterList.Count > 0)
             {
-                // The key is CODE plus ID, yet Find is passed one value, and
-                // DataRowCollection.Find throws when the value count differs from the key column
-                // count.
-                dt.PrimaryKey = new DataColumn[] { dt.Columns["CODE"], dt.Columns["ID"] };
+                // The key is CODE alone, so Find is passed one code value per lookup.
+                dt.PrimaryKey = new DataColumn[] { dt.Columns["CODE"] };
                 foreach (string code in filterList)
                 {
                     DataRow row = dt.Rows.Find(code);
