@@ -28,10 +28,10 @@ namespace C5.Mdm.Client.Service.Controls
             // the previous text.
             this.textBox1.Text = null;
             if (File.Exists(ApplicationResource.tempLibraryPath + "logger.txt")) {
-                // FileShare.None refuses any other open handle, so this throws if the log is being
-                // written at that moment; nothing here catches it. The reader is disposed first,
+                // FileShare.ReadWrite lets the log be read while the logger still holds it open
+                // for writing. The reader is disposed first,
                 // then the stream is closed again.
-                FileStream fs = new FileStream(ApplicationResource.tempLibraryPath + "logger.txt", FileMode.Open, FileAccess.Read, FileShare.None);
+                FileStream fs = new FileStream(ApplicationResource.tempLibraryPath + "logger.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 using (StreamReader sr = new StreamReader(fs, Encoding.Default)) {
                     this.textBox1.Text += sr.ReadToEnd();
                 }
