@@ -499,7 +499,7 @@ namespace C5.Mdm.Client.Service.Controls
                 // Passing the earlier codes and names lets the dialog re-tick them on load. That
                 // restore runs only when stationType is non-empty.
                 fm.StationType = stationType;
-                fm.listSelectStation = listselect;
+                fm.listSelectStation = listselect == null ? null : new List<string>(listselect);
                 fm.SelectStationName = selectname;
                 fm.ShowDialog();
                 if (fm.DialogResult == DialogResult.OK)
@@ -522,7 +522,7 @@ namespace C5.Mdm.Client.Service.Controls
             using (UcDownStationInnerList fm = new UcDownStationInnerList())
             {
                 fm.StationType = stationType;
-                fm.listSelectStation = listselect;
+                fm.listSelectStation = listselect == null ? null : new List<string>(listselect);
                 fm.SelectStationName = selectname;
                 fm.ShowDialog();
                 if (fm.DialogResult == DialogResult.OK)
