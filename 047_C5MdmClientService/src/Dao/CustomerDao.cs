@@ -378,7 +378,7 @@ namespace C5.Mdm.Client.Service.Dao
             // Counts rows that are still pending (uploadFlag 0) with status 0. These are the same
             // rows GetCusUploadByCpu draws its batches from, with no limit applied.
             string selectSql = "select count(1) from Customer where uploadFlag=" + 0 + " and status=0";
-            return (int)MdmDaoHelper.GetDataAccessBase.ExecuteScalar(selectSql);
+            return Convert.ToInt32(MdmDaoHelper.GetDataAccessBase.ExecuteScalar(selectSql));
         }
 
         /// <summary>
@@ -503,7 +503,7 @@ namespace C5.Mdm.Client.Service.Dao
                 {
                     dt= FindCusByCode(customerInfo);//是否存在，是则是修改，不是则是插入。修改资料必推送
                 }
-                if (dt != null)
+                if (dt != null && dt.Rows.Count > 0)
                 {
                     Logger.Write("发货客户为:" + customerInfo.SettleCustomerCode, "CustomerDao");
                     return dt;

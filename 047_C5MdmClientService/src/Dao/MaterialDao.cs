@@ -179,10 +179,8 @@ namespace C5.Mdm.Client.Service.Dao
                 paramList.Add(new ParameterInfo("StationId", stationCode));
             }
 
-            // The direct cast to int only works if the scalar comes back boxed as an int. Another
-            // numeric type boxed by the provider would throw InvalidCastException instead of
-            // converting.
-            int count = (int)MdmDaoHelper.GetDataAccessBase.ExecuteScalar(sql, paramList);
+            // The count is converted, so any numeric type boxed by the provider is read.
+            int count = Convert.ToInt32(MdmDaoHelper.GetDataAccessBase.ExecuteScalar(sql, paramList));
             if (count > 0)
             {
                 return true;
