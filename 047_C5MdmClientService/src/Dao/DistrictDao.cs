@@ -42,8 +42,7 @@ namespace C5.Mdm.Client.Service.Dao
         /// <returns></returns>
         public DataTable NewFindCity()
         {
-            // A cached table is used even when it is empty, so one failed call leaves the city
-            // list empty for twelve hours.
+            // Only a successful load is cached, so a failed call is tried again on the next one.
             DataTable returnTable = DataCache.GetData<DataTable>("NewCity");
             if (returnTable != null)
             {
@@ -74,9 +73,10 @@ namespace C5.Mdm.Client.Service.Dao
                 // Runs after the response replaces the table, so the filters and callers still
                 // find the core columns when the server leaves some out.
                 AddDefaultColumn(ref returnTable);
-                // The cache is written even when the call did not succeed, so the twelve-hour
-                // window also applies to the empty table.
-                DataCache.SetData("NewCity", returnTable, DateTimeOffset.Now.AddHours(12));
+                if (resp != null && resp.message == "success" && resp.Data != null)
+                {
+                    DataCache.SetData("NewCity", returnTable, DateTimeOffset.Now.AddHours(12));
+                }
                 return returnTable;
             }
             catch (Exception ex)
@@ -153,7 +153,10 @@ namespace C5.Mdm.Client.Service.Dao
                 // This must run before caching so that the cached table already carries the added
                 // columns.
                 AddDefaultColumn(ref returnTable);
-                DataCache.SetData("NewProvince", returnTable, DateTimeOffset.Now.AddHours(12));
+                if (resp != null && resp.message == "success" && resp.Data != null)
+                {
+                    DataCache.SetData("NewProvince", returnTable, DateTimeOffset.Now.AddHours(12));
+                }
                 return returnTable;
             }
             catch (Exception ex)
@@ -212,8 +215,8 @@ namespace C5.Mdm.Client.Service.Dao
         /// <returns></returns>
         public DataTable NewFindAll()
         {
-            // The other region methods read from this table, so one failed load leaves countries
-            // and districts empty for twelve hours.
+            // The other region methods read from this table. A failed load is not cached, so the
+            // next call tries the endpoint again.
             DataTable returnTable = DataCache.GetData<DataTable>("NewDistrict");
             if (returnTable != null)
             {
@@ -242,7 +245,10 @@ namespace C5.Mdm.Client.Service.Dao
                     returnTable = JsonConvert.DeserializeObject<DataTable>(reqStr);
                 }
                 AddDefaultColumn(ref returnTable);
-                DataCache.SetData("NewDistrict", returnTable, DateTimeOffset.Now.AddHours(12));
+                if (resp != null && resp.message == "success" && resp.Data != null)
+                {
+                    DataCache.SetData("NewDistrict", returnTable, DateTimeOffset.Now.AddHours(12));
+                }
                 return returnTable;
             }
             catch (Exception ex)
