@@ -29,12 +29,11 @@ namespace C5.Mdm.Client.Service.Dao
                 DbFactory factory = new DbFactory(DataBaseName.CRM);
 
                 IDbConnection conn = factory.CreateDbConnection();
-                // This wipe runs before the transaction starts, so a later rollback won't bring
-                // the old rows back.
-                conn.Execute("delete from b_sys_foreignProduct");
                 IDbTransaction tran = conn.BeginTransaction();
                 try
                 {
+                    // This wipe runs inside the transaction, so a rollback brings the old rows back.
+                    conn.Execute("delete from b_sys_foreignProduct", null, tran);
                     foreach (SalesProduct pro in productList.ProductList)
                     {
                         // After the full wipe above, this per-product delete is given only the
