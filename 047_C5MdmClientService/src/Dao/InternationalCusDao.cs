@@ -153,8 +153,13 @@ namespace C5.Mdm.Client.Service.Dao
         /// <returns></returns>
         public static IList<CountryInfo> GetCountryByCode(string code)
         {
-            // Throws if GetAllCountry returns null.
-            return GetAllCountry().Where(p => p.Code == code).ToList();
+            // Returns an empty list if GetAllCountry returns null.
+            var allCountry = GetAllCountry();
+            if (allCountry == null)
+            {
+                return new List<CountryInfo>();
+            }
+            return allCountry.Where(p => p.Code == code).ToList();
         }
 
         /// <summary>
