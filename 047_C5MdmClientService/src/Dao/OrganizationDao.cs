@@ -394,9 +394,9 @@ namespace C5.Mdm.Client.Service.Dao
         {
             try
             {
-                // The cache key does not include centerCode, so for twelve hours every center code
-                // gets the list that was first loaded.
-                var resultData = DataCache.GetData<IList<ShareOrgInfo>>("NewShareOrg");
+                // The cache key includes centerCode, so each center code keeps its own list for
+                // twelve hours.
+                var resultData = DataCache.GetData<IList<ShareOrgInfo>>("NewShareOrg" + centerCode);
                 if (resultData != null && resultData.Count > 0)
                 {
                     return resultData;
@@ -412,7 +412,7 @@ namespace C5.Mdm.Client.Service.Dao
                 if (result.message == "success" && result.Data != null)
                 {
                     var shareOrgList = result.Data.items;
-                    DataCache.SetData("NewShareOrg", shareOrgList, DateTimeOffset.Now.AddHours(12));
+                    DataCache.SetData("NewShareOrg" + centerCode, shareOrgList, DateTimeOffset.Now.AddHours(12));
                     return shareOrgList;
                 }
                 return new List<ShareOrgInfo>();
@@ -489,10 +489,14 @@ namespace C5.Mdm.Client.Service.Dao
             // Filters the cached "NewOrg" table, so its content is as fresh as that cache.
             DataTable allOrg = NewFindOrg();
             DataView dv = allOrg.DefaultView;
-            // WHOLE_ORG_ID is matched as a pipe-prefixed path holding the station's ID. An unknown
-            // code yields an empty ID, the pattern becomes '%|%', and every row with a pipe
-            // matches. A prefix also matches longer IDs: ID 12 matches |123.
-            dv.RowFilter = string.Format("WHOLE_ORG_ID like '%|{0}%'", FindIdByCode(stationCode));
+            // WHOLE_ORG_ID is matched as a pipe-prefixed path holding the station's whole ID. An
+            // unknown code yields an empty table with the station schema.
+            string stationId = FindIdByCode(stationCode);
+            if (string.IsNullOrEmpty(stationId))
+            {
+                return allOrg.Clone();
+            }
+            dv.RowFilter = string.Format("WHOLE_ORG_ID like '%|{0}|%' or WHOLE_ORG_ID like '%|{0}'", EscapeFilterValue(stationId));
             DataTable result = dv.ToTable();
             return result;
         }
@@ -535,9 +539,14 @@ namespace C5.Mdm.Client.Service.Dao
         {
             DataTable allOrg = NewFindOrg();
             DataView dv = allOrg.DefaultView;
-            // Keeps only level 2 or 3 rows of the two management-area types under the station.
-            // This has the same empty-ID and prefix-match behavior as NewFindDownOrg.
-            dv.RowFilter = string.Format("WHOLE_ORG_ID like '%|{0}%' and LEVELS IN('2', '3') ", FindIdByCode(code)) 
+            // Keeps only level 2 or 3 rows of the two management-area types under the station,
+            // matching its whole ID in the path. An unknown code yields an empty table.
+            string stationId = FindIdByCode(code);
+            if (string.IsNullOrEmpty(stationId))
+            {
+                return allOrg.Clone();
+            }
+            dv.RowFilter = string.Format("(WHOLE_ORG_ID like '%|{0}|%' or WHOLE_ORG_ID like '%|{0}') and LEVELS IN('2', '3') ", EscapeFilterValue(stationId)) 
                 + "and  TYPE IN('REGION_MANAGE', 'MANAGE_AREA')";
             DataTable result = dv.ToTable();
             return result;
