@@ -162,9 +162,8 @@ namespace C5.Mdm.Client.Service.Dao
                 parameterInfo.Add(new ParameterInfo("CountId", recipientInfo.CountId));
                 parameterInfo.Add(new ParameterInfo("Address", recipientInfo.Address));
                 parameterInfo.Add(new ParameterInfo("Phone", recipientInfo.Phone));
-                // The cast to int only works if the scalar comes back as a 32-bit integer. A null
-                // or a long result throws here.
-                int rs = (int)MdmDaoHelper.GetDataAccessBase.ExecuteScalar(CRMSqls.IsNewRecipient, parameterInfo);
+                // The count is converted, so a 64-bit result is read as well.
+                int rs = Convert.ToInt32(MdmDaoHelper.GetDataAccessBase.ExecuteScalar(CRMSqls.IsNewRecipient, parameterInfo));
                 if (rs > 0)
                 {
                     return rs;
@@ -180,7 +179,7 @@ namespace C5.Mdm.Client.Service.Dao
                 parameterInfo.Add(new ParameterInfo("CountId", recipientInfo.CountId));
                 parameterInfo.Add(new ParameterInfo("Address", recipientInfo.Address));
                 parameterInfo.Add(new ParameterInfo("Phone", recipientInfo.Mobilephone));
-                int rs = (int)MdmDaoHelper.GetDataAccessBase.ExecuteScalar(CRMSqls.IsNewRecipient, parameterInfo);
+                int rs = Convert.ToInt32(MdmDaoHelper.GetDataAccessBase.ExecuteScalar(CRMSqls.IsNewRecipient, parameterInfo));
                 return rs;
             }
             return 0;
@@ -226,92 +225,97 @@ namespace C5.Mdm.Client.Service.Dao
             List<ParameterInfo> parameterInfo = new List<ParameterInfo>();
             // Id is always bound, because the WHERE clause depends on it.
             parameterInfo.Add(new ParameterInfo("Id", recipientInfo.Id));
-            if (string.IsNullOrEmpty(recipientInfo.CustomerId))
+            if (!string.IsNullOrEmpty(recipientInfo.CustomerId))
             {
                 sql.Append(" CUSTOMER_ID = @CustomerId ,");
                 parameterInfo.Add(new ParameterInfo("CustomerId", recipientInfo.CustomerId));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.Name))
+            if (!string.IsNullOrEmpty(recipientInfo.Name))
             {
                 sql.Append(" NAME= @Name ,");
                 parameterInfo.Add(new ParameterInfo("Name", recipientInfo.Name));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.ProvId))
+            if (!string.IsNullOrEmpty(recipientInfo.ProvId))
             {
                 sql.Append(" PROV_ID= @ProvId ,");
                 parameterInfo.Add(new ParameterInfo("ProvId", recipientInfo.ProvId));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.CityId))
+            if (!string.IsNullOrEmpty(recipientInfo.CityId))
             {
                 sql.Append(" CITY_ID= @CityId ,");
                 parameterInfo.Add(new ParameterInfo("CityId", recipientInfo.CityId));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.CountId))
+            if (!string.IsNullOrEmpty(recipientInfo.CountId))
             {
                 sql.Append(" COUNT_ID=@CountId ,");
                 parameterInfo.Add(new ParameterInfo("CountId", recipientInfo.CountId));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.Address))
+            if (!string.IsNullOrEmpty(recipientInfo.Address))
             {
                 sql.Append(" ADDRESS=@Address ,");
                 parameterInfo.Add(new ParameterInfo("Address", recipientInfo.Address));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.PostalCode))
+            if (!string.IsNullOrEmpty(recipientInfo.PostalCode))
             {
                 sql.Append(" POSTAL_CODE=@PostalCode ,");
                 parameterInfo.Add(new ParameterInfo("PostalCode", recipientInfo.PostalCode));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.Mobilephone))
+            if (!string.IsNullOrEmpty(recipientInfo.Mobilephone))
             {
                 sql.Append(" MOBILEPHONE=@Mobilephone ,");
                 parameterInfo.Add(new ParameterInfo("Mobilephone", recipientInfo.Mobilephone));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.Phone))
+            if (!string.IsNullOrEmpty(recipientInfo.Phone))
             {
                 sql.Append(" PHONE=@Phone ,");
                 parameterInfo.Add(new ParameterInfo("Phone", recipientInfo.Phone));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.QqNo))
+            if (!string.IsNullOrEmpty(recipientInfo.QqNo))
             {
                 sql.Append(" QQ_NO=@QqNo ,");
                 parameterInfo.Add(new ParameterInfo("QqNo", recipientInfo.QqNo));
             }
-            if (string.IsNullOrEmpty(recipientInfo.MsnNo))
+            if (!string.IsNullOrEmpty(recipientInfo.MsnNo))
             {
 
                 sql.Append(" MSN_NO=@MsnNo ,");
                 parameterInfo.Add(new ParameterInfo("MsnNo", recipientInfo.MsnNo));
             }
-            if (string.IsNullOrEmpty(recipientInfo.WangwangNo))
+            if (!string.IsNullOrEmpty(recipientInfo.WangwangNo))
             {
                 sql.Append(" WANGWANG_NO=@WangwangNo ,");
                 parameterInfo.Add(new ParameterInfo("WangwangNo", recipientInfo.WangwangNo));
             }
-            if (string.IsNullOrEmpty(recipientInfo.Email))
+            if (!string.IsNullOrEmpty(recipientInfo.Email))
             {
                 sql.Append(" EMAIL=@Email ,");
                 parameterInfo.Add(new ParameterInfo("Email", recipientInfo.Email));
             }
 
-            if (string.IsNullOrEmpty(recipientInfo.CustomerCompany))
+            if (!string.IsNullOrEmpty(recipientInfo.CustomerCompany))
             {
                 sql.Append(" CUSTOMER_COMPANY=@CustomerCompany ,");
                 parameterInfo.Add(new ParameterInfo("CustomerCompany", recipientInfo.CustomerCompany));
             }
-            if (string.IsNullOrEmpty(recipientInfo.DeliveryOrgCode))
+            if (!string.IsNullOrEmpty(recipientInfo.DeliveryOrgCode))
             {
                 sql.Append(@" DELIVERY_ORG_CODE=@DeliveryOrgCode  ");
                 parameterInfo.Add(new ParameterInfo("DeliveryOrgCode", recipientInfo.DeliveryOrgCode));
             }
+            if (parameterInfo.Count == 1)
+            {
+                return;
+            }
+            sql.Length = sql.ToString().TrimEnd(' ', ',').Length;
             sql.Append(" WHERE ");
             sql.Append(" ID=@Id ");
             // The connection is opened only after the SQL text is built, so nothing is held open
