@@ -23,7 +23,7 @@ namespace C5.Mdm.Client.Service.Dao
                 param.Add("StationCode", mdmVersionInfo.StationCode);
                 param.Add("BelongModule", mdmVersionInfo.BelongModule);
 
-                string sql = @"SELECT  t.BASICDATATYPE BasicDataType, t.BELONGMODULE BelongModule, t.VERSION Version,t.stationcode stationCode FROM BASICDATAVERSION t WHERE t.STATIONCODE=:StationCode AND t.BELONGMODULE=:BelongModule ";
+                string sql = @"SELECT  t.BASICDATATYPE BasicDataType, t.BELONGMODULE BelongModule, t.VERSION Version,t.stationcode stationCode FROM MDM_BASICDATAVRSN t WHERE t.STATIONCODE=:StationCode AND t.BELONGMODULE=:BelongModule ";
 
                 // Each column is read by name. The SQL aliases and these names must keep pointing
                 // at the same columns.
