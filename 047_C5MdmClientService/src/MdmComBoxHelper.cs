@@ -170,10 +170,9 @@ namespace C5.Mdm.Client.Service
             {
                 DataTable cityTable = DistrictService.FindCity();
                 DataView cityView = new DataView(cityTable);
-                // LIKE with '%' on both sides matches any PARENT_CODE that contains parentCode
-                // anywhere, so "11" also matches "110" and "211". An empty parentCode matches
-                // every row whose PARENT_CODE is not null.
-                cityView.RowFilter = "  PARENT_CODE like '%" + parentCode + "%'";
+                // An exact match on PARENT_CODE, so only rows whose PARENT_CODE equals parentCode
+                // are listed.
+                cityView.RowFilter = "  PARENT_CODE = '" + parentCode + "'";
                 // ToTable builds a new table from the filtered rows only, so the "all" row and
                 // binding touch that table and not the one FindCity returned.
                 cityTable = cityView.ToTable().Copy();
@@ -262,9 +261,8 @@ namespace C5.Mdm.Client.Service
             {
                 DataTable cityTable = DistrictService.FindCity();
                 DataView cityView = new DataView(cityTable);
-                // Substring match on PARENT_ID: any ID containing parentId passes, and an empty
-                // parentId passes every row with a non-null PARENT_ID.
-                cityView.RowFilter = "  PARENT_ID like '%" + parentId + "%'";
+                // Exact match on PARENT_ID: only rows whose PARENT_ID equals parentId pass.
+                cityView.RowFilter = "  PARENT_ID = '" + parentId + "'";
                 if (cityView.Table != null)
                 {
                     // The filtered rows are copied into their own table so the "all" row is not
