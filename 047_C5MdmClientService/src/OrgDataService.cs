@@ -262,7 +262,7 @@ namespace C5.Mdm.Client.Service
                 DataView dv = new DataView(dt);
                 // The filter is built by string concatenation; the TYPE constants are inserted as
                 // they are.
-                dv.RowFilter = "STATUS='VALID' AND USED='Y' AND TYPE = '" + StationType.HEAD + "' OR TYPE = '" + StationType.MANAGE_AREA + "'";
+                dv.RowFilter = "STATUS='VALID' AND USED='Y' AND (TYPE = '" + StationType.HEAD + "' OR TYPE = '" + StationType.MANAGE_AREA + "')";
                 // A table with no matching rows returns null rather than an empty table, so
                 // callers must check for null.
                 if (dv.Count > 0 && dv.ToTable().Rows.Count > 0)
@@ -284,7 +284,7 @@ namespace C5.Mdm.Client.Service
             if (null != dt)
             {
                 DataView dv = new DataView(dt);
-                dv.RowFilter = "STATUS='VALID' AND USED='Y' AND TYPE = '" + StationType.HEAD + "' OR TYPE = '" + StationType.MANAGE_AREA + "' OR TYPE = '" + StationType.REGION_MANAGE + "'";
+                dv.RowFilter = "STATUS='VALID' AND USED='Y' AND (TYPE = '" + StationType.HEAD + "' OR TYPE = '" + StationType.MANAGE_AREA + "' OR TYPE = '" + StationType.REGION_MANAGE + "')";
                 if (dv.Count > 0 && dv.ToTable().Rows.Count > 0)
                 {
                     return dv.ToTable();
@@ -348,7 +348,7 @@ namespace C5.Mdm.Client.Service
             if (null != dt)
             {
                 DataView dv = new DataView(dt);
-                dv.RowFilter = "STATUS='VALID' AND USED='Y' AND TYPE = '" + StationType.SUB_DEPARTMENT + "' OR TYPE ='" + StationType.DEPARTMENT + "' OR TYPE = '" + StationType.BRANCH + "'";
+                dv.RowFilter = "STATUS='VALID' AND USED='Y' AND (TYPE = '" + StationType.SUB_DEPARTMENT + "' OR TYPE ='" + StationType.DEPARTMENT + "' OR TYPE = '" + StationType.BRANCH + "')";
                 if (dv.Count > 0 && dv.ToTable().Rows.Count > 0)
                 {
                     return dv.ToTable();
@@ -930,10 +930,11 @@ namespace C5.Mdm.Client.Service
                 if (null != dt)
                 {
                     DataView dv = new DataView(dt);
-                    // Matches rows whose WHOLE_ORG_ID contains "|" followed by the id. When the
-                    // code has no id, the pattern becomes '%|%', which matches every path that
-                    // contains a separator.
-                    dv.RowFilter = string.Format("STATUS='VALID' AND USED='Y' AND WHOLE_ORG_ID LIKE '%|{0}%' ", FindIdByCode(code));
+                    // Matches rows whose WHOLE_ORG_ID holds "|" followed by the whole id. When the
+                    // code has no id, null is returned.
+                    string orgId = FindIdByCode(code);
+                    if (string.IsNullOrEmpty(orgId)) return null;
+                    dv.RowFilter = string.Format("STATUS='VALID' AND USED='Y' AND (WHOLE_ORG_ID LIKE '%|{0}|%' OR WHOLE_ORG_ID LIKE '%|{0}') ", orgId);
                     if (dv.Count > 0 && dv.ToTable().Rows.Count > 0)
                     {
                         return dv.ToTable();
@@ -967,8 +968,10 @@ namespace C5.Mdm.Client.Service
                     DataView dv = new DataView(dt);
                     // rowFilter is added as an extra AND term, so it must be a valid DataView
                     // filter expression on its own.
-                    dv.RowFilter = string.Format("STATUS='VALID' AND USED='Y' AND WHOLE_ORG_ID LIKE '%|{0}%' AND {1}"
-                        , FindIdByCode(code), rowFilter);
+                    string orgId = FindIdByCode(code);
+                    if (string.IsNullOrEmpty(orgId)) return null;
+                    dv.RowFilter = string.Format("STATUS='VALID' AND USED='Y' AND (WHOLE_ORG_ID LIKE '%|{0}|%' OR WHOLE_ORG_ID LIKE '%|{0}') AND {1}"
+                        , orgId, rowFilter);
                     if (dv.Count > 0 && dv.ToTable().Rows.Count > 0)
                     {
                         return dv.ToTable();
@@ -998,7 +1001,7 @@ namespace C5.Mdm.Client.Service
                 DataView dv = new DataView(dt);
                 // Same construction as FindRegionManageOrg, with transfer centres added at the
                 // end.
-                dv.RowFilter = "STATUS='VALID' AND USED='Y' AND TYPE = '" + StationType.HEAD + "' OR TYPE = '" + StationType.MANAGE_AREA + "' OR TYPE = '" + StationType.REGION_MANAGE + "' OR TYPE = '" + StationType.TRANSFER_CENTER + "'";
+                dv.RowFilter = "STATUS='VALID' AND USED='Y' AND (TYPE = '" + StationType.HEAD + "' OR TYPE = '" + StationType.MANAGE_AREA + "' OR TYPE = '" + StationType.REGION_MANAGE + "' OR TYPE = '" + StationType.TRANSFER_CENTER + "')";
                 if (dv.Count > 0 && dv.ToTable().Rows.Count > 0)
                 {
                     return dv.ToTable();
