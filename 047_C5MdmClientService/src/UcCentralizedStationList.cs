@@ -330,10 +330,11 @@ namespace C5.Mdm.Client.Service
 
                 if (count > 0)
                 {
-                    // The code and name are removed by value. The summary is then rebuilt from
+                    // The code and name are removed at the position of the code. The summary is then rebuilt from
                     // both lists by index, so the two lists must keep the same length and order.
-                    StationCodeList.Remove(row["CODE"].ToString());
-                    StationNameList.Remove(row["NAME"].ToString());
+                    var index = StationCodeList.IndexOf(row["CODE"].ToString());
+                    StationCodeList.RemoveAt(index);
+                    StationNameList.RemoveAt(index);
                     // strStation holds entries of the form CODE:NAME followed by a comma. For
                     // example, A1:North,B2:South, is shown as A1:North,B2:South.
                     this.strStation = "";
