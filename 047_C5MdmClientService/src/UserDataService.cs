@@ -297,19 +297,25 @@ namespace C5.Mdm.Client.Service
                             // ending the method.
                             if (result.status != 200)
                             {
+                                basePageResponse = null;
                                 continue;
                             }
                             BasePageResponse<LhSalesmanAccount> pageResponse = result.GetDefaultData<BasePageResponse<LhSalesmanAccount>>();
                             if (pageResponse == null || pageResponse.objLst == null || pageResponse.objLst.Count == 0)
                             {
+                                basePageResponse = null;
                                 continue;
                             }
                             // The next request's version is the maximum versionNo in this page.
-                            // For example, page versions 12, 40 and 17 give 40.
-                            req.versionNo = pageResponse.objLst.Max(t => Convert.ToInt64(t.versionNo));
-                            // The cache is cleared before each successful page is stored, so after
-                            // the loop it holds only the last page received.
-                            CacheEntity.AccountsExt.Clear();
+                            // For example, page versions 12, 40 and 17 give 40. A page that leaves
+                            // the version where it was would be asked for again, so it is the last.
+                            long versionNo = pageResponse.objLst.Max(t => Convert.ToInt64(t.versionNo));
+                            basePageResponse = versionNo > req.versionNo ? pageResponse : null;
+                            req.versionNo = versionNo;
+                            // The cache is cleared only before the first page is stored, so after
+                            // the loop it holds every page received.
+                            if (page == 1)
+                                CacheEntity.AccountsExt.Clear();
                             foreach (var item in pageResponse.objLst)
                             {
                                 // Duplicate codes within a page keep the first item, because Add
