@@ -255,9 +255,8 @@ namespace C5.ET.Client.ElectronicTicket.BaseData
                         return;
                     }
 
-                    // This call is always marshalled through Invoke, unlike the Send calls; Invoke
-                    // needs the control's handle to exist already.
-                    lookUpEdit.Invoke(new ThreadStart(() =>
+                    // Like the other loaders, the update is marshalled through Send.
+                    Send(lookUpEdit, () =>
                     {
                         foreach (var p in ticketAmountInfos)
                         {
@@ -278,7 +277,7 @@ namespace C5.ET.Client.ElectronicTicket.BaseData
                         lookUpEdit.Properties.DisplayMember = "Value";
                         lookUpEdit.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", ""));
                         lookUpEdit.ItemIndex = 0;
-                    }));
+                    });
                 });
             }
             catch (Exception)
@@ -522,9 +521,8 @@ namespace C5.ET.Client.ElectronicTicket.BaseData
                                 Value = amount.AmountId
                             });
                         }
-                    // Selects the second button; with a single amount, or none, there is no second
-                    // button to select.
-                    radioGroup.SelectedIndex = 1;
+                    // Selects the first button; with no amounts there is no button to select.
+                    radioGroup.SelectedIndex = 0;
                     // Each button gets 50 pixels, so 4 amounts give a width of 200; with no
                     // amounts the width is set to 0.
                     radioGroup.Width = 50 * amountList.Count;
