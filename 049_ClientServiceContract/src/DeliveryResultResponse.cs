@@ -381,7 +381,7 @@ namespace Client.Service.Contract
 			}
 			set
 			{
-				this.SignoffScanTime = System.DateTime.Parse(value);
+				if (!string.IsNullOrEmpty(value)) this.SignoffScanTime = System.DateTime.Parse(value);
 			}
 		}
 
@@ -407,7 +407,7 @@ namespace Client.Service.Contract
 			}
 			set
 			{
-				this.SignoffUploadTime = System.DateTime.Parse(value);
+				if (!string.IsNullOrEmpty(value)) this.SignoffUploadTime = System.DateTime.Parse(value);
 			}
 		}
 
