@@ -61,7 +61,7 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 string smallhost = hostIp + "/v1/basic/small_problem/getPage";
                 SmallProSearchReqsInfo reqs = new SmallProSearchReqsInfo();
-                if (String.IsNullOrEmpty(bigproblem) && bigproblem != "-1")
+                if (!String.IsNullOrEmpty(bigproblem) && bigproblem != "-1")
                 {
                     reqs.BigProblemId = bigproblem;
                 }
@@ -95,7 +95,7 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 string smallhost = hostIp + "/v1/basic/small_child_problem/getPage";
                 SmallChildSearchReqsInfo reqs = new SmallChildSearchReqsInfo();
-                if (String.IsNullOrEmpty(smallproblem) && smallproblem != "-1")
+                if (!String.IsNullOrEmpty(smallproblem) && smallproblem != "-1")
                 {
                     reqs.SmallProblemId = smallproblem;
                 }
@@ -159,7 +159,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 {
                     // ToDataTable puts only one table in the set, so index 0 is the table named
                     // bigTableName.
-                    dt = dsTemp.Tables[0];
+                    dt = dsTemp.Tables[0].Copy();
                 }
                 else
                 {
@@ -210,7 +210,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 DataTable dt = new DataTable();
                 if (dsTemp.Tables.Contains(smallTableName))
                 {
-                    dt = dsTemp.Tables[0];
+                    dt = dsTemp.Tables[0].Copy();
                 }
                 else
                 {
@@ -250,7 +250,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 DataTable dt = new DataTable();
                 if (dsTemp.Tables.Contains(smallTableName))
                 {
-                    dt = dsTemp.Tables[0];
+                    dt = dsTemp.Tables[0].Copy();
                 }
                 else
                 {
@@ -293,7 +293,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 DataTable dt = new DataTable();
                 if (dsTemp.Tables.Contains(smallChildTableName))
                 {
-                    dt = dsTemp.Tables[0];
+                    dt = dsTemp.Tables[0].Copy();
                 }
                 else
                 {
@@ -332,7 +332,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 DataTable dt = new DataTable();
                 if (dsTemp.Tables.Contains(smallChildTableName))
                 {
-                    dt = dsTemp.Tables[0];
+                    dt = dsTemp.Tables[0].Copy();
                 }
                 else
                 {
@@ -371,7 +371,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 DataTable dt = new DataTable();
                 if (dsTemp.Tables.Contains(complaintSourceTableName))
                 {
-                    dt = dsTemp.Tables[0];
+                    dt = dsTemp.Tables[0].Copy();
                 }
                 else
                 {
@@ -409,8 +409,8 @@ namespace C5.CRM.Client.ComplaintConsult
         {
             try
             {
-                // The cached DataSet is returned itself, so rows that InitBigType inserts for
-                // "all" are added to the cached table too.
+                // The cached DataSet is returned itself; InitBigType inserts its "all" row into
+                // a copy of the table.
                 var ds = C5.Mdm.Client.Service.DataCache.GetData<DataSet>("BNetBigDs");
                 // The cache is refilled when it is missing or holds no tables. A null response
                 // returns an empty DataSet without caching it, so the next call asks the service
@@ -449,9 +449,9 @@ namespace C5.CRM.Client.ComplaintConsult
         {
             try
             {
-                // The cache key does not contain bigproblem. Whatever set was loaded first is
-                // returned for later arguments until the cache entry is cleared.
-                var ds = C5.Mdm.Client.Service.DataCache.GetData<DataSet>("BNetSmallDs");
+                // The cache key contains bigproblem, so each argument has its own cached set
+                // until the cache entry is cleared.
+                var ds = C5.Mdm.Client.Service.DataCache.GetData<DataSet>("BNetSmallDs" + bigproblem);
                 if (ds == null || ds.Tables.Count < 1)
                 {
                     DataSet logianalDs = new DataSet();
@@ -460,7 +460,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     if (info != null)
                     {
                         logianalDs = C5.CRM.Client.ComplaintConsult.BNetProblemType.ToDataTable(info.Data.items, new string[] { smallTableName });
-                        C5.Mdm.Client.Service.DataCache.SetData("BNetSmallDs", logianalDs);
+                        C5.Mdm.Client.Service.DataCache.SetData("BNetSmallDs" + bigproblem, logianalDs);
                     }
                     return logianalDs;
                 }
@@ -483,9 +483,8 @@ namespace C5.CRM.Client.ComplaintConsult
         {
             try
             {
-                // The cache key does not contain smallproblem, so the first loaded set is served
-                // for any argument.
-                var ds = C5.Mdm.Client.Service.DataCache.GetData<DataSet>("BNetsmallChildDs");
+                // The cache key contains smallproblem, so each argument has its own cached set.
+                var ds = C5.Mdm.Client.Service.DataCache.GetData<DataSet>("BNetsmallChildDs" + smallproblem);
                 if (ds == null || ds.Tables.Count < 1)
                 {
                     DataSet logianalDs = new DataSet();
@@ -494,7 +493,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     if (info != null)
                     {
                         logianalDs = C5.CRM.Client.ComplaintConsult.BNetProblemType.ToDataTable(info.Data.items, new string[] { smallChildTableName });
-                        C5.Mdm.Client.Service.DataCache.SetData("BNetsmallChildDs", logianalDs);
+                        C5.Mdm.Client.Service.DataCache.SetData("BNetsmallChildDs" + smallproblem, logianalDs);
                     }
                     return logianalDs;
                 }
