@@ -448,8 +448,15 @@ namespace C5.CRM.Client.ComplaintConsult
                 return;
             }
 
-            ServiceInvoker.Invoke<IComplaintConsultService>(new Action<IComplaintConsultService>(p => p.ActiveAssisted(_ComplaintProblemInfo)), "CRM");
-            CommonUI.ShowMessageBox("主动协助成功！");
+            try
+            {
+                ServiceInvoker.Invoke<IComplaintConsultService>(new Action<IComplaintConsultService>(p => p.ActiveAssisted(_ComplaintProblemInfo)), "CRM");
+                CommonUI.ShowMessageBox("主动协助成功！");
+            }
+            catch (Exception ex)
+            {
+                CommonUI.HandleUIException(ex);
+            }
         }
 
         public ComplaintProccessBiz.OrgCode GetOrgCode(string stationcode)
