@@ -29,8 +29,13 @@ namespace C5.CRM.Client.ComplaintConsult
             var site = string.Empty;
             try
             {
-                // Each existing row is checked in order and the first conflict ends the add; with
-                // an empty grid nothing is checked and the add goes straight to the service.
+                // A station with neither role is refused first; then each existing row is checked in
+                // order and the first conflict ends the add.
+                if (complaintStationInfo.SendStationFlag != 0 && complaintStationInfo.ComplaintFlag != 0)
+                {
+                    CommonUI.ShowErrorMessageBox("添加的网点既不是始发网点也不是被投诉网点，请至少选择一项");
+                    return false;
+                }
                 for (int rowHandle = 0; rowHandle < gridView1.RowCount; rowHandle++)
                 {
                     var commonModel = gridView1.GetRow(rowHandle) as ComplaintStationAssistCommon;
@@ -58,8 +63,8 @@ namespace C5.CRM.Client.ComplaintConsult
                     }
                     else
                     {
-                        // With both flags non-zero this message shows as soon as any row exists,
-                        // but with an empty grid the station is added with neither role.
+                        // With both flags non-zero the check before the loop has already refused
+                        // the add.
                         CommonUI.ShowErrorMessageBox("添加的网点既不是始发网点也不是被投诉网点，请至少选择一项");
                         return false;
                     }
@@ -116,6 +121,11 @@ namespace C5.CRM.Client.ComplaintConsult
             var site = string.Empty;
             try
             {
+                if (complaintStationInfo.SendStationFlag != 0 && complaintStationInfo.ComplaintFlag != 0)
+                {
+                    CommonUI.ShowErrorMessageBox("添加的网点既不是始发网点也不是被投诉网点，请至少选择一项");
+                    return false;
+                }
                 for (int rowHandle = 0; rowHandle < gridView1.RowCount; rowHandle++)
                 {
                     // Unlike AddComplaintRelated, the grid rows here are ComplaintStationInfo
@@ -316,6 +326,18 @@ namespace C5.CRM.Client.ComplaintConsult
                     complaintProblemInfo.ComplaintUpdateHistory = new ComplaintUpdateHistory();
                     service.DeleteComplaintStation(complaintStationInfo, complaintProblemInfo);
                 }, ModuleName.CRM);
+                var oldComplaintFlag = complaintStationInfo.ComplaintFlag;
+                var oldSendStationFlag = complaintStationInfo.SendStationFlag;
+                // Puts the station back with its original flags if the re-add does not succeed.
+                Action restore = () => ServiceInvoker.Invoke<IComplaintConsultService>(service =>
+                {
+                    complaintStationInfo.ComplaintFlag = oldComplaintFlag;
+                    complaintStationInfo.SendStationFlag = oldSendStationFlag;
+                    complaintStationInfo.ComplaintId = complaintProblemInfo.Id;
+                    complaintProblemInfo.ComplaintUpdateHistory = new ComplaintUpdateHistory();
+                    service.AddComplaintStation(complaintStationInfo, complaintProblemInfo);
+                }, ModuleName.CRM);
+                var added = false;
                 var updataContent = "";
                 if (updateDutyOrSend == "duty")
                 {
@@ -346,24 +368,37 @@ namespace C5.CRM.Client.ComplaintConsult
                     }
                 }
 
-                ServiceInvoker.Invoke<IComplaintConsultService>(service =>
+                try
                 {
-                    complaintStationInfo.ComplaintId = complaintProblemInfo.Id;
-                    complaintProblemInfo.ComplaintUpdateHistory = new ComplaintUpdateHistory();
-                    complaintProblemInfo.ComplaintUpdateHistory.UpdateContent = "修改责任网点" + complaintStationInfo.LiablityStationCode + "/" + liablityStationName + ", " + updataContent + ";";
-                    var message = service.AddComplaintStation(complaintStationInfo, complaintProblemInfo);
-                    if (string.IsNullOrEmpty(message) || message == "")
+                    ServiceInvoker.Invoke<IComplaintConsultService>(service =>
                     {
+                        complaintStationInfo.ComplaintId = complaintProblemInfo.Id;
+                        complaintProblemInfo.ComplaintUpdateHistory = new ComplaintUpdateHistory();
+                        complaintProblemInfo.ComplaintUpdateHistory.UpdateContent = "修改责任网点" + complaintStationInfo.LiablityStationCode + "/" + liablityStationName + ", " + updataContent + ";";
+                        var message = service.AddComplaintStation(complaintStationInfo, complaintProblemInfo);
+                        if (string.IsNullOrEmpty(message) || message == "")
+                        {
+                            isSuccess = true;
+                            added = true;
+                        }
+                        else
+                        {
+                            CommonUI.ShowMessageBox(message);
+                        }
+                        // This runs even after a server message is shown, so the method reports true
+                        // whenever the add call completes.
                         isSuccess = true;
-                    }
-                    else
-                    {
-                        CommonUI.ShowMessageBox(message);
-                    }
-                    // This runs even after a server message is shown, so the method reports true
-                    // whenever the add call completes.
-                    isSuccess = true;
-                }, ModuleName.CRM);
+                    }, ModuleName.CRM);
+                }
+                catch
+                {
+                    restore();
+                    throw;
+                }
+                if (!added)
+                {
+                    restore();
+                }
 
                 return isSuccess;
             }
