@@ -88,12 +88,12 @@ namespace C5.CRM.Client.ComplaintConsult
 
                             if (item == null) continue;
 
-                            // The flag is reset by every later frame that is not a complaint page,
-                            // so only the last non-null frame decides whether the check below
-                            // passes.
+                            // A frame that is not a complaint page keeps the flag as earlier
+                            // complaint frames left it, so any complaint frame lets the check below
+                            // pass.
                             if (item.Url == null || !item.Url.AbsoluteUri.Contains("InputComplaint"))
                             {
-                                isContainsASP = false;
+                                isContainsASP = cnt > 0;
                                 continue;
                             }
 
@@ -151,10 +151,10 @@ namespace C5.CRM.Client.ComplaintConsult
                 receiveAddress = Utils.ReplaceString(firstNodeCount.SelectNodes("//tr")[2].ChildNodes[5].InnerText, "&nbsp;");
                 orderOrWorkNo = Utils.ReplaceString(firstNodeCount.SelectNodes("//tr")[3].ChildNodes[1].InnerText, "&nbsp;");
                 expressNo = Utils.ReplaceString(firstNodeCount.SelectNodes("//tr")[3].ChildNodes[3].InnerText, "&nbsp;");
-                // Characters other than digits and uppercase letters are removed before ToUpper
-                // runs, so lowercase letters are dropped rather than converted. For example, "ab
-                // 12-3C" becomes "123C".
-                expressNo = System.Text.RegularExpressions.Regex.Replace(expressNo, "[^0-9A-Z]", "").ToUpper();
+                // Characters other than digits and letters are removed before ToUpper runs, so
+                // lowercase letters are converted. For example, "ab
+                // 12-3C" becomes "AB123C".
+                expressNo = System.Text.RegularExpressions.Regex.Replace(expressNo, "[^0-9A-Za-z]", "").ToUpper();
 
 
                 districtName = Utils.ReplaceString(firstNodeCount.SelectNodes("//tr")[6].ChildNodes[5].InnerText, "&nbsp;");
