@@ -229,6 +229,11 @@ namespace C5.CRM.Client.ComplaintConsult
                 int intAssistPercent = Convert.ToInt32(gvComplaintStation.GetRowCellValue(i, colAssistPercent));
                 if (activeAssistReasonS != null && Convert.ToInt32(activeAssistReasonS) != -1)
                 {
+                    ComplaintStationInfo rowStationInfo = gvComplaintStation.GetRow(i) as ComplaintStationInfo;
+                    if (rowStationInfo != null)
+                    {
+                        InitAssistReason(gccbAssistReason, true, ComplaintProblemInfo, rowStationInfo);
+                    }
                     string activeAssistReasonValue = gvComplaintStation.GetRowCellDisplayText(i, colActiveAssistReason);
                     ComplaintStationInfo complaintStationInfo = new ComplaintStationInfo()
                     {
@@ -236,6 +241,7 @@ namespace C5.CRM.Client.ComplaintConsult
                         ComplaintStationCode = stationCodeS,
                         IsActivedAssist = 0,
                         ActiveAssistReason = Convert.ToInt32(activeAssistReasonS),
+                        AssistPercent = intAssistPercent,
                         ComplaintTime = ComplaintProblemInfo.ComplaintTime
                     };
                     if (replyContentS != null && !string.IsNullOrEmpty(replyContentS.ToString()))
@@ -492,13 +498,17 @@ namespace C5.CRM.Client.ComplaintConsult
         /// </summary>
         private bool IsApplyTimeOut(DateTime? applyTime, ComplatintLevel complatintLevel, ComplaintProcessStatus complaintProcessStatus, DateTime? dutyProcessTime, int applyCompleteCostTime)
         {
+            if (dutyProcessTime == null)
+            {
+                return false;
+            }
             if (applyTime != null)
             {
                 switch (complatintLevel)
                 {
                     case ComplatintLevel.A_C:
-                        // dutyProcessTime is cast without a null check, so a null process time
-                        // throws here.
+                        // dutyProcessTime is not null here, because a null process time
+                        // returns false above.
                         if (((DateTime)dutyProcessTime).AddHours(applyCompleteCostTime) < applyTime &&
                             (complaintProcessStatus == ComplaintProcessStatus.StationCompleted ||
                             complaintProcessStatus == ComplaintProcessStatus.HeadCompleted ||
