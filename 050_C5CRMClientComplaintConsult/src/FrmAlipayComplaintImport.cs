@@ -413,15 +413,22 @@ namespace C5.CRM.Client.ComplaintConsult
             // whether a final call is needed after the loop.
             bool FastInput = false; //50个一批，批量快速的输入
             int j = 0;
+            DateTime lastStamp = DateTime.MinValue;
             try
             {
-                // The worker reads cell text straight from the grid. This is why the grid is
+                // The worker reads cell text from the grid through the UI thread. The grid is
                 // read-only during a save.
                 for (int i = 0; i < (int)obj; i++)
                 {
+                    DateTime stamp = DateTime.Now;
+                    if (stamp < lastStamp.AddMilliseconds(1))
+                    {
+                        stamp = lastStamp.AddMilliseconds(1);
+                    }
+                    lastStamp = stamp;
                     ComplaintProblemInfo model = new ComplaintProblemInfo
                     {
-                        Id = (string.IsNullOrEmpty(GetGridViewCellValue(i, "运单号").Trim()) ? GetGridViewCellValue(i, "*客户电话").Trim() : GetGridViewCellValue(i, "运单号").Trim()) + DateTime.Now.ToString("yyyyMMddHHmmssfff") + AuthManager.AuthUserInfo.StationId,
+                        Id = (string.IsNullOrEmpty(GetGridViewCellValue(i, "运单号").Trim()) ? GetGridViewCellValue(i, "*客户电话").Trim() : GetGridViewCellValue(i, "运单号").Trim()) + stamp.ToString("yyyyMMddHHmmssfff") + AuthManager.AuthUserInfo.StationId,
                         WaybillNo = string.IsNullOrEmpty(GetGridViewCellValue(i, "运单号").Trim()) ? GetGridViewCellValue(i, "*客户电话").Trim() : GetGridViewCellValue(i, "运单号").Trim(),
                         CustomerName = GetGridViewCellValue(i, "*投诉件人").Trim(),
                         CustomerSex = GetGridViewCellValue(i, "投诉人性别（男|女）").Trim() == "女" ? 0 : 1,
@@ -517,7 +524,9 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 // Uses display text rather than the raw value, so numbers come back as the grid
                 // formats them.
-                return this.gridView1.GetRowCellDisplayText(i, headName);
+                return this.InvokeRequired
+                    ? (string)this.Invoke(new Func<string>(() => this.gridView1.GetRowCellDisplayText(i, headName)))
+                    : this.gridView1.GetRowCellDisplayText(i, headName);
             }
             else
             {
