@@ -324,6 +324,11 @@ namespace C5.CRM.Client.ComplaintConsult
             string monthYear = rowsCollection[0][0].Value.ToString();
             // For "2020年4月", nian becomes "2020" and yue becomes "4". The text between 年 and 月 is
             // taken as the month.
+            if (monthYear.IndexOf('年') < 0 || monthYear.IndexOf('月') <= monthYear.IndexOf('年'))
+            {
+                CommonUI.ShowNoticeMessageBox("请检查导入工作月份，格式请按照：2020年4月");
+                return null;
+            }
             nian = monthYear.Substring(0, monthYear.IndexOf('年')).Trim();
             yue = monthYear.Substring((monthYear.IndexOf('年') + 1), (monthYear.IndexOf('月') - monthYear.IndexOf('年') - 1)).Trim();
             if (string.IsNullOrWhiteSpace(nian) || string.IsNullOrWhiteSpace(yue))
@@ -570,6 +575,12 @@ namespace C5.CRM.Client.ComplaintConsult
                                 return null;
                             }
 
+                        }
+                        else
+                        {
+                            HideProgress();
+                            CommonUI.ShowNoticeMessageBox("请检查工作时间格式是否为00:00～23:00,且为整点");
+                            return null;
                         }
 
                         assistModel.CreateStationCode = AuthManager.AuthUserInfo.StationId;
