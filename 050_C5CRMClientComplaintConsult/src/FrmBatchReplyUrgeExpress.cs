@@ -102,10 +102,9 @@ namespace C5.CRM.Client.ComplaintConsult
         #region 绑定回复内容常用语
         public void BindOftenLanguageConfig(int oftenlevel)
         {
-            // Unlike the load checks, this does not test for null, so a null MicroMessageSource
-            // throws here. The flag it sets is later sent as Extend1 and decides the proof-type
-            // phrase loader.
-            if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证"))
+            // Like the load checks, this tests for null first. The flag it sets is later sent as
+            // Extend1 and decides the proof-type phrase loader.
+            if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证"))
             {
                 this.InitOftenLanguageConfig(cbbCommonInfo, AuthManager.AuthUserInfo.StationId, oftenlevel);
                 isWuliuJuZheng = true;
@@ -175,7 +174,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     }
                     else
                     {
-                        if (ComplaintProblemInfo.MicroMessageSource.Contains("橙诺达2.0") && (ComplaintProblemInfo.StateId == 30 || ComplaintProblemInfo.StateId == 120))
+                        if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("橙诺达2.0") && (ComplaintProblemInfo.StateId == 30 || ComplaintProblemInfo.StateId == 120))
                         {
                             chkReplyThird.Visible = true;
                             chkReplyThird.Properties.Caption = "申请完结菜鸟";
@@ -188,7 +187,7 @@ namespace C5.CRM.Client.ComplaintConsult
                         else
                         {
                             //等待揽件回复(单选普通回复菜鸟)
-                            if (ComplaintProblemInfo.MicroMessageSource.Contains("橙诺达2.0") && ComplaintProblemInfo.StateId == 35)
+                            if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("橙诺达2.0") && ComplaintProblemInfo.StateId == 35)
                             {
                                 lblCompleteNoticeInfo.Visible = false;
                                 chkReplyCaiNiao.Visible = true;
@@ -198,7 +197,7 @@ namespace C5.CRM.Client.ComplaintConsult
                             else
                             {
                                 //快递员未揽件
-                                if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟异常协同") && (ComplaintProblemInfo.StateId == 30 || ComplaintProblemInfo.StateId == 120))
+                                if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟异常协同") && (ComplaintProblemInfo.StateId == 30 || ComplaintProblemInfo.StateId == 120))
                                 {
                                     chkReplyThird.Visible = true;
                                     chkReplyThird.Properties.Caption = "申请完结菜鸟";
@@ -211,7 +210,7 @@ namespace C5.CRM.Client.ComplaintConsult
                                 else
                                 {
                                     //等待揽件回复(单选普通回复菜鸟)
-                                    if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟异常协同") &&
+                                    if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟异常协同") &&
                                         ComplaintProblemInfo.StateId == 35)
                                     {
                                         lblCompleteNoticeInfo.Visible = false;
@@ -505,11 +504,12 @@ namespace C5.CRM.Client.ComplaintConsult
             catch (Exception ex)
             {
                 CommonUI.HandleUIException(ex);
+                return;
             }
 
-            // This runs after the try/catch, so the dialog returns OK even when the service call
-            // threw and the exception was shown; it returns OK too when the service returned a
-            // message. Only the validation and confirmation returns above skip it.
+            // A service call that threw returns above and leaves the dialog open; the dialog
+            // returns OK when the service returned a message too. The validation and
+            // confirmation returns above also skip it.
             this.DialogResult = DialogResult.OK;
         }
         #endregion
@@ -522,11 +522,11 @@ namespace C5.CRM.Client.ComplaintConsult
         /// </summary>
         private void cbbCommonInfo_EditValueChanged(object sender, EventArgs e)
         {
-            if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证"))
+            if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证"))
             {
-                // EditValue.ToString throws when the value becomes null, for example when the list
-                // is cleared. The catch-free handler would then surface the exception.
-                if (cbbCommonInfo.EditValue.ToString().Split('_').Length > 1)
+                // A null EditValue, for example when the list is cleared, is read as an empty
+                // string and leaves both fields as they were.
+                if (Convert.ToString(cbbCommonInfo.EditValue).Split('_').Length > 1)
                 {
                     content = cbbCommonInfo.EditValue.ToString().Split('_')[0];
                     proofId = cbbCommonInfo.EditValue.ToString().Split('_')[1];
@@ -534,7 +534,7 @@ namespace C5.CRM.Client.ComplaintConsult
             }
             else
             {
-                content = cbbCommonInfo.EditValue.ToString();
+                content = Convert.ToString(cbbCommonInfo.EditValue);
             }
 
             // Any text typed before picking a phrase is discarded. The blank row clears the text
@@ -547,10 +547,12 @@ namespace C5.CRM.Client.ComplaintConsult
         #region 窗体关闭事件
         private void FrmBatchReplyUrgeExpress_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing always sets Cancel here. Setting DialogResult on a modal form closes it, so
-            // this handler overrides an OK set by the reply button before the form closes, and
-            // callers cannot rely on OK to detect a sent reply.
-            this.DialogResult = DialogResult.Cancel;
+            // Closing sets Cancel here unless the reply button already set OK, so callers can
+            // rely on OK to detect a sent reply.
+            if (this.DialogResult != DialogResult.OK)
+            {
+                this.DialogResult = DialogResult.Cancel;
+            }
             this.Close();
         }
         #endregion
