@@ -650,10 +650,9 @@ namespace C5.CRM.Client.ComplaintConsult
             }
 
             // 最终调用
-            i += 1;
             // SetData runs only on the call that brings the counter to 4, so the other loads
             // presumably increment the same counter. It runs even if this fetch failed.
-            if (i == 4)
+            if (System.Threading.Interlocked.Increment(ref i) == 4)
             { SetData(obj); }
         }
 

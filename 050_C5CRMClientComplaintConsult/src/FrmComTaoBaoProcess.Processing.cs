@@ -58,8 +58,7 @@ namespace C5.CRM.Client.ComplaintConsult
             Dictionary<string, object> reqParam = new Dictionary<string, object>();
             reqParam.Add("complaintId", provProblemInfo.Id);
             buttonPermissionsRespInfo = HttpNetHelper.GetButtonPermissions(reqParam);
-            i = i + 1;
-            if (i == 4)
+            if (Interlocked.Increment(ref i) == 4)
             {
                 SetData(obj);
             }

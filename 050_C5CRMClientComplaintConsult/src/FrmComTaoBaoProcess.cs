@@ -656,11 +656,10 @@ namespace C5.CRM.Client.ComplaintConsult
                 Logger.Write("LoadComplaintRelatedStations", ex.Message);
             }
             // Each of the four queued loaders increments this shared counter, and only the call
-            // that makes it reach 4 triggers the UI refresh. The increment is a plain
-            // read-modify-write from pool threads. The counter is also not reset anywhere in the
+            // that makes it reach 4 triggers the UI refresh. The increment is atomic across
+            // pool threads. The counter is also not reset anywhere in the
             // code here, so it counts across every ShowEdit call on this instance.
-            i = i + 1;
-            if (i == 4)
+            if (Interlocked.Increment(ref i) == 4)
             {
                 SetData(obj);
             }
@@ -675,8 +674,7 @@ namespace C5.CRM.Client.ComplaintConsult
             GetComplaintStationReplay(provProblemInfo);
             // Same counter as in LoadComplaintRelatedStations. Whichever loader finishes fourth
             // fires SetData, so the order in which the loaders finish does not matter.
-            i = i + 1;
-            if (i == 4)
+            if (Interlocked.Increment(ref i) == 4)
             {
                 SetData(obj);
             }

@@ -578,8 +578,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 CommonUI.HandleUIException(ex);
             }
             // SetData runs only on the fifth call. Later calls never trigger it again.
-            i++;
-            if (i == 5)
+            if (System.Threading.Interlocked.Increment(ref i) == 5)
             {
                 this.SetData(obj);
             }

@@ -85,8 +85,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 LoadStationErrorMessage = "查询责任网点信息失败:" + ex.Message;
                 Logger.Write("LoadComplaintRelatedStations", ex.Message);
             }
-            i++;
-            if (i == 5)
+            if (Interlocked.Increment(ref i) == 5)
             {
                 SetData(obj);
             }
@@ -98,8 +97,7 @@ namespace C5.CRM.Client.ComplaintConsult
         private void LoadComplaintStationReplay(object obj)
         {
             GetComplaintStationReplay(provProblemInfo);
-            i++;
-            if (i == 5)
+            if (Interlocked.Increment(ref i) == 5)
             {
                 SetData(obj);
             }

@@ -30,8 +30,7 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 Logger.Write(ex);
             }
-            i++;
-            if (i == 3)
+            if (System.Threading.Interlocked.Increment(ref i) == 3)
             {
                 this.SetData(obj);
             }

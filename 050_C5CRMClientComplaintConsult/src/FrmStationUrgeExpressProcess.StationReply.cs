@@ -176,8 +176,7 @@ namespace C5.CRM.Client.ComplaintConsult
             // variable above is a local that hides it, so this increments the field. Only the call
             // that brings the count to exactly 3 hands the data on. Any further increment skips
             // SetData.
-            i++;
-            if (i == 3)
+            if (Interlocked.Increment(ref i) == 3)
             {
                 this.SetData(obj);
             }
