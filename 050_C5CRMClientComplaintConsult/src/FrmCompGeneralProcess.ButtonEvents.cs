@@ -12,6 +12,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.Framework.Client.FileHelper;
@@ -199,10 +200,9 @@ namespace C5.CRM.Client.ComplaintConsult
         private void LoadCustomerServiceReply(object obj)
         {
             GetCustomerServiceReplay(provProblemInfo);
-            i++;
-            // The shared counter i is incremented by each loader, and SetData runs only when it
-            // reaches 5, so the form is filled once, after the fifth load has finished.
-            if (i == 5)
+            // The shared counter i is incremented atomically by each loader, and SetData runs only
+            // when it reaches 5, so the form is filled once, after the fifth load has finished.
+            if (Interlocked.Increment(ref i) == 5)
             {
                 this.SetData(obj);
             }
@@ -215,6 +215,7 @@ namespace C5.CRM.Client.ComplaintConsult
             if (string.IsNullOrEmpty(_ComplaintProblemInfo.CustomerTel) || _ComplaintProblemInfo.CustomerTel == "" || txtCustomerPhone.Text.Trim() == "")
             {
                 CommonUI.ShowMessageBox("客户电话不能为空！");
+                btnSendCoupon.Enabled = true;
                 return;
             }
             var resp = ComplaintNetHelper.InitCouponInfo(_ComplaintProblemInfo.Id, DelayLevel);
@@ -228,8 +229,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 if (fFrmComplaintCouponInfo.ShowDialog() == DialogResult.OK)
                 {
                     var result = ComplaintNetHelper.SendCouponInfo(_ComplaintProblemInfo.Id, DelayLevel);
-                    // The button is re-enabled only on the path where the coupon dialog returns
-                    // OK.
+                    // The button is re-enabled before the send result is checked.
                     btnSendCoupon.Enabled = true;
                     if (!String.IsNullOrEmpty(result) && result == "success")
                     {
@@ -237,6 +237,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     }
                 }
             }
+            btnSendCoupon.Enabled = true;
         }
         private void btnShowCaiNiaoInfo_Click(object sender, EventArgs e)
         {
@@ -375,8 +376,7 @@ namespace C5.CRM.Client.ComplaintConsult
             }
             // This step increments the same shared counter as LoadCustomerServiceReply. Whichever
             // loader brings i to 5 is the one that calls SetData.
-            i++;
-            if (i == 5)
+            if (Interlocked.Increment(ref i) == 5)
             {
                 this.SetData(obj);
             }
