@@ -208,12 +208,12 @@ namespace C5.CRM.Client.ComplaintConsult
                     CrmAuthorityInfo authInfo = ComplaintNetHelper.GetAuthorType();
                     if (authInfo != null)
                     {
-                        // This check reads provProblemInfo.ComplaintSourceName without a null
-                        // check, unlike the checks above. Any exception inside the try is handled
+                        // This check reads provProblemInfo.ComplaintSourceName only when it is
+                        // set, like the checks above. Any exception inside the try is handled
                         // by HandleUIException, so the rest of the load steps are skipped.
                         if (authInfo.StationType == C5.Common.StationType.HEAD || authInfo.StationType == C5.Common.StationType.MANAGE_AREA || authInfo.StationType == C5.Common.StationType.REGION_MANAGE)
                         {
-                            if (provProblemInfo.ComplaintSourceName == "电话")
+                            if (provProblemInfo != null && provProblemInfo.ComplaintSourceName == "电话")
                                 this.lciReportRegistError.Visibility = LayoutVisibility.Always;
                         }
                         // The customer dialog tab is shown only for HEAD stations; MANAGE_AREA and
