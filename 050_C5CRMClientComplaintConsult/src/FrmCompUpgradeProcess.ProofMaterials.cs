@@ -47,11 +47,10 @@ namespace C5.CRM.Client.ComplaintConsult
                 {
                     if ((num - 1) == i)
                     {
-                        // The last block takes Length % 1048576 characters. When the length is an
-                        // exact multiple of 1048576 that remainder is 0, so the final call sends
-                        // an empty block with the end flag set and the preceding full block never
-                        // goes out.
-                        string datablock = new string(dataString.Skip(i * 1024 * 1024).Take(dataString.Length % 1048576).ToArray());
+                        // The last block takes every character left after the full blocks, so it
+                        // is a full 1048576 characters when the length is an exact multiple of
+                        // 1048576.
+                        string datablock = new string(dataString.Skip(i * 1024 * 1024).Take(dataString.Length - i * 1048576).ToArray());
                         // Only the call on the last block passes true, and every block shares one
                         // fileName, so all blocks of one upload belong to the same file.
                         ServiceInvoker.Invoke<IComplaintConsultService>(
@@ -370,10 +369,10 @@ namespace C5.CRM.Client.ComplaintConsult
             string type1 = "";
             if (CheckBindingSourceCurrent())
             {
-                var objmodel = bindingSource1.Current as ComplaintStationInfo;
+                var objmodel = ((ComplaintStationAssistCommon)bindingSource1.Current).ComplaintStationInfo;
                 // Only the complained-against station, whose ComplaintFlag is 0, may have its duty
-                // type changed.
-                if (objmodel.ComplaintFlag != 0)
+                // type changed; an assist row has no station record.
+                if (objmodel == null || objmodel.ComplaintFlag != 0)
                 {
                     CommonUI.ShowMessageBox("不是被投诉网点,不允许修改责任类型！");
                 }
