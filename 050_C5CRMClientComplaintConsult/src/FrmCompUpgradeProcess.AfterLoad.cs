@@ -149,10 +149,10 @@ namespace C5.CRM.Client.ComplaintConsult
                     // The server name and local file name use separate GUIDs, so concurrent loads
                     // do not share a file.
                     string serviceFileName = string.Format("{0}.txt", Guid.NewGuid());
-                    var localFile = string.Format("D:\\UploadFile\\{0}.txt", Guid.NewGuid());
-                    if (!Directory.Exists("D:\\UploadFile\\"))
+                    var localFile = Path.Combine(Path.GetTempPath(), string.Format("{0}.txt", Guid.NewGuid()));
+                    if (!Directory.Exists(Path.GetTempPath()))
                     {
-                        Directory.CreateDirectory("D:\\UploadFile\\");
+                        Directory.CreateDirectory(Path.GetTempPath());
                     }
                     // Page 0 is fetched first to learn pageCount; its returned text is not written
                     // to the file.
