@@ -248,7 +248,7 @@ namespace C5.CRM.Client.ComplaintConsult
         {
             // -1 is treated as "nothing chosen", so validation stops here before any text is
             // changed.
-            if ((int)cmbDutyStationReason.EditValue == -1)
+            if (cmbDutyStationReason.EditValue == null || (int)cmbDutyStationReason.EditValue == -1)
             {
                 CommonUI.ShowNoticeMessageBox("请选择任务类型！");
                 return;
@@ -258,12 +258,13 @@ namespace C5.CRM.Client.ComplaintConsult
                 // The reason text is prefixed before the length check, so the prefix counts toward
                 // the 1000 limit. With the reason "效率", 2 characters plus ":" leave 997 for the
                 // user's text.
-                txtReplyContent.Text = cmbDutyStationReason.Text + ":" + txtReplyContent.Text;
-                if (txtReplyContent.Text.Length > 1000)
+                string replyText = cmbDutyStationReason.Text + ":" + txtReplyContent.Text;
+                if (replyText.Length > 1000)
                 {
                     CommonUI.ShowNoticeMessageBox("文本不能超过1000个字符！");
                     return;
                 }
+                txtReplyContent.Text = replyText;
             }
             else
             {
