@@ -196,7 +196,10 @@ namespace C5.CRM.Client.ComplaintConsult
                     }
                     gvComplaint.BestFitColumns();
                     //导出的方法
-                    gcComplaint.ExportToXls(saveFile.FileName, new XlsExportOptions(TextExportMode.Text, true));
+                    if (saveFile.FilterIndex == 2)
+                        gcComplaint.ExportToXlsx(saveFile.FileName, new XlsxExportOptions(TextExportMode.Text, true));
+                    else
+                        gcComplaint.ExportToXls(saveFile.FileName, new XlsExportOptions(TextExportMode.Text, true));
                     if (CommonUI.ShowMessageBox("导出成功！是否打开？", "信息",
                                      MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
                     {
