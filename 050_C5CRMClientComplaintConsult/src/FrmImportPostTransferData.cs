@@ -202,21 +202,14 @@ namespace C5.CRM.Client.ComplaintConsult
                     lbl_ErrorList.Items.Add(String.Format("第{0}行：客户姓名不能大于50个字", i + 1));
                     result = false;
                 }
-                if (string.IsNullOrEmpty(GetGridViewCellValue(i, "手机").Trim()))
+                if (string.IsNullOrEmpty(GetGridViewCellValue(i, "手机").Trim()) && string.IsNullOrEmpty(GetGridViewCellValue(i, "固定电话").Trim()))
                 {
-                    lbl_ErrorList.Items.Add(String.Format("第{0}行：手机不能为空", i + 1));
+                    lbl_ErrorList.Items.Add(String.Format("第{0}行：手机和固定电话至少填一个", i + 1));
                     result = false;
                 }
                 if (GetGridViewCellValue(i, "手机").Trim().Length > 50)
                 {
                     lbl_ErrorList.Items.Add(String.Format("第{0}行：手机不能大于50个字", i + 1));
-                    result = false;
-                }
-                // The landline is required here even though the template note says mobile or
-                // landline is enough. As written, each row needs both.
-                if (string.IsNullOrEmpty(GetGridViewCellValue(i, "固定电话").Trim()))
-                {
-                    lbl_ErrorList.Items.Add(String.Format("第{0}行：固定电话不能为空", i + 1));
                     result = false;
                 }
                 // Waybill number and complaint content are optional. Only their length is limited,
@@ -258,15 +251,15 @@ namespace C5.CRM.Client.ComplaintConsult
             try
             {
                 ComplaintProblemInfo cpInfo = null;
-                // This runs on a thread-pool thread but reads grid cells directly. obj is the row
-                // count taken on the UI thread when Save was clicked.
+                // This runs on a thread-pool thread and reads grid cells through the UI thread. obj
+                // is the row count taken on the UI thread when Save was clicked.
                 for (int i = 0; i < (int)obj; i++)
                 {
                     flag = false;
                     cpInfo = new ComplaintProblemInfo
                     {
-                        RegisterCode = GetGridViewCellValue(i, "客户姓名"),
-                        CustomerName = GetGridViewCellValue(i, "手机"),
+                        RegisterCode = GetGridViewCellValue(i, "手机"),
+                        CustomerName = GetGridViewCellValue(i, "客户姓名"),
                         CustomerTel = GetGridViewCellValue(i, "固定电话"),
                     };
                     // When no waybill number is given, the landline value is used in its place.
@@ -279,14 +272,12 @@ namespace C5.CRM.Client.ComplaintConsult
                     // list.
                     if ((i + 1) % 50 == 0)
                     {
-                        i1++;
                         flag = true;
-                        ComplaintNetHelper.ImportPostTransferData(importList);
+                        if (ComplaintNetHelper.ImportPostTransferData(importList)) i1 += importList.Count;
                         Invoke(new ThreadStart(() =>
                         {
-                            // Batch progress assumes 10 rows per batch, but a batch holds 50 rows.
-                            // After two batches of 200 rows it shows "20 succeeded, 180 failed".
-                            lb_SaveStatus.Text = string.Format("{0}条成功,{1}条失败", i1 * 10, (int)obj - i1 * 10);
+                            // Batch progress counts the rows sent so far that succeeded or failed.
+                            lb_SaveStatus.Text = string.Format("{0}条成功,{1}条失败", i1, i + 1 - i1);
                         }
                         ));
                         importList.Clear();
@@ -295,17 +286,18 @@ namespace C5.CRM.Client.ComplaintConsult
                 // flag is only true when the last row closed a full batch of 50. So the final
                 // partial batch is sent only if the row count is not a multiple of 50. With 120
                 // rows, flag is false and rows 101–120 are sent. With 100 rows, nothing more is
-                // sent and result stays false.
+                // sent.
                 if (!flag)
                 {
-                    result = ComplaintNetHelper.ImportPostTransferData(importList);
+                    if (ComplaintNetHelper.ImportPostTransferData(importList)) i1 += importList.Count;
                     importList.Clear();
                 }
+                result = i1 == (int)obj;
                 Invoke(new ThreadStart(() =>
                 {
-                    // This always reports every row as succeeded. The notice appears only when the
-                    // final send here returned true.
-                    lb_SaveStatus.Text = string.Format("{0}条成功,0条失败", (int)obj);
+                    // This reports the rows whose batch succeeded. The notice appears only when
+                    // every batch succeeded.
+                    lb_SaveStatus.Text = string.Format("{0}条成功,{1}条失败", i1, (int)obj - i1);
                     if (result)//操作成功
                     {
                         CommonUI.ShowNoticeMessageBox("数据已被导入!");
@@ -379,7 +371,9 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 // This reads the displayed text, not the underlying value. An unknown column name
                 // gives an empty string instead of throwing.
-                return gridView1.GetRowCellDisplayText(i, headName);
+                return InvokeRequired
+                    ? (string)Invoke(new Func<string>(() => gridView1.GetRowCellDisplayText(i, headName)))
+                    : gridView1.GetRowCellDisplayText(i, headName);
             }
             return string.Empty;
         }
