@@ -364,7 +364,9 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 // Uses display text, so each value is read as a string however the DataTable
                 // column is typed.
-                return gridView1.GetRowCellDisplayText(i, headName);
+                return this.InvokeRequired
+                    ? (string)this.Invoke(new Func<string>(() => gridView1.GetRowCellDisplayText(i, headName)))
+                    : gridView1.GetRowCellDisplayText(i, headName);
             }
             else
             {

@@ -438,7 +438,9 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 // Returns the formatted display text, not the raw cell value, so checks and upload
                 // see the same string the user sees.
-                return this.gridView1.GetRowCellDisplayText(i, headName);
+                return this.InvokeRequired
+                    ? (string)this.Invoke(new Func<string>(() => this.gridView1.GetRowCellDisplayText(i, headName)))
+                    : this.gridView1.GetRowCellDisplayText(i, headName);
             }
             else
             {
