@@ -118,6 +118,8 @@ namespace C5.CRM.Client.ComplaintConsult
             }
 
             this.ShowProgress("数据正在导出中...");
+            try
+            {
             IList<ComplaintDutyStationInfo> list = null;
             // PageIndex and PageSize are left at their defaults, and the list call is expected to
             // return every matching row, not one page.
@@ -140,6 +142,12 @@ namespace C5.CRM.Client.ComplaintConsult
                 return;
             }
             this.HideProgress();
+            }
+            catch (Exception ex)
+            {
+                this.HideProgress();
+                CommonUI.HandleUIException(ex);
+            }
         }
 
         protected override void Dispose(bool disposing)
