@@ -77,6 +77,8 @@ namespace C5.CRM.Client.ComplaintConsult
                 return;
             }
 
+            try
+            {
             this.ShowProgress("正在导出，请稍后...");
 
             string jsonparamter = JsonConvert.SerializeObject(Criterion);
@@ -93,6 +95,12 @@ namespace C5.CRM.Client.ComplaintConsult
             ExeclUtil.ExportBestWith(this.gvComplaintStation);
             ExeclUtil.Export("未回复投诉", this.gcComplaintStation, () => list);
             this.HideProgress();
+            }
+            catch (Exception ex)
+            {
+                this.HideProgress();
+                CommonUI.HandleUIException(ex);
+            }
         }
 
         #endregion
