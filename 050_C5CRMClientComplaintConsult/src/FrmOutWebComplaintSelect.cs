@@ -169,8 +169,14 @@ namespace C5.CRM.Client.ComplaintConsult
             }
             else
             {
-                this.ComplaintProblemCriterion.CompleteStartTime = DateTime.Parse(dtCompleteStartDate.DateTime.ToString("yyyy-MM-dd") + " " + teCompleteStartTime.Time.TimeOfDay.ToString());
-                this.ComplaintProblemCriterion.CompleteEndTime = DateTime.Parse(dtCompleteEndDate.DateTime.ToString("yyyy-MM-dd") + " " + teCompleteEndTime.Time.TimeOfDay.ToString());
+                if (!string.IsNullOrEmpty(this.dtCompleteStartDate.Text))
+                {
+                    this.ComplaintProblemCriterion.CompleteStartTime = DateTime.Parse(dtCompleteStartDate.DateTime.ToString("yyyy-MM-dd") + " " + teCompleteStartTime.Time.TimeOfDay.ToString());
+                }
+                if (!string.IsNullOrEmpty(this.dtCompleteEndDate.Text))
+                {
+                    this.ComplaintProblemCriterion.CompleteEndTime = DateTime.Parse(dtCompleteEndDate.DateTime.ToString("yyyy-MM-dd") + " " + teCompleteEndTime.Time.TimeOfDay.ToString());
+                }
             }
 
             // The overdue-review filter applies only when its list is not -1. Its choice overrides
@@ -212,10 +218,8 @@ namespace C5.CRM.Client.ComplaintConsult
                 // the overdue filter always searches WatiVerify complaints.
                 this.ComplaintProblemCriterion.StateId = (int)ComplaintProcessStatus.WatiVerify;
             }
-            else
             {
-                // Non-head-office users are limited to their own station only when the overdue
-                // filter is off. With it on, RegisterStationCode is left unset.
+                // Non-head-office users are always limited to their own station.
                 if (AuthManager.AuthUserInfo.StationType != StationType.HEAD)//查询权限，如果不是总公司的，把所有站点编码过滤掉
                 {
                     this.ComplaintProblemCriterion.RegisterStationCode = AuthManager.AuthUserInfo.StationId;
@@ -388,11 +392,19 @@ namespace C5.CRM.Client.ComplaintConsult
                 // the file. It is shown again afterwards.
                 colOperation.Visible = false;
                 // The grid is bound directly to the full, unpaged export list before writing the
-                // .xls file.
-                gridControl1.DataSource = obj;
-                ExeclUtil.ExportBestWith(gvComplaintProblem);
-                gridControl1.ExportToXls(dlg.FileName, new DevExpress.XtraPrinting.XlsExportOptions(DevExpress.XtraPrinting.TextExportMode.Text, true));
-                colOperation.Visible = true;
+                // .xls file, and rebound to its previous source afterwards.
+                object gridSource = gridControl1.DataSource;
+                try
+                {
+                    gridControl1.DataSource = obj;
+                    ExeclUtil.ExportBestWith(gvComplaintProblem);
+                    gridControl1.ExportToXls(dlg.FileName, new DevExpress.XtraPrinting.XlsExportOptions(DevExpress.XtraPrinting.TextExportMode.Text, true));
+                }
+                finally
+                {
+                    gridControl1.DataSource = gridSource;
+                    colOperation.Visible = true;
+                }
 
                 if (CommonUI.ShowMessageBox("您想打开文件吗？", "打开文件", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
                 {
