@@ -206,12 +206,10 @@ namespace C5.CRM.Client.ComplaintConsult
                         recordInfo.CallType = recordInfo.J_CALL_TYPE;
                         recordInfo.CalledAgent = recordInfo.J_AGENT_NUMBER;
                         var appQuoteTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-                        // The two parts of the record ID around the first dot are joined into one
-                        // number and read as seconds since 1970 in local time. E.g.
-                        // "1500000000.123" becomes 1500000000123 seconds, so an ID shaped like
-                        // that lands far past the Unix epoch; parts after a second dot are
-                        // ignored.
-                        double lastDatetime = Double.Parse(txtRecordID.Text.Split('.')[0] + "" + txtRecordID.Text.Split('.')[1]);
+                        // The part of the record ID before the first dot is read as seconds since
+                        // 1970 in local time. E.g. "1500000000.123" becomes 1500000000 seconds;
+                        // parts after the first dot are ignored.
+                        double lastDatetime = Double.Parse(txtRecordID.Text.Split('.')[0]);
                         var finalData = appQuoteTime.AddSeconds(lastDatetime);
                         var end = string.Format("{0:yyyy-MM-dd}", finalData);
                         var begin = string.Format("{0:yyyy-MM-dd--HH-mm-ss}", finalData);
