@@ -133,9 +133,8 @@ namespace C5.CRM.Client.ComplaintConsult
                 this.btnCompelte.Enabled = false;
                 this.lciReplyPhone.ContentVisible = true;
             }
-            // MicroMessageSource must not be null here. Unlike the first check, Contains is called
-            // on it with no null guard.
-            if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟异常协同") && (ComplaintProblemInfo.StateId == 30 || ComplaintProblemInfo.StateId == 120))
+            // Like the first check, Contains is called only on a source that is set.
+            if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟异常协同") && (ComplaintProblemInfo.StateId == 30 || ComplaintProblemInfo.StateId == 120))
             {
                 lciApplyComplete.ContentVisible = true;
                 lciReplyCaiNiao.ContentVisible = true;
@@ -147,7 +146,7 @@ namespace C5.CRM.Client.ComplaintConsult
             }
             // In state 35 the complete button is enabled again and the completion notice is
             // hidden, while the reply area stays visible.
-            if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟异常协同") && ComplaintProblemInfo.StateId == 35)
+            if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟异常协同") && ComplaintProblemInfo.StateId == 35)
             {
                 lciCompleteNoticeInfo.ContentVisible = false;
                 lciReplyCaiNiao.ContentVisible = true;
@@ -266,7 +265,7 @@ namespace C5.CRM.Client.ComplaintConsult
             // For logistics-evidence requests, the Extend1 code is mapped to a problem caption.
             // Each caption accepts either of two codes, and an unlisted code leaves the previous
             // caption text unchanged.
-            if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证") && ComplaintProblemInfo.Extend1 != null)
+            if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证") && ComplaintProblemInfo.Extend1 != null)
             {
                 this.lblOrderProblem.Visible = true;
                 this.lblUrgeTypeInfo.Text = "物流举证    " + EnumDescription.GetFieldText(crmProcess);
@@ -305,9 +304,9 @@ namespace C5.CRM.Client.ComplaintConsult
             //界面显示内容供录入人使用
             labUrgeReplyType.Visible = false;
             //橙诺达 2.0显示内容
-             if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟商家咨询") || ComplaintProblemInfo.MicroMessageSource.Contains("拼多多") ||
+             if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟商家咨询") || ComplaintProblemInfo.MicroMessageSource.Contains("拼多多") ||
                      ComplaintProblemInfo.MicroMessageSource.Contains("橙诺达2.0") || ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟异常协同") ||
-                ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟隐私面单"))
+                ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟隐私面单")))
             {
                 labUrgeReplyType.Visible = true;
                 lblBigProblemType.Visible = true;
@@ -373,65 +372,71 @@ namespace C5.CRM.Client.ComplaintConsult
                     if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("橙诺达2.0"))
                     {
                         //催派件
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10326003" || ComplaintProblemInfo.BigProblemId == 606)
+                        if (ComplaintProblemInfo.Extend1.ToString() == "10326003")
                         {
                             labUrgeReplyType.Text = "6小时内回复件";
                             lblBigProblemType.Text = "催派件";
                         }
                         //信息查询
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10330001" || ComplaintProblemInfo.BigProblemId == 606)
+                        else if (ComplaintProblemInfo.Extend1.ToString() == "10330001")
                         {
                             labUrgeReplyType.Text = "6小时内回复件";
                             lblBigProblemType.Text = "信息查询";
                         }
 
                         //未拒收显示拒收
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10328002" || ComplaintProblemInfo.BigProblemId == 606)
+                        else if (ComplaintProblemInfo.Extend1.ToString() == "10328002")
                         {
                             labUrgeReplyType.Text = "12小时内回复件";
                             lblBigProblemType.Text = "未拒收显示拒收";
                         }
                         //未联系客户显示联系不上
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10330002" || ComplaintProblemInfo.BigProblemId == 606)
+                        else if (ComplaintProblemInfo.Extend1.ToString() == "10330002")
                         {
                             labUrgeReplyType.Text = "12小时内回复件";
                             lblBigProblemType.Text = "未联系客户显示联系不上";
                         }
                         //客户拒收系统显示签收
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10323003" || ComplaintProblemInfo.BigProblemId == 606)
+                        else if (ComplaintProblemInfo.Extend1.ToString() == "10323003")
                         {
                             labUrgeReplyType.Text = "12小时内回复件";
                             lblBigProblemType.Text = "客户拒收系统显示签收";
                         }
                         //显示签收实际未收到货
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10360002" || ComplaintProblemInfo.BigProblemId == 606)
+                        else if (ComplaintProblemInfo.Extend1.ToString() == "10360002")
                         {
                             labUrgeReplyType.Text = "12小时内回复件";
                             lblBigProblemType.Text = "显示签收实际未收到货";
                         }
                         //未送货上门
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10331002" || ComplaintProblemInfo.BigProblemId == 606)
+                        else if (ComplaintProblemInfo.Extend1.ToString() == "10331002")
                         {
                             labUrgeReplyType.Text = "6小时内回复件";
                             lblBigProblemType.Text = "未送货上门";
                         }
                         //未经允许包裹放入自提柜
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10937001" || ComplaintProblemInfo.BigProblemId == 606)
+                        else if (ComplaintProblemInfo.Extend1.ToString() == "10937001")
                         {
                             labUrgeReplyType.Text = "6小时内回复件";
                             lblBigProblemType.Text = "未经允许包裹放入自提柜";
                         }
                         //未经允许包裹放入到代收点（驿站、门卫等）
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10938001" || ComplaintProblemInfo.BigProblemId == 606)
+                        else if (ComplaintProblemInfo.Extend1.ToString() == "10938001")
                         {
                             labUrgeReplyType.Text = "6小时内回复件";
                             lblBigProblemType.Text = "未经允许包裹放入到代收点（驿站、门卫等）";
                         }
                         //小件员服务态度差
-                        if (ComplaintProblemInfo.Extend1.ToString() == "10323005" || ComplaintProblemInfo.BigProblemId == 606)
+                        else if (ComplaintProblemInfo.Extend1.ToString() == "10323005")
                         {
                             labUrgeReplyType.Text = "6小时内回复件";
                             lblBigProblemType.Text = "小件员服务态度差";
+                        }
+                        //大类606的其他问题代码
+                        else if (ComplaintProblemInfo.BigProblemId == 606)
+                        {
+                            labUrgeReplyType.Text = "6小时内回复件";
+                            lblBigProblemType.Text = "催派件";
                         }
                     }
 
