@@ -103,6 +103,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 // The pending null marker must be removed before the real entry is added, because
                 // Dictionary.Add throws on a duplicate key.
                 if (imageDict.ContainsKey(url)) imageDict.Remove(url);
+                if (picture.Image == null) return;
 
                 var galleryItem = new GalleryItem()
                 {
@@ -141,7 +142,7 @@ namespace C5.CRM.Client.ComplaintConsult
         public void BindOftenLanguageConfig(int oftenlevel)
         {
             //物流举证控件加载不一样
-            if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证"))
+            if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证"))
             {
                 InitOftenLanguageConfig(cbbCommonInfo, SecurityCenter.AuthManager.AuthUserInfo.StationId, oftenlevel);
                 isWuliuJuZheng = true;
@@ -224,7 +225,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 // REFERRED. The suffix is removed for display, and the last branch excludes both
                 // so they never appear in the general list. Note that "1000002721" uses the 506002
                 // phrases.
-                if (ComplaintProblemInfo.Extend1.Equals("506002") || ComplaintProblemInfo.Extend1.Equals("1000002721"))
+                if ("506002".Equals(ComplaintProblemInfo.Extend1) || "1000002721".Equals(ComplaintProblemInfo.Extend1))
                 {
                     DataView dataView = CrmBaseDataService.FindOftenLanguageByStation(stationId, oftenlevel).DefaultView;
                     dataView.RowFilter = "REFERRED LIKE '%506002'";
@@ -239,7 +240,7 @@ namespace C5.CRM.Client.ComplaintConsult
 
                     table = dt;
                 }
-                else if (ComplaintProblemInfo.Extend1.Equals("508001"))
+                else if ("508001".Equals(ComplaintProblemInfo.Extend1))
                 {
                     DataView dataView = CrmBaseDataService.FindOftenLanguageByStation(stationId, oftenlevel).DefaultView;
                     dataView.RowFilter = "REFERRED LIKE '%508001'";
@@ -352,7 +353,7 @@ namespace C5.CRM.Client.ComplaintConsult
             // Any gallery item not yet in dicImage is downloaded synchronously before the preview,
             // so the click may block on the network.
             GetGalleryControlPictureServer(galleryImageListInfo, dicImage);
-            List<ImageCollectionInfo> list = dicImage.Values.ToList();
+            List<ImageCollectionInfo> list = dicImage.Values.Where(v => v != null).ToList();
             if (list.Count < 1)
             {
                 CommonUI.ShowNoticeMessageBox("有效图片过少,不能预览！");
