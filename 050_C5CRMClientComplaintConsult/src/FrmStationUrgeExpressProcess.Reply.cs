@@ -357,7 +357,7 @@ namespace C5.CRM.Client.ComplaintConsult
                         replyInfo.Extend5 = content;
                         replyInfo.StationReplyPhone = txtReplyPhone.Text.Trim();
 
-                        if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证"))
+                        if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证") && ComplaintProblemInfo.Extend1 != null)
                         {
                             // For these platform reason codes in Extend1, paired with the listed
                             // proof ids, the reply text itself becomes Extend5 with '+' replaced
