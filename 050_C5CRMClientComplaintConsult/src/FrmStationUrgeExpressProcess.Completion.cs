@@ -166,7 +166,7 @@ namespace C5.CRM.Client.ComplaintConsult
                                     //固话去掉区号，
                                     ReplaceTel = Tel.Substring(3);
                                 }
-                                else if (Tel.Length >= 7 && !Tel.StartsWith("1"))
+                                else if (Tel.Length >= 7 && !Tel.StartsWith("1") && !Tel.StartsWith("400") && !Tel.StartsWith("800"))
                                 {
                                     //去掉四位区号
                                     ReplaceTel = Tel.Substring(4);
@@ -361,7 +361,7 @@ namespace C5.CRM.Client.ComplaintConsult
                                         //固话去掉区号，
                                         ReplaceTel = Tel.Substring(3);
                                     }
-                                    else if (Tel.Length >= 7 && !Tel.StartsWith("1"))
+                                    else if (Tel.Length >= 7 && !Tel.StartsWith("1") && !Tel.StartsWith("400") && !Tel.StartsWith("800"))
                                     {
                                         //去掉四位区号
                                         ReplaceTel = Tel.Substring(4);
@@ -528,9 +528,9 @@ namespace C5.CRM.Client.ComplaintConsult
         {
             // For this source, each value has the form "content_proofId". A value without "_"
             // leaves content and proofId unchanged.
-            if (ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证"))
+            if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("菜鸟平台物流举证"))
             {
-                if (cbbCommonInfo.EditValue.ToString().Split('_').Length > 1)
+                if (Convert.ToString(cbbCommonInfo.EditValue).Split('_').Length > 1)
                 {
                     content = cbbCommonInfo.EditValue.ToString().Split('_')[0];
                     proofId = cbbCommonInfo.EditValue.ToString().Split('_')[1];
@@ -538,7 +538,7 @@ namespace C5.CRM.Client.ComplaintConsult
             }
             else
             {
-                content = cbbCommonInfo.EditValue.ToString();
+                content = Convert.ToString(cbbCommonInfo.EditValue);
             }
             // The text is cleared first, so an empty or null content always leaves the box empty.
             mtxtReplyContent.Text = null;
