@@ -112,14 +112,14 @@ namespace C5.CRM.Client.ComplaintConsult
                     InitOftenLanguageConfig(this.cbbCommonInfo, 40, "物流举证", ComplaintProblemInfo.Extend1.ToString());
                 }
                 //非菜鸟电子面单与非拼多多物流催件
-                if (((ComplaintProblemInfo.MicroMessageSource.Trim() != "菜鸟平台物流举证")
+                if (string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource)
+                    || ((ComplaintProblemInfo.MicroMessageSource.Trim() != "菜鸟平台物流举证")
                     && (ComplaintProblemInfo.MicroMessageSource.Trim() != "菜鸟平台催件")
                     && (ComplaintProblemInfo.MicroMessageSource.Trim() != "菜鸟商家咨询")
                     && (!(ComplaintProblemInfo.MicroMessageSource.Contains("拼多多")))
                     && (ComplaintProblemInfo.MicroMessageSource.Trim() != "橙诺达2.0")
                     && (ComplaintProblemInfo.MicroMessageSource.Trim() != "菜鸟异常协同")
                     && (ComplaintProblemInfo.MicroMessageSource.Trim() != "菜鸟隐私面单"))
-                    || string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource)
                     || ComplaintProblemInfo.MicroMessageSource.Contains("智能语音催件"))
                 {
                     // Sources are compared here by exact trimmed value, while the branches above
