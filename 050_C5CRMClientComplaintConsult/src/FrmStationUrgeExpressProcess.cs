@@ -358,12 +358,12 @@ namespace C5.CRM.Client.ComplaintConsult
                 this.tbOtherInfo.Appearance.Header.BackColor = Color.Red;
             }
             CrmUrgeStationPageRequest request = new CrmUrgeStationPageRequest();
-            request.UrgeId = this.ComplaintProblemInfo.Id;
+            request.UrgeId = thisInfo.Id;
             // The branch query window runs from one day before to one day after the complaint
             // time. Example: a complaint at 2020-05-10 08:00:00 queries 2020-05-09 08:00:00 to
             // 2020-05-11 08:00:00. ComplaintTime.Value throws if the time is null.
-            request.UrgeStartTime = this.ComplaintProblemInfo.ComplaintTime.Value.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss");
-            request.UrgeEndTime = this.ComplaintProblemInfo.ComplaintTime.Value.AddDays(1).ToString("yyyy-MM-dd HH:mm:ss");
+            request.UrgeStartTime = thisInfo.ComplaintTime.Value.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss");
+            request.UrgeEndTime = thisInfo.ComplaintTime.Value.AddDays(1).ToString("yyyy-MM-dd HH:mm:ss");
             // Called directly with null arguments to apply the Complete button's enabled-state
             // rules once before the branch list is loaded.
             btnCompelte_EnabledChanged(null, null);
@@ -472,11 +472,9 @@ namespace C5.CRM.Client.ComplaintConsult
             }
 
             // Each of the three background loaders queued in ShowEdit increments this shared
-            // counter, so SetData runs only when the third one finishes. The increment is a plain
-            // ++ on the form field from pool threads, not Interlocked, so two loaders finishing
-            // together can both read the same value and the count may never reach 3.
-            i++;
-            if (this.i == 3)
+            // counter, so SetData runs only when the third one finishes. The increment is atomic,
+            // so two loaders finishing together are each counted.
+            if (Interlocked.Increment(ref this.i) == 3)
             {
                 
                 this.SetData(obj);
