@@ -73,6 +73,10 @@ namespace C5.CRM.Client.ComplaintConsult
                             StationServeTel = "4000000000";
                         }
                     }
+                    else
+                    {
+                        txtStationTelephone.Text = StationServeTel;
+                    }
                 }
                 // This sets the preview text for template 1, which is selected by default. The
                 // time shown is the moment the form loads.
@@ -254,9 +258,10 @@ namespace C5.CRM.Client.ComplaintConsult
                     catch (Exception ex)
                     {
                         CommonUI.HandleUIException(ex);
+                        return;
                     }
-                    // The dialog closes with OK even when the send threw, because the catch above
-                    // only reports the error.
+                    // The dialog closes with OK only when the send did not throw; a failed send
+                    // returns from the catch above and leaves the dialog open.
                     this.DialogResult = DialogResult.OK;
                 }
 

@@ -75,6 +75,10 @@ namespace C5.CRM.Client.ComplaintConsult
                             StationServeTel = "95000";
                         }
                     }
+                    else
+                    {
+                        txtStationTelephone.Text = StationServeTel;
+                    }
                 }
                 // The preview is built only after StationServeTel is resolved above, so the number
                 // shown matches the one sent.
@@ -256,6 +260,7 @@ namespace C5.CRM.Client.ComplaintConsult
             catch (Exception ex)
             {
                 CommonUI.HandleUIException(ex);
+                return;
             }
 
             // Setting DialogResult closes the modal form and returns OK to the caller that opened
