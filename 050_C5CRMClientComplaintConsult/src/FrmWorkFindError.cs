@@ -91,18 +91,18 @@ namespace C5.CRM.Client.ComplaintConsult
                     return;
                 }
             }
-            // Reads cell values through the view rather than the bound list, so only rows the view
-            // currently shows are collected.
-            for (int row = 0; row < gvComplaintStation.RowCount; row++)
+            // Reads cell values by list source index, so rows hidden by a view filter are still
+            // collected.
+            for (int row = 0; row < gvComplaintStation.DataController.ListSourceRowCount; row++)
             {
-                object correctErrorType = gvComplaintStation.GetRowCellValue(row, colCorrectErrorType);
-                object replyContent = gvComplaintStation.GetRowCellValue(row, colRemark);
+                object correctErrorType = gvComplaintStation.GetListSourceRowCellValue(row, colCorrectErrorType);
+                object replyContent = gvComplaintStation.GetListSourceRowCellValue(row, colRemark);
                 // ToString() is called without a null check, so every row needs a
                 // ComplaintStationCode.
-                string type = gvComplaintStation.GetRowCellValue(row, colComplaintStationCode).ToString();
+                string type = gvComplaintStation.GetListSourceRowCellValue(row, colComplaintStationCode).ToString();
                 if (correctErrorType != null && Convert.ToInt32(correctErrorType)!=-1)
                 {
-                    string typeName = gvComplaintStation.GetRowCellDisplayText(row, colCorrectErrorType);
+                    string typeName = gccbCorrectErrorType.GetDisplayText(correctErrorType);
                     ComplaintStationInfo complaintProblem = new ComplaintStationInfo() 
                     { 
                         ComplaintId = ComplaintProblemInfo.Id,

@@ -25,6 +25,8 @@ namespace DevExpress.XtraGrid
         public IList List { get { return list; } }
         internal PropertyDescriptorCollection Properties { get { return props; } }
         internal int RowCount { get { return rows.Count; } }
+        /// <summary>Rows of the data source, including those the filter hides.</summary>
+        public int ListSourceRowCount { get { return list == null ? 0 : list.Count; } }
 
         /// <summary>Takes a new data source (DataTable, DataView, DataSet, BindingSource, IList, IEnumerable or a Type).</summary>
         internal void SetDataSource(object source, string member)

@@ -295,6 +295,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void RefreshRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle) && rowHandle < grid.RowCount) grid.InvalidateRow(rowHandle); }
         public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
 
+        /// <summary>Value of a cell of the data source row at the given index, whether the filter shows that row or not.</summary>
+        public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column)
+        {
+            if (column == null || listSourceRowIndex < 0 || listSourceRowIndex >= DataController.ListSourceRowCount) return null;
+            if (column.IsUnbound) return GetRowCellValue(DataController.GetRowHandle(listSourceRowIndex), column);
+            return DataController.GetValue(DataController.List[listSourceRowIndex], column.FieldName);
+        }
+
         /// <summary>Sets each visible column's width to fit its caption and texts.</summary>
         public void BestFitColumns()
         {
