@@ -148,7 +148,7 @@ public static List<UsefulExpressionsRespInfo> GetUsefulExpressionsManagement(Dic
 {
 try
 {
-BodyResponse<DataBody<UsefulExpressionsRespInfo>> result = EncryptHttpHelper.OpenHttpRequest<DataBody<UsefulExpressionsRespInfo>, Dictionary<string, object>>(HttpUrl.usefulExpressionsManagement, obj);
+BodyResponse<DataBody<UsefulExpressionsRespInfo>> result = EncryptHttpHelper.OpenHttpRequest<DataBody<UsefulExpressionsRespInfo>, Dictionary<string, object>>(c5OpenAddress + HttpUrl.usefulExpressionsManagement, obj);
 if (result?.Data?.items != null)
 {
 return result.Data.items;
@@ -171,7 +171,7 @@ public static List<UsefulExpressionsRespInfo> GetUsefulExpressionsStation(Dictio
 {
 try
 {
-BodyResponse<DataBody<UsefulExpressionsRespInfo>> result = EncryptHttpHelper.OpenHttpRequest<DataBody<UsefulExpressionsRespInfo>, Dictionary<string, object>>(HttpUrl.usefulExpressionsStation, obj);
+BodyResponse<DataBody<UsefulExpressionsRespInfo>> result = EncryptHttpHelper.OpenHttpRequest<DataBody<UsefulExpressionsRespInfo>, Dictionary<string, object>>(c5OpenAddress + HttpUrl.usefulExpressionsStation, obj);
 if (result?.Data?.items != null)
 {
 return result.Data.items;
