@@ -128,8 +128,8 @@ namespace C5.CRM.Client.ComplaintConsult.Model
 
         /// <summary>
         /// Display-only Yes/No text derived from mappingCategoryCount: null, empty or "0" gives
-        /// "否", any other count gives "是". The setter discards the incoming value and resets the
-        /// count to "0", so deserializing this key after the count wipes the count.
+        /// "否", any other count gives "是". The setter discards the incoming value and, when it
+        /// differs from that reading, resets the count to "0".
         /// </summary>
         [JsonProperty("isMappingCategory")]
         public string isMappingCategory
@@ -143,12 +143,12 @@ namespace C5.CRM.Client.ComplaintConsult.Model
                 else
                     return "是";
             }
-            set { mappingCategoryCount = "0"; }
+            set { if (value != isMappingCategory) mappingCategoryCount = "0"; }
         }
 
         /// <summary>
-        /// Same rule as isMappingCategory, driven by delayMappingCount. Assigning any value,
-        /// including during deserialization, resets the count to "0".
+        /// Same rule as isMappingCategory, driven by delayMappingCount. Assigning the other
+        /// reading, including during deserialization, resets the count to "0".
         /// </summary>
         [JsonProperty("isDelayMapping")]
         public string isDelayMapping
@@ -162,12 +162,12 @@ namespace C5.CRM.Client.ComplaintConsult.Model
                 else
                     return "是";
             }
-            set { delayMappingCount = "0"; }
+            set { if (value != isDelayMapping) delayMappingCount = "0"; }
         }
 
         /// <summary>
-        /// Same rule as isMappingCategory, driven by dutyMappingCount. Any assignment resets the
-        /// count to "0" and the getter then reports "否".
+        /// Same rule as isMappingCategory, driven by dutyMappingCount. Assigning the other reading
+        /// resets the count to "0" and the getter then reports "否".
         /// </summary>
         [JsonProperty("isDutyMapping")]
         public string isDutyMapping
@@ -181,7 +181,7 @@ namespace C5.CRM.Client.ComplaintConsult.Model
                 else
                     return "是";
             }
-            set { dutyMappingCount = "0"; }
+            set { if (value != isDutyMapping) dutyMappingCount = "0"; }
         }
 
     }

@@ -267,8 +267,8 @@ namespace C5.CRM.Client.ComplaintConsult.Model
         public string dutyMappingCount { get; set; }
 
         /// <summary>
-        /// "否" when mappingCategoryCount is null, empty or "0", otherwise "是". Any assignment,
-        /// including one read from JSON, resets the count to "0".
+        /// "否" when mappingCategoryCount is null, empty or "0", otherwise "是". An assignment that
+        /// differs from that reading, including one read from JSON, resets the count to "0".
         /// </summary>
         [JsonProperty("isMappingCategory")]
         public string isMappingCategory
@@ -282,12 +282,12 @@ namespace C5.CRM.Client.ComplaintConsult.Model
                 else
                     return "是";
             }
-            set { mappingCategoryCount = "0"; }
+            set { if (value != isMappingCategory) mappingCategoryCount = "0"; }
         }
 
         /// <summary>
-        /// Yes/No text for delayMappingCount under the same rule. Setting it resets the count to
-        /// "0".
+        /// Yes/No text for delayMappingCount under the same rule. Setting it to the other reading
+        /// resets the count to "0".
         /// </summary>
         [JsonProperty("isDelayMapping")]
         public string isDelayMapping
@@ -301,12 +301,12 @@ namespace C5.CRM.Client.ComplaintConsult.Model
                 else
                     return "是";
             }
-            set { delayMappingCount = "0"; }
+            set { if (value != isDelayMapping) delayMappingCount = "0"; }
         }
 
         /// <summary>
-        /// Yes/No text for dutyMappingCount under the same rule. Setting it resets the count to
-        /// "0".
+        /// Yes/No text for dutyMappingCount under the same rule. Setting it to the other reading
+        /// resets the count to "0".
         /// </summary>
         [JsonProperty("isDutyMapping")]
         public string isDutyMapping
@@ -320,7 +320,7 @@ namespace C5.CRM.Client.ComplaintConsult.Model
                 else
                     return "是";
             }
-            set { dutyMappingCount = "0"; }
+            set { if (value != isDutyMapping) dutyMappingCount = "0"; }
         }
     }
 }

@@ -331,11 +331,13 @@ namespace C5.CRM.Client.ComplaintConsult.Model
             }
             set
             {
-                // The assigned value is discarded and the count is reset to "0", so the getter
-                // then returns "否". Newtonsoft sets properties in the order they appear in the
-                // payload. If isMappingCategory is present, it clears mappingCategoryCount; a
-                // mappingCategoryCount that comes later in the same payload sets it again.
-                mappingCategoryCount = "0";
+                // The assigned value is discarded. If it differs from the current reading, the
+                // count is reset to "0", so the getter then returns "否". Newtonsoft sets properties
+                // in the order they appear in the payload. A matching isMappingCategory leaves
+                // mappingCategoryCount as it is; a mappingCategoryCount that comes later in the
+                // same payload sets it again.
+                if (value != isMappingCategory)
+                    mappingCategoryCount = "0";
             }
         }
         /// <summary>
@@ -357,9 +359,10 @@ namespace C5.CRM.Client.ComplaintConsult.Model
             }
             set
             {
-                // Same rule as isMappingCategory: any assignment, including one from
-                // deserialization, resets delayMappingCount to "0".
-                delayMappingCount = "0";
+                // Same rule as isMappingCategory: an assignment that differs from the current
+                // reading, including one from deserialization, resets delayMappingCount to "0".
+                if (value != isDelayMapping)
+                    delayMappingCount = "0";
             }
         }
 
@@ -382,9 +385,10 @@ namespace C5.CRM.Client.ComplaintConsult.Model
             }
             set
             {
-                // Same rule as isMappingCategory: any assignment resets dutyMappingCount to "0",
-                // which makes isDutyMapping read "否".
-                dutyMappingCount = "0";
+                // Same rule as isMappingCategory: an assignment that differs from the current
+                // reading resets dutyMappingCount to "0", which makes isDutyMapping read "否".
+                if (value != isDutyMapping)
+                    dutyMappingCount = "0";
             }
         }
 
