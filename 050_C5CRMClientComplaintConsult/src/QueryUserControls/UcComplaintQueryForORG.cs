@@ -336,7 +336,7 @@ namespace C5.CRM.Client.ComplaintConsult.QueryUserControls
             // A timestamp is appended so repeated exports do not collide. For example, "投诉工单统计"
             // plus 14:30:05 on 1 March 2025 gives "投诉工单统计250301143005".
             sf.FileName = (string)fileName + DateTime.Now.ToString("yyMMddHHmmss");
-            sf.Filter = string.Format("导出二进制XLSX拓展存储格式（{0}）|*.{0}", "Excel工作簿");
+            sf.Filter = string.Format("导出二进制XLSX拓展存储格式（{0}）|*.{0}", "xlsx");
             // Nothing is written if the dialog is cancelled or the chosen name is blank.
             if (sf.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(sf.FileName))
             {
@@ -425,9 +425,10 @@ namespace C5.CRM.Client.ComplaintConsult.QueryUserControls
 
         private void cbbBigProblem_EditValueChanged(object sender, EventArgs e)
         {
-            // The small-category list depends on the selected big category. A non-int EditValue
-            // here throws.
-            CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
+            // The small-category list depends on the selected big category and is reloaded only
+            // when EditValue holds an int.
+            if (cbbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
         }
 
         private void gvComplaintProblem_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
