@@ -367,19 +367,25 @@ namespace C5.CRM.Client.ComplaintConsult.QueryUserControls
             var saveFileDialog = new SaveFileDialog { Title = @"导出到Excel", FileName = fileName+DateTime.Now.ToString("yyyy-MM-dd"), Filter = @"Microsoft Excel|*.xls" };
             if (saveFileDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(saveFileDialog.FileName))
             {
-                //绑定数据
-                this.gridControl2.DataSource = obj;
-                this.gvComplaintProblem.BestFitColumns();
+                try
+                {
+                    //绑定数据
+                    this.gridControl2.DataSource = obj;
+                    this.gvComplaintProblem.BestFitColumns();
 
-                // Columns[0] is colOperation, the 处理/查看 button column. It is hidden so the file
-                // holds only data columns.
-                this.gvComplaintProblem.Columns[0].Visible = false;
-                // TextExportMode.Text writes cells as their displayed text, so looked-up state and
-                // category names appear rather than ids.
-                gridControl2.ExportToXls(saveFileDialog.FileName, new DevExpress.XtraPrinting.XlsExportOptions(DevExpress.XtraPrinting.TextExportMode.Text, true));
-
-                //导出excel还原数据
-                this.gridControl2.DataSource = this.TTSMessageInfoBindingSource;
+                    // Columns[0] is colOperation, the 处理/查看 button column. It is hidden so the file
+                    // holds only data columns.
+                    this.gvComplaintProblem.Columns[0].Visible = false;
+                    // TextExportMode.Text writes cells as their displayed text, so looked-up state and
+                    // category names appear rather than ids.
+                    gridControl2.ExportToXls(saveFileDialog.FileName, new DevExpress.XtraPrinting.XlsExportOptions(DevExpress.XtraPrinting.TextExportMode.Text, true));
+                }
+                finally
+                {
+                    //导出excel还原数据
+                    this.gridControl2.DataSource = this.TTSMessageInfoBindingSource;
+                    this.gvComplaintProblem.Columns[0].Visible = true;
+                }
                 if (CommonUI.ShowMessageBox("您想打开文件吗？", "打开文件", MessageBoxButtons.YesNo,MessageBoxIcon.Question ,MessageBoxDefaultButton.Button1 ) == DialogResult.Yes)
                 {
                     var process = new Process();
