@@ -39,10 +39,12 @@ namespace C5.CRM.Client.ComplaintConsult.QueryUserControls
             GridViewHelper.Readonly(gvComplaintProblem);
            
             // The pager fills this binding source, which is the grid's DataSource. The designer
-            // already subscribes LoadData and CustomDrawCell, so adding them again here makes each
-            // handler run twice per event.
+            // already subscribes LoadData and CustomDrawCell, so each is removed before it is added
+            // here to keep a single subscription per event.
             pagerControl1.BindingSource = complaintTaobaoAuditBindingSource;
+            pagerControl1.LoadData -= pagerControl1_LoadData;
             pagerControl1.LoadData += pagerControl1_LoadData;
+            gvComplaintProblem.CustomDrawCell -= gvComplaintProblem_CustomDrawCell;
             gvComplaintProblem.CustomDrawCell += gvComplaintProblem_CustomDrawCell;
             repositoryItemButtonEdit1.ButtonClick += repositoryItemButtonEdit1_ButtonClick;
         }
@@ -322,8 +324,7 @@ namespace C5.CRM.Client.ComplaintConsult.QueryUserControls
                 // without searching.
                 SetConditions();
                 // The Operation column is hidden while exporting, so the file carries no button
-                // captions. Every exit path below has to show it again. The catch block does not
-                // restore it.
+                // captions. Every exit path below has to show it again, the catch block included.
                 this.colOperation.Visible = false;
                 IList<ComplaintTaobaoAudit> listQuery = ServiceInvoker.Invoke<IComplaintConsultService, IList<ComplaintTaobaoAudit>>
                             (service => service.FindTaobaoAuditList(ComplaintTaobaoAuditCriterion), ModuleName.CRM);
@@ -347,6 +348,7 @@ namespace C5.CRM.Client.ComplaintConsult.QueryUserControls
             {
                 CommonUI.HandleUIException(ex);
                 base.HideProgress();
+                this.colOperation.Visible = true;
             }
         }
 
