@@ -1446,12 +1446,16 @@ namespace C5.CRM.Client.ComplaintConsult
 
                 string optWT = "";
                 string wayNo = "";
-                // optWT ends up as the site of the last 310 trace record. wayNo ends up as the
-                // waybill of the last trace record of any waybill.
+                // optWT ends up as the site of the last 310 trace record of this waybill. wayNo
+                // ends up as this waybill's number when it has trace records.
                 if (billInfo.WaybillTraceQueryInfos != null)
                 {
                     foreach (JgServiceTraceResponceInfo respInfo in billInfo.WaybillTraceQueryInfos)
                     {
+                        if (respInfo.WaybillNo != jobNo)
+                        {
+                            continue;
+                        }
 
                         wayNo = respInfo.WaybillNo;
                         if (respInfo.OpCode == Convert.ToInt32(OpCode.OPCODE_310).ToString())
@@ -1490,6 +1494,7 @@ namespace C5.CRM.Client.ComplaintConsult
         public string WaybillTraceQuery(JgWaybillAllInfo waybillAllInfo, string jobNo)
         {
             StringBuilder sbHtml = new StringBuilder();
+            waybillNoRepeatList.Clear();
 
             sbHtml.Append("<table class='table-process' id='queryTableId'>");
             var td = "</td>";
@@ -1617,7 +1622,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     }
 
                     // 派件员那条记录
-                    if (!string.IsNullOrEmpty(traceInfo.OtherInfo) && traceInfo.OtherInfo.Contains("派件人") && deliveryEmpName != string.Empty && traceInfo.OrderInfo.Contains(deliveryEmpName))
+                    if (!string.IsNullOrEmpty(traceInfo.OtherInfo) && traceInfo.OtherInfo.Contains("派件人") && deliveryEmpName != string.Empty && !string.IsNullOrEmpty(traceInfo.OrderInfo) && traceInfo.OrderInfo.Contains(deliveryEmpName))
                     {
                         sbHtml.Append("<td>" + HtmlText(traceInfo.OtherInfo));
                         sbHtml.Append("<a class='tip2' rel = '" + HtmlText(deliveryEmpCode + "|" + deliveryEmpName) + "' >" + HtmlText(deliveryEmpName) + "</a>" + td);
