@@ -592,9 +592,9 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 return string.Empty;
             }
-            // The tag has two id attributes. The browser keeps the first one, 'ListenTape', so the
-            // record id written in the second is not read as the element id.
-            return string.Format("&nbsp;&nbsp;&nbsp;&nbsp;<input type='button' id='ListenTape'  value='听录音' id='{0}' style='color: red;'/>", HtmlText(info.TelRecordId));
+            // The element id is 'ListenTape'; the record id is carried in the name attribute for
+            // the page script.
+            return string.Format("&nbsp;&nbsp;&nbsp;&nbsp;<input type='button' id='ListenTape'  value='听录音' name='{0}' style='color: red;'/>", HtmlText(info.TelRecordId));
         }
 
         private string CreateVoiceHtml(string voiceUrl, string fileName)
