@@ -302,55 +302,60 @@ namespace C5.CRM.Client.ComplaintConsult
                             //橙诺达2.0
                             if (!string.IsNullOrEmpty(ComplaintProblemInfo.MicroMessageSource) && ComplaintProblemInfo.MicroMessageSource.Contains("橙诺达2.0")){
                                
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10326003" || ComplaintProblemInfo.BigProblemId == 606)
+                                if (ComplaintProblemInfo.Extend1.ToString() == "10326003")
                                 {
                                     labUrgeReplyType.Text = "6小时内回复件";
                                     lblBigProblemType.Text = "催派件";
                                 }
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10330001" || ComplaintProblemInfo.BigProblemId == 606)
+                                else if (ComplaintProblemInfo.Extend1.ToString() == "10330001")
                                 {
                                     labUrgeReplyType.Text = "6小时内回复件";
                                     lblBigProblemType.Text = "信息查询";
                                 }
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10328002" || ComplaintProblemInfo.BigProblemId == 606)
+                                else if (ComplaintProblemInfo.Extend1.ToString() == "10328002")
                                 {
                                     labUrgeReplyType.Text = "12小时内回复件";
                                     lblBigProblemType.Text = "未拒收显示拒收";
                                 }
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10909002" || ComplaintProblemInfo.BigProblemId == 606)
+                                else if (ComplaintProblemInfo.Extend1.ToString() == "10909002")
                                 {
                                     labUrgeReplyType.Text = "12小时内回复件";
                                     lblBigProblemType.Text = "未联系客户显示联系不上";
                                 }
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10323003" || ComplaintProblemInfo.BigProblemId == 606)
+                                else if (ComplaintProblemInfo.Extend1.ToString() == "10323003")
                                 {
                                     labUrgeReplyType.Text = "12小时内回复件";
                                     lblBigProblemType.Text = "客户拒收系统显示签收";
                                 }
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10360002" || ComplaintProblemInfo.BigProblemId == 606)
+                                else if (ComplaintProblemInfo.Extend1.ToString() == "10360002")
                                 {
                                     labUrgeReplyType.Text = "12小时内回复件";
                                     lblBigProblemType.Text = "显示签收实际未收到货";
                                 }
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10331002" || ComplaintProblemInfo.BigProblemId == 606)
+                                else if (ComplaintProblemInfo.Extend1.ToString() == "10331002")
                                 {
                                     labUrgeReplyType.Text = "6小时内回复件";
                                     lblBigProblemType.Text = "未送货上门";
                                 }
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10937001" || ComplaintProblemInfo.BigProblemId == 606)
+                                else if (ComplaintProblemInfo.Extend1.ToString() == "10937001")
                                 {
                                     labUrgeReplyType.Text = "6小时内回复件";
                                     lblBigProblemType.Text = "未经允许包裹放入自提柜";
                                 }
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10938001" || ComplaintProblemInfo.BigProblemId == 606)
+                                else if (ComplaintProblemInfo.Extend1.ToString() == "10938001")
                                 {
                                     labUrgeReplyType.Text = "6小时内回复件";
                                     lblBigProblemType.Text = "未经允许包裹放入到代收点（驿站、门卫等）";
                                 }
-                                if (ComplaintProblemInfo.Extend1.ToString() == "10323005" || ComplaintProblemInfo.BigProblemId == 606)
+                                else if (ComplaintProblemInfo.Extend1.ToString() == "10323005")
                                 {
                                     labUrgeReplyType.Text = "6小时内回复件";
                                     lblBigProblemType.Text = "小件员服务态度差";
+                                }
+                                else if (ComplaintProblemInfo.BigProblemId == 606)
+                                {
+                                    labUrgeReplyType.Text = "6小时内回复件";
+                                    lblBigProblemType.Text = "催派件";
                                 }
                             }
 
@@ -834,7 +839,7 @@ namespace C5.CRM.Client.ComplaintConsult
             // First, any gallery item not yet in the cache is downloaded synchronously, so the
             // preview can open every image.
             GetGalleryControlPictureServer(galleryImageListInfo, dicImage);
-            List<ImageCollectionInfo> dicList = dicImage.Values.ToList();
+            List<ImageCollectionInfo> dicList = dicImage.Values.Where(a => a != null).ToList();
             if (dicList.Count < 1)
             {
                 CommonUI.ShowNoticeMessageBox("有效图片过少,不能预览！");
@@ -919,6 +924,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 // The null placeholder is removed first, because Dictionary.Add throws on an
                 // existing key.
                 if (imageDict.ContainsKey(url)) imageDict.Remove(url);
+                if (pe.Image == null) return;
                 GalleryItem galleryItem = new GalleryItem
                 {
                     Tag = url,
