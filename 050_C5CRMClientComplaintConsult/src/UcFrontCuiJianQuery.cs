@@ -164,12 +164,12 @@ namespace C5.CRM.Client.ComplaintConsult
                             break;
                         case FrontComplaintQueryCondition.WaybillNo:
                             // The keyword is trimmed and upper-cased before classification, so "
-                            // p123 " is tested as "P123". A value starting with "P", or one the
-                            // barcode helper types as a waybill, is sent as a task number with
+                            // p123 " is tested as "P123". A value starting with "P" that the
+                            // barcode helper does not type as a waybill is sent as a task number with
                             // CheckingType 1; anything else goes as a waybill number with
                             // CheckingType 0.
                             var barCode = BarcodeHelper.GetBarCodeType(txtKeyword.Text.Trim().ToUpper());
-                            if (!string.IsNullOrWhiteSpace(txtKeyword.Text) && (txtKeyword.Text.Trim().ToUpper().StartsWith("P") || barCode==BarCodeType.Waybill))
+                            if (!string.IsNullOrWhiteSpace(txtKeyword.Text) && (txtKeyword.Text.Trim().ToUpper().StartsWith("P") && barCode!=BarCodeType.Waybill))
                             {
                                 criterion.OrderNo = txtKeyword.Text.Trim().ToUpper();
                                 criterion.CheckingType = 1;
