@@ -69,8 +69,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 IList<ComplaintTimeOutInfo> complaintList1 = null;
                 string jsonResult;
                 // The assist export wins over every other box: when it is checked, the timeout and
-                // apply boxes are ignored for the query, though the final check still routes by
-                // chkCompleteShould and chkShouldApply.
+                // apply boxes are ignored for the query and for the export.
                 if (chkExportAssist.Checked)
                 {
                     //主动介入调查导出
@@ -159,10 +158,10 @@ namespace C5.CRM.Client.ComplaintConsult
                       
                     }
                 }
-                // This test must match the branches above that fill complaintList1: those two
-                // modes return ComplaintTimeOutInfo and go to the timeout grid, and every other
-                // mode returns ComplaintDataInfo for the general grid.
-                if (chkCompleteShould.Checked || chkShouldApply.Checked)
+                // The export follows the list the query above filled: the two apply modes return
+                // ComplaintTimeOutInfo and go to the timeout grid, and every other mode returns
+                // ComplaintDataInfo for the general grid.
+                if (complaintList1 != null)
                 {
                     if (complaintList1 == null || complaintList1.Count <= 0)
                     {
@@ -234,11 +233,15 @@ namespace C5.CRM.Client.ComplaintConsult
             catch (System.Exception ex)
             {
                 // Only the Chinese Windows message for a locked file is recognized here; every
-                // other error, including the same error in another UI language, is swallowed with
-                // no message.
+                // other error, including the same error in another UI language, is reported
+                // through the common handler.
                 if (ex.ToString().Contains("正由另一进程使用，因此该进程无法访问此文件"))
                 {
                     CommonUI.ShowMessageBox("该文件已被打开，请关闭后重试！");
+                }
+                else
+                {
+                    CommonUI.HandleUIException(ex);
                 }
             }
         }
@@ -275,10 +278,15 @@ namespace C5.CRM.Client.ComplaintConsult
             }
             catch (System.Exception ex)
             {
-                // Same locked-file check as in Export; every other failure is silently ignored.
+                // Same locked-file check as in Export; every other failure is reported through the
+                // common handler.
                 if (ex.ToString().Contains("正由另一进程使用，因此该进程无法访问此文件"))
                 {
                     CommonUI.ShowMessageBox("该文件已被打开，请关闭后重试！");
+                }
+                else
+                {
+                    CommonUI.HandleUIException(ex);
                 }
             }
         }
