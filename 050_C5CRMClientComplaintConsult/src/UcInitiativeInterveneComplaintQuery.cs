@@ -497,10 +497,9 @@ namespace C5.CRM.Client.ComplaintConsult
         /// </summary>
         public void OnComplaintSelected(ComplaintProblemInfo complaintProblemInfo)
         {
-            // A null selection is ignored. When a ticket is passed, the event is raised directly,
-            // so nothing may be subscribed to ComplaintSelected before this is called, or a null
-            // event will throw.
-            if (complaintProblemInfo != null)
+            // A null selection is ignored. When a ticket is passed, the event is raised only if a
+            // handler is subscribed to ComplaintSelected.
+            if (complaintProblemInfo != null && ComplaintSelected != null)
             {
                 // Hands the chosen ticket to whoever hosts this control, for example to open its
                 // detail.
