@@ -747,7 +747,7 @@ namespace C5.CRM.Client.ComplaintConsult
             }
             else
             {
-                string cmdText = "SELECT FULLNAME,USER_CODE FROM SECURITY_USER where SECURITY_USER.USER_STATUS = 0 ";
+                string cmdText = "SELECT FULLNAME,USER_CODE FROM SECURITY_USER where SECURITY_USER.USER_STATUS = 0 AND SECURITY_USER.USER_CODE = @USERCODE ";
                 List<ParameterInfo> parameters = new List<ParameterInfo>();
                 if (this.QualityCode == QualityCode.NewSatisfaction_ReturndVisit)
                 {
