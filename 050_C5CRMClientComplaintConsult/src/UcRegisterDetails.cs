@@ -106,9 +106,9 @@ namespace C5.CRM.Client.ComplaintConsult
                 if (!string.IsNullOrEmpty(complaintProblemInfo.RejectReason) || !string.IsNullOrEmpty(complaintProblemInfo.RepealReason))
                 {
                     displayResult.Append(trColspanEven);
-                    displayResult.Append("驳回原因：" + HtmlText(complaintProblemInfo.RepealReason) + trEnd);
+                    displayResult.Append("驳回原因：" + HtmlText(complaintProblemInfo.RejectReason) + trEnd);
                     displayResult.Append(trColspanOdd);
-                    displayResult.Append("撤销原因：" + HtmlText(complaintProblemInfo.RejectReason) + trEnd);
+                    displayResult.Append("撤销原因：" + HtmlText(complaintProblemInfo.RepealReason) + trEnd);
 
                 }
                 displayResult.Append("</table></body>");
