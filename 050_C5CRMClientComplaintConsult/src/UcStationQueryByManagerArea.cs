@@ -546,7 +546,8 @@ namespace C5.CRM.Client.ComplaintConsult
         {
             // Changing the big problem reloads the small-problem list, so the small problem must
             // be read after the big one is set.
-            C5.CRM.Client.Common.CrmComboBoxHelper.InitSmallType(this.cbbSmallProblem, (int)cbbBigProblem.EditValue);
+            if (cbbBigProblem.EditValue is int)
+                C5.CRM.Client.Common.CrmComboBoxHelper.InitSmallType(this.cbbSmallProblem, (int)cbbBigProblem.EditValue);
         }
 
         #region RowCellStyle投诉isColor设置数据高亮
@@ -590,8 +591,8 @@ namespace C5.CRM.Client.ComplaintConsult
         }
 
         /// <summary>
-        /// The button is disabled while exporting. For types 0, 1, 2 and 4 it is enabled again only
-        /// by the last UI callback of the background task.
+        /// The button is disabled while exporting. For types 0, 1, 2 and 4 it is enabled again by
+        /// the last UI callback of the background task, or when that task fails.
         /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
         {
@@ -599,8 +600,8 @@ namespace C5.CRM.Client.ComplaintConsult
             this.lblExprot.Visible = true;
 
             // The criterion is built on the UI thread before the task starts, because the task
-            // must not read the editors. Types 0, 2 and 4 still call GetCriterion() inside the
-            // task.
+            // must not read the editors. Types 0, 2 and 4 also call GetCriterion() before the
+            // task starts.
             SetConditions();
 
             try
@@ -683,7 +684,15 @@ namespace C5.CRM.Client.ComplaintConsult
                             this.btnExport.Enabled = true;
                             this.lblExprot.Visible = false;
                         });
-                    });
+                    }).ContinueWith(t =>
+                    {
+                        ReportProgress(() =>
+                        {
+                            CommonUI.HandleUIException(t.Exception.GetBaseException());
+                            this.btnExport.Enabled = true;
+                            this.lblExprot.Visible = false;
+                        });
+                    }, TaskContinuationOptions.OnlyOnFaulted);
                 }
                 else if (
                      (int)cbbBusinessType.EditValue == 0
@@ -693,6 +702,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 {
                     // This uses the same paging scheme as type 1, but against the reminder service
                     // with a GetCriterion() filter.
+                    var exportCriterion = GetCriterion();
                     Task.Factory.StartNew(() =>
                     {
                         var result = new List<ComplaintProblemInfo>();
@@ -701,7 +711,7 @@ namespace C5.CRM.Client.ComplaintConsult
                         {
                             PageIndex = 0,
                             PageSize = 500,
-                            Criterion = GetCriterion()
+                            Criterion = exportCriterion
                         };
 
                         // A result of null skips the paging entirely, and an empty spreadsheet is
@@ -730,7 +740,7 @@ namespace C5.CRM.Client.ComplaintConsult
                                     {
                                         PageIndex = i,
                                         PageSize = 500,
-                                        Criterion = GetCriterion()
+                                        Criterion = exportCriterion
                                     };
                                     res = JsonConvert.DeserializeObject<PageData<ComplaintProblemInfo>>(ServiceInvoker.Invoke<IConsultQueryReminderService, string>((action) => action.FindConsultQueryPage(JsonConvert.SerializeObject(pageCriterion)), "客户网站"));
                                     result.AddRange(res.DataBody);
@@ -751,7 +761,15 @@ namespace C5.CRM.Client.ComplaintConsult
                             this.btnExport.Enabled = true;
                             this.lblExprot.Visible = false;
                         });
-                    });
+                    }).ContinueWith(t =>
+                    {
+                        ReportProgress(() =>
+                        {
+                            CommonUI.HandleUIException(t.Exception.GetBaseException());
+                            this.btnExport.Enabled = true;
+                            this.lblExprot.Visible = false;
+                        });
+                    }, TaskContinuationOptions.OnlyOnFaulted);
                 }
                  else if ((int)cbbBusinessType.EditValue == 3)
                 {
@@ -782,6 +800,8 @@ namespace C5.CRM.Client.ComplaintConsult
             catch (Exception ex)
             {
                 CommonUI.HandleUIException(ex);
+                this.btnExport.Enabled = true;
+                this.lblExprot.Visible = false;
             }
         }
 
@@ -815,10 +835,9 @@ namespace C5.CRM.Client.ComplaintConsult
                     //信息写入工作簿
                     try
                     {
-                        // OpenOrCreate does not truncate, so overwriting a longer existing file
-                        // leaves its old tail after the new content. GridViewToExcel closes the
-                        // stream.
-                        FileStream FileStream = new FileStream(sfd.FileName, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                        // Create truncates an existing file, so no old content remains after the
+                        // new content. GridViewToExcel closes the stream.
+                        FileStream FileStream = new FileStream(sfd.FileName, FileMode.Create, FileAccess.ReadWrite);
                         GridViewToExcel(FileStream, dt);
                     }
                     catch (Exception ex)
@@ -856,10 +875,10 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 //在Excel中单元格中进行换行，就用 ,换行写的话也会遇换行，导致导出的Excel与列不对应
                 //输出头
-                stringColumn += "批次号\t";
-                stringColumn += "客户单位\t";
-                stringColumn += "原单号\t";
-                stringColumn += "原问题大类\t 原问题子类\t 原始量\t";
+                stringColumn += "批次号,";
+                stringColumn += "客户单位,";
+                stringColumn += "原单号,";
+                stringColumn += "原问题大类,原问题子类,原始量";
 
 
                 sw.WriteLine(stringColumn);
