@@ -316,7 +316,7 @@ namespace C5.CRM.Client.ComplaintConsult
 
         public void DisplayAssistStation()
         {
-            this.gvComplaintStation.Columns["lLiablityStationName"].Caption = "协助网点名称";
+            this.colLiablityStationName.Caption = "协助网点名称";
             this.gvComplaintStation.Columns["FatherStationName"].Visible = false;
         }
 

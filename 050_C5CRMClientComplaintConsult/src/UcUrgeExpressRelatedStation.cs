@@ -388,8 +388,9 @@ namespace C5.CRM.Client.ComplaintConsult
             btnReminders.Visibility = BarItemVisibility.Never;
             btn_AgreeAppeal.Visibility = BarItemVisibility.Never;
             btnAppeal.Visibility = BarItemVisibility.Never;
-            this.gvComplaintStation.Columns["lLiablityStationName"].Caption = "协助网点名称";
-            this.gvComplaintStation.Columns["FatherStationName"].Visible = false;
+            // The name column is bound to LiablityStationCode, and this grid has no father-station
+            // column, so neither is looked up by field name.
+            this.colLiablityStationName.Caption = "协助网点名称";
         }
         /// <summary>
         /// 责任网点界面隐藏部分按钮
