@@ -73,6 +73,7 @@ namespace C5.CRM.Client.ComplaintConsult
         {
             try
             {
+                hasModifyRecord = false;
                 string otherInfo = GetUrgeUpdateRecord();
                 // An empty result means no records and no error text. In that case no page is
                 // built.
@@ -101,6 +102,11 @@ namespace C5.CRM.Client.ComplaintConsult
                     pageBuilder.Append("</table></body>");
                     otherInfoHtml = pageBuilder.ToString();
                 }
+                else
+                {
+                    otherInfoHtml = string.Empty;
+                    webOtherInfo.DocumentText = string.Empty;
+                }
                 SetData();
             }
             catch (Exception exp)
@@ -126,8 +132,8 @@ namespace C5.CRM.Client.ComplaintConsult
                 {
                     // Newest edits come first, whatever order the service returns them in.
                     dataRes = dataRes.OrderByDescending(p => p.CreateTime).ToList();
-                    // This is set only when at least one record comes back. Nothing in this class
-                    // resets it to false.
+                    // This is set only when at least one record comes back. LoadOtherInfo resets it
+                    // to false before each load.
                     hasModifyRecord = true;
                     builder.Append("<table>");
                     string sign = trSign;
