@@ -246,7 +246,7 @@ namespace C5.CRM.Client.ComplaintConsult
                         {
                             return "无有效通话记录,请及时联系客户";
                         }
-                        Logger.Write("集时接口异常,调用接口地址：" + complaintCallRequest.JustCallAddress + " ,返回异常信息：" + bodyResponse.message);
+                        Logger.Write("集时接口异常,调用接口地址：" + complaintCallRequest.JustCallAddress + " ,返回异常信息：" + bodyResponse?.message);
                         return "呼叫中心地址：" + complaintCallRequest.JustCallAddress + "不正确！请在网点综合受理平台地址配置界面更改，如地址无误请联系IT";
                     } 
                 }
@@ -284,7 +284,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 BodyResponse<string> bodyResponse = EncryptHttpHelper.OpenHttpRequest<string, ComplaintCallRequest>(url, complaintCallRequest);
                 if (bodyResponse == null || bodyResponse.status != "0")
                 {
-                    Logger.Write("集时接口异常,调用接口地址：" + complaintCallRequest.JustCallAddress + " ,返回异常信息：" + bodyResponse.message);
+                    Logger.Write("集时接口异常,调用接口地址：" + complaintCallRequest.JustCallAddress + " ,返回异常信息：" + bodyResponse?.message);
                     return false;
                 }
 
@@ -318,7 +318,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 {
                     // An empty server message leaves out the reason suffix, so the text ends after
                     // the failure notice.
-                    return "工单备注新增失败！" + (bodyResponse.message!= string.Empty? "失败原因" + bodyResponse.message:"") ;
+                    return "工单备注新增失败！" + (bodyResponse != null && bodyResponse.message!= string.Empty? "失败原因" + bodyResponse.message:"") ;
                 }
 
                 // Null means success here. A non-null value is the failure text to show.
@@ -342,7 +342,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 BodyResponse<string> bodyResponse = EncryptHttpHelper.OpenHttpRequest<string, Dictionary<string, Object>>(url, obj);
                 if (bodyResponse == null || bodyResponse.status != "0")
                 {
-                    return "工单备注删除失败！" + (bodyResponse.message != string.Empty ? "失败原因" + bodyResponse.message : "");
+                    return "工单备注删除失败！" + (bodyResponse != null && bodyResponse.message != string.Empty ? "失败原因" + bodyResponse.message : "");
                 }
 
                 return null;
@@ -452,11 +452,11 @@ namespace C5.CRM.Client.ComplaintConsult
                 string url = urgeAppealUrl + "/v1/crmUrgeStation/appealInsert";
 
                 BodyResponse<string> bodyResponse = EncryptHttpHelper.OpenHttpRequest<string, Dictionary<string, Object>>(url, obj);
-                // The server message is returned as the error text. A null response also returns
-                // null, which the caller reads the same way as success.
+                // The server message is returned as the error text. With no reply or no message,
+                // a fixed failure text is returned instead.
                 if (bodyResponse == null || bodyResponse.status != "0")
                 {
-                    return bodyResponse?.message;
+                    return bodyResponse?.message ?? "催件申诉提交失败！";
                 }
                 return null;
                 #endregion
