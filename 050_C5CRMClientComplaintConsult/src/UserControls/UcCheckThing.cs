@@ -320,8 +320,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// <param name="customerCallInfo"></param>
         public void SetWayBillNo(CustomerCallInfo customerCallInfo)
         {
-            // WaybillNo must not be null. A blank number is shown as the "无运单" placeholder.
-            if (string.IsNullOrEmpty(customerCallInfo.WaybillNo.Trim()))
+            // A null or blank number is shown as the "无运单" placeholder.
+            if (string.IsNullOrEmpty((customerCallInfo.WaybillNo ?? string.Empty).Trim()))
             {              
                 this.txtWaybillNo.Text = "无运单";
             }
@@ -381,11 +381,14 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// </summary>
         void cmbBigProblem_EditValueChanged(object sender, EventArgs e)
         {
-            // The small-type list is rebuilt from the big type, so EditValue must already be an
-            // int.
+            // The small-type list is rebuilt from the big type only when EditValue holds an int.
+            if (!(this.cmbBigProblem.EditValue is int))
+            {
+                return;
+            }
             CrmComboBoxHelper.InitSmallType(this.cmbSmallProblem, (int)this.cmbBigProblem.EditValue, false);
-            // This picks the third entry, so the small-type list needs at least three items.
-            this.cmbSmallProblem.ItemIndex = 2;
+            // This picks the first entry of the small-type list.
+            this.cmbSmallProblem.ItemIndex = 0;
         }
 
         void autotxtSendStation_ItemSelected(object obj)
@@ -914,14 +917,13 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         ServiceInvoker.Invoke<IConsultQueryReminderService>(service => service.ReportConsultCheckingOrExpressQuery(strComplaintProblemInfo, noticeLists), ModuleName.CRM);
 
                         this.ShowMessage("查件成功");
+                        // The form is reset only after a successful submit.
+                        this.Reset();
                     }
                     catch (Exception ex)
                     {
                         ExceptionHelper.HandleException(ex, PolicyEmnu.CallEx);
                     }
-                    // The form is reset after a submit, including one whose exception was caught
-                    // above. The early return for missing stations skips this.
-                    this.Reset();
                 }
                 else
                 {
@@ -1346,10 +1348,12 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             this.autotxtSendStation.Tag = null;
            
             DataRowView rowView = OrgDataService.FindOrgByCode(queryInfo.OpOrgCode);
-            // The org code must resolve, because the name is read from the row without a null
-            // check.
-            this.autotxtSendStation.Text = rowView["Name"] as string;
-            this.autotxtSendStation.Tag = rowView;
+            // An unknown org code leaves the send station empty.
+            if (rowView != null)
+            {
+                this.autotxtSendStation.Text = rowView["Name"] as string;
+                this.autotxtSendStation.Tag = rowView;
+            }
         }
         /// <summary>
         /// 客户姓名确认
