@@ -202,8 +202,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         {
                             svc.Reject(complaintProblem);
                         }, C5.Common.ModuleName.CRM);
-                        // this.ComplaintProcessStatus is not changed in this method, so listeners
-                        // receive the status as it was before. Only the label shows REJECT.
+                        // The status moves to REJECT only after the service call returns, so
+                        // listeners receive the new status.
+                        this.ComplaintProcessStatus = ComplaintProcessStatus.REJECT;
                         OnStatusChanged(this.ComplaintProcessStatus);
                         labStatus.Text = EnumDescription.GetFieldText(ComplaintProcessStatus.REJECT);
                         ShowMessage("驳回成功");
