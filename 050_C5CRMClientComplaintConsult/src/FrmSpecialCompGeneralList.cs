@@ -947,9 +947,10 @@ namespace C5.CRM.Client.ComplaintConsult
 
         private void cmbBigProblem_EditValueChanged(object sender, EventArgs e)
         {
-            // The small-problem list depends on the selected big problem, and EditValue must hold
-            // an int.
-            CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
+            // The small-problem list depends on the selected big problem and is reloaded only when
+            // EditValue holds an int.
+            if (cbbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
         }
 
         /// <summary>

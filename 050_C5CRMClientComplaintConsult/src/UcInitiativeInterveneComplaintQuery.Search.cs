@@ -561,7 +561,8 @@ namespace C5.CRM.Client.ComplaintConsult
 		#region 小类型联动
 		private void cmbBigProblem_EditValueChanged(object sender, EventArgs e)
 		{
-			cbbSmallProblem.InitSmallType((int)cbbBigProblem.EditValue, true);
+			if (cbbBigProblem.EditValue is int)
+				cbbSmallProblem.InitSmallType((int)cbbBigProblem.EditValue, true);
 		}
 		#endregion
 

@@ -178,9 +178,10 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 btnAddWayBill.Visible = true;
                 lblOrderOrWaybill.Text = "运单号";
             }
-            // EditValue must be an int here. A null or non-int value throws on the cast, so the
-            // small-problem list is rebuilt only after a real big-problem selection.
-            CrmComboBoxHelper.InitSmallType(cmbSmallProblem, (int)cmbBigProblem.EditValue, false);
+            // The small-problem list is rebuilt only when EditValue holds an int, that is, after
+            // a real big-problem selection.
+            if (cmbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cmbSmallProblem, (int)cmbBigProblem.EditValue, false);
         }
 
         private void autoOfficeCode_ItemSelected(object obj)

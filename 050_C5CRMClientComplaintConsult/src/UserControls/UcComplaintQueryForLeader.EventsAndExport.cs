@@ -200,7 +200,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         {
             // Changing the big problem rebuilds the small-problem list, so any earlier
             // small-problem choice is replaced.
-            CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
+            if (cbbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
         }
 
         private void gvComplaintProblem_RowCellStyle(object sender, RowCellStyleEventArgs e)

@@ -376,7 +376,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         {
             // The small-category list is rebuilt for the chosen big category each time it changes,
             // so the two filters stay consistent.
-            CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
+            if (cbbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
         }
 
         #endregion

@@ -408,7 +408,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
 
         private void cmbBigProblem_EditValueChanged(object sender, EventArgs e)
         {
-            CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
+            if (cbbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
         }
         #endregion
 

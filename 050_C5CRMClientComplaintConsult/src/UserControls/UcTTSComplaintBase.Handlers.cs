@@ -436,9 +436,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             {
                 lblOrderOrWaybill.Text = "问题件编号";
             }
-            // EditValue is cast to int, so a null or non-integer value throws here and the
-            // small-problem list is not reloaded.
-            CrmComboBoxHelper.InitSmallType(cmbSmallProblem, (int)cmbBigProblem.EditValue, false);
+            // The small-problem list is reloaded only when EditValue holds an int.
+            if (cmbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cmbSmallProblem, (int)cmbBigProblem.EditValue, false);
         }
         /// <summary>
         /// 选择部门

@@ -531,7 +531,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// <param name="e">参数事件</param>
         private void cmbBigProblem_EditValueChanged(object sender, EventArgs e)
         {
-            CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
+            if (cbbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
         }
 
         /// <summary>
