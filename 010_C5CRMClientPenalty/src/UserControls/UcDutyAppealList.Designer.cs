@@ -65,15 +65,11 @@ namespace C5.CRM.Client.Penalty.UserControls
                                     wbAppealList.Document.Window.Error += Window_Error;
                                 }
                             }
-                            this.wbAppealList.Navigate("about: blank");
-
                             wbAppealList.ObjectForScripting = this;
                             wbAppealList.ScriptErrorsSuppressed = true;
                             
                           
-                            this.wbAppealList.Document?.Write(strHtml);
-                            
-                            this.wbAppealList.Refresh();
+                            this.wbAppealList.DocumentText = strHtml;
                         }
                     });
                 });

@@ -183,12 +183,10 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 string html = CreateHtml(list);
                 if (!webBrowser1.IsBusy)
                 {
-                    // Navigating to about:blank first gives the control a Document to write into;
-                    // without it Document can still be null and the null-conditional write
-                    // silently does nothing.
-                    webBrowser1.Navigate("about:blank");
+                    // Setting DocumentText lets the control load the markup once its own blank
+                    // page is ready, so no Document needs to exist before the call.
                     webBrowser1.ScriptErrorsSuppressed = true;
-                    webBrowser1.Document?.Write(html);
+                    webBrowser1.DocumentText = html;
                 }
             }
 
