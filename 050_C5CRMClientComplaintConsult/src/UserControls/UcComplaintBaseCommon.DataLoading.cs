@@ -35,7 +35,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             }
             // The source items must exist before line 87 selects ComplaintSourceId, or that
             // selection has no item to land on.
-            CrmComboBoxHelper.InitComplaintSource(cmbComplaintSource, ComplaintType, false);
+            CrmComboBoxHelper.InitComplaintSource(cmbComplaintSource, EnumHelper.GetEnumByValue<ComplaintType>(ComplaintProblemInfo.ComplaintType), false);
             txtWaybillNo.Text = ComplaintProblemInfo.WaybillNo;
             cmbBigProblem.EditValue = ComplaintProblemInfo.BigProblemId;
             cmbSmallProblem.EditValue = ComplaintProblemInfo.SmallProblemId;
@@ -87,16 +87,15 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             txtReceiveAddress.Text = ComplaintProblemInfo.ReceiveAddress;
             this.lklbTotalCount.Text = ComplaintProblemInfo.ComplaintCount.ToString();
             this.ucComplaintRelatedStation1.SetComplaintRelatedStations(ComplaintProblemInfo);
-            // ComplaintType is read back from the record only here. Line 40 filled the source list
-            // with the value held before this call, so a record of a different type keeps the
-            // source items of the previous type.
+            // ComplaintType is read back from the record only here. The source list above was
+            // filled with the record's own type, so its items match this record.
             ComplaintProcessStatus = EnumHelper.GetEnumByValue<ComplaintProcessStatus>(ComplaintProblemInfo.StateId);
             ComplaintType = EnumHelper.GetEnumByValue<ComplaintType>(ComplaintProblemInfo.ComplaintType);
 
             this.cmbComplaintSource.EditValue = ComplaintProblemInfo.ComplaintSourceId;
 
             //投诉时间
-            this.labComplaintTime.Text = ComplaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss");
+            this.labComplaintTime.Text = ComplaintProblemInfo.ComplaintTime.HasValue ? ComplaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss") : string.Empty;
             //派送员工号
             this.txtEmpCode.Text = ComplaintProblemInfo.Extend3;
             this.txtEmpName.Text = ComplaintProblemInfo.Extend4;
