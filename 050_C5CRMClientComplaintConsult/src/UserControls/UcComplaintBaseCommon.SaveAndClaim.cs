@@ -83,7 +83,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     InsuredFlag = chkInsuredFlag.Checked ? 1 : 2,
                     DecisionResult = 0,
                     GoodsType = (int)cbbGoodsName.EditValue,
-                    GoodsValue = Convert.ToDecimal(txtGoodsValue.Text),
+                    GoodsValue = string.IsNullOrWhiteSpace(txtGoodsValue.Text) ? 0 : Convert.ToDecimal(txtGoodsValue.Text.Trim()),
                     CustomerRequireReplyTime = string.IsNullOrEmpty(txtCustomerRequireTime.Text.Trim()) ? null : (DateTime?)DateTime.Now.AddMinutes(Convert.ToDouble(txtCustomerRequireTime.Text)),
                     ReceiveUserName = txtReceiverName.Text,
                     ReceiveUserTel = txtReceiverTel.Text,
