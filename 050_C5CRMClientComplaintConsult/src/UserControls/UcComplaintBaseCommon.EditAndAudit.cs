@@ -111,6 +111,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 {
                     ComplaintProblemInfo.GoodsValue = Convert.ToDecimal(txtGoodsValue.Text);
                 }
+                backComplaintInfo.WaybillNo = ComplaintProblemInfo.WaybillNo;
+                backComplaintInfo.GoodsType = ComplaintProblemInfo.GoodsType;
+                backComplaintInfo.GoodsValue = ComplaintProblemInfo.GoodsValue;
                 ComplaintProblemInfo.ReceiveUserName = txtReceiverName.Text;
                 ComplaintProblemInfo.ReceiveUserTel = txtReceiverTel.Text;
                 // The office fields change only when the picker is shown and a row has been
@@ -352,6 +355,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         // message and leaves the screen unchanged.
                         if (!string.IsNullOrEmpty(rejectResult) && rejectResult == "0")
                         {
+                            ComplaintProcessStatus = ComplaintProcessStatus.驳回;
                             OnStatusChanged(this.ComplaintProcessStatus);
                             labStatus.Text = EnumDescription.GetFieldText(ComplaintProcessStatus.驳回);
                             ShowMessage("驳回成功");
