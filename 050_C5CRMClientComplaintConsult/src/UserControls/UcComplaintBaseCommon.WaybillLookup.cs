@@ -368,12 +368,13 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     // The same request object as the material lookup is reused, carrying the
                     // trimmed number.
                     MianxinOrderResponse goodsInfo = ComplaintNetHelper.GetGoodsInfo(waybillNoRequest);
+                    this.txtPlatformValue.Text = string.Empty;
                     if (goodsInfo != null)
                     {
                         if (!string.IsNullOrEmpty(goodsInfo.ItemsValue))
                         {
-                            // The panel text is built with +=. It is cleared only by
-                            // InitComplaintInfo, so it starts empty only when that has run first.
+                            // The panel text is built with +=. It is cleared just before the
+                            // goods lookup result is applied, so it always starts empty.
                             this.txtPlatformValue.Text = goodsInfo.ItemsValue + btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(77612);
                         }
                         if (goodsInfo.Items != null && goodsInfo.Items.Count > 0)
