@@ -164,16 +164,13 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     {
                         drv = OrgDataService.FindOrgByCode(waybillInfo.BillSourceOrgCode);
 
-                        if (drv == null)
+                        if (drv != null)
                         {
-                            // When the source station code resolves to no organization, the method
-                            // leaves here, so neither the sender nor the receiver address is
-                            // filled; the sender address stays cleared and the receiver address
-                            // keeps its previous text.
-                            return;
+                            // When the source station code resolves to no organization, the
+                            // station stays empty and both addresses are still filled below.
+                            autotxtSendStation.Text = drv[ICONST.ORG_NAME] as string;
+                            autotxtSendStation.Tag = drv;
                         }
-                        autotxtSendStation.Text = drv[ICONST.ORG_NAME] as string;
-                        autotxtSendStation.Tag = drv;
                     }
                     //给寄件人地址赋值
                     txtSendAddress.Text = DistrictService.FindProvinceNameByCode(waybillInfo.SenderProvinceCode)
@@ -436,9 +433,10 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 btnAddWayBill.Visible = true;
                 lblOrderOrWaybill.Text = "订单/运单";
             }
-            // The cast needs EditValue to hold a boxed int. A null value, such as after the list
-            // is cleared, throws here.
-            CrmComboBoxHelper.InitSmallType(cmbSmallProblem, (int)cmbBigProblem.EditValue, false);
+            // The small-problem list is rebuilt only when EditValue holds an int, that is, after
+            // a real big-problem selection.
+            if (cmbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cmbSmallProblem, (int)cmbBigProblem.EditValue, false);
         }
 
         /// <summary>
