@@ -283,7 +283,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             {
                 // The time box accepts only digits and backspace through KeyPress, so the text is
                 // normally numeric. The value must be between 5 and 30 inclusive.
-                if (Convert.ToDouble(txtCustomerRequireTime.Text) < 5 || Convert.ToDouble(txtCustomerRequireTime.Text) > 30)
+                double requireTime;
+                if (!double.TryParse(txtCustomerRequireTime.Text, out requireTime) || requireTime < 5 || requireTime > 30)
                 {
                     SetError(txtCustomerRequireTime, "客户要求上门时间范围为 5~30分钟");
                     return false;
