@@ -104,7 +104,7 @@ namespace C5.CRM.Client.StationComplaintConsult
         /// <param name="customerCallInfo"></param>
         public void SetWayBill(CustomerCallInfo customerCallInfo)
         {
-            if (string.IsNullOrEmpty(customerCallInfo.WaybillNo.Trim()))
+            if (string.IsNullOrEmpty((customerCallInfo.WaybillNo ?? string.Empty).Trim()))
             {
                 txtWaybillNo.Text = "0000000000000";
             }

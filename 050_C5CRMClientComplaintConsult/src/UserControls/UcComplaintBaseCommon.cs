@@ -132,7 +132,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         {
             // A blank or whitespace-only waybill number shows the short-bar placeholder instead of
             // an empty box. Any other value is displayed as received, untrimmed.
-            if (string.IsNullOrEmpty(customerCallInfo.WaybillNo.Trim()))
+            if (string.IsNullOrEmpty((customerCallInfo.WaybillNo ?? string.Empty).Trim()))
             {
                 this.txtWaybillNo.Text = ResourceMessage.SYMBOL_SHORT_BAR;
                 return;
