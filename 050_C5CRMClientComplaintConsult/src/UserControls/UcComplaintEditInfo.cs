@@ -181,7 +181,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                          sb.Append("实际登记网点：" + HtmlText(complaintProblemInfo.ActualRegisterStationCode) + "/" + HtmlText(complaintProblemInfo.ActualRegisterStationName) + two1);
                     }
                 }
-                if (complaintProblemInfo.StatisticDate != null || AuthManager.AuthUserInfo.StationType == StationType.HEAD)
+                if (complaintProblemInfo.LastReplyTime != null || complaintProblemInfo.CompleteTime != null || AuthManager.AuthUserInfo.StationType == StationType.HEAD)
                 {
                     sb.Append(numberTdsecond);
                     if (complaintProblemInfo.LastReplyTime != null)
