@@ -164,9 +164,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     new DateEditTimeController(dtComplaintStartDate, dtComplaintEndDate, 7, 30);
 
                     this.teComplaintStartTime.EditValue = "00:00";
-                    // The end time takes the current minute, not 59, so "23:59" is only reached
-                    // when the clock minute is 59; at 10:07 it reads "23:7".
-                    this.teComplaintEndTime.EditValue = "23:" + DateTimeHelper.Now().Minute;
+                    // The end time is set to the last minute of the day.
+                    this.teComplaintEndTime.EditValue = "23:59";
 
                     //协查类型
                     EnumBindHelper.InitLookUpEdit(cbbComplaintCount, typeof(ComplaintCount));
@@ -216,11 +215,17 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// </summary>
         public void SearchData()
         {
-            // The progress display is hidden only if the reload does not throw.
+            // The progress display is hidden even if the reload throws.
             ShowProgress("正在加载数据");
-            SetConditions();
-            this.pagerControl1.ReLoadData();
-            HideProgress();
+            try
+            {
+                SetConditions();
+                this.pagerControl1.ReLoadData();
+            }
+            finally
+            {
+                HideProgress();
+            }
         }
 
         /// <summary>
@@ -410,7 +415,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             }
             if (!string.IsNullOrEmpty(this.autoRegisterStation.Text) && this.autoRegisterStation.Tag != null)
             {
-                criterion.RegisterStationCode = this.autoRegisterStation.Tag.ToString();
+                criterion.RegisterStationCode = this.RegisterStationCode;
             }
             return criterion;
         }
