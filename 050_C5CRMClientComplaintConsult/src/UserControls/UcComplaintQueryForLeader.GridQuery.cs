@@ -94,6 +94,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         // stops with zero records when none is picked.
                         if (base.txtCustom.CustomerNo.Trim() == "")
                         {
+                            base.HideProgress();
                             CommonUI.ShowMessageBox("请选择客户名称！");
                             totalRecords = 0;
                             return null;
@@ -112,6 +113,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         // query runs.
                         if (this.txtState.CurrentPutOrgExpress.CodeAndName.ToString() == "")
                         {
+                            base.HideProgress();
                             CommonUI.ShowMessageBox("请选择部门！");
                             totalRecords = 0;
                             return null;
@@ -246,10 +248,14 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             {
                 base.ShowProgress();
                 // The combo sources are rebound on every click, before the pager reloads.
+                object oldComplaintOrConsult = this.cbComplaintOrConsult.SelectedValue;
+                object oldSubSource = this.cbSubSource.SelectedValue;
+                object oldType = this.cbType.SelectedValue;
                 List<EnumComBoxInfo> listSources = ConsultQueryReminderLoadOperator.CreateConsultSoursInstance();
                 this.cbComplaintOrConsult.DataSource = listSources;
                 this.cbComplaintOrConsult.ValueMember = "Key";
                 this.cbComplaintOrConsult.DisplayMember = "Value";
+                if (oldComplaintOrConsult != null) this.cbComplaintOrConsult.SelectedValue = oldComplaintOrConsult;
 
 
                 // The Hotline_29 source is excluded from the sub-source choices.
@@ -257,6 +263,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 this.cbSubSource.DataSource = listChildSource;
                 this.cbSubSource.ValueMember = "Key";
                 this.cbSubSource.DisplayMember = "Value";
+                if (oldSubSource != null) this.cbSubSource.SelectedValue = oldSubSource;
 
                 List<EnumComBoxInfo> listType = EnumHelper.EnumConvertComBoInfo<ConsultQueryTypeFlag>("");
                 // Keys 5 and 3 are kept out of the query type choices.
@@ -264,6 +271,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 this.cbType.DataSource = listType;
                 this.cbType.ValueMember = "Key";
                 this.cbType.DisplayMember = "Value";
+                if (oldType != null) this.cbType.SelectedValue = oldType;
                 if (CurrentStationType == StationType.HEAD || CurrentStationType == StationType.MANAGE_AREA || CurrentStationType == StationType.REGION_MANAGE)
                 {
                     this.pcComplaint.ReLoadData();
