@@ -268,11 +268,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 // Returned only when the business type is not 1; callers get an empty mode rather
                 // than null.
                 string result = string.Empty;
-                // Both checks run before any permission check, and the cast runs first: an
-                // EditValue that is null or not a boxed int throws here, so the string comparison
-                // is never reached in those cases. The string form only matters when the value is
-                // a boxed int other than 1.
-                if ((int)cbbBusinessTypeCode.EditValue == 1 || cbbBusinessTypeCode.EditValue.ToString() == "1")
+                // This check runs before any permission check. An EditValue that is null yields no
+                // mode; the string form matches both a boxed int 1 and a string "1".
+                if (cbbBusinessTypeCode.EditValue != null && cbbBusinessTypeCode.EditValue.ToString() == "1")
                 {
                     // Each right is looked up with ContainsKey first because the dictionary may
                     // omit a right; an absent key counts the same as false.
@@ -309,10 +307,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         }
         private void InitRegisterUser()
         {
-            // Indexes the dictionary directly, unlike the mode property: if the CustomerManager
-            // right is absent from the result this throws KeyNotFoundException instead of falling
-            // back.
-            if (FunctionRight[SecurityFunctionRights.CustomerManager])
+            // Like the mode property, an absent CustomerManager right counts the same as false.
+            if (FunctionRight.ContainsKey(SecurityFunctionRights.CustomerManager) && FunctionRight[SecurityFunctionRights.CustomerManager])
             {
                 // Managers get the full staff list for the register-user box; others get the
                 // narrower list.
