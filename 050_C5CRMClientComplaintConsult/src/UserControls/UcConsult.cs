@@ -121,6 +121,10 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// </summary>
         private void cmbBigProblem_EditValueChanged(object sender, EventArgs e)
         {
+            if (cmbBigProblem.EditValue == null || cmbBigProblem.EditValue == DBNull.Value)
+            {
+                return;
+            }
             C5.CRM.Client.Common.CrmComboBoxHelper.InitSmallType(cmbSmallProblem, (int)cmbBigProblem.EditValue, false);
         }
 
