@@ -67,9 +67,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// <param name="e"></param>
         private void cmbBigProblem_EditValueChanged(object sender, EventArgs e)
         {
-            // Decides from the sub-problem text as it currently stands. The main problem's own
-            // text is not checked here.
-            if (cmbSmallProblem.Text.Contains("差价") || cmbSmallProblem.Text.Contains("促销") || cmbSmallProblem.Text.Contains("优惠"))
+            // Decides from the main problem and the sub-problem text as they currently stand.
+            if (cmbBigProblem.Text.Contains("派费")
+                && (cmbSmallProblem.Text.Contains("差价") || cmbSmallProblem.Text.Contains("折扣") || cmbSmallProblem.Text.Contains("优惠")))
             {
                 pnlBaseProblem.Height = 69 + 23;
             }
