@@ -269,12 +269,12 @@ namespace C5.CRM.Client.ComplaintConsult
                 return;
             }
 
-            // The request carries only Id and the next count. A null count stays null, and
-            // otherwise it is sent as current + 1, e.g. 2 becomes 3.
+            // The request carries only Id and the next count, sent as current + 1 with a null
+            // count taken as 0, e.g. 2 becomes 3.
             ComplaintProblemInfo complaintProblem = new ComplaintProblemInfo
             {
                 Id = complaintProblemInfo.Id,
-                ComplaintCount = complaintProblemInfo.ComplaintCount == null ? (int?)null : complaintProblemInfo.ComplaintCount + 1
+                ComplaintCount = (complaintProblemInfo.ComplaintCount ?? 0) + 1
             };
             // A null call record leaves TelRecordId as an empty string.
             ComplaintStationReplayInfo complaintStationReplayInfo = new ComplaintStationReplayInfo
@@ -288,9 +288,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 // The local count is raised only after the service call returns. If the call
                 // throws, the count, label and reason text are left unchanged.
                 ServiceInvoker.Invoke<IStationComplaintConsultService>(service => service.ReComplaint(complaintProblem, complaintStationReplayInfo), ModuleName.CRM);
-                complaintProblemInfo.ComplaintCount = complaintProblemInfo.ComplaintCount == null ? (int?)null : complaintProblemInfo.ComplaintCount + 1;
-                // A null count produces empty label text here, because a null Nullable gives ""
-                // from ToString.
+                complaintProblemInfo.ComplaintCount = (complaintProblemInfo.ComplaintCount ?? 0) + 1;
                 this.lklbTotalCount.Text = complaintProblemInfo.ComplaintCount.ToString();//刷新投诉次数
                 // Listeners get the new count before the success message and the ReComplaint
                 // event.

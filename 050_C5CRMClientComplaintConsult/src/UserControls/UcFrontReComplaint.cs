@@ -287,8 +287,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         if (!string.IsNullOrEmpty(complaintStationReplayInfo.ReplyContent)
                             && !complaintStationReplayInfo.ReplyContent.Contains("撤销"))
                         {
-                            complaintProblem.ComplaintCount = complaintProblemInfo.ComplaintCount + 1;
-                            complaintProblemInfo.ComplaintCount = complaintProblemInfo.ComplaintCount + 1;
+                            complaintProblem.ComplaintCount = (complaintProblemInfo.ComplaintCount ?? 0) + 1;
+                            complaintProblemInfo.ComplaintCount = (complaintProblemInfo.ComplaintCount ?? 0) + 1;
                         }
                     }
 
@@ -427,7 +427,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 };
                 if (type == 1)
                 {
-                    complaintProblem.ComplaintCount = complaintProblemInfo.ComplaintCount + 1;
+                    complaintProblem.ComplaintCount = (complaintProblemInfo.ComplaintCount ?? 0) + 1;
                     complaintProblem.Extend1 = 0;
                     complaintStationReplayInfo.ReplyContent = complaintStationReplayInfo.ReplyContent + "前台主动介入抢单。";
                 }
