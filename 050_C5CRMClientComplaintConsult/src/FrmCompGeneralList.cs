@@ -658,7 +658,7 @@ namespace C5.CRM.Client.ComplaintConsult
             {
                 foreach (var item in list)
                 {
-                    if (item.TypeCode == 1 && item.ComplaintType == 1)
+                    if (item.TypeCode == 1 && item.ComplaintType == 1 && item.ComplaintTime != null)
                     {
                         string result = string.Empty;
                         if (item.DutyFirstReplyTime != null)

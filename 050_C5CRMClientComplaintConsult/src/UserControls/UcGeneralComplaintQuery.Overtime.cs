@@ -27,7 +27,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     // Only rows with both TypeCode 1 and ComplaintType 1 get an overdue value.
                     // Every other row is set to an empty string, so stale text never survives a
                     // re-query.
-                    if (item.TypeCode == 1 && item.ComplaintType == 1)//揽收投诉只有是网点抱怨工单时才有倒计时
+                    if (item.TypeCode == 1 && item.ComplaintType == 1 && item.ComplaintTime != null)//揽收投诉只有是网点抱怨工单时才有倒计时
                     {
                         string result = string.Empty;
                         if (item.DutyFirstReplyTime != null)
