@@ -182,11 +182,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             if (!string.IsNullOrEmpty(dtCompliantCompleteStartDate.Text) && !string.IsNullOrEmpty(dtCompliantCompleteEndDate.Text))
             {
                 ComplaintProblemCriterion.CompleteStartTime = DateTime.Parse(dtCompliantCompleteStartDate.DateTime.ToString("yyyy-MM-dd") + " " + teCompleteStartTime.Time.TimeOfDay);
-                // Unlike the other date ranges, the end date is formatted with the current
-                // culture's default DateTime text (which already carries a time part) before the
-                // time of day is appended, so this parse depends on the machine's culture
-                // settings.
-                ComplaintProblemCriterion.CompleteEndTime = DateTime.Parse(string.Format("{0} {1}", dtCompliantCompleteEndDate.DateTime, teCompleteEndTime.Time.TimeOfDay));
+                // As in the other date ranges, the end date is formatted as a date only before the
+                // time of day is appended.
+                ComplaintProblemCriterion.CompleteEndTime = DateTime.Parse(string.Format("{0} {1}", dtCompliantCompleteEndDate.DateTime.ToString("yyyy-MM-dd"), teCompleteEndTime.Time.TimeOfDay));
                 ComplaintProblemCriterion.CompleteTimeBegin = ComplaintProblemCriterion.CompleteStartTime;
                 ComplaintProblemCriterion.CompleteTimeEnd = ComplaintProblemCriterion.CompleteEndTime;
             }
@@ -533,9 +531,10 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void cmbBigProblem_EditValueChanged(object sender, EventArgs e)
         {
-            // The small problem list is rebuilt from the selected big problem; EditValue must be a
-            // boxed int here.
-            CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
+            // The small problem list is rebuilt from the selected big problem, only when EditValue
+            // holds an int.
+            if (cbbBigProblem.EditValue is int)
+                CrmComboBoxHelper.InitSmallType(cbbSmallProblem, (int)cbbBigProblem.EditValue, true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
