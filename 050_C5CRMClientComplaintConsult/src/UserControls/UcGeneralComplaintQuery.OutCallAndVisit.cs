@@ -127,16 +127,26 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         var xx = UcJustPhone.Instance();
 
                         KeyValuePair<string, string> k = new KeyValuePair<string, string>();
+                        var taken = false;
                         // The queue is shared with UI code, so it is touched only on the UI thread
-                        // through Invoke. The count check above ran earlier, and Dequeue throws
-                        // InvalidOperationException if the queue is empty at this point.
+                        // through Invoke. The count check above ran earlier, so the queue is
+                        // checked again here and nothing is called if it is gone or empty.
                         this.Invoke(new Action(() =>
                         {
+                            if (OutCallList == null || OutCallList.Count == 0)
+                            {
+                                return;
+                            }
+                            taken = true;
                             k = OutCallList.Dequeue();
                             // id lists the Ids still waiting after this dequeue. For example, with
                             // A,B,C queued, A is taken and id is "B,C".
                             id = string.Join(",", OutCallList.Select(t => t.Key));
                         }), null);
+                        if (!taken)
+                        {
+                            break;
+                        }
                         phone = k.Value;
                         var res = xx.Callout(phone, seatNo);
                         // The record is passed to AddCdJh whether or not the call succeeded.
