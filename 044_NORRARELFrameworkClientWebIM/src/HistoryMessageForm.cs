@@ -122,11 +122,16 @@ namespace NORRAREL.Framework.Client.WebIM
                     if (webAddress != url)
                     {
                         webAddress = url;
-                        Webrowser.Load(url);
-                        Webrowser.Reload();
 
-                        //点击消息后的方法
-                        Webrowser.ExecuteScriptAsync("onRedirect()");
+                        //点击消息后的方法（新页面加载完成后执行）
+                        EventHandler<FrameLoadEndEventArgs> onLoaded = null;
+                        onLoaded = (s, args) =>
+                        {
+                            Webrowser.FrameLoadEnd -= onLoaded;
+                            Webrowser.ExecuteScriptAsync("onRedirect()");
+                        };
+                        Webrowser.FrameLoadEnd += onLoaded;
+                        Webrowser.Load(url);
                     }
                     else
                     {
