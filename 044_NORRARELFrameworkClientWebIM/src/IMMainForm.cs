@@ -129,6 +129,7 @@ namespace NORRAREL.Framework.Client.WebIM
         List<MessageSettingsInfo> listsettings = new List<MessageSettingsInfo>();//消息提示设置
         //系统消息通知队列
         private ConcurrentDictionary<string, List<GetSysInformation>> _NotifyCountList = new ConcurrentDictionary<string, List<GetSysInformation>>();
+        private readonly object notifyLock = new object();
 
         //系统消息通知列表
         private List<System.Windows.Forms.Form> NewinformationWebManager = new List<System.Windows.Forms.Form>();
@@ -1145,14 +1146,21 @@ namespace NORRAREL.Framework.Client.WebIM
                 this.timNotify.Change(Timeout.Infinite, Timeout.Infinite);
 
 
-                // The queue is read inside the posted action, so notices queued between the tick
-                // and the action's execution are included in this batch.
+                // The queue is taken inside the posted action, so notices queued between the tick
+                // and the action's execution are included in this batch; notices arriving while
+                // the batch is handled go into a fresh queue for the next tick.
                 System.Action ev = new System.Action(() =>
                 {
-                    if (this._NotifyCountList.Count > 0)
+                    ConcurrentDictionary<string, List<GetSysInformation>> notifyBatch;
+                    lock (notifyLock)
+                    {
+                        notifyBatch = this._NotifyCountList;
+                        this._NotifyCountList = new ConcurrentDictionary<string, List<GetSysInformation>>();
+                    }
+                    if (notifyBatch.Count > 0)
                     {
                         //先遍历出循环次数
-                        foreach (KeyValuePair<string, List<GetSysInformation>> _notifylist in _NotifyCountList)
+                        foreach (KeyValuePair<string, List<GetSysInformation>> _notifylist in notifyBatch)
                         {
                             // For this subtype, notices are never merged. They are de-duplicated
                             // by waybillNo, and only the latest notice per waybill is shown. Every
@@ -1223,7 +1231,7 @@ namespace NORRAREL.Framework.Client.WebIM
                                 // This subtype is removed from the queue before it is processed.
                                 // Removing entries while enumerating the concurrent dictionary is
                                 // permitted.
-                                this._NotifyCountList.TryRemove(_notifylist.Key, out templist);
+                                notifyBatch.TryRemove(_notifylist.Key, out templist);
 
                                 if (info != null)
                                 {
@@ -1357,9 +1365,9 @@ namespace NORRAREL.Framework.Client.WebIM
 
 
                         }
-                        // The whole queue is cleared after every subtype has been handled,
+                        // The whole batch is cleared after every subtype has been handled,
                         // including subtypes that were skipped by continue.
-                        _NotifyCountList.Clear();
+                        notifyBatch.Clear();
 
                     }
 
@@ -1818,22 +1826,25 @@ namespace NORRAREL.Framework.Client.WebIM
 
                 // Notices are grouped by subtype, and each group is later merged or shown
                 // separately by timNotify_Tick.
-                if (!this._NotifyCountList.ContainsKey(sysNotify.subType))
+                lock (notifyLock)
                 {
-                    List<GetSysInformation> list = new List<GetSysInformation>();
-                    list.Add(sysNotify);
-                    this._NotifyCountList.TryAdd(sysNotify.subType, list);
-                }
-                else
-                {
-
-                    List<GetSysInformation> templist = null;
-                    if (this._NotifyCountList.TryGetValue(sysNotify.subType, out templist))
+                    if (!this._NotifyCountList.ContainsKey(sysNotify.subType))
                     {
-                        templist.Add(sysNotify);
-                        this._NotifyCountList[sysNotify.subType] = templist;
+                        List<GetSysInformation> list = new List<GetSysInformation>();
+                        list.Add(sysNotify);
+                        this._NotifyCountList.TryAdd(sysNotify.subType, list);
                     }
+                    else
+                    {
 
+                        List<GetSysInformation> templist = null;
+                        if (this._NotifyCountList.TryGetValue(sysNotify.subType, out templist))
+                        {
+                            templist.Add(sysNotify);
+                            this._NotifyCountList[sysNotify.subType] = templist;
+                        }
+
+                    }
                 }
 
 
@@ -1949,6 +1960,13 @@ namespace NORRAREL.Framework.Client.WebIM
         {
             try
             {
+                // The page calls in on a browser thread; the queue and the forms are handled on
+                // the UI thread.
+                if (this.InvokeRequired)
+                {
+                    this.BeginInvoke(new Action<string, string, string, int, string>(OnNewReceiveMsg), scene, id, name, count, sendID);
+                    return;
+                }
 
                 // A chat message counts only when it has a name and either has no sender or was
                 // sent by someone other than the logged-in user.
