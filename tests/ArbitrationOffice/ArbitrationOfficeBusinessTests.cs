@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CRM.Client.ArbitrationOffice.Business;
+using C5.Mdm.Service.Contract;
 using DevExpress.XtraEditors;
 using NORRAREL.Framework.Client.DataAccess;
 using Tests.Services;
@@ -13,7 +14,7 @@ using Xunit;
 namespace Tests.ArbitrationOffice
 {
     /// <summary>
-    /// CRM.Client.ArbitrationOffice.Business：AO字典下拉（拒绝截单原因）经数据访问服务取数；已查看运单的本地记录
+    /// CRM.Client.ArbitrationOffice.Business：AO字典下拉（拒绝截单原因）经数据访问服务取数；已查看运单的本地记录；扫描条码转入对应输入框
     /// </summary>
     [Collection("Services")]
     public class ArbitrationOfficeBusinessTests
@@ -62,6 +63,29 @@ namespace Tests.ArbitrationOffice
                 DataTable dt = (DataTable)edit.Properties.DataSource;
                 Assert.Equal(new[] { "R1", "R2" }, dt.Rows.Cast<DataRow>().Skip(1).Select(r => r["CODE"].ToString()));
                 Assert.Equal(3, dt.Rows.Count);   // 首行为“全部”
+            }
+        }
+
+        /// <summary>
+        /// 扫描框里的条码（无需查主数据的类型）转入该类型的空白框
+        /// </summary>
+        private class ScanBinder : DataValidation
+        {
+            public ScanBinder(TextEdit scan) : base(scan, new[] { BarCodeType.BILLNO }, string.Empty, null) { }
+            public bool Bind(BarCodeType type) { return BindValue(type); }
+        }
+
+        [Fact]
+        public void ScannedCodeIsPlacedIntoTheEmptyFieldOfItsType()
+        {
+            using (TextEdit scan = new TextEdit())
+            using (TextEdit field = new TextEdit())
+            {
+                ScanBinder validation = new ScanBinder(scan);
+                validation.ValidationControl(BarCodeType.BILLNO, field, "运单号");
+                scan.Text = "800012345678";
+                Assert.True(validation.Bind(BarCodeType.BILLNO));
+                Assert.Equal("800012345678", field.Text);
             }
         }
 

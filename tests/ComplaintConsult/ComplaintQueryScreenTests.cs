@@ -1,4 +1,8 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
+using C5.CRM.Client.ComplaintConsult;
+using C5.CRM.Common;
 using DevExpress.XtraEditors;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.SecurityCenter.Core;
@@ -8,7 +12,7 @@ namespace Tests.ComplaintConsult
 {
     /// <summary>
     /// 投诉查询（UcGeneralComplaintQuery）由菜单按类型名打开为标签页，按运单号查询投诉件，不弹错误；
-    /// 投诉时间范围超过31天时提示且不查询
+    /// 投诉时间范围超过31天时提示且不查询；按完结时间范围查询不弹错误；前台催件查询按运单号条件查运单号
     /// </summary>
     [Collection("Backend")]
     public class ComplaintQueryScreenTests : IClassFixture<SecurityCenterFixture>
@@ -47,6 +51,46 @@ namespace Tests.ComplaintConsult
                 ((DateEdit)view.Controls.Find("dtComplaintStartDate", true)[0]).DateTime = new System.DateTime(2026, 1, 1);
                 ((DateEdit)view.Controls.Find("dtComplaintEndDate", true)[0]).DateTime = new System.DateTime(2026, 2, 10);
             }, dialogs => Assert.Single(dialogs.Messages));
+        }
+
+        [Fact]
+        public void CompletionDateRangeQueries()
+        {
+            Search(view =>
+            {
+                view.Controls.Find("txtWaybillNum", true)[0].Text = "8800001234567";
+                ((DateEdit)view.Controls.Find("dtCompliantCompleteStartDate", true)[0]).DateTime = new System.DateTime(2026, 12, 1);
+                ((DateEdit)view.Controls.Find("dtCompliantCompleteEndDate", true)[0]).DateTime = new System.DateTime(2026, 12, 15);
+            }, dialogs => Assert.Empty(dialogs.Messages));
+        }
+
+        [Fact]
+        public void TheFrontUrgeQuerySearchesAWaybillNumberAsAWaybill()
+        {
+            AuthManager.Login("admin", "123456", null);
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            using (new Tests.Screens.ScreenDialogs())
+            using (var form = new Form())
+            {
+                var query = new UcFrontCuiJianQuery { Dock = DockStyle.Fill };
+                form.Controls.Add(query);
+                form.Show();
+                Application.DoEvents();
+                ((LookUpEdit)query.Controls.Find("cbbCondition", true)[0]).EditValue = (int)FrontComplaintQueryCondition.WaybillNo;
+                query.Controls.Find("txtKeyword", true)[0].Text = "880000000001";
+                Console.SetOut(log);
+                try
+                {
+                    ((SimpleButton)query.Controls.Find("btnSearchComplain", true)[0]).PerformClick();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                // the criterion goes as JSON text: the number is the waybill number, not a task number
+                Assert.Contains("WaybillNo\\\":\\\"880000000001", log.ToString());
+            }
         }
     }
 }

@@ -1,9 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using C5.CRM.Client.ComplaintConsult;
 using C5.CRM.Service.Contract.Model;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.SecurityCenter.Core;
 using Xunit;
@@ -11,7 +16,8 @@ using Xunit;
 namespace Tests.ComplaintConsult
 {
     /// <summary>
-    /// 投诉处理窗体：列表选中一条投诉后 new 窗体再 ShowEdit（FrmInitiativeInterveneComplaintList 的做法），窗体作为主窗体的页签打开
+    /// 投诉处理窗体：列表选中一条投诉后 new 窗体再 ShowEdit（FrmInitiativeInterveneComplaintList 的做法），窗体作为主窗体的页签打开；
+    /// 既不是始发也不是被投诉的网点不能加为责任网点，列表为空时也一样
     /// </summary>
     [Collection("Backend")]
     public class ProcessFormTests : IClassFixture<SecurityCenterFixture>
@@ -86,6 +92,71 @@ namespace Tests.ComplaintConsult
                 form.ShowEdit(Complaint(typeof(FrmStationUrgeExpressProcess), null, "D20261215001"));
                 Pump(3000);
                 Assert.Equal("D20261215001", main.Views.Single(v => v.MdiChild == form).Title);
+            });
+        }
+
+        [Fact]
+        public void AStationWithNeitherRoleIsNotAddedAsTheFirstStation()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            {
+                var station = new ComplaintStationInfo { LiablityStationCode = "S0101", SendStationFlag = 1, ComplaintFlag = 1 };
+                Assert.False(new ComplaintStationBiz().AddComplaintRelated(station, new ComplaintProblemInfo { Id = "C1" }, new GridView()));
+                Assert.Single(dialogs.Messages);
+            }
+        }
+
+        // 纠错窗体：筛选隐藏了已选纠错类型的网点行，确认时该网点的纠错仍要带回
+        [Fact]
+        public void CorrectionOfARowHiddenByTheFilterIsConfirmed()
+        {
+            WithMain(main =>
+            {
+                using (var form = new FrmWorkFindError())
+                {
+                    form.InitComplaintStation(new ComplaintProblemInfo { Id = "C1", ComplaintStations = new List<ComplaintStationInfo> {
+                        new ComplaintStationInfo { Id = "S1", ComplaintStationCode = "S0101", ComplaintFlag = 0, CorrectErrorType = 2 },
+                        new ComplaintStationInfo { Id = "S2", ComplaintStationCode = "S0102", ComplaintFlag = 0, CorrectErrorType = -1 } } });
+                    form.Show();
+                    var grid = (GridView)((GridControl)form.Controls.Find("gcComplaintStation", true)[0]).MainView;
+                    grid.ActiveFilterString = "[ComplaintStationCode] = 'S0102'";
+                    ((SimpleButton)form.Controls.Find("btnConfirm", true)[0]).PerformClick();
+                    Assert.Equal("S0101", Assert.Single(form.ErrorTypeList).ComplaintStationCode);
+                }
+            });
+        }
+
+        // 手动介入：录入的介入责任比例随介入网点带回
+        [Fact]
+        public void ManualAssistKeepsTheEnteredPercentage()
+        {
+            WithMain(main =>
+            {
+                using (var form = new FrmActiveAssistProcess())
+                {
+                    form.InitComplaintStation(new ComplaintProblemInfo { Id = "C1", ComplaintStationAssistList = new List<ComplaintStationAssist> {
+                        new ComplaintStationAssist { ComplaintStationCode = "S0101", ActiveAssistReason = 7, AssistPercent = 30 } } });
+                    form.Show();
+                    ((SimpleButton)form.Controls.Find("btnConfirm", true)[0]).PerformClick();
+                    Assert.Equal(30, Assert.Single(form.ActiveAssistList).AssistPercent);
+                }
+            });
+        }
+
+        // 没有留言来源的催件：三个后台加载完成后的填充照常进行
+        [Fact]
+        public void UrgeWithoutMessageSourceIsFilledAfterLoading()
+        {
+            WithMain(main =>
+            {
+                var form = new FrmStationUrgeExpressProcess();
+                var urge = Complaint(typeof(FrmStationUrgeExpressProcess), "YT1234567890", null);
+                urge.MicroMessageSource = null;
+                form.ShowEdit(urge);
+                typeof(FrmStationUrgeExpressProcess).GetField("i", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, 3);
+                typeof(FrmStationUrgeExpressProcess).GetMethod("lw", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Assert.True(form.Controls.Find("palReply", true)[0].Visible);
             });
         }
     }

@@ -1,7 +1,10 @@
 using System;
+using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using C5.Mdm.Client.Service;
+using C5.Mdm.Client.Service.AutoCompleteData;
 using C5.Mdm.Client.Service.Controls;
 using C5.Mdm.Service.Contract;
 using NORRAREL.Framework.Client.CoreManager;
@@ -53,6 +56,50 @@ namespace Tests.Mdm
             ScanRuleInfo rule = new ScanRuleInfo { ScanLength = "4", CharType = "3" };
             Assert.True(BarcodeHelper.IsMeetRules(rule, "1234"));
             Assert.False(BarcodeHelper.IsMeetRules(rule, "12A4"));
+        }
+
+        [Fact]
+        public void StationBoxOpenedEmptyListsStationsAndThenSearchesThem()
+        {
+            DataTable org = new DataTable();
+            foreach (string column in new[] { "ID", "CODE", "NAME", "PIN_YIN", "SIMPLE_PINYIN", "TYPE", "STATUS", "USED" })
+                org.Columns.Add(column);
+            org.Rows.Add("S1", "S1", "一站", "yizhan", "yz", "BRANCH", "VALID", "Y");
+            org.Rows.Add("S2", "S2", "二站", "erzhan", "ez", "BRANCH", "VALID", "Y");
+            DataCache.SetData("NewOrg", org);
+            try
+            {
+                // the box asks for the full list while empty, then for the typed key
+                IAutoCompleteGetData data = new StationAutoCompleteGetData();
+                DataView all = (DataView)data.GetDataSource();
+                Assert.Equal(new[] { "S1", "S2" }, all.Cast<DataRowView>().Select(row => row["CODE"].ToString()));
+                DataView found = (DataView)data.GetDataSource("ez");
+                Assert.Equal("S2", Assert.Single(found.Cast<DataRowView>())["CODE"]);
+            }
+            finally
+            {
+                DataCache.SetData("NewOrg", new DataTable());
+            }
+        }
+
+        [Fact]
+        public void SubBranchListLeavesOutStationsThatAreNoLongerValid()
+        {
+            DataTable org = new DataTable();
+            foreach (string column in new[] { "ID", "CODE", "NAME", "TYPE", "STATUS", "USED" })
+                org.Columns.Add(column);
+            org.Rows.Add("S1", "S1", "一站", "BRANCH", "VALID", "Y");
+            org.Rows.Add("S2", "S2", "二站", "BRANCH", "INVALID", "N");
+            DataCache.SetData("NewOrg", org);
+            try
+            {
+                DataRow station = Assert.Single(OrgDataService.FindSubBranchStation().Rows.Cast<DataRow>());
+                Assert.Equal("S1", station["CODE"]);
+            }
+            finally
+            {
+                DataCache.SetData("NewOrg", new DataTable());
+            }
         }
     }
 }
