@@ -61,13 +61,6 @@ namespace C5.CRM.Client.ComplaintConsult
                             return false;
                         }
                     }
-                    else
-                    {
-                        // With both flags non-zero the check before the loop has already refused
-                        // the add.
-                        CommonUI.ShowErrorMessageBox("添加的网点既不是始发网点也不是被投诉网点，请至少选择一项");
-                        return false;
-                    }
 
                     // This runs for every row after the role checks, so a station code already in
                     // the list is refused whatever its role.
@@ -147,11 +140,6 @@ namespace C5.CRM.Client.ComplaintConsult
                             CommonUI.ShowErrorMessageBox("该网点在投诉列表已是被投诉网点，请不要重复添加被投诉网点");
                             return false;
                         }
-                    }
-                    else
-                    {
-                        CommonUI.ShowErrorMessageBox("添加的网点既不是始发网点也不是被投诉网点，请至少选择一项");
-                        return false;
                     }
 
                     if (commonModel.LiablityStationCode == complaintStationInfo.LiablityStationCode)

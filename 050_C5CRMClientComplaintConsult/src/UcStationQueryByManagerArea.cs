@@ -604,6 +604,14 @@ namespace C5.CRM.Client.ComplaintConsult
             // task starts.
             SetConditions();
 
+            // A failed export task shows its error and enables the button again.
+            Action<Task> exportFailed = t => ReportProgress(() =>
+            {
+                CommonUI.HandleUIException(t.Exception.GetBaseException());
+                this.btnExport.Enabled = true;
+                this.lblExprot.Visible = false;
+            });
+
             try
             {
                 if (
@@ -684,15 +692,7 @@ namespace C5.CRM.Client.ComplaintConsult
                             this.btnExport.Enabled = true;
                             this.lblExprot.Visible = false;
                         });
-                    }).ContinueWith(t =>
-                    {
-                        ReportProgress(() =>
-                        {
-                            CommonUI.HandleUIException(t.Exception.GetBaseException());
-                            this.btnExport.Enabled = true;
-                            this.lblExprot.Visible = false;
-                        });
-                    }, TaskContinuationOptions.OnlyOnFaulted);
+                    }).ContinueWith(exportFailed, TaskContinuationOptions.OnlyOnFaulted);
                 }
                 else if (
                      (int)cbbBusinessType.EditValue == 0
@@ -761,15 +761,7 @@ namespace C5.CRM.Client.ComplaintConsult
                             this.btnExport.Enabled = true;
                             this.lblExprot.Visible = false;
                         });
-                    }).ContinueWith(t =>
-                    {
-                        ReportProgress(() =>
-                        {
-                            CommonUI.HandleUIException(t.Exception.GetBaseException());
-                            this.btnExport.Enabled = true;
-                            this.lblExprot.Visible = false;
-                        });
-                    }, TaskContinuationOptions.OnlyOnFaulted);
+                    }).ContinueWith(exportFailed, TaskContinuationOptions.OnlyOnFaulted);
                 }
                  else if ((int)cbbBusinessType.EditValue == 3)
                 {

@@ -62,7 +62,8 @@ namespace C5.Mdm.Client.Service.Dao
 
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/district/getCity", parameters, true);
 
-                if (resp != null && resp.message == "success" && resp.Data != null)
+                bool loaded = resp != null && resp.message == "success" && resp.Data != null;
+                if (loaded)
                 {
                     string strResult = resp.Data.result;
 
@@ -73,7 +74,7 @@ namespace C5.Mdm.Client.Service.Dao
                 // Runs after the response replaces the table, so the filters and callers still
                 // find the core columns when the server leaves some out.
                 AddDefaultColumn(ref returnTable);
-                if (resp != null && resp.message == "success" && resp.Data != null)
+                if (loaded)
                 {
                     DataCache.SetData("NewCity", returnTable, DateTimeOffset.Now.AddHours(12));
                 }
@@ -142,7 +143,8 @@ namespace C5.Mdm.Client.Service.Dao
 
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/district/getProvince", parameters, true);
 
-                if (resp != null && resp.message == "success" && resp.Data != null)
+                bool loaded = resp != null && resp.message == "success" && resp.Data != null;
+                if (loaded)
                 {
                     string strResult = resp.Data.result;
 
@@ -153,7 +155,7 @@ namespace C5.Mdm.Client.Service.Dao
                 // This must run before caching so that the cached table already carries the added
                 // columns.
                 AddDefaultColumn(ref returnTable);
-                if (resp != null && resp.message == "success" && resp.Data != null)
+                if (loaded)
                 {
                     DataCache.SetData("NewProvince", returnTable, DateTimeOffset.Now.AddHours(12));
                 }
@@ -236,7 +238,8 @@ namespace C5.Mdm.Client.Service.Dao
 
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/district/getAll", parameters, true);
 
-                if (resp != null && resp.message == "success" && resp.Data != null)
+                bool loaded = resp != null && resp.message == "success" && resp.Data != null;
+                if (loaded)
                 {
                     string strResult = resp.Data.result;
 
@@ -245,7 +248,7 @@ namespace C5.Mdm.Client.Service.Dao
                     returnTable = JsonConvert.DeserializeObject<DataTable>(reqStr);
                 }
                 AddDefaultColumn(ref returnTable);
-                if (resp != null && resp.message == "success" && resp.Data != null)
+                if (loaded)
                 {
                     DataCache.SetData("NewDistrict", returnTable, DateTimeOffset.Now.AddHours(12));
                 }
