@@ -71,7 +71,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             int pageSize = pageCriterion.PageSize;
             int pageIndex = pageCriterion.PageIndex;
             pageCriterion.OrderbyString = GetOrderByString();
-            PageData<ComplaintProblemInfo> pageData = WcfClient<IComplaintConsultService>.Call(p => p.FindPage(mustProcessData, new PageCriterion<ComplaintProblemCriterion> { PageSize = pageSize, PageIndex = pageIndex }));
+            PageData<ComplaintProblemInfo> pageData = WcfClient<IComplaintConsultService>.Call(p => p.FindPage(mustProcessData, pageCriterion));
             if (pageData != null)
             {
                 gcFindResult.DataSource = pageData.Datas;
@@ -122,7 +122,16 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 // below.
                 func.BeginInvoke(ar =>
                 {
-                    string result = func.EndInvoke(ar);                    
+                    string result;
+                    try
+                    {
+                        result = func.EndInvoke(ar);
+                    }
+                    catch (Exception)
+                    {
+                        CommonUI.ShowMessageBox("呼出异常，请重新点击，或者是联络电话有误");
+                        return;
+                    }
                     // "0", "404" and "500" from the telephony service all count as a failed call;
                     // the number stays at the head of the queue so a retry uses it again.
                     if (result == "0" || result == "404" || result == "500")
