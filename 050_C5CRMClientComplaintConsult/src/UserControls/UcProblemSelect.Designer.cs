@@ -225,6 +225,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             this.colOperate.Caption = "操作";
             this.colOperate.ColumnEdit = this.repositoryItemButtonEdit1;
             this.colOperate.Name = "colOperate";
+            this.colOperate.Visible = true;
+            this.colOperate.VisibleIndex = 6;
             // 
             // repositoryItemButtonEdit1
             // 
@@ -238,8 +240,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             // 
             this.gridColumn1.Caption = "操作";
             this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.Visible = true;
-            this.gridColumn1.VisibleIndex = 6;
+            this.gridColumn1.Visible = false;
+            this.gridColumn1.VisibleIndex = -1;
             // 
             // gccbComplaintSource
             // 
