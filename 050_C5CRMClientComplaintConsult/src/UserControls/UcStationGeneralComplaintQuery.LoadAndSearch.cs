@@ -508,10 +508,10 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         return null;
                     }
 
-                    // The station service runs when no waybill numbers are typed and a business
+                    // The station service runs when waybill numbers are typed, when no business
                     // type is chosen, or whenever the type is 区域调度 (the default set on load).
-                    // Typed waybills with any other type go to the consult query built by
-                    // GetConsultQuery instead.
+                    // A search by any other type alone goes to the consult query built by
+                    // GetConsultQuery instead, which carries no waybill list.
                     if (!(string.IsNullOrEmpty(txtWaybillNoList.Text) && cbbBusinessTypeCode.Text != "[编辑值为空]" && cbbBusinessTypeCode.Text != "") || (int)cbbBusinessTypeCode.EditValue == (int)C5.CRM.Common.BusinessType.区域调度)
                     {
                         PageCriterion<ComplaintProblemCriterion> pageCriterion = new PageCriterion<ComplaintProblemCriterion>
@@ -548,8 +548,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                             }
 
                             // A filter of 0 marks every returned row as timed out without checking
-                            // its times. Any other value keeps the flag as the server sent it.
-                            if (cbbTimeOut.Text != "[编辑值为空]" && cbbTimeOut.Text != "" && (int)cbbTimeOut.EditValue == 0)
+                            // its times, unless "my registrations" kept the filter off the
+                            // criterion. Any other value keeps the flag as the server sent it.
+                            if (cbbTimeOut.Text != "[编辑值为空]" && cbbTimeOut.Text != "" && (int)cbbTimeOut.EditValue == 0 && !chkMyRegister.Checked)
                             {
                                 foreach (var item in pageData.DataBody)
                                 {
