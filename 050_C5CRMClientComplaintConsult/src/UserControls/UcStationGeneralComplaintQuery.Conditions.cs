@@ -453,7 +453,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 if (!string.IsNullOrEmpty(AcceptStationCode))
                 {
                     ComplaintProblemCriterion.DownAcceptStationCode = AcceptStationCode;
-                    requestData.Add("downAcceptStationCode", AuthManager.AuthUserInfo.StationId);
+                    requestData.Add("downAcceptStationCode", AcceptStationCode);
                     requestData["acceptStationCode"] = "";
                     requestData["registerStationCode"] = "";
                     ComplaintProblemCriterion.RegisterStationCode = string.Empty;
