@@ -524,15 +524,13 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 if (!string.IsNullOrEmpty(baseinfo.BillSourceOrgCode))
                 {
                     drv = OrgDataService.FindOrgByCode(baseinfo.BillSourceOrgCode);
-                    // When the source org is not found, the method returns before the addresses
-                    // are set, so the send address stays cleared and the receive address keeps its
-                    // old value.
-                    if (drv == null)
+                    // When the source org is not found, the send station stays cleared while both
+                    // addresses are still set below.
+                    if (drv != null)
                     {
-                        return;
+                        this.autotxtSendStation.Text = drv["OrgName"] as string;
+                        this.autotxtSendStation.Tag = drv;
                     }
-                    this.autotxtSendStation.Text = drv["OrgName"] as string;
-                    this.autotxtSendStation.Tag = drv;
                 }
                 //设置寄件地址和到件网点的地址
                 this.txtSendAddress.Text = baseinfo.SenderDetailAddress;

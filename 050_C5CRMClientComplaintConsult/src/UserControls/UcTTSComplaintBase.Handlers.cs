@@ -271,12 +271,13 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 if (!string.IsNullOrEmpty(info.SourceOrgCode))
                 {
                     callStation = OrgDataService.FindOrgByCode(info.SourceOrgCode);
-                    // If the source org code is not found, this returns before the send and
-                    // receive addresses are filled, so both address fields stay as cleared or
-                    // earlier set.
-                    if (callStation == null) { return; }
-                    autotxtSendStation.Text = callStation["Name"] as string;
-                    autotxtSendStation.Tag = callStation;
+                    // If the source org code is not found, the send station stays cleared while
+                    // the send and receive addresses are still filled below.
+                    if (callStation != null)
+                    {
+                        autotxtSendStation.Text = callStation["Name"] as string;
+                        autotxtSendStation.Tag = callStation;
+                    }
                 }
                 txtSendAddress.Text = info.SenderDetailAddress;
                 // Null parts are joined as empty strings, so missing names still give dashes, for
