@@ -112,9 +112,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                     EnumBindHelper.InitRadioGroup(rgLevel, typeof(PriorLevel));
                     EnumBindHelper.InitRadioGroup(rgSex, typeof(SexType));
                     
-                    // The waybill box starts with this fixed text rather than empty. Reset writes
-                    // the same value, so a fresh form and a reset form look alike.
-                    txtWaybillNo.Text ="88888888";
+                    // The waybill box starts empty. Reset clears it too, so a fresh form and a
+                    // reset form look alike.
+                    txtWaybillNo.Text = string.Empty;
                     rgSex.SelectedIndex = 0;
 
                     // 选择显示第一项
@@ -251,7 +251,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         {
             OnFrontAddReset();
             cbbMsgContent.EditValue = string.Empty;
-            txtWaybillNo.Text = "88888888";
+            txtWaybillNo.Text = string.Empty;
             txtCustomerName.Text = string.Empty;
             txtTelephone.Text =  string.Empty;
             txtOtherPhone.Text = string.Empty;
