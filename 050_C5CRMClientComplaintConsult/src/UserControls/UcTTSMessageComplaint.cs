@@ -214,7 +214,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             // violations. Otherwise the panel is left unchanged.
             if (this.cmbBigProblem.Text.Contains("员工违规类"))
             {
-                if (this.cmbSmallProblem.Text.Contains("扣费") || this.cmbSmallProblem.Text.Contains("罚 款") || this.cmbSmallProblem.Text.Contains("搭班车扫描丢包"))
+                if (this.cmbSmallProblem.Text.Contains("扣费") || this.cmbSmallProblem.Text.Contains("罚款") || this.cmbSmallProblem.Text.Contains("搭班车扫描丢包"))
                 {
                     this.pnlBaseProblem.Height = 92;
                     return;
