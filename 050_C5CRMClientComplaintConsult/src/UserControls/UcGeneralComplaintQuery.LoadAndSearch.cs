@@ -452,8 +452,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                         }
                         // With the OVER_TIME filter, every returned row is flagged as timed out
                         // without any calculation, since the query already limited the result to
-                        // such rows.
-                        if ((int)cbbTimeOut.EditValue == (int)TimeOutType.OVER_TIME)
+                        // such rows, unless "my registrations" kept the filter off the criterion.
+                        if ((int)cbbTimeOut.EditValue == (int)TimeOutType.OVER_TIME && !chkMyRegister.Checked)
                         {
                             foreach (var item in pageData.DataBody)
                             {

@@ -89,11 +89,12 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls {
                 if (pageData != null) {
                     // Timeout filter -1 computes TimeOut locally from the small-problem base data.
                     // Filter 0 marks every returned row as timed out, because the server already
-                    // filtered on it. Any other value leaves TimeOut as the server sent it.
+                    // filtered on it, unless "my registrations" kept the filter off the criterion.
+                    // Any other value leaves TimeOut as the server sent it.
                     if ((int)this.cbbTimeOut.EditValue == -1) {
                         InitTimeOutData(pageData.DataBody);
                     }
-                    if ((int)this.cbbTimeOut.EditValue == 0) {
+                    if ((int)this.cbbTimeOut.EditValue == 0 && !this.chkMyRegister.Checked) {
                         foreach (var item in pageData.DataBody) {
                             item.TimeOut = true;
                         }
@@ -159,10 +160,9 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls {
 
                 if (org != null && org.Rows.Count > 0) {
                     foreach (ComplaintProblemInfo info in list) {
-                        // The filter puts the code in unquoted, so DataTable.Select compares it as
-                        // a number. A null or non-numeric LastReplyStationCode makes Select throw.
-                        // The catch below then stops naming for the rest of the list.
-                        DataRow[] orgArr = org.Select("Code=" + info.LastReplyStationCode + " and DelFlag='0'");
+                        // The code is compared as text against each undeleted row, so an empty or
+                        // non-numeric LastReplyStationCode simply finds no match.
+                        DataRow[] orgArr = org.Select("DelFlag='0'").Where(r => Convert.ToString(r["Code"]) == info.LastReplyStationCode).ToArray();
                         if (orgArr != null && orgArr.Count() > 0) {
                             // Only the first undeleted match (DelFlag '0') is used. Rows with no
                             // match keep whatever Extend3 they already had.
