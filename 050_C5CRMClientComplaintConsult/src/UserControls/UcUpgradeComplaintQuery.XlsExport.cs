@@ -343,10 +343,10 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         {
             if (string.IsNullOrEmpty(code?.ToString()))
                 return null;
-            // This filter uses BIG_PROBLEM_CODE against the small problem table, so the
+            // This filter uses SMALL_PROBLEM_CODE against the small problem table, so the
             // small-problem id is compared with that column.
             DataRow[] rows = CrmBaseDataService.FindSmallProblem()
-                .Select(string.Format(@"BIG_PROBLEM_CODE  ='{0}'", code.ToString().Replace("'", "''")));
+                .Select(string.Format(@"SMALL_PROBLEM_CODE  ='{0}'", code.ToString().Replace("'", "''")));
             if (rows.Length > 0)
             {
                 return rows[0]["NAME"].ToString();
