@@ -324,7 +324,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 CurrentStationType = AuthManager.AuthUserInfo.StationType;
 
                 BandingHelper.InitComplaintSignType(cbbComplaintSignType);
-                this.btnDataExprot.Visible = true;
+                this.btnDataExprot.Visible = AuthManager.AuthUserInfo.StationType == C5.Common.StationType.HEAD || AuthManager.AuthUserInfo.StationType == C5.Common.StationType.REGION_MANAGE || C5.Common.StationType.MANAGE_AREA == AuthManager.AuthUserInfo.StationType;
 
                 EnumBindHelper.InitLookUpEdit(cbbDutyReplyType, typeof(UpgradeComplaintReplyDuty), true);
                 CrmComboBoxHelper.InitBackStaffByComplaint(cbbRegisterUserCode, true, ComplaintType.VALUE_ADDED_COMPLAINT);
