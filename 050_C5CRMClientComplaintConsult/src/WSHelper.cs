@@ -39,11 +39,14 @@ namespace C5.CRM.Client.ComplaintConsult
 			try
 			{
 				// 获取WSDL 
-				System.Net.WebClient client = new System.Net.WebClient();
+				System.Web.Services.Description.ServiceDescription description;
+				using (System.Net.WebClient client = new System.Net.WebClient())
 				// Every call downloads the WSDL and compiles a new in-memory assembly. Nothing is
 				// cached between calls.
-				System.IO.Stream stream = client.OpenRead(url + "?WSDL");
-				System.Web.Services.Description.ServiceDescription description = System.Web.Services.Description.ServiceDescription.Read(stream);
+				using (System.IO.Stream stream = client.OpenRead(url + "?WSDL"))
+				{
+					description = System.Web.Services.Description.ServiceDescription.Read(stream);
+				}
 				// 生成客户端代理类代码 
 				System.Web.Services.Description.ServiceDescriptionImporter importer = new System.Web.Services.Description.ServiceDescriptionImporter();
 				importer.AddServiceDescription(description, "", "");//添加WSDL文档 
