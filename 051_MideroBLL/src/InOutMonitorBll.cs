@@ -2352,8 +2352,13 @@ namespace Midero.BLL
                 ResultMap result = LHHttpHelper.SendJsonData(Address + "error/correct", critertion);
                 critertion.versionNoLog += 1;
                 string resultmessage = string.Empty;
-                // Success here depends on the data field being exactly "success"; the HTTP status
-                // is not checked, so without a data field the error stays empty.
+                if (result.status != 200)
+                {
+                    error = result.message;
+                    return;
+                }
+                // Success here depends on the data field being exactly "success"; after a 200
+                // status without a data field the error stays empty.
                 if (result.values != null && result.values.ContainsKey(ResultMap.DATA))
                 {
                     resultmessage = result.values[ResultMap.DATA].ToString();
