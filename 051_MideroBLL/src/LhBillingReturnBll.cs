@@ -31,9 +31,9 @@ namespace Midero.BLL
                 {
                     var lsRe = response.GetDefaultData<List<LhBillingReturn>>();
                     // With isMore the overall service message is reported. Otherwise the remark of
-                    // the first returned item is used, which needs the failure data to hold at
-                    // least one item.
-                    if (isMore)
+                    // the first returned item is used, falling back to the service message when
+                    // the failure data holds no item.
+                    if (isMore || lsRe == null || lsRe.Count == 0)
                         error = response.message;
                     else
                       error = lsRe[0].remark;
