@@ -138,9 +138,8 @@ namespace Midero.BLL
         public void UpdateDeliveryPrice(LhDeliveryFeePriceDetail priceDetail, out string error)
         {
             error = string.Empty;
-            // Posts to the same DeleteDeliveryPrice endpoint that DeleteDeliveryPrice uses, so the
-            // server treats this call as that delete request, not a separate update.
-            var result = LHHttpHelper.SendJsonData(Address + "/DeliveryPrice/DeleteDeliveryPrice", priceDetail);
+            // Posts to the UpdateDeliveryPrice endpoint, separate from the delete request.
+            var result = LHHttpHelper.SendJsonData(Address + "/DeliveryPrice/UpdateDeliveryPrice", priceDetail);
             if (result.status != 200)
             {
                 error = result.message;
@@ -450,15 +449,16 @@ namespace Midero.BLL
                 }
                 else
                 {
-                    // A non-200 status returns with error still empty, so callers cannot tell this
-                    // case apart from success.
+                    // A non-200 status returns with the server message in error.
+                    error = result.message;
                     return;
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                // The exception is not passed to HandleException, unlike in getBigData, and error
-                // stays empty.
+                // The exception is not passed to HandleException, unlike in getBigData; its
+                // message is put in error.
+                error = e.Message;
                 return;
             }
 
