@@ -130,7 +130,11 @@ namespace Midero.BLL
                                 }
                             }
                         }
+                        else
+                            throw new Exception("第" + basePageReq.pageIndex + "页数据为空");
                     }
+                    else
+                        throw new Exception("第" + basePageReq.pageIndex + "页查询失败：" + response.message);
                 } while (pageCurrent < pageTotal);
 
                 foreach (var t in allLhFeeFormulas)
