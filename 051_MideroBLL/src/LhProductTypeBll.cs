@@ -17,8 +17,7 @@ namespace Midero.BLL
         /// <param name="error"></param>
         public void InsertProduct(LhProductType lhProductType,out string error)
         {
-            // Any exception thrown below is swallowed, so error stays empty and the caller cannot
-            // tell it apart from success.
+            // Any exception thrown below is caught and its message is handed back through error.
             error = string.Empty;
             try
             {
@@ -35,8 +34,9 @@ namespace Midero.BLL
                     error = result.message;
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                error = ex.Message;
             }
         }
         /// <summary>
@@ -142,8 +142,9 @@ namespace Midero.BLL
         /// <returns></returns>
         public string GetCode(string name)
         {
-            // There is no null check here, so a failed lookup makes the Where call throw.
+            // A failed lookup returns null here.
             List<LhProductType> listLhProductType = GetLhProductType(out string error);
+            if (listLhProductType == null) return null;
             // Only the first entry with this name is used.
             List<LhProductType> listData = listLhProductType.Where(l => l.name == name).ToList();
             if (listData.Count > 0)
@@ -160,6 +161,7 @@ namespace Midero.BLL
         public string GetAllName(string name)
         {
             List<LhProductType> listLhProductType = GetLhProductType(out string error);
+            if (listLhProductType == null) return null;
             List<LhProductType> listData = listLhProductType.Where(l => l.name == name).ToList();
             if (listData.Count > 0)
             {
