@@ -454,9 +454,13 @@ namespace Midero.BLL
                             // value that is not numeric makes Convert.ToInt64 throw. Nothing
                             // catches that here, so it reaches the caller.
                             request.versionNo = model.objLst.Max(t => Convert.ToInt64(t.versionNo));
-                            // Each non-empty page replaces the whole cache content rather than
-                            // adding to it.
-                            CacheEntity.AccountsExt.Clear();
+                            data = model;
+                            // The first page replaces the whole cache content, and later pages
+                            // add to it.
+                            if (pageCount == 1)
+                            {
+                                CacheEntity.AccountsExt.Clear();
+                            }
                             foreach (LhSalesmanAccount item in model.objLst)
                             {
                                 if (!CacheEntity.AccountsExt.ContainsKey(item.code))
