@@ -666,12 +666,14 @@ namespace Midero.BLL
                                 lhBillingMasters.AddRange(lrm.objLst);
                             }
                         }
+                        else
+                            break;
                     }
                     else
                     {
-                        // A non-200 page leaves pageIndex and pageCount as they were, so the loop
-                        // condition depends only on the last successful page.
+                        // A non-200 page stops the paging with the server message in error.
                         error = map.message;
+                        break;
                     }
                 }
                 while (pageIndex < pageCount);
@@ -1107,10 +1109,13 @@ namespace Midero.BLL
                                 lhBillingMasters.AddRange(lrm.objLst);
                             }
                         }
+                        else
+                            break;
                     }
                     else
                     {
                         error = map.message;
+                        break;
                     }
                 }
                 while (pageIndex < pageCount);

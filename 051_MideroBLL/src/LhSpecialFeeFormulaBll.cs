@@ -109,10 +109,8 @@ namespace Midero.BLL
                         basePageReq.versionNoLog = 2;
                     }
                     ResultMap rm = LHHttpHelper.SendJsonData(Address + "FeeSpecialFormula/GetFeeFormulaPage", basePageReq);
-                    // A failed page is skipped silently. Because index and total keep their last
-                    // values, a failure on the very first page ends the loop at once. A failure on
-                    // a later page makes the loop ask for the next page, since pageIndex always
-                    // moves forward.
+                    // A failed page, or one without data, stops the export with an error, so a
+                    // partial result is never returned as if it were complete.
                     if (rm.status == 200)
                     {
                         BasePageResponse<LhFeeFormula> data = rm.GetDefaultData<BasePageResponse<LhFeeFormula>>();
@@ -131,6 +129,14 @@ namespace Midero.BLL
                                 }
                             }
                         }
+                        else
+                        {
+                            throw new Exception("第" + basePageReq.pageIndex + "页数据为空");
+                        }
+                    }
+                    else
+                    {
+                        throw new Exception(rm.message);
                     }
                 } while (index < total);
 
