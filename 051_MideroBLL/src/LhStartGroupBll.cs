@@ -112,7 +112,9 @@ namespace Midero.BLL
                 if (map.status != 200) return new List<LhStartGroup>();
                 List<LhStartGroup> groups = map.GetDefaultData<List<LhStartGroup>>();
                 // The cache is not cleared here, so groups of other stations build up alongside
-                // the own ones. An existing key is never overwritten, so older data wins.
+                // the own ones, which an empty cache loads first. An existing key is never
+                // overwritten, so older data wins.
+                if (CacheEntity.StartGroups.Values.Count == 0 && stationCode != AuthManager.AuthUserInfo.StationId) GetStartGroups();
                 foreach (var item in groups)
                 {
                     if (!CacheEntity.StartGroups.ContainsKey(item.groupCode))
