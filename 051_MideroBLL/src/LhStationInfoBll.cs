@@ -381,9 +381,13 @@ namespace Midero.BLL
                     if (resultMap.status == 200)
                     {
                         resp = resultMap.GetDefaultData<BasePageResponse<LhStationInfo>>();
-                        // A non-200 page adds nothing and leaves resp as it was. If the previous
-                        // page said haveNextPage, the loop asks for the next index anyway.
+                        // A non-200 page adds nothing and clears resp, so the loop stops after
+                        // that page.
                         stationInfos.AddRange(resp.objLst);
+                    }
+                    else
+                    {
+                        resp = null;
                     }
                     // Max throws on an empty list. The catch then ends the whole download before
                     // anything is cached, so pages already fetched are lost.
