@@ -77,7 +77,11 @@ namespace Midero.BLL
             // The entity is sent as is, so the three log fields set above travel with the payment
             // data.
             ResultMap resultMap = NORRAREL.Framework.Client.Net.LHHttpHelper.SendJsonData(CodAddress + "/InMonitor/CollectMoney", lhStlCodInmonitor);
-            if (resultMap.status != 200)
+            if (resultMap == null)
+            {
+                error = "返回结果为空";
+            }
+            else if (resultMap.status != 200)
             {
                 error = resultMap.message;
             }
@@ -118,7 +122,7 @@ namespace Midero.BLL
             }
             else
             {
-                // Only this path sets error when the response itself is null.
+                // As in CollectMoney and FindLhCodInmonitor, a null response sets this error.
                 error = "返回结果为空";
                 return null;
             }
@@ -136,6 +140,11 @@ namespace Midero.BLL
             // The whole ResultMap is returned on success, so the caller reads the page and its
             // data from it.
             ResultMap resultMap = NORRAREL.Framework.Client.Net.LHHttpHelper.SendJsonData(CodAddress + "/InMonitor/FindLhCodInmonitor", req);
+            if (resultMap == null)
+            {
+                error = "返回结果为空";
+                return null;
+            }
             if (resultMap.status == 200)
             {
                 return resultMap;
