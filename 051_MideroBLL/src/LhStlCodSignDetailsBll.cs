@@ -44,8 +44,7 @@ namespace Midero.BLL
             try
             {
                 // The loop runs until the reported page index reaches the total page count. If a
-                // reply fails or carries no data, index and total are not updated, so a failure
-                // after the first page repeats the same state and may loop forever.
+                // reply fails or carries no data, paging stops.
                 do
                 {
                     ResultMap result;
@@ -80,10 +79,19 @@ namespace Midero.BLL
                                 }
                             }
                         }
+                        else
+                        {
+                            break;
+                        }
+                    }
+                    else
+                    {
+                        error = result.message;
+                        break;
                     }
                 } while (index < total);
-                // If a non-200 occurs on the first page, index and total stay 0 and an empty list
-                // is returned with no error set.
+                // If a non-200 occurs, the server message is set as the error and the rows read so
+                // far are returned.
                 return cods;
             }
             catch (Exception ex)
@@ -228,6 +236,15 @@ namespace Midero.BLL
                                 }
                             }
                         }
+                        else
+                        {
+                            break;
+                        }
+                    }
+                    else
+                    {
+                        error = result.message;
+                        break;
                     }
                 } while (index < total);
                 return cods;
