@@ -91,16 +91,16 @@ namespace Midero.BLL
         public ResultMap FindStationBindingInfo(BasePageReq<BillQueryCritertion> critertion, out string error)
         {
             error = String.Empty;
-            // Unlike save and delete, this call has no null check, so a timed-out request throws
-            // here instead of setting error.
+            // As with save and delete, a null result is treated as a timeout and reported through
+            // error.
             var result = LHHttpHelper.SendJsonData(address + "BasicSetting/UnionOp/find", critertion);
-            if (result.status == 200)
+            if (result != null && result.status == 200)
             {
                 return result;
             }
             else
             {
-                error = result.message;
+                error = result != null ? result.message : "超时,请重新操作";
                 return null;
             }
         }
@@ -169,13 +169,13 @@ namespace Midero.BLL
             // call, not the MideroService address held in the field.
             string address = ServiceConfigs.GetServiceElement("OrgreService").ServiceAddress;
             var result = LHHttpHelper.SendJsonData(address + "orgre/getAll", critertion);
-            if (result.status == 200)
+            if (result != null && result.status == 200)
             {
                 return result.GetDefaultData<List<LhOrgRelationInfo>>();
             }
             else
             {
-                error = result.message;
+                error = result != null ? result.message : "超时,请重新操作";
                 return new List<LhOrgRelationInfo>();
             }
         }
@@ -188,13 +188,13 @@ namespace Midero.BLL
             error = string.Empty;
             string address = ServiceConfigs.GetServiceElement("OrgreService").ServiceAddress;
             var result = LHHttpHelper.SendJsonData(address + "orgre/add", info);
-            if (result.status == 200)
+            if (result != null && result.status == 200)
             {
                 return true;
             }
             else
             {
-                error = result.message;
+                error = result != null ? result.message : "超时,请重新操作";
                 return false;
             }
         }
@@ -207,13 +207,13 @@ namespace Midero.BLL
             error = string.Empty;
             string address = ServiceConfigs.GetServiceElement("OrgreService").ServiceAddress;
             var result = LHHttpHelper.SendJsonData(address + "orgre/del", orgRelationList);
-            if (result.status == 200)
+            if (result != null && result.status == 200)
             {
                 return true;
             }
             else
             {
-                error = result.message;
+                error = result != null ? result.message : "超时,请重新操作";
                 return false;
             }
         }
@@ -227,13 +227,13 @@ namespace Midero.BLL
             string address = ServiceConfigs.GetServiceElement("OrgreService").ServiceAddress;
             // The region list is requested with a null body.
             var result = LHHttpHelper.SendJsonData(address + "minitor/region/selectRegion", null);
-            if (result.status == 200)
+            if (result != null && result.status == 200)
             {
                 return result.GetDefaultData<List<LhRegionProvince>>();
             }
             else
             {
-                error = result.message;
+                error = result != null ? result.message : "超时,请重新操作";
                 return new List<LhRegionProvince>();
             }
         }
@@ -243,13 +243,13 @@ namespace Midero.BLL
             error = string.Empty;
             string address = ServiceConfigs.GetServiceElement("OrgreService").ServiceAddress;
             var result = LHHttpHelper.SendJsonData(address + "minitor/region/addRegion", regionProvince);
-            if (result.status == 200)
+            if (result != null && result.status == 200)
             {
                 return true;
             }
             else
             {
-                error = result.message;
+                error = result != null ? result.message : "超时,请重新操作";
                 return false;
             }
         }
@@ -259,13 +259,13 @@ namespace Midero.BLL
             error = string.Empty;
             string address = ServiceConfigs.GetServiceElement("OrgreService").ServiceAddress;
             var result = LHHttpHelper.SendJsonData(address + "minitor/region/updateRegion", regionProvince);
-            if (result.status == 200)
+            if (result != null && result.status == 200)
             {
                 return true;
             }
             else
             {
-                error = result.message;
+                error = result != null ? result.message : "超时,请重新操作";
                 return false;
             }
         }
@@ -275,13 +275,13 @@ namespace Midero.BLL
             error = string.Empty;
             string address = ServiceConfigs.GetServiceElement("OrgreService").ServiceAddress;
             var result = LHHttpHelper.SendJsonData(address + "minitor/region/deleteRegion", regionProvince);
-            if (result.status == 200)
+            if (result != null && result.status == 200)
             {
                 return true;
             }
             else
             {
-                error = result.message;
+                error = result != null ? result.message : "超时,请重新操作";
                 return false;
             }
         }
@@ -295,13 +295,13 @@ namespace Midero.BLL
             // This call uses the MideroService field address, not OrgreService like the other
             // methods in this region.
             var result = LHHttpHelper.SendJsonData(address + "BasicSetting/UnionOp/fill310", critertion);
-            if (result.status == 200)
+            if (result != null && result.status == 200)
             {
                 return true;
             }
             else
             {
-                error = result.message;
+                error = result != null ? result.message : "超时,请重新操作";
                 return false;
             }
         }
