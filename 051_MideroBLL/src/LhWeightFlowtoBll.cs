@@ -73,8 +73,13 @@ namespace Midero.BLL
                 critertion.moduleName = ModelType.TransportPlan.ToString();
 
                 var resultM = LHHttpHelper.SendJsonData(Address + "/WeightFlow/GetWeightList", critertion);
-                // Data is read without checking the status, so a failed response comes back as
-                // whatever data it holds, and error stays empty.
+                // Any status other than 200 counts as failure, and the server message goes to
+                // error.
+                if (resultM.status != 200)
+                {
+                    error = resultM.message;
+                    return null;
+                }
                 var resultMap = resultM.GetDefaultData< List<LhOrgWeightSeg>>();
                 return resultMap;
             }
@@ -105,7 +110,12 @@ namespace Midero.BLL
                 // The detail request goes to the PDF endpoint and the response data is read as one
                 // LhOrgWeightDetail.
                 var resultM = LHHttpHelper.SendJsonData(Address + "/WeightFlow/GetWeightSegDetailPdf", critertion);
-                // The status is not checked here, so a non-200 response also leaves error empty.
+                // A non-200 response puts the server message in error.
+                if (resultM.status != 200)
+                {
+                    error = resultM.message;
+                    return null;
+                }
                 var resultMap = resultM.GetDefaultData<LhOrgWeightDetail>();
                 return resultMap;
             }
