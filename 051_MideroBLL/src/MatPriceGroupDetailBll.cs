@@ -30,9 +30,9 @@ namespace Midero.BLL
                                     "/MatPriceGroupDetailApi/GetPriceGroupExistingCode", group);
             if(rm.status==200)
             {
-                List<LhSalesmanAccount> list = rm.GetDefaultData<List<LhSalesmanAccount>>();
+                List<LhSalesmanAccount> list = rm.GetDefaultData<List<LhSalesmanAccount>>() ?? new List<LhSalesmanAccount>();
                 var dbList = new List<LhSalesmanAccount>();
-                // A 200 reply with no data makes list null and this Count check throws.
+                // A 200 reply with no data yields an empty list.
                 if (list.Count > 0)
                 {
                     foreach (var salesman in list)
