@@ -54,10 +54,8 @@ namespace Midero.BLL
                     }
                 }
             }
-            // A null response reaches this line too, and st.message then throws
-            // NullReferenceException; this method has no try/catch, so the exception goes to the
-            // caller.
-            error = st.message;
+            // A null response reaches this line too and is reported through error.
+            error = st != null ? st.message : "请求失败";
             // Null means failure. Callers must check it and read error, because an empty list is a
             // valid success.
             return null;
@@ -200,8 +198,8 @@ namespace Midero.BLL
                     }
                 }
             }
-            // A null response throws here, uncaught, just as in GetPriterList.
-            error = st.message;
+            // A null response is reported through error, just as in GetPriterList.
+            error = st != null ? st.message : "请求失败";
             return null;
         }
         /// <summary>
@@ -336,8 +334,8 @@ namespace Midero.BLL
                     }
                 }
             }
-            // A null response throws here, uncaught.
-            error = st.message;
+            // A null response is reported through error.
+            error = st != null ? st.message : "请求失败";
             return null;
         }
         /// <summary>
@@ -361,8 +359,8 @@ namespace Midero.BLL
                     }
                 }
             }
-            // A null response throws here, uncaught.
-            error = st.message;
+            // A null response is reported through error.
+            error = st != null ? st.message : "请求失败";
             return null;
         }
     }
