@@ -75,7 +75,7 @@ namespace Midero.BLL
             // 00:00:00 and end to 23:59:59, so whole days are covered. StartTime and EndTime must
             // format as strings that DateTime.Parse accepts, or it throws FormatException. ORDER
             // BY 1 sorts by WAYBILL_NO.
-            sql = string.Format("{0} WHERE {1} BETWEEN '{2}' AND '{3}' ORDER BY 1", "SELECT DISTINCT WAYBILL_NO,OP_TIME FROM (SELECT  WAYBILL_NO,OP_TIME FROM "
+            sql = string.Format("{0} WHERE {1} BETWEEN TO_DATE('{2}','yyyy-MM-dd HH24:mi:ss') AND TO_DATE('{3}','yyyy-MM-dd HH24:mi:ss') ORDER BY 1", "SELECT DISTINCT WAYBILL_NO,OP_TIME FROM (SELECT  WAYBILL_NO,OP_TIME FROM "
                 + "t_EXP_WAYBILL_CHECK WHERE WAYBILL_NO IN ("
                 + npcpwsbuilder
                 + ") UNION SELECT WAYBILL_NO,OP_ORG_OUT_TIME AS OP_TIME FROM t_EXP_WAYBILL_LHDELIVERY WHERE WAYBILL_NO IN ("
@@ -568,7 +568,7 @@ namespace Midero.BLL
                 + ",wayb.WEIGHT,wayb.PIECE_NUM,wayb.PAY_MODE_CODE,wayb.SND_CHARGE_AMOUNT,wayb.RCV_CHARGE_AMOUNT,wayb.COD_AMOUNT,wayb.CHARGE_TYPE_CODE,wayb.PACKAGE_RETURN_ALLOWED,wayb.AGE_CATEG"
                 + ",wayb.DES_ATTR_CODE,wayb.OP_ORG_CODE,wayb.OP_EMP_NAME,wayb.OP_EMP_CODE,wayb.CREATE_ORG_CODE,wayb.CREATE_ORG_NAME,wayb.OP_TIME,wayb.BIG_SENDER_NAME,wayb.BIG_SENDER_CODE "
                 + "FROM (select WAYBILL_NO,BRANCH_CODE then_branch_code, BRANCH_OBJ_CODE then_branch_obj_code, SYS_NUM then_sys_num,ROW_NUMBER() over (partition by WAYBILL_NO order by BRANCH_CODE desc,SYS_NUM desc) num from t_EXP_WAYBILL_CHECK) t "
-                + "INNER JOIN t_EXP_WAYBILL_CHECK wayb ON wayb.WAYBILL_NO = t.WAYBILL_NO where t.num = 1 and wayb.BRANCH_CODE = t.then_branch_code and wayb.BRANCH_OBJ_CODE = t.then_branch_obj_code and wayb.SYS_NUM = t.then_sys_num AND  WAYBILL_NO IN ("
+                + "INNER JOIN t_EXP_WAYBILL_CHECK wayb ON wayb.WAYBILL_NO = t.WAYBILL_NO where t.num = 1 and wayb.BRANCH_CODE = t.then_branch_code and wayb.BRANCH_OBJ_CODE = t.then_branch_obj_code and wayb.SYS_NUM = t.then_sys_num AND  wayb.WAYBILL_NO IN ("
                 + npcpwsbuilder + ") ORDER BY OP_TIME DESC");
             return dao.Find310BranchCollection(sql);
         }
