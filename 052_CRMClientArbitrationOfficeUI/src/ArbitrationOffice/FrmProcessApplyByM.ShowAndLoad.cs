@@ -70,6 +70,11 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                         {
                             this.HandleRefreshForm += handle;
                         }
+                        if (applyInfo == null)
+                        {
+                            Logger.Write("仲裁问题件处理初始化线程异常：applyInfo is null");
+                            return;
+                        }
                         // The handling block (layoutControlItem3) is shown for Accepted cases, and
                         // for Issued cases whose ApplySource is "11". The inner check hides it
                         // again for the second kind once any liability exists.
@@ -269,8 +274,8 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                 // Every loader increments the shared count. The one that brings it to
                 // threadCountNew or threadCount starts the fill, using SetValues when sType is "o"
                 // and SetValuesNew otherwise.
-                count++;
-                if (count == threadCountNew || count == threadCount)
+                int done = Interlocked.Increment(ref count);
+                if (done == threadCountNew || done == threadCount)
                 {
                     if (sType == "o")
                         SetValues();
@@ -565,8 +570,8 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                     Logger.Write("GetProblemApplyResponseInfoFromService参数是空的");
                 }
                 hasAccusation = new AoCommonHelper().GetHasAccusation(ApplyInfo.Id);
-                count++;
-                if (count == threadCountNew || count == threadCount)
+                int done = Interlocked.Increment(ref count);
+                if (done == threadCountNew || done == threadCount)
                 {
                     if (sType == "o")
                         SetValues();
@@ -599,10 +604,10 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                 liabilitysInfos = pinfo.LiabilitysInfos;
                 haveComplaint = pinfo.HaveComplaint;
                 aoUrgeInfos = new AoCommonHelper().GetUrgeInfosByLiaId(null, ProblemApplyInfo.Id);
-                count++;
+                int done = Interlocked.Increment(ref count);
                 // This loader compares only against threadCount and always fills through
                 // SetValues, so it belongs to the ShowEdit and OnNotify paths.
-                if (count == threadCount)
+                if (done == threadCount)
                 {
                     SetValues();
                 }
@@ -633,8 +638,8 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                 {
                     ServiceChargeInfoList = result.Data.items;
                 }
-                count++;
-                if (count == threadCountNew || count == threadCount)
+                int done = Interlocked.Increment(ref count);
+                if (done == threadCountNew || done == threadCount)
                 {
                     if (sType == "o")
                         SetValues();
@@ -668,8 +673,8 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                     // this loader as done.
                     ConsultReplyContentInfo = result.Data.items;
                 }
-                count++;
-                if (count == threadCountNew || count == threadCount)
+                int done = Interlocked.Increment(ref count);
+                if (done == threadCountNew || done == threadCount)
                 {
                     if (sType == "o")
                         SetValues();
@@ -723,8 +728,8 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                     }
                 }
                 // Reached even when the query found nothing, so the fill still runs.
-                count++;
-                if (count == threadCountNew || count == threadCount)
+                int done = Interlocked.Increment(ref count);
+                if (done == threadCountNew || done == threadCount)
                 {
                     if (sType == "o")
                         SetValues();
