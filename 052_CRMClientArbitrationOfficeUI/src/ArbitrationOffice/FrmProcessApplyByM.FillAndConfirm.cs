@@ -81,11 +81,10 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                     }
           
                 }
-                count++;
                 // Each loader thread increments count when it finishes, and only the one that
                 // brings count to threadCount fills the form. That way SetValues sees every field
                 // the other loaders set.
-                if (count == threadCount)
+                if (System.Threading.Interlocked.Increment(ref count) == threadCount)
                 {
                     
                     SetValues();
@@ -118,8 +117,8 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
             // count is still incremented after a swallowed exception. A failed waybill lookup
             // still reaches the completion check, leaving applyInfoList at whatever it held
             // before.
-            count++;
-            if (count == threadCountNew || count == threadCount)
+            int done = System.Threading.Interlocked.Increment(ref count);
+            if (done == threadCountNew || done == threadCount)
             {
                 // sType "o" selects the SetValues layout and any other value selects SetValuesNew.
                 // The same counter is compared against both thread totals.
@@ -150,6 +149,11 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                         if (handle != null)
                         {
                             HandleRefreshForm += handle;
+                        }
+                        if (applyInfo == null)
+                        {
+                            Logger.Write("仲裁问题件处理初始化线程异常：applyInfo is null");
+                            return;
                         }
                         if (applyInfo != null && applyInfo.State == PROCESSRESULT_IMPORTANTCOMPENSATION)
                         {
