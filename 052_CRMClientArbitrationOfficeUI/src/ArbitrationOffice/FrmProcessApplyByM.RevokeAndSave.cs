@@ -189,16 +189,17 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
                     }
                     catch (Exception ex)
                     {
-                        // After this exception is shown, control still continues into the
-                        // maintenance-fund deletion below.
+                        // After this exception is shown, the maintenance-fund deletion below
+                        // is skipped.
                         CommonUI.HandleUIException(ex);
+                        return;
                     }
                     //添加客户维护经费，如果撤销仲裁，客户维护经费需要一块删了
                     try
                     {
-                        // This runs after a successful revoke, when the form is already closing,
-                        // and also after an exception in the revoke request above. Failed statuses
-                        // return earlier and skip it.
+                        // This runs only after a successful revoke, when the form is already closing.
+                        // Failed statuses and exceptions in the revoke request return earlier and
+                        // skip it.
                         CRM.Service.ArbitrationOffice.Contract.ServiceChargeInfoCriterionDelete model = new ServiceChargeInfoCriterionDelete();
                         model.ApplyId = ProblemApplyInfo.Id;
                         string serviceAddress = ServiceConfigs.GetServiceElement("ArbitrationOfficeService").ServiceAddress;
