@@ -232,7 +232,7 @@ namespace ArbitrationOffice
 			}
 			else
 			{
-				apyId = LiabilitysInfo.ApplyId;
+				apyId = LiabilitysInfo != null ? LiabilitysInfo.ApplyId : "";
 			}
 
 			if (string.IsNullOrEmpty(apyId))
@@ -419,7 +419,7 @@ namespace ArbitrationOffice
 				if (row != null)
 				{
 					// Triggers are off while the text is rewritten from the selected row. They are
-					// turned back on only once a valid code is stored.
+					// turned back on once the text is written, also when the pick is refused.
 					txtStationName.TriggersEnabled = false;
 					// These two codes are never accepted as a station. Text and Tag are both
 					// cleared, so Save will refuse.
@@ -427,6 +427,7 @@ namespace ArbitrationOffice
 					{
 						this.txtStationName.Text = string.Empty;
 						this.txtStationName.Tag = null;
+						txtStationName.TriggersEnabled = true;
 						return;
 					}
 					// Text must come before Tag here too, for the same EditValueChanged reason.
