@@ -548,7 +548,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             dataRow["CreateDate"] = CoreTime.SystemTime;
             dataRow["IsDelete"] = 'N';
             // A new GUID string gives each row its ApplyTypeCode, which the duplicate check for
-            // modified rows matches on.
+            // modified rows uses to exclude the row itself.
             dataRow["ApplyTypeCode"] = Guid.NewGuid().ToString();
             dataRow["DeptCode"] = "0160009";
             // Milliseconds since 1970-01-01 taken from local system time, since 10,000 ticks make
@@ -572,15 +572,14 @@ namespace CRM.Client.ArbitrationOffice.UI
             string format = string.Format("from ApplyInfo ", new object[0]);
             if (dr.RowState == DataRowState.Modified)
             {
-                format = format + @" where ApplyTypeCode = @ApplyTypeCode ";
+                format = format + @" where ApplyTypeCode <> @ApplyTypeCode ";
                 parameters.Add(new ParameterInfo("ApplyTypeCode", dr["ApplyTypeCode"]));
                 format = format + " and ApplyTypeName = @ApplyTypeName ";
                 parameters.Add(new ParameterInfo("ApplyTypeName", dr["ApplyTypeName"]));
                 object obj2 = format;
                 format = obj2 + string.Format(" and {0} =  @{0}", "DeptCode");
-                // The DeptCode parameter is DeptCode followed by the SeqNo text, so "A01" with
-                // SeqNo 5 gives "A015".
-                parameters.Add(new ParameterInfo("DeptCode", string.Concat(new object[] { dr["DeptCode"], dr["SeqNo"].ToString() })));
+                // The DeptCode parameter is the row's DeptCode.
+                parameters.Add(new ParameterInfo("DeptCode", dr["DeptCode"]));
                 return format;
             }
             if (dr.RowState == DataRowState.Added)
@@ -589,7 +588,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 parameters.Add(new ParameterInfo("ApplyTypeName", dr["ApplyTypeName"]));
                 object obj3 = format;
                 format = obj3 + string.Format(" and {0} =  @{0}", "DeptCode");
-                parameters.Add(new ParameterInfo("DeptCode", string.Concat(new object[] { dr["DeptCode"], dr["SeqNo"].ToString() })));
+                parameters.Add(new ParameterInfo("DeptCode", dr["DeptCode"]));
             }
             // Rows that are neither modified nor added get the bare "from ApplyInfo " with no
             // where clause.
@@ -616,14 +615,14 @@ namespace CRM.Client.ArbitrationOffice.UI
             // The region filter is skipped when nothing is selected or the "all" entry is chosen.
             if ((this.DepartmentNameEdit.EditValue != null) && (this.DepartmentNameEdit.EditValue.ToString() != ((int)ComboCommonValue.ComboAllKey).ToString()))
             {
-                sWhere = sWhere + " and DeptInfo.DeptCode=@DeptCode";
+                sWhere = sWhere + " and DeptCode=@DeptCode";
                 this.ParameterInfos.Add(new ParameterInfo("DeptCode", this.DepartmentNameEdit.EditValue));
             }
             // The test uses the untrimmed text. Whitespace-only input becomes "%%" and matches
             // every name.
             if (!string.IsNullOrEmpty(this.txtApplyTypeName.Text))
             {
-                sWhere = sWhere + " and a.ApplyTypeName like @ApplyTypeName";
+                sWhere = sWhere + " and ApplyTypeName like @ApplyTypeName";
                 this.ParameterInfos.Add(new ParameterInfo("ApplyTypeName", "%" + this.txtApplyTypeName.Text.Trim() + "%"));
             }
         }
