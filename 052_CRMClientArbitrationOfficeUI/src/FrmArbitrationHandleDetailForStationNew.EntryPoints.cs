@@ -215,6 +215,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         /// <returns>IList<LiabilityReply></returns>
         public IList<LiabilityReplyInfo> getLiabilityReplyInfoById(string applyId)
         {
+            liaReplyList = null;
             try
             {
                 LiabilityReplyInfo param = new LiabilityReplyInfo();
@@ -225,9 +226,9 @@ namespace CRM.Client.ArbitrationOffice.UI
 
                 BodyResponse<NewPageData<LiabilityReplyInfo>> response = EncryptHttpHelper.OpenHttpRequest<NewPageData<LiabilityReplyInfo>, LiabilityReplyInfo>(url, param);
 
-                // liaReplyList is replaced only when the status is "0" and at least one row came
-                // back. On failure, an exception or an empty reply the field keeps its previous
-                // value, and that value is returned.
+                // liaReplyList is filled only when the status is "0" and at least one row came
+                // back. On failure, an exception or an empty reply the field stays null, and null
+                // is returned.
                 if (response != null && response.status == "0")
                 {
                     if (response.Data.DataBody != null && response.Data.DataBody.Count > 0)
