@@ -318,11 +318,12 @@ namespace CRM.Client.ArbitrationOffice.UI
                         CommonUI.ShowNoticeMessageBox("保存成功");
                     }
                     HideProgress();
-                    // A non-"0" status returns without re-enabling btnAgree. A null response skips
+                    // A non-"0" status re-enables btnAgree and returns. A null response skips
                     // both messages and closes the form as if it had succeeded.
                     if (response != null && response.status != "0")
                     {
                         CommonUI.ShowErrorMessageBox(response.message);
+                        btnAgree.Enabled = true;
                         return;
                     }
                     else
@@ -338,6 +339,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 catch (Exception ex)
                 {
                     btnAgree.Enabled = true;
+                    HideProgress();
                     CommonUI.HandleUIException(ex);
                 }
             }
