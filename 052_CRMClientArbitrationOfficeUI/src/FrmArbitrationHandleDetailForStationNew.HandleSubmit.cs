@@ -197,6 +197,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     }
                     if (gridView3.DataRowCount > 3)
                     {
+                        simpleButton1.Enabled = true;
                         CommonUI.ShowNoticeMessageBox("录音凭证只能上传3条，请检查");
                         return false;
                     }
