@@ -458,6 +458,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 if (fIo.Length > (5 * 1024 * 1024))
                 {
                     CommonUI.ShowNoticeMessageBox("文件最大为5M");
+                    fIo.Close();
                     return;
                 }
                 var file = new CRM.Service.ArbitrationOffice.Contract.FileInfos();
@@ -467,6 +468,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 file.Type = strType;
                 byte[] fileData = new byte[fIo.Length];
                 fIo.Read(fileData, 0, Convert.ToInt32(fIo.Length));
+                fIo.Close();
                 file.Data = fileData;
                 // The list is recreated on every call, so the upload below sends only this one
                 // file. Files picked together in the dialog are uploaded one per call.
@@ -538,7 +540,8 @@ namespace CRM.Client.ArbitrationOffice.UI
         {
             NORRAREL.Framework.Core.Logger.Write("录音录音:" + JsonConvert.SerializeObject(audioList));
             // This button caps by the grid's row count, while the other upload buttons cap by
-            // audioList.Count. The check runs once, before the file dialog opens.
+            // audioList.Count. The check runs before the file dialog opens; UploadFileInfo then
+            // stops a pick once audioList holds 3.
             if (gridView3.RowCount >= 3)
             {
                 CommonUI.ShowNoticeMessageBox("当前录音已添加3条，如需重新添加请删除后再操作");
@@ -570,6 +573,11 @@ namespace CRM.Client.ArbitrationOffice.UI
                     // dialog returns them.
                     foreach (string path in dir)
                     {
+                        if (audioList != null && audioList.Count >= 3)
+                        {
+                            CommonUI.ShowNoticeMessageBox("最多只能上传3条录音");
+                            break;
+                        }
                         saveAudioNew(path, gridControl);
                     }
                 }
@@ -745,8 +753,8 @@ namespace CRM.Client.ArbitrationOffice.UI
         /// </summary>
         private void simpleButton8_Click(object sender, EventArgs e)
         {
-            // Uploads are refused once audioList holds exactly 3 entries.
-            if (audioList != null && audioList.Count == 3)
+            // Uploads are refused once audioList holds 3 or more entries.
+            if (audioList != null && audioList.Count >= 3)
             {
                 CommonUI.ShowNoticeMessageBox("最多只能上传3条录音");
                 return;
