@@ -209,7 +209,9 @@ namespace CRM.Client.ArbitrationOffice.UI {
                 // The refresh is queued on the first open form's message loop, so it runs after
                 // this method returns and the form has closed. The two nulls fill the sender and
                 // EventArgs parameters of the Action<Object, EventArgs> delegate.
-                m_parent.BeginInvoke(HandleRefreshForm, new[] { (object)null, (object)null });
+                if (HandleRefreshForm != null) {
+                    m_parent.BeginInvoke(HandleRefreshForm, new[] { (object)null, (object)null });
+                }
                 Close();
             } catch (Exception exception) {
                 CommonUI.HandleUIException(exception);
@@ -242,7 +244,9 @@ namespace CRM.Client.ArbitrationOffice.UI {
 
                 CommonUI.ShowNoticeMessageBox("投诉建议打回成功");
                 InsuredApplyInfo = message.Source.InsuredApplyInfo;
-                m_parent.BeginInvoke(HandleRefreshForm, new[] { (object)null, (object)null });
+                if (HandleRefreshForm != null) {
+                    m_parent.BeginInvoke(HandleRefreshForm, new[] { (object)null, (object)null });
+                }
                 Close();
             } catch (Exception exception) {
                 CommonUI.HandleUIException(exception);
@@ -282,7 +286,9 @@ namespace CRM.Client.ArbitrationOffice.UI {
                 }
                 CommonUI.ShowNoticeMessageBox("理赔申请已经提交成功");
                 InsuredApplyInfo = message.Source.InsuredApplyInfo;
-                m_parent.BeginInvoke(HandleRefreshForm, new[] { (object)null, (object)null });
+                if (HandleRefreshForm != null) {
+                    m_parent.BeginInvoke(HandleRefreshForm, new[] { (object)null, (object)null });
+                }
                 Close();
             } catch (Exception exception) {
                 CommonUI.HandleUIException(exception);
