@@ -191,9 +191,9 @@ namespace CRM.Client.ArbitrationOffice.UI
                 // and the item is still Unsolved.
                 if (applyInfo.State == (decimal)ApplyState.Unsolved)
                 {
-                    // The chained assignment also changes backColor, so later resets of
-                    // xtraTabPage9 and xtraTabPage5 to backColor on this form use Red as well.
-                    backColor = xtraTabPage7.Appearance.Header.BackColor = Color.Red;
+                    // Only the arbitration tab header is set, so backColor keeps the default
+                    // color for later resets of xtraTabPage9 and xtraTabPage5.
+                    xtraTabPage7.Appearance.Header.BackColor = Color.Red;
                 }
             }
         }
