@@ -228,7 +228,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         /// <param name="e"></param>
         private void txtIsInsurance_KeyPress(object sender, KeyPressEventArgs e)
         {           
-            DataValidation.Control(txtWorth, e);
+            DataValidation.Control(txtIsInsurance, e);
         }
 
         private void txtWorth_KeyPress(object sender, KeyPressEventArgs e)
