@@ -242,6 +242,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             txtRemarks.Text = string.Empty;
             Taobaoradio.SelectedIndex = 1;
             Insuredradio.SelectedIndex = 1;
+            Goodsradio.SelectedIndex = 1;
             Accidentradio.SelectedIndex = 1;
             galleryControl1.Gallery.Groups[0].Items.Clear();
             galleryControl2.Gallery.Groups[0].Items.Clear();
