@@ -107,6 +107,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                             else
                             {
                                 layoutControlItem18.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                                layoutControlItem18.Enabled = true;
                                 txtGoodsName.Enabled = true;
                                 GoodsTypeEdit.Enabled = true;
                             }
