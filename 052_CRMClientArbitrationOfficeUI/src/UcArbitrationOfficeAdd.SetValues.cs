@@ -203,12 +203,13 @@ namespace CRM.Client.ArbitrationOffice.UI
 					}
 				}
 				// When the station has accounts, InitAccountType fills the account fields from its
-				// first account and also replaces the applicant phone set above. The next three
-				// lines then put back the type, name and account from the case.
+				// first account and also replaces the applicant phone set above. The next four
+				// lines then put back the type, name, account and applicant phone from the case.
 				InitAccountType();
 				this.lpAccountType.EditValue = applyInfo.AccountType;
 				this.TxtApplyerName.Text = applyInfo.AccountName;
 				this.txtAlipayAccount.Text = applyInfo.AlipayAccount;
+				this.TxtApplyerNamePhone.Text = applyInfo.ApplyerPhone;
 				// The sub liability station takes precedence whenever its code is not null.
 				if (applyInfo.SubLiabilityStationCode != null)
 				{
