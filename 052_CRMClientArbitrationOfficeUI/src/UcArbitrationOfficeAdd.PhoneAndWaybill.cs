@@ -195,7 +195,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                             }
                         }
 
-                        allGoodsPrice = allGoodsPrice + Convert.ToDouble(item.goodsPrice);
+                        if (!string.IsNullOrEmpty(item.goodsPrice)) allGoodsPrice = allGoodsPrice + Convert.ToDouble(item.goodsPrice);
                         if (!string.IsNullOrEmpty(item.goodsImg)) lstImg.Add(item.goodsImg);
                     }
                     // The piece count is written only when it is positive.
@@ -347,6 +347,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         /// <param name="e"></param>
         private void cbbSmallApplyType_TextChanged(object sender, EventArgs e)
         {
+            bool lostLocked = false;
             try
             {
                 // These two run first; the Enabled flags set after them override whatever they set
@@ -385,6 +386,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                             txtWorth.Properties.ReadOnly = true;
                             updateClaimAmount = txtApplyerPrice.Enabled = false;
                             TxtApplyerNamePhone.Enabled = false;
+                            lostLocked = true;
                         }
                     }
                 }
@@ -489,7 +491,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             setGoodsInfo();
             //如果客户是5星客户 默认不可以编辑保价金额
             if (customerStarLevel == 5 && !string.IsNullOrEmpty(txtWorth.Text.Trim()) && LbDeptName.Text != "费用组" && LbDeptName.Text != "延误组") txtWorth.Properties.ReadOnly = true;
-            else txtWorth.Properties.ReadOnly = false;
+            else if (!lostLocked) txtWorth.Properties.ReadOnly = false;
         }
         /// <summary>
         /// 切换申请类型
@@ -534,6 +536,11 @@ namespace CRM.Client.ArbitrationOffice.UI
                             NORRAREL.Framework.Client.CoreManager.CommonUI.ShowNoticeMessageBox("该单号状态已发生改变，请刷新后再操作！");
                             return;
                         }
+                    }
+                    if (apply == null || apply.Count == 0)
+                    {
+                        NORRAREL.Framework.Client.CoreManager.CommonUI.ShowNoticeMessageBox("信息获取不全，请稍后再操作或者联系管理员！");
+                        return;
                     }
                     //其他类型也放弃处理
                     ProblemApplyInfo re = new ProblemApplyInfo();
@@ -746,7 +753,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                             this.txtReceiverPhone.Text = obj.ReceiverPhone;
                         }
                     }
-                    else
+                    else if (responseEntity != null)
                     {
                         NORRAREL.Framework.Client.CoreManager.CommonUI.ShowNoticeMessageBox(responseEntity.message);
                     }
