@@ -35,13 +35,15 @@ namespace CRM.Client.ArbitrationOffice.UI
         {
             if (string.IsNullOrEmpty(txtWaybillNo.Text.Trim()))
                 return;
-            // The lookup runs once per waybill number. VipResponse is replaced only when the
-            // status is "0" and data is returned.
+            // The lookup runs once per waybill number. VipResponse is cleared before the request
+            // and set only when the status is "0" and data is returned.
             if (VipResponse != null && VipResponse.WaybillNo == txtWaybillNo.Text.Trim())
                 return;
-            // The star level and the label are reset before the request, so a failed lookup leaves
-            // level 0 and an empty label.
+            // The star level, the air flag and the label are reset before the request, so a failed
+            // lookup leaves level 0, no flag and an empty label.
             customerStarLevel = 0;
+            isHKJ = string.Empty;
+            VipResponse = null;
             try
             {
                 lbVipFlag.Text = string.Empty;
@@ -313,7 +315,9 @@ namespace CRM.Client.ArbitrationOffice.UI
         private void LpGoodsBigType1_TextChanged(object sender, EventArgs e)
         {
             ComBoxHelper helper = new ComBoxHelper();
-            // EditValue is read without a null check, so this needs a value to be selected.
+            // Nothing is loaded while no value is selected.
+            if (LpGoodsBigType1.EditValue == null)
+                return;
             helper.InitHpGoodsLookUpEdit(LpGoodsSmallType1, LpGoodsBigType1.EditValue.ToString(),true);
         }
                 
