@@ -65,7 +65,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 if (LpGoodsBigType2.EditValue == null || (LpGoodsBigType2.EditValue != null &&
                     (LpGoodsBigType2.EditValue.ToString() == "-1" || LpGoodsBigType2.EditValue.ToString() == "")))
                 {
-                    cbhelper.InitHpGoodsLookUpEdit(LpGoodsSmallType2, LpGoodsBigType2.EditValue.ToString(), true);
+                    cbhelper.InitHpGoodsLookUpEdit(LpGoodsSmallType2, Convert.ToString(LpGoodsBigType2.EditValue), true);
                 }
                 //加载电子面单商品名称
 
@@ -93,7 +93,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 if (LpGoodsBigType3.EditValue == null || (LpGoodsBigType3.EditValue != null &&
                     (LpGoodsBigType3.EditValue.ToString() == "-1" || LpGoodsBigType3.EditValue.ToString() == "")))
                 {
-                    cbhelper.InitHpGoodsLookUpEdit(LpGoodsSmallType3, LpGoodsBigType3.EditValue.ToString(), true);
+                    cbhelper.InitHpGoodsLookUpEdit(LpGoodsSmallType3, Convert.ToString(LpGoodsBigType3.EditValue), true);
                 }
                 //加载电子面单商品名称
 
@@ -122,7 +122,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 if (LpGoodsBigType4.EditValue == null || (LpGoodsBigType4.EditValue != null &&
                     (LpGoodsBigType4.EditValue.ToString() == "-1" || LpGoodsBigType4.EditValue.ToString() == "")))
                 {
-                    cbhelper.InitHpGoodsLookUpEdit(LpGoodsSmallType4, LpGoodsBigType4.EditValue.ToString(), true);
+                    cbhelper.InitHpGoodsLookUpEdit(LpGoodsSmallType4, Convert.ToString(LpGoodsBigType4.EditValue), true);
                 }
                 //加载电子面单商品名称
 
@@ -153,7 +153,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 if (LpGoodsBigType5.EditValue == null || (LpGoodsBigType5.EditValue != null &&
                     (LpGoodsBigType5.EditValue.ToString() == "-1" || LpGoodsBigType5.EditValue.ToString() == "")))
                 {
-                    cbhelper.InitHpGoodsLookUpEdit(LpGoodsSmallType5, LpGoodsBigType5.EditValue.ToString(), true);
+                    cbhelper.InitHpGoodsLookUpEdit(LpGoodsSmallType5, Convert.ToString(LpGoodsBigType5.EditValue), true);
                 }
                 //加载电子面单商品名称
 
@@ -326,11 +326,15 @@ namespace CRM.Client.ArbitrationOffice.UI
                 case 1:
                     if (visable)
                     {
-                        // The Tag is left as it was when id is empty, so it can keep an id from
-                        // earlier content of that row.
+                        // When id is empty the Tag takes goodsId instead, so it follows the
+                        // content placed in that row.
                         if (!string.IsNullOrEmpty(goodsInfo.id))
                         {
                             autoTxtGoodsName1.Tag = goodsInfo.id;
+                        }
+                        else
+                        {
+                            autoTxtGoodsName1.Tag = goodsInfo.goodsId;
                         }
                         autoTxtGoodsName1.Text = goodsInfo.goodsName;
                         txtBrandName1.Text = goodsInfo.brandName;
@@ -344,6 +348,10 @@ namespace CRM.Client.ArbitrationOffice.UI
                         if (!string.IsNullOrEmpty(goodsInfo.id))
                         {
                             autoTxtGoodsName2.Tag = goodsInfo.id;
+                        }
+                        else
+                        {
+                            autoTxtGoodsName2.Tag = goodsInfo.goodsId;
                         }
                         autoTxtGoodsName2.Text = goodsInfo.goodsName;
                         txtBrandName2.Text = goodsInfo.brandName;
@@ -362,6 +370,10 @@ namespace CRM.Client.ArbitrationOffice.UI
                         {
                             autoTxtGoodsName3.Tag = goodsInfo.id;
                         }
+                        else
+                        {
+                            autoTxtGoodsName3.Tag = goodsInfo.goodsId;
+                        }
                         autoTxtGoodsName3.Text = goodsInfo.goodsName;
                         txtBrandName3.Text = goodsInfo.brandName;
                         LpGoodsBigType3.EditValue = goodsInfo.bigId;
@@ -379,6 +391,10 @@ namespace CRM.Client.ArbitrationOffice.UI
                         {
                             autoTxtGoodsName4.Tag = goodsInfo.id;
                         }
+                        else
+                        {
+                            autoTxtGoodsName4.Tag = goodsInfo.goodsId;
+                        }
                         autoTxtGoodsName4.Text = goodsInfo.goodsName;
                         txtBrandName4.Text = goodsInfo.brandName;
                         LpGoodsBigType4.EditValue = goodsInfo.bigId;
@@ -395,6 +411,10 @@ namespace CRM.Client.ArbitrationOffice.UI
                         if (!string.IsNullOrEmpty(goodsInfo.id))
                         {
                             autoTxtGoodsName5.Tag = goodsInfo.id;
+                        }
+                        else
+                        {
+                            autoTxtGoodsName5.Tag = goodsInfo.goodsId;
                         }
                         autoTxtGoodsName5.Text = goodsInfo.goodsName;
                         txtBrandName5.Text = goodsInfo.brandName;
