@@ -68,10 +68,10 @@ namespace CRM.Client.ArbitrationOffice.UI
                                         .ToList();
                         if (goodsInfos.Count == 0)
                         {
-                            // A row is skipped here when its goods name is already a key or its
-                            // brand is already a value. So a second unmatched row with a new name
-                            // but a brand already in the dictionary is not recorded.
-                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName1.Text.Trim()) && !AddgoodsDict.ContainsValue(txtBrandName1.Text.Trim()))
+                            // A row is skipped here when its goods name is already a key. So a
+                            // second unmatched row with a new name is recorded even when its
+                            // brand is already in the dictionary.
+                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName1.Text.Trim()))
                             {
                                 AddgoodsDict.Add(autoTxtGoodsName1.Text.Trim(), txtBrandName1.Text.Trim());
                             }
@@ -90,7 +90,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                                         .ToList();
                         if (goodsInfos.Count == 0)
                         {
-                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName2.Text.Trim()) && !AddgoodsDict.ContainsValue(txtBrandName2.Text.Trim()))
+                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName2.Text.Trim()))
                             {
                                 AddgoodsDict.Add(autoTxtGoodsName2.Text.Trim(), txtBrandName2.Text.Trim());
                             }
@@ -109,7 +109,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                                             .ToList();
                         if (goodsInfos.Count == 0)
                         {
-                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName3.Text.Trim()) && !AddgoodsDict.ContainsValue(txtBrandName3.Text.Trim()))
+                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName3.Text.Trim()))
                             {
                                 AddgoodsDict.Add(autoTxtGoodsName3.Text.Trim(), txtBrandName3.Text.Trim());
                             }
@@ -128,7 +128,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                                             .ToList();
                         if (goodsInfos.Count == 0)
                         {
-                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName4.Text.Trim()) && !AddgoodsDict.ContainsValue(txtBrandName4.Text.Trim()))
+                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName4.Text.Trim()))
                             {
                                 AddgoodsDict.Add(autoTxtGoodsName4.Text.Trim(), txtBrandName4.Text.Trim());
                             }
@@ -147,7 +147,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                                             .ToList();
                         if (goodsInfos.Count == 0)
                         {
-                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName5.Text.Trim()) && !AddgoodsDict.ContainsValue(txtBrandName5.Text.Trim()))
+                            if (!AddgoodsDict.ContainsKey(autoTxtGoodsName5.Text.Trim()))
                             {
                                 AddgoodsDict.Add(autoTxtGoodsName5.Text.Trim(), txtBrandName5.Text.Trim());
                             }
