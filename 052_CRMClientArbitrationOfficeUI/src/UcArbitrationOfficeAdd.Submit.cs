@@ -252,7 +252,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                         req.comImageInfo = imageLst;
                         conInfo.ApplyID = problemApplyInfo.Id;
                         conInfo.ReplyContent = "一键转仲裁-已解决客户问题";
-                        foreach (PictureInfo item in arrWaybillComInfo)
+                        foreach (PictureInfo item in arrWaybillComInfo ?? new List<PictureInfo>())
                         {
                             string strInfo = "";
                             try
@@ -288,8 +288,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     }
 
                     // Insert runs only when every waybill image uploaded with status "0".
-                    // Otherwise this block is skipped and the method goes straight to clearing the
-                    // form state.
+                    // Otherwise the user is told and the form state is kept.
                     if (times == new List<string>(m_WaybillImage.Keys).Count)
                     {
                         req.PictureListInfos = picInfos;
@@ -455,6 +454,11 @@ namespace CRM.Client.ArbitrationOffice.UI
                             OnHandleClose(sender,e);
                         }
                     }
+                    else
+                    {
+                        CommonUI.ShowNoticeMessageBox("提交凭证图片失败!");
+                        return;
+                    }
                 }
                 else //未上传图片
                 {
@@ -477,7 +481,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                             ProblemApplyCriterion ProblemApplyCriterion = new ProblemApplyCriterion();
                             ProblemApplyCriterion.DistrictId = req.ProblemApplyInfo.Id;
                             List<string> picUrls = new List<string>();
-                            if (req.PictureListInfos.Count > 0)
+                            if (req.PictureListInfos != null && req.PictureListInfos.Count > 0)
                             {
                                 foreach (var item in req.PictureListInfos)
                                 {
@@ -555,7 +559,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     }
 
                 }
-                // Also reached when the upload-count gate fails or PicList is empty. In that case
+                // Also reached when PicList is empty. In that case
                 // images and values are cleared even though nothing was inserted.
                 base.HideProgress();
                 m_WaybillImage.Clear();
