@@ -541,6 +541,10 @@ namespace CRM.Client.ArbitrationOffice.UI
             // The small-type list is repopulated before the label check below reads
             // cbbSmallApplyType. A null EditValue there converts to 0, which is outside the
             // excluded set, so the label is shown.
+            if (lpFYComplaintType.EditValue == null)
+            {
+                return;
+            }
             new ComBoxHelper().InitApplyTypeReport(null, lpFYComplaintType.EditValue.ToString(), cbbSmallApplyType, true);
             lblComplaint.Text = string.Empty;
             if(!string.IsNullOrEmpty(BusinessId))
