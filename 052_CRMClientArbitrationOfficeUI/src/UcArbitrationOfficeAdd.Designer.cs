@@ -372,6 +372,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 			try
 			{
 				this.labelControl2.Text = string.Empty;
+				this.isHKJ = string.Empty;
 				string serviceAddress = ServiceConfigs.GetServiceElement("ArbitrationOfficeService").ServiceAddress;
 				string text = serviceAddress + "/arbitrage/getVipFlag";
 				JObject jObject = new JObject();
