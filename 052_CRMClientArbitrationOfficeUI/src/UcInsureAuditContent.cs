@@ -213,7 +213,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 new BaseCommon().SetError(this.txtPhone, "联系方式不能为空！");
                 return false;
             }
-            if (!ValidateRegex(this.txtPhone.Text.Trim(), @"^1(3|4|5|7|8)\d{9}$"))
+            if (!ValidateRegex(this.txtPhone.Text.Trim(), @"^1(3|4|5|6|7|8|9)\d{9}$"))
             {
                 new BaseCommon().SetError(this.txtPhone, "请输入正确的手机号码");
                 return false;
