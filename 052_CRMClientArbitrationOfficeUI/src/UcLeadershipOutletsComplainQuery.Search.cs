@@ -18,7 +18,8 @@ namespace CRM.Client.ArbitrationOffice.UI
         /// <summary>
         /// Copies the on-screen filters into the criterion object. Only filters the user actually
         /// set are written, so any field left untouched keeps its earlier value. Any exception is
-        /// shown through CommonUI and swallowed, which leaves the criterion partly filled.
+        /// shown through CommonUI and the criterion is dropped, so no query runs on a partly filled
+        /// criterion.
         /// </summary>
         private void GetApplyCriterion(ProblemApplyCriterion problemApplyCriterion)
         {
@@ -247,6 +248,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             catch (Exception ex)
             {
                 CommonUI.HandleUIException(ex);
+                this.problemApplyCriterion = null;
             }
         }
 
