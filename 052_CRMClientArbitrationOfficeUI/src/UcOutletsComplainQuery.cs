@@ -35,6 +35,7 @@ namespace CRM.Client.ArbitrationOffice.UI
     public partial class UcOutletsComplainQuery : UcBaseControl
     {
         private DataValidation m_DataValidation;
+        private bool m_TimeChecked;
         public UcOutletsComplainQuery()
         {
             InitializeComponent();
@@ -176,6 +177,10 @@ namespace CRM.Client.ArbitrationOffice.UI
             {
                 //检查选择时间是否超过3个月
                 CheckTime();
+                if (!m_TimeChecked)
+                {
+                    return;
+                }
                 //设置查询条件
                 SetConditions();
 
@@ -201,6 +206,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         /// </summary>
         private void CheckTime()
         {
+            m_TimeChecked = false;
             try
             {
                 //投诉时间验证
@@ -259,6 +265,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     CommonUI.ShowNoticeMessageBox("必须选择一个日期组合查询，请重新选择");
                     return;
                 }
+                m_TimeChecked = true;
 
 
             }
