@@ -173,11 +173,13 @@ namespace CRM.Client.ArbitrationOffice.UI
         }
 
         /// <summary>
-        /// Each change of department rebuilds the apply type list for that department. EditValue is
-        /// dereferenced directly, so it must not be null when this runs.
+        /// Each change of department rebuilds the apply type list for that department. While
+        /// EditValue is null the list is left as it is.
         /// </summary>
         private void luDepartment_TextChanged(object sender, EventArgs e)
         {
+            if (luDepartment.EditValue == null)
+                return;
             ComBoxHelper comBoxHelper = new ComBoxHelper();
             comBoxHelper.InitApplyTypeNew(luDepartment.EditValue.ToString(), null, this.cbbApplyType, true);
         }
