@@ -439,7 +439,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 if (responsepd != null && responsepd.status == "0")
                 {
                     // Total.Value throws if the service returns no total. The catch below then
-                    // reports zero records and no rows.
+                    // shows the error and reports zero records and no rows.
                     totalRecords = responsepd.Data.Total.Value;
 
                     data = responsepd.Data.DataBody;
@@ -457,6 +457,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             }
             catch(Exception  ex)
             {
+                CommonUI.HandleUIException(ex);
                
                 totalRecords = 0;
 
