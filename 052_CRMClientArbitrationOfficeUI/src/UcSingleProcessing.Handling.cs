@@ -428,6 +428,8 @@ namespace CRM.Client.ArbitrationOffice.UI
             catch (Exception ex)
             {
                 Logger.Write("转管理区报错：" + ex);
+                base.HideProgress();
+                CommonUI.HandleUIException(ex);
             }
         }
         #region 部门选择
