@@ -20,7 +20,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         /// <summary>
         /// Grid选择对象
         /// </summary>
-        protected static GridCheckMarksSelection m_selection;
+        protected GridCheckMarksSelection m_selection;
 
         /// <summary>
         /// 单元格自定义绘制
@@ -548,7 +548,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     HideProgress();
                 }
             }
-            catch (Exception ex) { CommonUI.HandleUIException(ex); }
+            catch (Exception ex) { HideProgress(); CommonUI.HandleUIException(ex); }
         }
         #endregion
 
