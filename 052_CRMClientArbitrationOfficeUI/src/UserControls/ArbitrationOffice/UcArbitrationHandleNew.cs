@@ -958,6 +958,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOffice
                     {
                         this.txtStationName.Text = string.Empty;
                         this.txtStationName.Tag = null;
+                        txtStationName.TriggersEnabled = true;
                         return;
                     }
                     else
