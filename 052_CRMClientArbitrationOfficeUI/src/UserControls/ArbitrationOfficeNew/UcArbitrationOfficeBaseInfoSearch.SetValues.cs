@@ -161,6 +161,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
                 this.labelControl6.Text = "智能仲裁:" + ArbitrationPerfectType;
             }
            
+            this.TxtBranceApproveTime.Text = string.Empty;
             // Departments 001 and 004 show goods fields. Every other id, including null, shows
             // size, count and weights in the same four text boxes. The captions are rewritten on
             // every call because the controls are shared between both layouts.
@@ -433,6 +434,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
                 }
                 this.labelControl6.Text = "智能仲裁:" + ArbitrationPerfectType;
             }
+            this.TxtBranceApproveTime.Text = string.Empty;
             //遗失组接收数据
             if (ProblemApplyInfo.DeptName == "遗失组" || ProblemApplyInfo.DeptName == "延误组")
             {
