@@ -83,6 +83,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
                 // The same text boxes carry different fields per group, so each caption is renamed
                 // with its value. Lost and delay groups show goods data; every other group shows
                 // size, count and weights in the same boxes.
+                TxtBranceApproveTime.Text = string.Empty;
                 if (ProblemApplyInfo.DeptName == "遗失组" || ProblemApplyInfo.DeptName == "延误组")
                 {
                     layoutControlItem28.Text = "货物类型";
