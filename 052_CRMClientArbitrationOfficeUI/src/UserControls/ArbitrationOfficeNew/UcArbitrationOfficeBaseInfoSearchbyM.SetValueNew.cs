@@ -85,7 +85,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
                     this.labelControl10.Text = "接单人：" + this.problemApplyNew.ProcessUserCode + "-" + this.problemApplyNew.ProcessUserName + ",接单时间:" + this.problemApplyNew.ProcessUserDate;
                 }
 
-                if (this.problemApplyNew.SmallApplyType != null)
+                if (this.problemApplyNew.SmallApplyType != null && this.problemApplyNew.ApplyType != null)
                 {
                     this.cbbSmallApplyType.EditValue = ((int)this.problemApplyNew.ApplyType.Value).ToString();
                     // Label 74 and textEdit2 are shared. 664 shows the short quantity or weight
