@@ -601,9 +601,11 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
                     }
                     catch (Exception ex)
                     {
-                        // An exception is only logged with no message to the user. Control then
-                        // falls through and leaves edit mode.
+                        // An exception is logged and shown to the user. The return keeps edit mode
+                        // so the user can retry.
                         NORRAREL.Framework.Core.Logger.Write("根据Id查询商品信息：" + ex.Message);
+                        CommonUI.HandleUIException(ex);
+                        return;
                     }
                 }
                 // This line is also reached when no rows were read. Edit mode then ends without a
