@@ -81,7 +81,12 @@ namespace Midero.Client.InOutMonitor
 
         public void GetFrontOpData(List<string> wanbills,LhMinitorCritertion critertion,List<ExpFrontOpInfos> frontList)
         {
-            FindDataByWayBillNos(wanbills, critertion, frontList);
+            string errorMessage = FindDataByWayBillNos(wanbills, critertion, frontList);
+            if (!string.IsNullOrEmpty(errorMessage))
+            {
+                HideProgress();
+                CommonUI.ShowErrorMessageBox(errorMessage);
+            }
         }
 
         private string FindDataByWayBillNos(List<string> wanbills, LhMinitorCritertion critertion, List<ExpFrontOpInfos> frontList)
@@ -135,8 +140,8 @@ namespace Midero.Client.InOutMonitor
             }
             catch (Exception exc)
             {
-                // Exception text is returned rather than shown, and GetFrontOpData discards it, so
-                // a thrown error ends fetching silently with the batches done so far kept.
+                // Exception text is returned rather than shown here, and GetFrontOpData shows it;
+                // a thrown error ends fetching with the batches done so far kept.
                 return exc.Message;
             }
             return null;
