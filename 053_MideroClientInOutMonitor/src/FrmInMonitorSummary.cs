@@ -390,6 +390,7 @@ namespace Midero.Client.InOutMonitor
         {
             var luk = sender as LookUpEdit;
             if (luk == null) return;
+            centerList = EffectiveTimes.Where(w => w.extremeOrgCode == Convert.ToString(luk.EditValue)).OrderBy(o => o.expClasses).ToList();
             UpdateDateTime();
         }
 
