@@ -101,14 +101,24 @@ namespace CRM.Client.ArbitrationOffice.Report
         {
             ShowProgress("正在查询详细报表信息。");
 
-            // A new criterion is built on every query. Filters changed after a query only take
-            // effect at the next query, and export always sends the criterion from the last query,
-            // not the current controls.
-            SetConditions();
-            // Clearing focus before the reload keeps no row from the previous result focused.
-            this.gridView1.FocusedRowHandle = -1;
-            this.pagerControl1.ReLoadData();
-            HideProgress();
+            try
+            {
+                // A new criterion is built on every query. Filters changed after a query only take
+                // effect at the next query, and export always sends the criterion from the last query,
+                // not the current controls.
+                SetConditions();
+                // Clearing focus before the reload keeps no row from the previous result focused.
+                this.gridView1.FocusedRowHandle = -1;
+                this.pagerControl1.ReLoadData();
+            }
+            catch (Exception ex)
+            {
+                CommonUI.HandleUIException(ex);
+            }
+            finally
+            {
+                HideProgress();
+            }
         }
 
         /// <summary>
@@ -578,7 +588,9 @@ namespace CRM.Client.ArbitrationOffice.Report
         private void HandleStateEdit_EditValueChanged(object sender, EventArgs e)
         {
             // Only the caption changes. SetConditions sends StartDate and EndDate the same way
-            // whatever state is picked.
+            // whatever state is picked. A cleared state keeps the caption.
+            if (this.HandleStateEdit.EditValue == null)
+                return;
             if ((int)this.HandleStateEdit.EditValue == 14
                 || (int)this.HandleStateEdit.EditValue == 27)
             {
