@@ -33,7 +33,8 @@ namespace CRM.Client.ArbitrationOffice.Report
         #region 查询条件
 
         /// <summary>
-        /// This is rebuilt only when the query button is clicked. Paging and export use the
+        /// This is rebuilt when the query button is clicked, or built by the detail export if no
+        /// query has run yet. Paging and export use the
         /// conditions of the last query, not what the editors show now.
         /// </summary>
         private InsuredApplyCriterion _insuredApplyCriterion;
@@ -428,6 +429,10 @@ namespace CRM.Client.ArbitrationOffice.Report
                             string dir = ".";
                             string domain = SystemData.GetStringValue("核心CRM-REST接口地址", dir) + "ArbitrationOffice/InsuredPayBillDataExport";
                             //获取查询条件
+                            if (_insuredApplyCriterion == null)
+                            {
+                                SetConditions();
+                            }
                             if (colBankAccountCardid.Visible)
                             {
                                 _insuredApplyCriterion.IsSelectDetail = true;
