@@ -250,11 +250,10 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             if (filter == net.Type)//类型是分支机构的时候添加自己的网点
                 data.Add(net);
             // The comparison is by value, yet Remove uses reference equality on this new object.
-            // When the filter is "BRANCH" the match is always found, because net itself was just
-            // added, and net is removed again. So the user's station ends up listed only if the
-            // cache already holds a BRANCH entry with the same code.
+            // When the filter is "BRANCH", net itself always matches, so it is removed only when
+            // the cache already holds a BRANCH entry with the same code.
             List<NetworkInfo> dataCount = data.Where(d => d.Code == net.Code && d.Type == net.Type).ToList();
-            if (dataCount != null && dataCount.Count > 0)
+            if (dataCount != null && dataCount.Count > 1)
                 data.Remove(net);
             if (data != null && data.Count > 0)
             {
