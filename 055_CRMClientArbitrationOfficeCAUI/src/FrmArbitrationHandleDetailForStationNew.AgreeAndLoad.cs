@@ -53,9 +53,8 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     string url = root + "/v1/ao/station/agreeLiability";
 
                     var myret = NORRAREL.Framework.Client.Net.EncryptHttpHelper.OpenHttpRequest<NewPageData<object>, CRM.Service.ArbitrationOffice.Contract.AgreeLiabilityRequest>(url, request);
-                    // Status "0" is the only success code. A null response matches neither this
-                    // check nor the one below, so it carries on to the parent refresh and Close
-                    // like a success.
+                    // Status "0" is the only success code. A null response is handled as an error
+                    // by the check below and does not reach the parent refresh or Close.
                     if (myret != null && myret.status == "0")
                     {
                         NORRAREL.Framework.Client.CoreManager.CommonUI.ShowNoticeMessageBox("保存成功");
@@ -63,10 +62,10 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // Runs before the status check so the progress indicator is hidden on both the
                     // error and the success path. The exception path does not reach it.
                     HideProgress();
-                    if (myret != null && myret.status != "0")
+                    if (myret == null || myret.status != "0")
                     {
                         btnAgree.Enabled = true;
-                        NORRAREL.Framework.Client.CoreManager.CommonUI.ShowErrorMessageBox(myret.message);
+                        NORRAREL.Framework.Client.CoreManager.CommonUI.ShowErrorMessageBox(myret == null ? "保存失败，服务未返回结果" : myret.message);
                         return;
                     }
                     btnAgree.Enabled = true;
