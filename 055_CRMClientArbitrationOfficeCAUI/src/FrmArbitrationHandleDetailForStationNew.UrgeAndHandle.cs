@@ -145,8 +145,9 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             }
             catch (Exception ex)
             {
-                // Any exception ends here with the button re-enabled and no message shown.
+                // Any exception ends here with the button re-enabled and the error shown.
                 btnUrgeReply.Enabled = true;
+                CommonUI.HandleUIException(ex);
             }
         }
 
@@ -604,7 +605,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         appealLiabilityRequest.handleDesc = meHandleDesc.Text.Trim();
                     }
                     //判断撤销原因
-                    if (lookUpEdit1.EditValue == null || lookUpEdit1.EditValue == "-1")
+                    if (lookUpEdit1.EditValue == null || Convert.ToString(lookUpEdit1.EditValue) == "-1")
                     {
                         simpleButton1.Enabled = true;
                         CommonUI.ShowNoticeMessageBox("请选择撤销原因！");
