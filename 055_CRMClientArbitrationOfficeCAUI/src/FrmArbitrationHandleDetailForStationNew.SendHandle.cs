@@ -329,7 +329,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // revoke reason.
                     if (label != "认可申诉-改责" && this.labelControl27.Text != "索赔金额不对")
                     {
-                        if (this.lookUpEdit2.EditValue == null || this.lookUpEdit2.EditValue == ("-1"))
+                        if (this.lookUpEdit2.EditValue == null || this.lookUpEdit2.EditValue.ToString() == "-1")
                         {
                             this.btnHandleSend.Enabled = true;
                             CommonUI.ShowNoticeMessageBox("请选择撤销原因！");
@@ -355,7 +355,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 {
                     // Reject and invalid are revocations, so they need a reason and the same
                     // confirmation.
-                    if (this.lookUpEdit2.EditValue == null || this.lookUpEdit2.EditValue == ("-1"))
+                    if (this.lookUpEdit2.EditValue == null || this.lookUpEdit2.EditValue.ToString() == "-1")
                     {
                         this.btnHandleSend.Enabled = true;
                         CommonUI.ShowNoticeMessageBox("请选择撤销原因！");
@@ -427,14 +427,19 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 {
                     // The server message is shown on success as well as failure.
                     CommonUI.ShowNoticeMessageBox(response.message);
-                    // Only status "-1" counts as failure. Any other status, and a null response,
-                    // return true, so the caller clears attachments and closes the form.
+                    // Only status "-1" counts as failure. Any other status returns true, so the
+                    // caller clears attachments and closes the form. A null response returns false.
                     if (response.status == "-1")
                     {
                         this.btnHandleSend.Enabled = true;
                         return false;
                     } 
                     this.btnHandleSend.Enabled = false;
+                }
+                else
+                {
+                    this.btnHandleSend.Enabled = true;
+                    return false;
                 }
             }
             catch (Exception e)
