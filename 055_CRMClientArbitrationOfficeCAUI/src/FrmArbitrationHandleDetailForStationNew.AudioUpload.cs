@@ -189,6 +189,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // size-checked, uploaded and added on its own.
                     foreach (var path in filePath)
                     {
+                        if (gridControl.MainView.RowCount >= 3)
+                        {
+                            CommonUI.ShowNoticeMessageBox("最多只能上传3条录音");
+                            break;
+                        }
                         saveAudioNew(path,gridControl);
                     }
                 }
@@ -202,8 +207,8 @@ namespace CRM.Client.ArbitrationOffice.CAUI
 
         private void simpleButton8_Click(object sender, EventArgs e)
         {
-            // The three-recording cap here is checked against the grid's row count, and only
-            // before the dialog opens.
+            // The three-recording cap is checked against the grid's row count here, before the
+            // dialog opens, and again before each picked file is uploaded.
             if (gridView3.RowCount >= 3)
             {
                 CommonUI.ShowNoticeMessageBox("当前录音已添加3条，如需重新添加请删除后再操作");
@@ -248,6 +253,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 if (fileStream.Length > 5 * 1024 * 1024)
                 {
                     CommonUI.ShowNoticeMessageBox("文件最大为5M");
+                    fileStream.Dispose();
                     return;
                 }
                 FileInfos fileInfos = new FileInfos();
@@ -260,6 +266,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 // already capped at 5 MB.
                 byte[] fileDate = new byte[fileStream.Length];
                 fileStream.Read(fileDate, 0, Convert.ToInt32(fileStream.Length));
+                fileStream.Dispose();
                 fileInfos.Data = fileDate;//文件数据
                 // audioFileList is replaced by a fresh list holding just this file. The upload
                 // call below then sends only this one recording, not earlier ones.

@@ -81,6 +81,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The control's data source seen by this view (set through the GridControl or the lookup editor that owns it).</summary>
         public virtual object DataSource { get { return null; } }
 
+        /// <summary>The number of rows the view shows (a view without rows has none).</summary>
+        public virtual int RowCount { get { return 0; } }
+
         /// <summary>Gives the keyboard focus to the control that shows this view.</summary>
         public bool Focus()
         {

@@ -224,7 +224,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Called after the rows were rebuilt; the grid shows the new row count.</summary>
         protected virtual void OnRowsChanged() { }
 
-        public int RowCount { get { return controller.RowCount; } }
+        public override int RowCount { get { return controller.RowCount; } }
         public int DataRowCount { get { return controller.RowCount; } }
 
         /// <summary>A filter such as "[code] = 'A' AND Contains([name], 'x')"; empty shows all rows.</summary>
