@@ -251,7 +251,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             List<AoGoodsInfo> aoGoodsInfos = null;
             // Goods are loaded only for small apply type 2060. For other types the base-info
             // control gets null goods.
-            if (problemDetail[0].SmallApplyType == "2060")
+            if (problemDetail != null && problemDetail.Count > 0 && problemDetail[0].SmallApplyType == "2060")
             {
                 aoGoodsInfos = SearchAoGoodsInfos(ProblemApplyInfo.Id);
             }
@@ -262,7 +262,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
 
             #region  增加逻辑判断是否是集中区  处理仲裁按钮在责任站点上显示
 
-            if (problemDetail != null && problemDetail[0].DeptName == "延误组" && problemDetail[0].ApplySource != null
+            if (problemDetail != null && problemDetail.Count > 0 && problemDetail[0].DeptName == "延误组" && problemDetail[0].ApplySource != null
                 && problemDetail[0].ApplySource == "4" && new ConcentratAreaDataHelper().IsCenterAreaStation(problemDetail[0].ApplyerStationId))
             {
                 this.btnToLost.Visible = true;
@@ -272,7 +272,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             #region 自动赔案增加判断使责任站点无权限处理仲裁申请--CT_2015120913031520
 
             // For any other perfect type, none of the button changes below apply.
-            if (problemDetail != null && problemDetail[0].ArbitrationPerfectType != null && (Convert.ToInt32(problemDetail[0].ArbitrationPerfectType) == (int)ArbitrationPerfectType.NEW
+            if (problemDetail != null && problemDetail.Count > 0 && problemDetail[0].ArbitrationPerfectType != null && (Convert.ToInt32(problemDetail[0].ArbitrationPerfectType) == (int)ArbitrationPerfectType.NEW
                || Convert.ToInt32(problemDetail[0].ArbitrationPerfectType) == (int)ArbitrationPerfectType.COMPENSATING || Convert.ToInt32(problemDetail[0].ArbitrationPerfectType) == (int)ArbitrationPerfectType.INCLUDE_TAPE_TYPE))
             {
                 //责任站点为集中区的情况下、点击电话处理、电话线路按照责任站点选择进线条数
@@ -575,6 +575,12 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         {
                             BodyResponse<NewPageData<object>> result = insertAappeal(obj);
                             HideProgress();
+                            if (result == null)
+                            {
+                                CommonUI.ShowNoticeMessageBox("申诉提交失败，请稍后重试或联系管理员！");
+                                this.btnSave.Enabled = true;
+                                return;
+                            }
                             if (result != null)
                             {
                                 // "12" means settlement was applied and "13" means the appeal was
@@ -618,6 +624,12 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     {
                         BodyResponse<NewPageData<object>> result = insertAappeal(obj);
                         HideProgress();
+                        if (result == null)
+                        {
+                            CommonUI.ShowNoticeMessageBox("申诉提交失败，请稍后重试或联系管理员！");
+                            this.btnSave.Enabled = true;
+                            return;
+                        }
                         if (result != null)
                         {
                             if (result.status == "12")
