@@ -288,10 +288,6 @@ namespace CRM.Client.ArbitrationOffice.CAUI
         {
             try
             {
-                // Each search starts from a new criterion, so filters cleared on the form do not
-                // linger from the last query.
-                problemApplyCriterion = new ProblemApplyCriterion();
-                problemApplyCriterion.isConcentrat = 1;
                 // A direct-customer search without waybills must name at least one K code.
                 if (chkIsCentralizedGroup.Checked && string.IsNullOrEmpty(this.txtWaybillNo.Text.Trim()))
                 {
@@ -310,6 +306,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         return false;
                     }
                 }
+                // Each search starts from a new criterion, so filters cleared on the form do not
+                // linger from the last query.
+                ProblemApplyCriterion previousCriterion = problemApplyCriterion;
+                problemApplyCriterion = new ProblemApplyCriterion();
+                problemApplyCriterion.isConcentrat = 1;
                 if(chkIsCentralizedGroup.Checked)
                 {
                     problemApplyCriterion.CentralizedGroupFlag = true;
@@ -366,9 +367,8 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 if (!string.IsNullOrEmpty(txtWaybillNo.Text.Trim()))
                 {
                     string[] wayBillList = new string[] { };
-                    // When the waybill text fails validation, this branch returns true with the
-                    // date and other filters instead of waybills. The urge-state filter is not
-                    // applied on this path.
+                    // When the waybill text fails validation, this branch restores the previous
+                    // criterion and returns false, so no search runs.
                     if (!ValidateWaybillText(ref wayBillList))
                     {
                         if (!string.IsNullOrEmpty(this.ReportStartDate.Text) && !string.IsNullOrEmpty(this.ReportEndDate.Text))
@@ -400,7 +400,8 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         }
                         if (!string.IsNullOrEmpty(txtUser.Text))
                             problemApplyCriterion.ApplyerName = txtUser.Text;
-                        return true;
+                        problemApplyCriterion = previousCriterion;
+                        return false;
                     }
                     // Waybills are set only on valid input. In that case the date, type and state
                     // filters are left unset, so a waybill search ignores them.
