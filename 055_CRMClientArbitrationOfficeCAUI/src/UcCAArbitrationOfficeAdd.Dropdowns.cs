@@ -195,7 +195,9 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     txtApplyerPrice.Text = applyInfo.ClaimAmount + "";
                 }
             }
+            this.autoSationCode.Text = applyInfo.ApplyerStationId;
             InitAccountType();
+            TxtApplyerNamePhone.Text = applyInfo.ApplyerPhone;
             // Runs after InitAccountType because that call clears TxtApplyerName, txtAlipayAccount
             // and TxtApplyerNamePhone and preselects the first account type, so the ticket's own
             // values must be written afterwards.
@@ -366,7 +368,9 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     txtApplyerPrice.Text = applyInfo.ClaimAmount + "";
                 }
             }
+            this.autoSationCode.Text = applyInfo.ApplyerStationId;
             InitAccountType();
+            TxtApplyerNamePhone.Text = applyInfo.ApplyerPhone;
             lpAccountType.EditValue = applyInfo.AccountType;
             TxtApplyerName.Text = applyInfo.AccountName;
             txtAlipayAccount.Text = applyInfo.AlipayAccount;
