@@ -594,6 +594,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 {
                     autoSationCode.Text = string.Empty;
                     txtStationName.Text = string.Empty;
+                    autoSationCode.TriggersEnabled = true;
                     return;
                 }
                 autoSationCode.Tag = item;
