@@ -84,7 +84,8 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     }
                     else
                     {
-                        CommonUI.ShowNoticeMessageBox(searchPhoneResp.message);
+                        if (searchPhoneResp != null)
+                            CommonUI.ShowNoticeMessageBox(searchPhoneResp.message);
                     }
                 }
             }
