@@ -283,29 +283,28 @@ namespace CRM.Client.ArbitrationOffice.CAUI
         /// </summary>
         private void LpGoodsBigType1_TextChanged(object sender, EventArgs e)
         {
-            // EditValue is read without a null check, so a category value is expected whenever the
-            // text changes. A null here throws out of the event handler.
-            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType1, this.LpGoodsBigType1.EditValue.ToString(), true);
+            // A null category value loads the same empty list as the "请选择" entry (-1).
+            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType1, (this.LpGoodsBigType1.EditValue ?? "-1").ToString(), true);
         }
 
         private void LpGoodsBigType2_TextChanged(object sender, EventArgs e)
         {
-            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType2, this.LpGoodsBigType2.EditValue.ToString(), true);
+            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType2, (this.LpGoodsBigType2.EditValue ?? "-1").ToString(), true);
         }
 
         private void LpGoodsBigType3_TextChanged(object sender, EventArgs e)
         {
-            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType3, this.LpGoodsBigType3.EditValue.ToString(), true);
+            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType3, (this.LpGoodsBigType3.EditValue ?? "-1").ToString(), true);
         }
 
         private void LpGoodsBigType4_TextChanged(object sender, EventArgs e)
         {
-            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType4, this.LpGoodsBigType4.EditValue.ToString(), true);
+            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType4, (this.LpGoodsBigType4.EditValue ?? "-1").ToString(), true);
         }
 
         private void LpGoodsBigType5_TextChanged(object sender, EventArgs e)
         {
-            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType5, this.LpGoodsBigType5.EditValue.ToString(), true);
+            new ComBoxHelper().InitHpGoodsLookUpEdit(this.LpGoodsSmallType5, (this.LpGoodsBigType5.EditValue ?? "-1").ToString(), true);
         }
         /// <summary>
         /// 商品名称选中后带出品名和其他信息
