@@ -375,12 +375,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // 货物信息1显示
                     if (visable)
                     {
-                        if (!string.IsNullOrEmpty(goodsInfo.id))
-                        {
-                            autoTxtGoodsName1.Tag = goodsInfo.id;
-                        }
-
                         autoTxtGoodsName1.Text = goodsInfo.goodsName;
+                        if (!string.IsNullOrEmpty(goodsInfo.goodsId))
+                        {
+                            autoTxtGoodsName1.Tag = goodsInfo.goodsId;
+                        }
                         txtBrandName1.Text = goodsInfo.brandName;
                         LpGoodsBigType1.EditValue = goodsInfo.bigId;
                         LpGoodsSmallType1.EditValue = goodsInfo.smallId;
@@ -390,12 +389,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // 货物信息2显示
                     if (visable)
                     {
-                        if (!string.IsNullOrEmpty(goodsInfo.id))
-                        {
-                            autoTxtGoodsName2.Tag = goodsInfo.id;
-                        }
-
                         autoTxtGoodsName2.Text = goodsInfo.goodsName;
+                        if (!string.IsNullOrEmpty(goodsInfo.goodsId))
+                        {
+                            autoTxtGoodsName2.Tag = goodsInfo.goodsId;
+                        }
                         txtBrandName2.Text = goodsInfo.brandName;
                         LpGoodsBigType2.EditValue = goodsInfo.bigId;
                         LpGoodsSmallType2.EditValue = goodsInfo.smallId;
@@ -410,12 +408,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // 货物信息3显示
                     if (visable)
                     {
-                        if (!string.IsNullOrEmpty(goodsInfo.id))
-                        {
-                            autoTxtGoodsName3.Tag = goodsInfo.id;
-                        }
-
                         autoTxtGoodsName3.Text = goodsInfo.goodsName;
+                        if (!string.IsNullOrEmpty(goodsInfo.goodsId))
+                        {
+                            autoTxtGoodsName3.Tag = goodsInfo.goodsId;
+                        }
                         txtBrandName3.Text = goodsInfo.brandName;
                         LpGoodsBigType3.EditValue = goodsInfo.bigId;
                         LpGoodsSmallType3.EditValue = goodsInfo.smallId;
@@ -430,12 +427,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // 货物信息4显示
                     if (visable)
                     {
-                        if (!string.IsNullOrEmpty(goodsInfo.id))
-                        {
-                            autoTxtGoodsName4.Tag = goodsInfo.id;
-                        }
-
                         autoTxtGoodsName4.Text = goodsInfo.goodsName;
+                        if (!string.IsNullOrEmpty(goodsInfo.goodsId))
+                        {
+                            autoTxtGoodsName4.Tag = goodsInfo.goodsId;
+                        }
                         txtBrandName4.Text = goodsInfo.brandName;
                         LpGoodsBigType4.EditValue = goodsInfo.bigId;
                         LpGoodsSmallType4.EditValue = goodsInfo.smallId;
@@ -450,11 +446,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // 货物信息5显示
                     if (visable)
                     {
-                        if (!string.IsNullOrEmpty(goodsInfo.id))
-                        {
-                            autoTxtGoodsName5.Tag = goodsInfo.id;
-                        }
                         autoTxtGoodsName5.Text = goodsInfo.goodsName;
+                        if (!string.IsNullOrEmpty(goodsInfo.goodsId))
+                        {
+                            autoTxtGoodsName5.Tag = goodsInfo.goodsId;
+                        }
                         txtBrandName5.Text = goodsInfo.brandName;
                         LpGoodsBigType5.EditValue = goodsInfo.bigId;
                         LpGoodsSmallType5.EditValue = goodsInfo.smallId;
@@ -590,7 +586,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                             this.labelControl3.Text = "同";
                         }
                         else
-                            this.labelControl3.Text = this.lbVipFlag.Text + " 同";
+                            this.labelControl3.Text = this.labelControl3.Text + " 同";
                     }
                     // When a customer is both VIP and accurate-arrival, only " 圆" is appended and
                     // " VIP" is not. A VIP-only customer with no air mark ends up with the label "
