@@ -55,16 +55,16 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 {
                     // The table is rebuilt from the station list on every keyed call, and the
                     // filter is applied to that new table.
-                    this.datatable = ListToDataTable.ToDataTable<NetworkInfo>(list);
+                    DataTable stationTable = ListToDataTable.ToDataTable<NetworkInfo>(list);
 
                     StringBuilder str = new StringBuilder();
 
                     string filterValue = EscapeLikeValue(keyValue);
                     str.Append("(CODE LIKE '%" + filterValue + "%' OR NAME LIKE '%" + filterValue + "%')");
 
-                    this.datatable.DefaultView.RowFilter = str.ToString();
+                    stationTable.DefaultView.RowFilter = str.ToString();
 
-                    return this.datatable.DefaultView;
+                    return stationTable.DefaultView;
                 }
                 catch (Exception ex)
                 {
