@@ -146,8 +146,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 #endregion
 
                 // waybillPictures is null when the validator produced no list. The else branch
-                // then submits only the picture URLs in PicList, which are already uploaded. Only
-                // then is ProblemApplyInfo attached to the request.
+                // then submits only the picture URLs in PicList, which are already uploaded.
                 if (waybillPictures != null)
                 {
                     List<ProblemApplyPicInfo> proPicLstInfo = new List<ProblemApplyPicInfo>();//运单图片
@@ -226,7 +225,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         requestInfo.comImageInfo = imageLst;
                         replyContentInsert.ApplyID = problemApplyInfo.Id;
                         replyContentInsert.ReplyContent = "一键转仲裁-已解决客户问题";
-                        foreach (PictureInfo fi in waybillPictures2)
+                        foreach (PictureInfo fi in waybillPictures2 ?? new List<PictureInfo>())
                         {
                             //上传单个图片
                             string json = "";
@@ -450,13 +449,14 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                             pVOList.Add(pv);
                         }
                         if (pVOList != null && pVOList.Count > 0) this.replyInfo.ConsultReplyPicList = pVOList;
+                        requestInfo.ProblemApplyInfo = problemApplyInfo;
                         if (cbbSmallApplyType.EditValue.ToString() == "3353")
                         {
                             ProblemApplyCriterion proInfo = new ProblemApplyCriterion();
                             proInfo.DistrictId = requestInfo.ProblemApplyInfo.Id;
                             Logger.Write("上报图片信息:" + JsonConvert.SerializeObject(requestInfo.PictureListInfos));
                             List<string> applyPic = new List<string>();
-                            if (requestInfo.PictureListInfos.Count > 0)
+                            if (requestInfo.PictureListInfos != null && requestInfo.PictureListInfos.Count > 0)
                             {
                                 foreach (var item in requestInfo.PictureListInfos)
                                 {
