@@ -206,6 +206,11 @@ foreach (var picture in m_WaybillImage.Keys.ToList())
                                     picInfos.DeleteTag = "N";
                                     ListPicInfos.Add(picInfos);
                                 }
+                                else
+                                {
+                                    CommonUI.ShowNoticeMessageBox("提交凭证图片失败!");
+                                    return;
+                                }
                             }
                         }
                     }
@@ -217,7 +222,7 @@ foreach (var picture in m_WaybillImage.Keys.ToList())
                     useInfo.EXTEND_3 = "claim";
                     reqAReportInfo.ProblemApplyInfo = useInfo;
                     // The picture list is attached only when every gallery item produced a record.
-                    // A failed or empty upload result is skipped without a message, which leaves
+                    // An empty upload result is skipped without a message, which leaves
                     // PictureListInfos unset.
                     if(ListPicInfos.Count == this.galleryControl1.Gallery.Groups[0].Items.Count)
                     {
@@ -347,6 +352,11 @@ foreach (var picture in m_WaybillImage.Keys.ToList())
                                     picInfos.CreateUserCode = AuthManager.AuthUserInfo.LoginName;
                                     picInfos.DeleteTag = "N";
                                     ListPicInfos.Add(picInfos);
+                                }
+                                else
+                                {
+                                    CommonUI.ShowNoticeMessageBox("提交凭证图片失败!");
+                                    return;
                                 }
                             }
                         }
