@@ -539,7 +539,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 JObject queryParams = new JObject();
                 queryParams["id"] = businessId;
                 string serviceAddress = ServiceConfigs.GetServiceElement("NorrarelUrgeExpressApi").ServiceAddress;
-                string url = serviceAddress + "v1/crmUrgeExpress/getComplaintUrgeInfoById";
+                string url = serviceAddress + "/v1/crmUrgeExpress/getComplaintUrgeInfoById";
                 var result = EncryptHttpHelper.OpenHttpRequest<ComplaintProblemResponse, JObject>(url, queryParams);
                 JsonConvert.SerializeObject("complaintInfoCui:" + result);
                 if (result != null && result.status == "0")
