@@ -440,11 +440,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             ComBoxHelper helper = new ComBoxHelper();
             // The small-type list is reloaded first, because every check below reads
             // cbbSmallApplyType after the reload.
-            helper.InitApplyTypeReport(null, (this.lpFYComplaintType.EditValue).ToString(), cbbSmallApplyType, true);
+            helper.InitApplyTypeReport(null, Convert.ToString(this.lpFYComplaintType.EditValue), cbbSmallApplyType, true);
 
             this.lblComplaint.Text = string.Empty;
             //2060,2061为厂家问题件时（除无餐具箱卡，破损受损，物品错漏）展示当前商家ID
-            if (!string.IsNullOrEmpty(BusinessId) && (lpFYComplaintType.EditValue.ToString() == "2060" || lpFYComplaintType.EditValue.ToString() == "2061") &&
+            if (!string.IsNullOrEmpty(BusinessId) && (Convert.ToString(lpFYComplaintType.EditValue) == "2060" || Convert.ToString(lpFYComplaintType.EditValue) == "2061") &&
                  Convert.ToInt32(cbbSmallApplyType.EditValue) != 3325 //无密封胶纸或餐箱餐卡
                 && Convert.ToInt32(cbbSmallApplyType.EditValue) != 3326  //包装破损受损
                 && Convert.ToInt32(cbbSmallApplyType.EditValue) != 3327  //内物外物破损受损
@@ -454,7 +454,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             }
             layoutControlItem20.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             //小区送货件时类型分类不显示投诉平台
-            if (lpFYComplaintType.EditValue.ToString() == "2065" || lpFYComplaintType.EditValue.ToString() == "2069")
+            if (Convert.ToString(lpFYComplaintType.EditValue) == "2065" || Convert.ToString(lpFYComplaintType.EditValue) == "2069")
             {
                 layoutControlItem20.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
@@ -469,13 +469,13 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 //精准达到件的时候小类默认为错领件
                 if (VipResponse != null && VipResponse.IsAccurateArrival)
                 {
-                    if (lpFYComplaintType.EditValue.ToString() == "2060")
+                    if (Convert.ToString(lpFYComplaintType.EditValue) == "2060")
                     {
                         cbbSmallApplyType.Enabled = false;
                         layoutControlItem4.Enabled = false;
                         cbbSmallApplyType.EditValue = "3349";
                     }
-                    if (lpFYComplaintType.EditValue.ToString() == "2061")
+                    if (Convert.ToString(lpFYComplaintType.EditValue) == "2061")
                     {
                         cbbSmallApplyType.Enabled = false;
                         layoutControlItem4.Enabled = false;
