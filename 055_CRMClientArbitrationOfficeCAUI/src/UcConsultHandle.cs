@@ -567,7 +567,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     // fields are filled only on the revoke path.
                     arbitrationConsultHandle.ApplyId = ProblemApplyInfo.Id;
                     arbitrationConsultHandle.HistoryId = ProblemApplyInfo.HistoryId;
-                    UpdateArbitrationConsultInfo(arbitrationConsultHandle);
+                    if (UpdateArbitrationConsultInfo(arbitrationConsultHandle) == null)
+                    {
+                        CommonUI.ShowNoticeMessageBox("操作失败！");
+                        return;
+                    }
                     CommonUI.ShowNoticeMessageBox("转正式仲裁成功");
                 }
             }
@@ -592,7 +596,11 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             ArbitrationConsultHandle(strReason);
             arbitrationConsultHandle.State = 18;
             arbitrationConsultHandle.StateName = "协商撤销";
-            UpdateArbitrationConsultInfo(arbitrationConsultHandle);
+            if (UpdateArbitrationConsultInfo(arbitrationConsultHandle) == null)
+            {
+                CommonUI.ShowNoticeMessageBox("操作失败！");
+                return;
+            }
             CommonUI.ShowNoticeMessageBox("协商撤销成功");
         }
 
