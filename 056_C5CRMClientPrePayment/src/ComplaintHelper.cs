@@ -254,10 +254,10 @@ namespace C5.CRM.Client.PrePayment
                 HttpWebRequest Myrq = (HttpWebRequest)HttpWebRequest.Create(URL);
                 HttpWebResponse myrp = (HttpWebResponse)Myrq.GetResponse();
                 long totalBytes = myrp.ContentLength;
-                if (prog != null)
+                if (prog != null && totalBytes >= 0)
                 {
-                    // ContentLength is -1 when the server sends no length, and the cast truncates
-                    // lengths above int.MaxValue.
+                    // ContentLength is -1 when the server sends no length; the bar is then left
+                    // alone. The cast truncates lengths above int.MaxValue.
                     prog.Maximum = (int)totalBytes;
                 }
 
@@ -268,8 +268,8 @@ namespace C5.CRM.Client.PrePayment
                 SaveFileDialog1.Filter = "word文件（*.docx）|*.docx";
                 if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    // The streams are closed only on the success path. An exception inside the
-                    // loop leaves them open until they are finalized.
+                    // An exception inside the loop leaves the streams and the response open until
+                    // they are finalized.
                     Stream so = new FileStream(SaveFileDialog1.FileName, FileMode.Create);
                     long totalDownloadedByte = 0;
                     byte[] by = new byte[1024];
@@ -281,7 +281,7 @@ namespace C5.CRM.Client.PrePayment
                         // thread.
                         Application.DoEvents();
                         so.Write(by, 0, osize);
-                        if (prog != null)
+                        if (prog != null && totalBytes >= 0)
                         {
                             prog.Value = (int)totalDownloadedByte;
                         }
@@ -291,6 +291,7 @@ namespace C5.CRM.Client.PrePayment
                     st.Close();
                     CommonUI.ShowMessageBox("下载成功");
                 }
+                myrp.Close();
 
             }
             catch (Exception ex)
