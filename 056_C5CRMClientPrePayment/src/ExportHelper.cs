@@ -140,12 +140,12 @@ namespace C5.CRM.Client.PrePayment
                                 row["追责责任公司省区名称" + j] = info.ClaimStationInfos[j - 1].SuperviseStationName;
                             }
                         }
-                        // Text stored as "null" in any letter case is treated as no account type.
-                        // Any other value must parse as an integer, or Convert.ToInt32 throws and
-                        // the table is lost.
-                        if (!string.IsNullOrEmpty(info.ReceivableAccountsType) && info.ReceivableAccountsType.ToUpper() != "NULL")
+                        // Text that is not an integer, such as "null" in any letter case, is treated
+                        // as no account type.
+                        int accountsType;
+                        if (!string.IsNullOrEmpty(info.ReceivableAccountsType) && int.TryParse(info.ReceivableAccountsType, out accountsType))
                         {
-                            string str = EnumDisplayHelper.GetEnumDisplayText<BankType>(Convert.ToInt32(info.ReceivableAccountsType));
+                            string str = EnumDisplayHelper.GetEnumDisplayText<BankType>(accountsType);
                             row["客户账户类型"] = str;
                             // Display texts that contain 银行 or 其他 fall into the 银行 category. Any
                             // other text becomes its own category.
@@ -315,11 +315,11 @@ namespace C5.CRM.Client.PrePayment
                             row["追责责任公司省区名称" + j] = info.ClaimStationInfos[j - 1].SuperviseStationName;
                         }
                     }
-                    // Unlike the prepayment export, "NULL" text is not filtered here. It reaches
-                    // Convert.ToInt32, which throws on it.
-                    if (!string.IsNullOrEmpty(info.ReceivableAccountsType))
+                    // Text that is not an integer, such as "NULL", is treated as no account type.
+                    int accountsType;
+                    if (!string.IsNullOrEmpty(info.ReceivableAccountsType) && int.TryParse(info.ReceivableAccountsType, out accountsType))
                     {
-                        string str = EnumDisplayHelper.GetEnumDisplayText<BankType>(Convert.ToInt32(info.ReceivableAccountsType));
+                        string str = EnumDisplayHelper.GetEnumDisplayText<BankType>(accountsType);
                         row["客户账户类型"] = str;
                         if (str.Contains("银行") || str.Contains("其他"))
                         {
