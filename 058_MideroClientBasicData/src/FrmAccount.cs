@@ -642,6 +642,7 @@ namespace Midero.Client.BasicData
                         return;
                 }
                 string message = "";
+                string oldInService = selectedAccount.inService;
                 //本身账户状态等于"正常",则调整为禁用账户
                 if (selectedAccount.inService == AccountInService.正常.ToString())
                 {
@@ -671,8 +672,13 @@ namespace Midero.Client.BasicData
                         UpdateAccount(selectedAccount);
                     } else
                     {
+                        selectedAccount.inService = oldInService;
                         CommonUI.ShowNoticeMessageBox("请联系管理员！");
                     }
+                }
+                else
+                {
+                    selectedAccount.inService = oldInService;
                 }
             }
         }
@@ -968,6 +974,7 @@ namespace Midero.Client.BasicData
                         return;
                 }
                 string message = "";
+                string oldInService = selectedAccount.inService;
                 // Same toggle as btnDisable_ButtonClick, applied to the focused row of the
                 // disabled grid.
                 if (selectedAccount.inService == AccountInService.正常.ToString())
@@ -997,8 +1004,13 @@ namespace Midero.Client.BasicData
                     }
                     else
                     {
+                        selectedAccount.inService = oldInService;
                         CommonUI.ShowNoticeMessageBox("请联系管理员！");
                     }
+                }
+                else
+                {
+                    selectedAccount.inService = oldInService;
                 }
             }
         }
