@@ -295,6 +295,8 @@ namespace Midero.Client.BasicData
                 List<LhAverageWeightFeeFormula> newEntitys = new List<LhAverageWeightFeeFormula>();
                 #region 保存校验
 
+                // Rebuilt on every save, so a save retried after a failure sends each row once.
+                Formulas.Clear();
                 if (averageLst1 != null && averageLst1.Count > 0) Formulas.AddRange(averageLst1);
                 if (averageLst2 != null && averageLst2.Count > 0) Formulas.AddRange(averageLst2);
                 if (averageLst3 != null && averageLst3.Count > 0) Formulas.AddRange(averageLst3);
@@ -311,6 +313,7 @@ namespace Midero.Client.BasicData
                     {
                         id = item.id,
                         startWeight = item.startWeight,
+                        startDate = item.startDate,
                         createOrgCode = AuthManager.AuthUserInfo.StationId,
                         createUserCode = AuthManager.AuthUserInfo.UserCode,
                         startGroupCode = StartGroup.groupCode,
