@@ -26,6 +26,7 @@ namespace Midero.Client.BasicData
             toolTipController1.HideHint();
             Dictionary<int, string> dictError = new Dictionary<int, string>();
             Dictionary<int, string> dictError2 = new Dictionary<int, string>();
+            bool hasException = false;
             try
             {
                 for (int i = 1; i <= WeightSection; i++)
@@ -38,7 +39,8 @@ namespace Midero.Client.BasicData
                             // error.
                             if (IsError && error.HasErrors) { dictError.Add(i, string.Format("第{0}重量段上有验证未通过", i)); IsError = false; }
                             if (string.IsNullOrEmpty(txtBaseWeight.Text.Trim())) { dictError.Add(i, string.Format("第{0}重量段上基础重量不能为空", i)); IsError = false; }
-                            if (averageLst1 == null || averageLst1.Count == 0) { dictError.Add(i, string.Format("第{0}重量段上浮动重量不能为null", i)); IsError = false; }
+                            else if (averageLst1 == null || averageLst1.Count == 0) { dictError.Add(i, string.Format("第{0}重量段上浮动重量不能为null", i)); IsError = false; }
+                            else
                             for (int j = 0; j < averageLst1.Count; j++)
                             {
                                 // Each failing price check breaks out of the loop, so a section
@@ -50,7 +52,7 @@ namespace Midero.Client.BasicData
                                 if (averageLst1[j].floatFee.ToString().Length > 7) { dictError.Add(i, string.Format("第{0}重量段上价格不能大于7位", i)); IsError = false; break; };
                                 // Counts the characters after the '.'. "12.345" gives 6 - 2 - 1 =
                                 // 3 and fails; "12.5" gives 1 and passes.
-                                if (averageLst1[j].floatFee.ToString().Length - averageLst1[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
+                                if (averageLst1[j].floatFee.ToString().IndexOf('.') >= 0 && averageLst1[j].floatFee.ToString().Length - averageLst1[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
                             }
                             break;
                         case 2:
@@ -76,7 +78,7 @@ namespace Midero.Client.BasicData
                                         {
                                             if (averageLst2[j].floatFee == 0) { dictError.Add(i, string.Format("第{0}重量段上价格必须大于0", i)); IsError = false; break; };
                                             if (averageLst2[j].floatFee.ToString().Length > 7) { dictError.Add(i, string.Format("第{0}重量段上价格不能大于7位", i)); IsError = false; break; };
-                                            if (averageLst2[j].floatFee.ToString().Length - averageLst2[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
+                                            if (averageLst2[j].floatFee.ToString().IndexOf('.') >= 0 && averageLst2[j].floatFee.ToString().Length - averageLst2[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
                                         }
                                     }
                             break;
@@ -100,7 +102,7 @@ namespace Midero.Client.BasicData
                                         {
                                             if (averageLst3[j].floatFee == 0) { dictError.Add(i, string.Format("第{0}重量段上价格必须大于0", i)); IsError = false; break; };
                                             if (averageLst3[j].floatFee.ToString().Length > 7) { dictError.Add(i, string.Format("第{0}重量段上价格不能大于7位", i)); IsError = false; break; };
-                                            if (averageLst3[j].floatFee.ToString().Length - averageLst3[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
+                                            if (averageLst3[j].floatFee.ToString().IndexOf('.') >= 0 && averageLst3[j].floatFee.ToString().Length - averageLst3[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
                                         }
 
                                     }
@@ -123,7 +125,7 @@ namespace Midero.Client.BasicData
                                         {
                                             if (averageLst4[j].floatFee == 0) { dictError.Add(i, string.Format("第{0}重量段上价格必须大于0", i)); IsError = false; break; };
                                             if (averageLst4[j].floatFee.ToString().Length > 7) { dictError.Add(i, string.Format("第{0}重量段上价格不能大于7位", i)); IsError = false; break; };
-                                            if (averageLst4[j].floatFee.ToString().Length - averageLst4[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
+                                            if (averageLst4[j].floatFee.ToString().IndexOf('.') >= 0 && averageLst4[j].floatFee.ToString().Length - averageLst4[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
                                         }
 
                                     }
@@ -146,7 +148,7 @@ namespace Midero.Client.BasicData
                                         {
                                             if (averageLst5[j].floatFee == 0) { dictError.Add(i, string.Format("第{0}重量段上价格必须大于0", i)); IsError = false; break; };
                                             if (averageLst5[j].floatFee.ToString().Length > 7) { dictError.Add(i, string.Format("第{0}重量段上价格不能大于7位", i)); IsError = false; break; };
-                                            if (averageLst5[j].floatFee.ToString().Length - averageLst5[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
+                                            if (averageLst5[j].floatFee.ToString().IndexOf('.') >= 0 && averageLst5[j].floatFee.ToString().Length - averageLst5[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
                                         }
 
                                     }
@@ -169,7 +171,7 @@ namespace Midero.Client.BasicData
                                         {
                                             if (averageLst6[j].floatFee == 0) { dictError.Add(i, string.Format("第{0}重量段上价格必须大于0", i)); IsError = false; break; };
                                             if (averageLst6[j].floatFee.ToString().Length > 7) { dictError.Add(i, string.Format("第{0}重量段上价格不能大于7位", i)); IsError = false; break; };
-                                            if (averageLst6[j].floatFee.ToString().Length - averageLst6[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
+                                            if (averageLst6[j].floatFee.ToString().IndexOf('.') >= 0 && averageLst6[j].floatFee.ToString().Length - averageLst6[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
                                         }
 
                                     }
@@ -192,7 +194,7 @@ namespace Midero.Client.BasicData
                                         {
                                             if (averageLst7[j].floatFee == 0) { dictError.Add(i, string.Format("第{0}重量段上价格必须大于0", i)); IsError = false; break; };
                                             if (averageLst7[j].floatFee.ToString().Length > 7) { dictError.Add(i, string.Format("第{0}重量段上价格不能大于7位", i)); IsError = false; break; };
-                                            if (averageLst7[j].floatFee.ToString().Length - averageLst7[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
+                                            if (averageLst7[j].floatFee.ToString().IndexOf('.') >= 0 && averageLst7[j].floatFee.ToString().Length - averageLst7[j].floatFee.ToString().IndexOf('.') - 1 > 2) { dictError.Add(i, string.Format("第{0}重量段上价格只允许两位小数", i)); IsError = false; break; };
                                         }
 
                                     }
@@ -202,9 +204,10 @@ namespace Midero.Client.BasicData
             }
             catch (Exception err)
             {
-                // The sections checked before the exception still decide the tab, hint and result
-                // below.
+                // The sections checked before the exception still decide the tab and hint below;
+                // the result is false.
                 CommonUI.ShowNoticeMessageBox(err.Message);
+                hasException = true;
             }
             #region 验证通过显示错误行，绑定错误事件
             var errc = error.GetControlsWithError();
@@ -257,7 +260,7 @@ namespace Midero.Client.BasicData
             }
             else
             {
-                return true;
+                return !hasException;
             }
         }
 
@@ -344,7 +347,7 @@ namespace Midero.Client.BasicData
             averageLst1 = Verification(txtBaseWeight, txtWeight1, txtWeight2, txtEndWeight1, averageLst1);
             // Verification returns the list it was given when a check fails, so null here means
             // the list passed in was null.
-            if (averageLst1 == null) return;
+            if (averageLst1 == null || error.HasErrors) return;
             // Re-sorted by sub-range end so the grid lists sub-ranges in weight order. A split in
             // Verification appends the new piece at the end of the list.
             bdsWeight.DataSource = averageLst1 = averageLst1.OrderBy(o => o.endFloatWeight).ToList();
@@ -357,7 +360,7 @@ namespace Midero.Client.BasicData
         private void btnAddWeight2_Click(object sender, EventArgs e)
         {
             averageLst2 = Verification(txtBaseWeight2, txtWeight3, txtWeight4, txtEndWeight2, averageLst2);
-            if (averageLst2 == null) return;
+            if (averageLst2 == null || error.HasErrors) return;
             bdsWeight2.DataSource = averageLst2 = averageLst2.OrderBy(o => o.endFloatWeight).ToList();
             gvWeight2.RefreshData();
             if (txtBaseWeight2.Enabled) txtBaseWeight2.Enabled = false;
@@ -471,7 +474,7 @@ namespace Midero.Client.BasicData
         private void btnAddWeight3_Click(object sender, EventArgs e)
         {
             averageLst3 = Verification(txtBaseWeight3, txtWeight5, txtWeight6, txtEndWeight3, averageLst3);
-            if (averageLst3 == null) return;
+            if (averageLst3 == null || error.HasErrors) return;
             bdsWeight3.DataSource = averageLst3 = averageLst3.OrderBy(o => o.endFloatWeight).ToList();
             gvWeight3.RefreshData();
             if (txtBaseWeight3.Enabled) txtBaseWeight3.Enabled = false;
