@@ -24,8 +24,8 @@ namespace Midero.Client.BasicData
         private void btnAddWeight4_Click(object sender, EventArgs e)
         {
             averageLst4 = Verification(txtBaseWeight4, txtWeight7, txtWeight8, txtEndWeight4, averageLst4);
-            // A null result means Verification rejected the entry, and the grid is not rebound.
-            if (averageLst4 == null)
+            // An error set by Verification means it rejected the entry, and the grid is not rebound.
+            if (averageLst4 == null || error.HasErrors)
                 return;
             // The sorted list is stored back in the field and bound to the grid, so both refer to
             // the same instance.
@@ -43,7 +43,7 @@ namespace Midero.Client.BasicData
         private void btnAddWeight5_Click(object sender, EventArgs e)
         {
             averageLst5 = Verification(txtBaseWeight5, txtWeight9, txtWeight10, txtEndWeight5, averageLst5);
-            if (averageLst5 == null)
+            if (averageLst5 == null || error.HasErrors)
                 return;
             bdsWeight5.DataSource = averageLst5 = averageLst5.OrderBy(o => o.endFloatWeight).ToList();
             gvWeight5.RefreshData();
@@ -52,14 +52,13 @@ namespace Midero.Client.BasicData
         }
 
         /// <summary>
-        /// Same flow as table 4, but the accepted list is also appended to Formulas before sorting.
+        /// Same flow as table 4, applied to averageLst6 and its controls.
         /// </summary>
         private void btnAddWeight6_Click(object sender, EventArgs e)
         {
             averageLst6 = Verification(txtBaseWeight6, txtWeight11, txtWeight12, txtEndWeight6, averageLst6);
-            if (averageLst6 == null)
+            if (averageLst6 == null || error.HasErrors)
                 return;
-            Formulas.AddRange(averageLst6);
             bdsWeight6.DataSource = averageLst6 = averageLst6.OrderBy(o => o.endFloatWeight).ToList();
             gvWeight6.RefreshData();
             if (txtBaseWeight6.Enabled)
@@ -72,9 +71,8 @@ namespace Midero.Client.BasicData
         private void btnAddWeight7_Click(object sender, EventArgs e)
         {
             averageLst7 = Verification(txtBaseWeight7, txtWeight13, txtWeight14, txtEndWeight7, averageLst7);
-            if (averageLst7 == null)
+            if (averageLst7 == null || error.HasErrors)
                 return;
-            Formulas.AddRange(averageLst7);
             bdsWeight7.DataSource = averageLst7 = averageLst7.OrderBy(o => o.endFloatWeight).ToList();
             gvWeight7.RefreshData();
             if (txtBaseWeight7.Enabled)
