@@ -470,18 +470,17 @@ namespace Midero.Client.BasicData
             // throws at the Count read in the loop below.
             ListUpdateModels = list;
 
-            // This runs once per fee entry, not once per weight section, so flags 1..Count are
-            // set. Example: three entries across two start weights set flags 1, 2 and 3, while the
-            // section count that follows is 2. An empty list sets no flag, and its section count
-            // is 0, replacing the default of 1.
-            for (int i = 1; i <= ListUpdateModels.Count; i++)
-            {
-                // The dictionary indexer adds a missing key, so a list with more than seven
-                // entries adds keys 8 and up instead of throwing.
-                DicUpdate[i] = true;
-            }
             //计算重量段数
             WeightSection = ListUpdateModels.GroupBy(m => m.startWeight).ToList().Count;
+
+            // This runs once per weight section, so flags 1..WeightSection are set. Example: three
+            // entries across two start weights set flags 1 and 2. An empty list sets no flag, and
+            // its section count is 0, replacing the default of 1.
+            for (int i = 1; i <= WeightSection && DicUpdate.ContainsKey(i); i++)
+            {
+                // Only the existing keys 1 to 7 are set; no key is added.
+                DicUpdate[i] = true;
+            }
 
             // Edit mode is recorded here. The edit constructor leaves ActionStr at "Add", so
             // ActionStr alone does not tell the two modes apart.
