@@ -124,7 +124,7 @@ namespace Midero.Client.BasicData
         {
             ShowProgress("加载中,请稍候...");
             // The province must be chosen before any station data is loaded.
-            if (string.IsNullOrEmpty(cboProvince.EditValue.ToString()))
+            if (cboProvince.EditValue == null || string.IsNullOrEmpty(cboProvince.EditValue.ToString()))
             {
                 HideProgress();
                 NORRAREL.Framework.Client.CoreManager.CommonUI.ShowNoticeMessageBox("请选择省份");
@@ -141,7 +141,7 @@ namespace Midero.Client.BasicData
                 // Candidates are limited to the chosen province. "ALL" or an empty city skips the
                 // city filter.
                 stationInfo = stationInfo.Where(l => l.province == Province).ToList();
-                if(!string.IsNullOrEmpty(lupCity.EditValue.ToString()) && lupCity.EditValue.ToString() != "ALL")
+                if(lupCity.EditValue != null && !string.IsNullOrEmpty(lupCity.EditValue.ToString()) && lupCity.EditValue.ToString() != "ALL")
                 {
                     stationInfo = stationInfo.Where(l => l.city == lupCity.EditValue.ToString()).ToList();
                 }
