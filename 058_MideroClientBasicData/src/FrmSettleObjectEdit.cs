@@ -175,8 +175,8 @@ namespace Midero.Client.BasicData
                     if (account != null)
                     {
                         // This changes the shared object, so a later Query no longer lists it as
-                        // unassigned. These in-memory changes and dictionary moves stay even when
-                        // the save below reports failure.
+                        // unassigned. A failed save below puts the target and the dictionaries
+                        // back.
                         account.targetObjectCode = _groupCode;
                         if (!this._waitSaveDic.ContainsKey(account.code))
                         {
@@ -206,6 +206,12 @@ namespace Midero.Client.BasicData
                 }
                 else
                 {
+                    foreach (var account in this._waitSaveDic.Values)
+                    {
+                        account.targetObjectCode = null;
+                        this._saveDic.Remove(account.code);
+                        this._selectDic[account.code] = account;
+                    }
                     CommonUI.ShowErrorMessageBox(result);
                 }
             }
@@ -245,8 +251,8 @@ namespace Midero.Client.BasicData
                 // When there are no candidates, nothing is sent and only a notice is shown.
                 if (this._waitSaveDic.Count() > 0)
                 {
-                    // The candidate list is emptied only after a successful save, so on failure
-                    // the accounts stay listed with their target already set.
+                    // The candidate list is emptied only after a successful save; on failure
+                    // the targets and the assigned list are put back.
                     if (this._accountBll.AccountSettObjectManager(this._waitSaveDic.Values.ToList(), ref result))
                     { 
                       (this.Owner as FrmAccount).btnFind_Click(null, null);
@@ -257,6 +263,11 @@ namespace Midero.Client.BasicData
                     }
                     else
                     {
+                        foreach (var account in this._waitSaveDic.Values)
+                        {
+                            account.targetObjectCode = null;
+                            this._saveDic.Remove(account.code);
+                        }
                         CommonUI.ShowErrorMessageBox(result);
                     }
                 }
@@ -323,6 +334,12 @@ namespace Midero.Client.BasicData
                 }
                 else
                 {
+                    foreach (var account in this._waitSaveDic.Values)
+                    {
+                        account.targetObjectCode = this._groupCode;
+                        this._saveDic[account.code] = account;
+                        this._selectDic.Remove(account.code);
+                    }
                     CommonUI.ShowErrorMessageBox(result);
                 }
             }
@@ -370,6 +387,11 @@ namespace Midero.Client.BasicData
                     }
                     else
                     {
+                        foreach (var account in this._waitSaveDic.Values)
+                        {
+                            account.targetObjectCode = this._groupCode;
+                            this._selectDic.Remove(account.code);
+                        }
                         CommonUI.ShowErrorMessageBox(result);
                     }
                 }
