@@ -413,7 +413,7 @@ namespace Midero.Client.BasicData
                             // only partly used. For example, step 2.5 with tiers (fee 3, weight 1)
                             // and (fee 2, weight 1) gives 3 + 2 + 3 = 8. Tier weights must be
                             // positive for the remaining weight to fall.
-                            while (step > 0)
+                            while (step > 0 && tuple.Sum(t => t.Item2) > 0)
                             {
                                 foreach (var item in tuple)
                                 {
