@@ -507,6 +507,8 @@ namespace RaltaTix
             TimeSpan startTime;
             try
             {
+                prev_processorTime_All = pro.TotalProcessorTime;
+                Thread.Sleep(sleep_time);
                 startTime = pro.TotalProcessorTime;
             }
             catch (Exception)
@@ -525,7 +527,6 @@ namespace RaltaTix
             //上次CPU时间=开始时间
             prev_processorTime_All = startTime;
 
-            Thread.Sleep(sleep_time);
             return nCpuRate.ToString();
         }
         #endregion
