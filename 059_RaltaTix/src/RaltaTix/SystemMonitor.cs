@@ -608,11 +608,10 @@ namespace RaltaTix
                         win.DeviceName = Environment.MachineName; //设备名称
                         win.OperateSystem = name; //操作系统
                         win.SystemVersion = Environment.OSVersion.ToString(); //操作系统版本 
-                        // Indexing [0] throws when the machine has no address of that family. The
-                        // catch then skips every later field in this block, and win keeps the
-                        // values from the previous cycle, because win is reused across runs.
-                        win.Ipv4 = GetLocalIpAddress("InterNetwork")[0];
-                        win.Ipv6 = GetLocalIpAddress("InterNetworkV6")[0];
+                        // A family with no address leaves its field null, and the later fields in
+                        // this block are still filled.
+                        win.Ipv4 = GetLocalIpAddress("InterNetwork").FirstOrDefault();
+                        win.Ipv6 = GetLocalIpAddress("InterNetworkV6").FirstOrDefault();
                         win.IpExternalNetwork = Computer.GetExternalNetworkIPAddress();
                         win.SystemInfo = Computer.GetSystemInfo();
                         win.NetworkInterfaceInfo = RaltaTix.DataCollector.NetworkUtility.GetAllNetworkInterfaceInfo();
@@ -828,16 +827,16 @@ namespace RaltaTix
                     if (!string.IsNullOrEmpty(httpResult2))
                     {
                         Response_GetToken responseGetToken = Common.Utility.JsonHelper.JsonToObject<Response_GetToken>(httpResult2, Encoding.UTF8);
-                        if (responseGetToken.code == "1300" && responseGetToken.data != null)
+                        if (responseGetToken != null && responseGetToken.code == "1300" && responseGetToken.data != null)
                         {
                             newToken = responseGetToken.data.token;
                             var uploadResultJson = HttpHelper.HttpPost(taskUploadUrl,
                                 Common.Utility.JsonHelper.ObjectToJson<RequestRoot>(requestRoot, Encoding.UTF8), newToken,
                                 tp.appId, "application/json");
                             // An empty or unparseable upload reply makes responseUpload null, and
-                            // reading its code throws out of this run without saving a zip.
+                            // the snapshot is then saved as a zip.
                             Response_Upload responseUpload = Common.Utility.JsonHelper.JsonToObject<Response_Upload>(uploadResultJson, Encoding.UTF8);
-                            if (responseUpload.code != "1300")
+                            if (responseUpload == null || responseUpload.code != "1300")
                             {
                                 uploadZip(strJson);
                             }
@@ -916,7 +915,7 @@ namespace RaltaTix
 
 
                         Response_GetToken responseGetToken = Common.Utility.JsonHelper.JsonToObject<Response_GetToken>(httpResultTask, Encoding.UTF8);
-                        if (responseGetToken.code == "1300" && responseGetToken.data != null)
+                        if (responseGetToken != null && responseGetToken.code == "1300" && responseGetToken.data != null)
                         {
                             newToken = responseGetToken.data.token;
                         }
@@ -939,7 +938,7 @@ namespace RaltaTix
                     Response_Upload responseTask = Common.Utility.JsonHelper.JsonToObject<Response_Upload>(uploadResultJson, Encoding.UTF8);
                     // A file is removed only after a "1300" reply. Anything else leaves it for the
                     // next run.
-                    if (responseTask.code == "1300")
+                    if (responseTask != null && responseTask.code == "1300")
                     {
                         if (File.Exists(f.Value))
                         {
@@ -1004,7 +1003,7 @@ namespace RaltaTix
             if (!string.IsNullOrEmpty(httpResult))
             {
                 Response_GetToken response = Common.Utility.JsonHelper.JsonToObject<Response_GetToken>(httpResult, Encoding.UTF8);
-                if (response.code == "1300" && response.data != null)
+                if (response != null && response.code == "1300" && response.data != null)
                 {
                     newToken = response.data.token;
                 }
@@ -1029,7 +1028,7 @@ namespace RaltaTix
 
             Response_Upload response2 = Common.Utility.JsonHelper.JsonToObject<Response_Upload>(uploadResult, Encoding.UTF8);
             // The zip is deleted only after a "1300" reply.
-            if (response2.code == "1300")
+            if (response2 != null && response2.code == "1300")
             {
                 if (File.Exists(fileRelativePath))
                 {

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Runtime.Serialization.Json;
 using System.Text;
@@ -45,11 +46,18 @@ namespace Common.Utility
             // deserialized result.
             T jsonObject = System.Activator.CreateInstance<T>();
             DataContractJsonSerializer dcjs = new DataContractJsonSerializer(typeof(T));
-            // The encoding must match the one used when the text was produced, otherwise
-            // ReadObject fails on malformed bytes.
-            using (MemoryStream stream = new MemoryStream(encoding.GetBytes(json)))
+            // The encoding must match the one used when the text was produced. A null, empty or
+            // unreadable text gives default(T), null for a class.
+            try
             {
-                jsonObject = (T)dcjs.ReadObject(stream);
+                using (MemoryStream stream = new MemoryStream(encoding.GetBytes(json)))
+                {
+                    jsonObject = (T)dcjs.ReadObject(stream);
+                }
+            }
+            catch (Exception)
+            {
+                return default(T);
             }
             return jsonObject;
         }
