@@ -15,6 +15,8 @@ namespace C5.Mdm.Service.Service
 
            private  static IList<string> Keys;
 
+           private static readonly object KeysLock = new object();
+
         public static  void SetData(string key, object value)
         {
             ObjectCache cache = MemoryCache.Default;
@@ -25,7 +27,7 @@ namespace C5.Mdm.Service.Service
             else
             {
                 cache.Add(key, value, DateTimeOffset.Now.AddHours(1));
-                Keys.Add(key);
+                lock (KeysLock) { Keys.Add(key); }
             }
         }
 
@@ -39,7 +41,7 @@ namespace C5.Mdm.Service.Service
             else
             {
                 cache.Add(key, value, DateTimeOffset.Now.AddHours(hours));
-                Keys.Add(key);
+                lock (KeysLock) { Keys.Add(key); }
             }
         }
 
@@ -57,6 +59,8 @@ namespace C5.Mdm.Service.Service
 
         public  static  void Clear()
         {
+            lock (KeysLock)
+            {
             foreach (string item in Keys)
             {
                 ObjectCache cache = MemoryCache.Default;
@@ -65,6 +69,7 @@ namespace C5.Mdm.Service.Service
             }
 
             Keys = new List<string>() ;
+            }
 
         }
 
