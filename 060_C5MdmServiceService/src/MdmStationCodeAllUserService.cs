@@ -20,7 +20,8 @@ namespace C5.Mdm.Service.Service
             string sqlCallStatisticalPackages= " SELECT B.STAFF_IN_CODE " +
 	                                           " ,C.STAFF_NAME " +
                                                " FROM T_BAS_STATION_STAFF_RELA B " +
-                                               " LEFT JOIN T_BAS_STAFF_MODEL C ON B.STATION_CODE='"+ safeStationCode +"' AND C.ACTIVE='Y' AND B.STAFF_IN_CODE=C.STAFF_IN_CODE " +
+                                               " LEFT JOIN T_BAS_STAFF_MODEL C ON C.ACTIVE='Y' AND B.STAFF_IN_CODE=C.STAFF_IN_CODE " +
+                                               " WHERE B.STATION_CODE='"+ safeStationCode +"' " +
                                                " order by STAFF_IN_CODE";
             getDelivery = objDataAccess.ExecuteDataset(sqlCallStatisticalPackages).Tables[0];          
             return getDelivery;
@@ -77,7 +78,8 @@ namespace C5.Mdm.Service.Service
                                                " ,B.SHORT_NAME" +
                                                " ,B.EN_NAME " +
                                                " FROM T_BAS_STATION_STAFF_RELA B " +
-                                               " LEFT JOIN T_BAS_STAFF_MODEL C ON B.STAFF_IN_CODE ='"+ safeUserCode +"' AND C.ACTIVE='Y' AND B.STAFF_IN_CODE=C.STAFF_IN_CODE " +
+                                               " LEFT JOIN T_BAS_STAFF_MODEL C ON C.ACTIVE='Y' AND B.STAFF_IN_CODE=C.STAFF_IN_CODE " +
+                                               " WHERE B.STAFF_IN_CODE ='"+ safeUserCode +"' " +
                                                " ORDER BY C.STAFF_IN_CODE ";
             getDelivery = objDataAccess.ExecuteDataset(sqlCallStatisticalPackages).Tables[0];          
             return getDelivery;
