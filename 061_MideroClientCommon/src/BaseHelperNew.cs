@@ -465,9 +465,9 @@ namespace Midero.Client.Common
             {
                 toolTip = ConstHelper.WAYBILL_TIP_10000;
             }
-            // The controller is disposed when this block ends, while the handler below keeps using
+            // The controller stays alive after this block, since the handler below keeps using
             // it on later mouse entries.
-            using (ToolTipController toolControl = new ToolTipController())
+            ToolTipController toolControl = new ToolTipController();
             {
                 ToolTipControllerShowEventArgs args = toolControl.CreateShowArgs();
                 toolControl.AutoPopDelay = 60000; //提示窗口停留的时间
