@@ -59,7 +59,7 @@ namespace Midero.Client.Common
                 var wherestring = new StringBuilder();
                 // The orgType test is repeated here so rows loaded by the fallback query are also
                 // limited to these two types.
-                wherestring.Append(string.Format("(orgType='60' or orgType='70') and (name like '%{0}%' or code like '%{0}%' or empName like '%{0}%')", keyValue));
+                wherestring.Append(string.Format("(orgType='60' or orgType='70') and (name like '%{0}%' or code like '%{0}%')", keyValue));
                 _datatable.DefaultView.RowFilter = wherestring.ToString();
                 _datatable.DefaultView.Sort = "code Desc";
                 return _datatable.DefaultView;
