@@ -68,8 +68,8 @@ namespace ChineseLanguage {
                 case StringId.FilterClauseEquals: return "等于";
                 case StringId.FilterClauseGreater: return "大于";
                 case StringId.FilterClauseGreaterOrEqual: return "大于等于";
-                case StringId.FilterClauseIsNotNull: return "值不存在";
-                case StringId.FilterClauseIsNull: return "存在值";
+                case StringId.FilterClauseIsNotNull: return "存在值";
+                case StringId.FilterClauseIsNull: return "值不存在";
                 case StringId.FilterClauseIsNotNullOrEmpty: return "值存在且不为空";
                 case StringId.FilterClauseIsNullOrEmpty: return "值不存在或为空";
                 case StringId.FilterClauseLess: return "小于";
