@@ -40,6 +40,11 @@ namespace Midero.Client.Common
         /// </summary>
         private static Dictionary<string, GridColumn> ColumnInfos = new Dictionary<string, GridColumn>();
 
+        /// <summary>
+        /// Set by the exporters when the current export fails.
+        /// </summary>
+        private static bool exportFailed = false;
+
         public static string ExportFilePath = string.Empty;
         /// <summary>
         /// 导出模板名称
@@ -243,9 +248,9 @@ namespace Midero.Client.Common
 
                         progressBar.ShowDialog();
 
-                        // Returns true once the form closes. Errors inside exportData are caught
-                        // there and never reach this try block.
-                        return true;
+                        // Returns false when exportData recorded a failure. Errors inside exportData
+                        // are caught there and never reach this try block.
+                        return !exportFailed;
                     }
                     return false;
                 }
@@ -275,7 +280,7 @@ namespace Midero.Client.Common
 
                     progressBar.ShowDialog();
 
-                    return true;
+                    return !exportFailed;
                 }
                 catch
                 {
@@ -298,6 +303,7 @@ namespace Midero.Client.Common
         {
             try
             {
+                exportFailed = false;
                 progressBar.CusProgressBar.ProgressBar.Properties.Minimum = 0;
                 progressBar.CusProgressBar.ProgressBar.Properties.Maximum = list.Count;
                 progressBar.CusProgressBar.ProgressBar.Properties.Step = 1;
@@ -405,11 +411,10 @@ namespace Midero.Client.Common
                        {
                            string err0r = "";
 
-                           // The path is split on every '.', so only the text before the first dot
-                           // and the segment after it are used. Example: "D:\out\a.xlsx" becomes
-                           // "D:\out\a01.xlsx".
-                           string[] sArry2 = filePath.Split('.');
-                           excelFileName = sArry2[0] + (++k).ToString("d2") + "." + sArry2[1];
+                           // The number goes between the path without its extension and the
+                           // extension. Example: "D:\out\a.xlsx" becomes "D:\out\a01.xlsx".
+                           string sExt2 = System.IO.Path.GetExtension(filePath);
+                           excelFileName = filePath.Substring(0, filePath.Length - sExt2.Length) + (++k).ToString("d2") + sExt2;
 
                            ExcelHelper.ExportToExcel(dt, ColumnInfos, excelFileName, out err0r);
 
@@ -438,10 +443,10 @@ namespace Midero.Client.Common
                }
 
                string err = "";
-               string[] sArry1 = filePath.Split('.');
+               string sExt1 = System.IO.Path.GetExtension(filePath);
                // The final part is numbered k + 1 and gets written even when the last flush left
                // the table empty.
-               string excelFileName2 = sArry1[0] + (k + 1).ToString("d2") + "." + sArry1[1];
+               string excelFileName2 = filePath.Substring(0, filePath.Length - sExt1.Length) + (k + 1).ToString("d2") + sExt1;
 
                ExcelHelper.ExportToExcel(dt, ColumnInfos, excelFileName2, out err);
                progressBar.Hide();
@@ -455,6 +460,7 @@ namespace Midero.Client.Common
             }
             catch (Exception)
             {
+                exportFailed = true;
             }
             finally
             {
@@ -463,9 +469,9 @@ namespace Midero.Client.Common
         }
 
         /// <summary>
-        /// Creates the folder named by the text of targetFilePath before its first dot, then moves
-        /// the source there as "kk.ext". It does nothing when the source is missing. Any IO error,
-        /// such as an existing target name, is swallowed.
+        /// Creates the folder named by targetFilePath without its extension, then moves the source
+        /// there as "kk.ext", replacing a file of that name. It does nothing when the source is
+        /// missing. Any IO error is swallowed.
         /// </summary>
         public static void CopyFilefolder(string sourceFilePath, string targetFilePath, int k)
         {
@@ -475,14 +481,20 @@ namespace Midero.Client.Common
                 {
                     return;
                 }
-                string[] sArry1 = targetFilePath.Split('.');
+                string sExt = System.IO.Path.GetExtension(targetFilePath);
+                string sFolder = targetFilePath.Substring(0, targetFilePath.Length - sExt.Length);
                 //处理文件夹是否存在
 
-                if(!System.IO.Directory.Exists(sArry1[0]))
+                if(!System.IO.Directory.Exists(sFolder))
                 {
-                    System.IO.Directory.CreateDirectory(sArry1[0]);
+                    System.IO.Directory.CreateDirectory(sFolder);
                 }
-                System.IO.File.Move(sourceFilePath, sArry1[0] + "\\\\"+ k.ToString("d2") + "." + sArry1[1]);
+                string sTarget = sFolder + "\\\\"+ k.ToString("d2") + sExt;
+                if (System.IO.File.Exists(sTarget))
+                {
+                    System.IO.File.Delete(sTarget);
+                }
+                System.IO.File.Move(sourceFilePath, sTarget);
             }
             catch (Exception)
             {
@@ -551,7 +563,7 @@ namespace Midero.Client.Common
 
                     progressBar.ShowDialog();
 
-                    return true;
+                    return !exportFailed;
                 }
                 return false;
             }
@@ -567,12 +579,13 @@ namespace Midero.Client.Common
 
         /// <summary>
         /// Builds the whole table in memory and writes it in one call. Errors from the writer are
-        /// raised and then swallowed by the catch below.
+        /// raised and then caught below, which marks the export as failed.
         /// </summary>
         private static void ExportData<T>(List<T> list, GridView gridView, List<string> columns, string filePath)
         {
             try
             {
+                exportFailed = false;
                 progressBar.CusProgressBar.ProgressBar.Properties.Minimum = 0;
                 progressBar.CusProgressBar.ProgressBar.Properties.Maximum = list.Count;
                 progressBar.CusProgressBar.ProgressBar.Properties.Step = 1;
@@ -667,6 +680,7 @@ namespace Midero.Client.Common
             }
             catch (Exception)
             {
+                exportFailed = true;
             }
             finally
             {
@@ -885,20 +899,20 @@ namespace Midero.Client.Common
         {
             // Same modal pattern as ExportForExcel. The form closes when LockingExport hides it.
             progressBar = new CusProgressBarControlForm();
+            bool exported = false;
             try
             {
                 progressBar.Shown += (s1, e1) =>
                 {
                     progressBar.Text = "导出Excel";
                  
-                    LockingExport<T>(list, gridView, fileName);
+                    exported = LockingExport<T>(list, gridView, fileName);
                 };
 
                 progressBar.ShowDialog();
 
-                // Returns true even when LockingExport failed, because its errors are caught
-                // inside it.
-                return true;
+                // Returns what LockingExport returned, because its errors are caught inside it.
+                return exported;
             }
             catch
             {
@@ -986,6 +1000,10 @@ namespace Midero.Client.Common
                                         // written, so the cell stays empty.
                                         row[gridView.Columns[j].Caption] = DateTime.Parse(value.ToString()) > new DateTime(2000, 1, 1) ? value : "";
                                     }
+                                }
+                                else
+                                {
+                                    row[gridView.Columns[j].Caption] = value;
                                 }
 
 
@@ -1352,7 +1370,7 @@ namespace Midero.Client.Common
                 // ExportData still writes to the static progress form, which this path never
                 // creates or shows.
                 exportData(list, gridView, columnsTemp, filePath);
-                return true;
+                return !exportFailed;
             }
             catch
             {
