@@ -143,7 +143,6 @@ namespace Midero.Client.Common
                                     {
                                         gridcolumn.OptionsFilter.FilterPopupMode = FilterPopupMode.List;
                                     }
-                                    newGv.Columns.Add(gridcolumn);
                                 }
                             }
                         }
