@@ -78,7 +78,8 @@ namespace Midero.Client.Common
                 else
                 {
                     NETClient.Logout(m_LoginID);
-                    return true;
+                    m_LoginID = IntPtr.Zero;
+                    return LoginForTest(videoEntity);
                 }
             }
             catch (Exception ex)
@@ -116,7 +117,8 @@ namespace Midero.Client.Common
                 else
                 {
                     NETClient.Logout(m_LoginID);
-                    return true;
+                    m_LoginID = IntPtr.Zero;
+                    return Login(videoEntity);
                 }
             }
             catch (Exception ex)
