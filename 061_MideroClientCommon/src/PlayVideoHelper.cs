@@ -266,7 +266,7 @@ namespace Midero.Client.Common
                             IntPtr ptrChanInfo = Marshal.AllocHGlobal((Int32)dwSize);
                             Marshal.StructureToPtr(m_unionGetStream, ptrChanInfo, false);
                             m_struChanInfo = (CHCNetSDK.NET_DVR_IPCHANINFO)Marshal.PtrToStructure(ptrChanInfo, typeof(CHCNetSDK.NET_DVR_IPCHANINFO));
-                            string iIP = System.Text.Encoding.Default.GetString(m_struIpParaCfgV40.struIPDevInfo[i].struIP.sIpV4);//IP通道IP地址
+                            string iIP = System.Text.Encoding.Default.GetString(m_struIpParaCfgV40.struIPDevInfo[i].struIP.sIpV4).TrimEnd('\0');//IP通道IP地址
                             int port = m_struIpParaCfgV40.struIPDevInfo[i].wDVRPort;//IP通道端口
                             ListIPChannel(i, m_struChanInfo.byEnable, m_struChanInfo.byIPID, iIP);
 
@@ -274,7 +274,7 @@ namespace Midero.Client.Common
                             camera.cameraIdx = i;
                             camera.cameraPort = port;
                             camera.isOnline = m_struChanInfo.byEnable;
-                            if (!iIP.Equals("0.0.0.0"))
+                            if (!iIP.Equals("0.0.0.0") && iIP.Length > 0)
                             {
                                 Camera.Add(camera);
                             }
