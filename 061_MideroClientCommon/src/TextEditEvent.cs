@@ -416,6 +416,8 @@ namespace Midero.Client.Common
                 // 122).
                 if ((e.KeyChar == 8 || char.IsNumber(e.KeyChar)) || (e.KeyChar > 64 && e.KeyChar < 91) || (e.KeyChar > 96 && e.KeyChar < 123))
                 {
+                    if (e.KeyChar != 8 && txt.Text.Length >= length)
+                        e.Handled = true;
                     return;
                 }
                 else
@@ -426,7 +428,7 @@ namespace Midero.Client.Common
                 if (txt.Text.Length > length)
                 {
                     //当前字符串的长度已经大于长度上限时，都会带入编辑区位置
-                    txt.SelectedText = txt.Text;
+                    txt.Text = txt.Text.Substring(0, length);
                 }
             }
         }
