@@ -369,7 +369,7 @@ namespace VELBEVEX.Framework.Client.Table
             }
 
             Assembly assm = Assembly.LoadFrom("VELBEVEX.Framework.Client.Table.dll");
-            using (Stream file = assm.GetManifestResourceStream(dataBaseIndexFile))
+            using (Stream file = string.IsNullOrEmpty(dataBaseIndexFile) ? null : assm.GetManifestResourceStream(dataBaseIndexFile))
             {
                 if (file != null)
                 {
@@ -425,7 +425,7 @@ namespace VELBEVEX.Framework.Client.Table
             }
 
             Assembly assm = Assembly.LoadFrom("C5.Framework.Client.Table.dll");
-            using (Stream file = assm.GetManifestResourceStream(dataBaseBackupsFile))
+            using (Stream file = string.IsNullOrEmpty(dataBaseBackupsFile) ? null : assm.GetManifestResourceStream(dataBaseBackupsFile))
             {
                 if (file != null)
                 {
@@ -477,7 +477,7 @@ namespace VELBEVEX.Framework.Client.Table
             }
 
             Assembly assm = Assembly.LoadFrom("C5.Framework.Client.Table.dll");
-            using (Stream file = assm.GetManifestResourceStream(dataBaseBackupsFile))
+            using (Stream file = string.IsNullOrEmpty(dataBaseBackupsFile) ? null : assm.GetManifestResourceStream(dataBaseBackupsFile))
             {
                 if (file != null)
                 {
