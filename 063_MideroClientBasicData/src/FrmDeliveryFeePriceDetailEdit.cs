@@ -185,8 +185,8 @@ namespace Midero.Client.BasicData
                             _waitSaveDic.Add(org.code, org);
                         }
 
-                        // Both dictionaries change before the business layer is called. The grids
-                        // only show the change when no error message comes back.
+                        // Both dictionaries change before the business layer is called; an error
+                        // message puts them back, and the grids show the change only on success.
                         if (!_saveDic.ContainsKey(org.code))
                         {
                             _saveDic.Add(org.code, org);
@@ -209,6 +209,11 @@ namespace Midero.Client.BasicData
 
                 if (!string.IsNullOrEmpty(errorMsg))
                 {
+                    foreach (var account in _waitSaveDic)
+                    {
+                        _saveDic.Remove(account.Key);
+                        _selectDic[account.Key] = account.Value;
+                    }
                     HideProgress();
                     CommonUI.ShowErrorMessageBox(errorMsg);
                 }
@@ -262,6 +267,10 @@ namespace Midero.Client.BasicData
 
                 if (!string.IsNullOrEmpty(errorMsg))
                 {
+                    foreach (var account in _waitSaveDic)
+                    {
+                        _saveDic.Remove(account.Key);
+                    }
                     HideProgress();
                     CommonUI.ShowErrorMessageBox(errorMsg);
                 }
@@ -328,6 +337,11 @@ namespace Midero.Client.BasicData
 
                 if (!string.IsNullOrEmpty(errorMsg))
                 {
+                    foreach (var account in _waitSaveDic)
+                    {
+                        _saveDic[account.Key] = account.Value;
+                        _selectDic.Remove(account.Key);
+                    }
                     HideProgress();
                     CommonUI.ShowErrorMessageBox(errorMsg);
                 }
@@ -380,6 +394,10 @@ namespace Midero.Client.BasicData
 
                 if (!string.IsNullOrEmpty(errorMsg))
                 {
+                    foreach (var account in _waitSaveDic)
+                    {
+                        _selectDic.Remove(account.Key);
+                    }
                     HideProgress();
                     CommonUI.ShowErrorMessageBox(errorMsg);
                 }
