@@ -426,6 +426,7 @@ namespace Midero.Client.ExpUltraZoneClient
                         ResultMap resMap = _bll.GetUltraZoneSum(sendCriterias, ref errorInfo);
                         if (!string.IsNullOrEmpty(errorInfo))
                         {
+                            HideProgress();
                             CommonUI.ShowNoticeMessageBox(errorInfo);
                             return;
                         }
@@ -528,9 +529,9 @@ namespace Midero.Client.ExpUltraZoneClient
                         }
                     } while (pageIndex < pageCount);
 
-                    // This export is written to the generated name in the current working
-                    // directory. The summary export uses the file name taken from an unopened
-                    // SaveFileDialog.
+                    // With an empty filePath, DataGridHelper.Export asks for the target in its own
+                    // save dialog, offering this generated name. The summary export takes its name
+                    // from an unopened SaveFileDialog.
                     if (DataGridHelper.Export(resultlist, gvExpULtraZone, excelPath, "", false))
                     {
                         CommonUI.ShowNoticeMessageBox("文件导出成功！");
@@ -683,6 +684,7 @@ namespace Midero.Client.ExpUltraZoneClient
                         DataTable dataTable = DataTableToObject(dt, path, out showErrorInfo);
                         if (dataTable != null)
                         {
+                            if (_progressBar != null) _progressBar.Close();
                             string fileName = null;
                             if (!AsposeUtil.DataTableToExcelNoTitle(dataTable, path, ref fileName))
                             {
@@ -892,6 +894,12 @@ namespace Midero.Client.ExpUltraZoneClient
                         }
 
                     }
+                }
+                else if (failnum > 0)
+                {
+                    errorMessage = $@"超区费费导入成功{successNum}行,
+导入失败{failnum}行,请到{filePath}目录下查看错误原因！";
+                    return failTable;
                 }
                 else
                 {
