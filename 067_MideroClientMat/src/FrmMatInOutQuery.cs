@@ -260,6 +260,7 @@ namespace Midero.Client.Mat
                 //设置查询条件
                 if (!SetMatCritertion())
                 {
+                    HideProgress();
                     return;
                 }
 
@@ -275,6 +276,7 @@ namespace Midero.Client.Mat
                 //参数有误
                 if (!string.IsNullOrEmpty(errorMsg))
                 {
+                    HideProgress();
                     CommonUI.ShowNoticeMessageBox(errorMsg);
                     return;
                 }
@@ -310,8 +312,8 @@ namespace Midero.Client.Mat
                     bdsMat.DataSource = result;
                 }
 
-                // The progress form is hidden on the success and exception paths only. The early
-                // returns above leave it as it is.
+                // The progress form is hidden on the success and exception paths here. The early
+                // returns above hide it before returning.
                 HideProgress();
             }
             catch (Exception ex)
