@@ -92,11 +92,13 @@ namespace Midero.Client.Mat
                         ds.Tables.Add(dts);
                         #endregion
                         LhSalesmanAccount lhSalesmanAccount = _accountBll.GetAccountsEmpBalance(matStockOut.settleCode, ref errMsg);
-                        // A lookup error stops the handler before Clear, so the form keeps its
-                        // lines even though the issue is already saved.
+                        // A lookup error stops the handler; the issue is already saved, so the
+                        // form is reset and reloaded first.
                         if (!string.IsNullOrEmpty(errMsg))
                         {
                             CommonUI.ShowNoticeMessageBox(errMsg);
+                            Clear();
+                            btnQuery_Click(null, null);
                             return;
                         }
                         // Only the first account-detail row for this stock-out number feeds the
@@ -166,6 +168,11 @@ namespace Midero.Client.Mat
             // The balance box is filled only when a staff account was found, so an empty box means
             // no account is selected, whatever the message says.
             if (string.IsNullOrEmpty(txtAccountBalance.Text))
+            {
+                CommonUI.ShowNoticeMessageBox("未选择入库网点。");
+                return false;
+            }
+            if (txtOutOrg.Tag == null || string.IsNullOrEmpty(txtOutOrg.Tag.ToString()))
             {
                 CommonUI.ShowNoticeMessageBox("未选择入库网点。");
                 return false;
@@ -336,9 +343,9 @@ namespace Midero.Client.Mat
                 txtOutOrg.Tag = null;
             }
             string errorMsg = null;
-            // This needs a non-null Tag; selecting nothing sets Tag to null, and with text left in
-            // the box, Tag.ToString() throws.
-            if (!string.IsNullOrEmpty(txtOutOrg.Text) && !string.IsNullOrEmpty(txtOutOrg.Tag.ToString()))
+            // The lookup runs only with a non-null Tag; selecting nothing sets Tag to null and
+            // skips it.
+            if (!string.IsNullOrEmpty(txtOutOrg.Text) && txtOutOrg.Tag != null && !string.IsNullOrEmpty(txtOutOrg.Tag.ToString()))
             {
                 LhSalesmanAccount lhSalesmanAccount = _accountBll.GetAccountsEmpBalance(txtOutOrg.Tag.ToString(), ref errorMsg);
                 if (lhSalesmanAccount != null)
@@ -403,7 +410,7 @@ namespace Midero.Client.Mat
         private void txtOutOrg_EditValueChanged(object sender, EventArgs e)
         {
             // Typing in the staff box drops the chosen code, so the settlement code comes only
-            // from a picked item; otherwise an empty code is saved.
+            // from a picked item; otherwise validation stops the issue.
             txtOutOrg.Tag = null;
         }
 
