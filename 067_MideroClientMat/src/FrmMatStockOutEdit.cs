@@ -194,6 +194,7 @@ namespace Midero.Client.Mat
             if (MatProductEntity.materialStock < result)
             {
                 CommonUI.ShowNoticeMessageBox("库存不足!");
+                return;
             }
             try
             {
