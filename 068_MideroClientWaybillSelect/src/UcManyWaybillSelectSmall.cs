@@ -520,7 +520,7 @@ namespace Midero.Client.WaybillSelect
 					var receiverName = Html(newInfo[0].ReceiverName);
 					var receiverApp = Html(newInfo[0].ReceiverApp);
 					var airForbidden = "否";
-					if (newInfo[0].AirForbidden == "否")
+					if (newInfo[0].AirForbidden == "是")
 					{
 						airForbidden = "是";
 					}
