@@ -73,7 +73,7 @@ namespace Midero.Dal
             // still travels as a parameter.
             var sql = string.Format(@"select ba.id,ba.qsOrgCode as station,ba.code as empCode,ba.name as  empName,boa.code as status from lh_v_employee ba 
                                                 inner join ba_orgaccount boa on ba.qsOrgCode=boa.code
-                                                where ba.code = @code and ba.deleteFlag={0}and boa.deleteFlag={1}", 5, 3);
+                                                where ba.code = @code and ba.deleteFlag={0}and boa.deleteFlag={1}", 0, 0);
             var db = DbHelperFactory.CreateDbHelper("MIDEROConnectionString2");
             try
             {
@@ -151,7 +151,7 @@ namespace Midero.Dal
             {
                 // Errors are logged and an empty list is returned, so a failed read looks the same
                 // as having no accounts.
-                return dbCon.Query<LhSalesmanAccount>(sql, null, buffered: true).ToList();
+                return dbCon.Query<LhSalesmanAccount>(sql, new { deleteFlag = 0 }, buffered: true).ToList();
             }
             catch (Exception ex)
             {
@@ -303,8 +303,8 @@ namespace Midero.Dal
             {
                 // The count and max id queries use the same filter as the data query below, so
                 // HaveNextPage and MaxId describe exactly the rows returned.
-                var cnts = db.ExecuteScalar(CommandType.Text, "select count(1) from LH_SalesmanAccount where createOrgCode =@createOrgCode and versionNo >@minId  and versionNo <=@pageSize;", 300000, parameters.ToArray());
-                var maxid = db.ExecuteScalar(CommandType.Text, "select max(id) as versionNo from LH_SalesmanAccount where createOrgCode =@createOrgCode and versionNo >@minId  and versionNo <=@pageSize;", 300000, parameters.ToArray());
+                var cnts = db.ExecuteScalar(CommandType.Text, "select count(1) from LH_SalesmanAccount where createOrgCode =@createOrgCode and versionNo >@minId;", 300000, parameters.ToArray());
+                var maxid = db.ExecuteScalar(CommandType.Text, "select max(id) as versionNo from (select top (@pageSize) id from LH_SalesmanAccount where createOrgCode =@createOrgCode and versionNo >@minId order by versionNo) as p;", 300000, parameters.ToArray());
                 var count = cnts == null ? 0 : int.Parse(cnts.ToString());
 
                 string _maxid;
@@ -343,7 +343,7 @@ namespace Midero.Dal
 
                 // The timeout of 300000 applies to each of the three queries on its own, so one
                 // page may wait about three times that long in all.
-                var ds = db.ExecuteDataSet(CommandType.Text, "select * from LH_SalesmanAccount where createOrgCode =@createOrgCode and versionNo >@minId  and versionNo <=@pageSize;", 300000, parameters.ToArray());
+                var ds = db.ExecuteDataSet(CommandType.Text, "select top (@pageSize) * from LH_SalesmanAccount where createOrgCode =@createOrgCode and versionNo >@minId order by versionNo;", 300000, parameters.ToArray());
                 db.Dispose();
 
                 models = ds.Tables[0].ConvertTo<LhSalesmanAccount>();
@@ -763,6 +763,7 @@ namespace Midero.Dal
             }
             finally
             {
+                dbCon.Dispose();
                 db.Dispose();
             }
         }
