@@ -39,7 +39,7 @@ namespace Midero.Dal
                             AND (branch_code = @branch_code OR branch_code = '001' OR parent_branch_code IN(
                             SELECT parent_branch_code FROM lh_station_info
                             WHERE  branch_code =  @branch_code 
-                            ))ORDER BY id DESC；";
+                            ))ORDER BY id DESC;";
 
             // A failed query is logged and turned into an empty list, so callers can't tell an
             // error from a station that has no rows.
@@ -73,7 +73,7 @@ namespace Midero.Dal
                                FROM lh_station_info 
                                l  WHERE `status` = 10 and agent_flag = 0  AND `source_type` = 10 AND `state_type` <= 30 
                                    AND l.branch_code = @branch_code
-                                ORDER BY id DESC；";
+                                ORDER BY id DESC;";
 
             try
             {
