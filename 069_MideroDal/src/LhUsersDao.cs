@@ -59,8 +59,8 @@ namespace Midero.Dal
             DbFactory dbFactory = new DbFactory("sitdb");
             IDbConnection connection = dbFactory.CreateDbConnection();
             // The subquery joins the ids of the station with this code into a comma list.
-            // find_in_set then keeps active stations of type 90 or 60 whose code appears in that
-            // list, so codes are compared against ids here.
+            // find_in_set then keeps active stations of type 90 or 60 whose id appears in that
+            // list, so ids are compared against ids here.
             string sql = @"SELECT
                             `code`,
 	                        `name` 
@@ -68,7 +68,7 @@ namespace Midero.Dal
 	                        t_station 
                             WHERE
                             IS_ACTIVE = 1  AND
-	                        station_type IN ( 90, 60 )AND  find_in_set(`code`, (SELECT GROUP_CONCAT(`id`)
+	                        station_type IN ( 90, 60 )AND  find_in_set(`id`, (SELECT GROUP_CONCAT(`id`)
                             FROM t_station WHERE  `code` = @code));";
             try
             {
