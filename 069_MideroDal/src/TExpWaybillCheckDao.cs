@@ -79,14 +79,14 @@ namespace Midero.Dal
                             {
                                 con.Close();
                             }
-                            // This runs after the catch as well, so the result is true even when
-                            // Open fails, while message still holds the error text.
-                            isresult = true;
+                            // This runs after the catch as well; message is set only by the catch,
+                            // so the result is true only when Open succeeded.
+                            isresult = string.IsNullOrEmpty(message);
                         }
                     }
                     else if (dbt == DbProviderType.MySql)
                     {
-                        MySql.Data.MySqlClient.MySqlConnection con = new MySql.Data.MySqlClient.MySqlConnection(connectionString);
+                        MySql.Data.MySqlClient.MySqlConnection con = new MySql.Data.MySqlClient.MySqlConnection(connString);
                         try
                         {
                             con.Open();
@@ -103,7 +103,7 @@ namespace Midero.Dal
                             {
                                 con.Close();
                             }
-                            isresult = true;
+                            isresult = string.IsNullOrEmpty(message);
                         }
                     }
                 }
@@ -215,11 +215,13 @@ namespace Midero.Dal
                      var resultAgent = connection.Query<TExpWaybillCheck>(subOrgStr, parms, null, true, 300000).AsList();
                     resultAgents.AddRange(resultAgent);
                 }
-                 // The station's own rows are appended after any sub-station rows. Because the
-                 // sub-station list also contains the station's own code, its waybills can show up
-                 // twice.
+                 // The station's own rows are queried only when the sub-station query did not run,
+                 // because the sub-station list also contains the station's own code.
+                 if (string.IsNullOrEmpty(subOrgStr))
+                 {
                  var resultSelf = connection.Query<TExpWaybillCheck>("SELECT  '' AS consignee, '' AS contractName,'' AS consignor, '' AS customerName,T.WEIGHT AS freight, T.CREATEORG_CODE AS orgCode,'' AS hasCod, '' AS isInvoice,'' AS modifyCustomerCoded, '' AS nextOrgName,  ifnull(T.ABNORMAL_FEE, 0) + ifnull(T.INSURE_FEE, 0) + ifnull(T.RETURN_FEE, 0) + ifnull(T.SUPPORT_FEE, 0) + ifnull(T.TRANS_FEE, 0) AS otherFee, '' AS payCustomerCode, T.BILLTYPE AS payMethod,'' AS remark,T.CREATE_TIME AS scanTime,T.STARTORG_CODE AS settleOrgCode, T.SIGNTYPE AS signStatus, w.SIGN_ORGCODE AS signedOrg, T.TRANS_TYPE AS transportType, T.WAYBILL_NO AS waybillNo, T.CREATE_USER_NAME AS scanUser, T.INTIME AS inTime, T.INUSERNAME AS inUserName, T.`STATUS` AS `status` FROM t_exp_waybill_info AS T LEFT JOIN t_exp_waybill_info_detail AS w ON T.WAYBILL_NO = w.WAYBILL_NO WHERE T.CREATE_TIME BETWEEN @StartTime AND @EndTime and T.CREATEORG_CODE =@CreateOrgCode and OPTYPE=1;", parms, null, true, 300000).AsList();
                 resultAgents.AddRange(resultSelf);
+                 }
                 return resultAgents;
             }
             catch (Exception ex)
@@ -279,10 +281,9 @@ namespace Midero.Dal
                 }
                 else
                 {
-                    // When the connection is not yet open, it is given the field connString, not
-                    // the sitdb string read above; that field is empty until CheckSqlConnection
-                    // has run.
-                    connection.ConnectionString = connString;
+                    // When the connection is not yet open, it is also given the sitdb string read
+                    // above.
+                    connection.ConnectionString = connectionString;
                 }
             }
             try
@@ -356,9 +357,9 @@ namespace Midero.Dal
                 }
                 else
                 {
-                    // The same branch applies here: a closed connection gets the field connString,
-                    // so this needs CheckSqlConnection to have run on this instance first.
-                    connection.ConnectionString = connString;
+                    // The same branch applies here: a closed connection also gets the configured
+                    // string read above.
+                    connection.ConnectionString = connectionString;
                 }
             }
             try
@@ -415,7 +416,7 @@ namespace Midero.Dal
                 }
                 else
                 {
-                    connection.ConnectionString = connString;
+                    connection.ConnectionString = connectionString;
                 }
             }
             try
@@ -461,7 +462,7 @@ namespace Midero.Dal
                 }
                 else
                 {
-                    connection.ConnectionString = connString;
+                    connection.ConnectionString = connectionString;
                 }
             }
             try
