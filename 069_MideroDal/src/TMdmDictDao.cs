@@ -106,7 +106,7 @@ namespace Midero.Dal
             IDbConnection connection = dbFactory.CreateDbConnection();
             // The UNION merges two tables and drops exact duplicate rows. Ids from the two sources
             // can still clash, and the cache check below keeps only the first row for an id.
-            string sql = @"SELECT id AS 'id',`name` AS `name`,Remark as 'remark' FROM T_MDM_DICT WHERE IS_ACTIVE=1 and PARENT_ID=3 AND ID in (select id from SYS_DICT where PARENT_ID=25) union select dict_id as 'id',dict_name as `name`,remark as remark from sys_dict where parent_id=91;";
+            string sql = @"SELECT id AS 'id',`name` AS `name`,Remark as 'remark' FROM T_MDM_DICT WHERE IS_ACTIVE=1 and PARENT_ID=3 AND ID in (select DICT_ID from SYS_DICT where PARENT_ID=25) union select dict_id as 'id',dict_name as `name`,remark as remark from sys_dict where parent_id=91;";
             try
             {
                 var list = connection.Query<TMdmDict>(sql).ToList();
