@@ -78,9 +78,9 @@ namespace Midero.Dal
         {
             List<string> lists = new List<string>();
             IDbHelper helper = DbHelperFactory.CreateDbHelper(DataBaseName.test);
-            // DISTINCT applies only to NAME, so a name held by several level 6 rows appears once.
-            string sql = @"SELECT DISTINCT NAME FROM T_MDM_DISTRICT 
-                            WHERE MEMBERSHIPLEVEL = 6  ORDER BY DISTRICTCODE";
+            // Grouping applies only to NAME, so a name held by several level 6 rows appears once.
+            string sql = @"SELECT NAME FROM T_MDM_DISTRICT 
+                            WHERE MEMBERSHIPLEVEL = 6 GROUP BY NAME ORDER BY MIN(DISTRICTCODE)";
             DataSet ds = helper.ExecuteDataSet(CommandType.Text, sql);
             helper.Dispose();
             foreach (DataRow row in ds.Tables[0].Rows)
