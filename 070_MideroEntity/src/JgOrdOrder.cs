@@ -139,7 +139,7 @@ namespace Midero.Entity
         {
             get
             {
-                if (isCollectTimely == 0) return "在途";
+                if (isCollectTimely == 1) return "及时";
                 else return "不及时";
             }
         }
