@@ -703,7 +703,7 @@ namespace Midero.Entity
         {
             get
             {
-                return reward.startBizTime;
+                return reward != null ? reward.startBizTime : null;
             }
         }
         /// <summary>
@@ -714,7 +714,7 @@ namespace Midero.Entity
         {
             get
             {
-                return reward.endBizTime;
+                return reward != null ? reward.endBizTime : null;
             }
         }
         /// <summary>
