@@ -242,7 +242,7 @@ namespace C5.CRM.Client.HeadlessPackage
             switch ((int)luFindplace.EditValue)
             {
                 case 1:
-                    // Cases 1 and 4 share the slot to the right of lciCount. Each one first hides
+                    // Cases 1 to 4 share the slot to the right of lciCount. Each one first hides
                     // the other item to the customization list, then restores its own item there,
                     // so only one of the two place fields is in the layout at a time.
                     lciSpelocal.HideToCustomization();
@@ -258,11 +258,15 @@ namespace C5.CRM.Client.HeadlessPackage
                     lciPlaceInfo.Control = txtPlaceInfo;
                     break;
                 case 2:
+                    lciSpelocal.HideToCustomization();
+                    lciPlaceInfo.RestoreFromCustomization(lciCount, DevExpress.XtraLayout.Utils.InsertType.Right);
                     lciPlaceInfo.AppearanceItemCaption.ForeColor = System.Drawing.Color.Black;
                     lciPlaceInfo.Text = "营 业 部";
                     lciPlaceInfo.Control = txtPlaceInfo;
                     break;
                 case 3:
+                    lciSpelocal.HideToCustomization();
+                    lciPlaceInfo.RestoreFromCustomization(lciCount, DevExpress.XtraLayout.Utils.InsertType.Right);
                     lciPlaceInfo.AppearanceItemCaption.ForeColor = System.Drawing.Color.Black;
                     lciPlaceInfo.Text = "小 件 员";
                     lciPlaceInfo.Control = txtPlaceInfo;
