@@ -605,7 +605,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.gcupdateUserName.AppearanceHeader.Options.UseTextOptions = true;
             this.gcupdateUserName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcupdateUserName.Caption = "修改人";
-            this.gcupdateUserName.FieldName = "CreateUserName";
+            this.gcupdateUserName.FieldName = "UpdateUserName";
             this.gcupdateUserName.Name = "gcupdateUserName";
             this.gcupdateUserName.OptionsFilter.AllowAutoFilter = false;
             this.gcupdateUserName.OptionsFilter.AllowFilter = false;
@@ -617,7 +617,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.gcconfirmUserName.AppearanceHeader.Options.UseTextOptions = true;
             this.gcconfirmUserName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcconfirmUserName.Caption = "确认人";
-            this.gcconfirmUserName.FieldName = "UpdateUserName";
+            this.gcconfirmUserName.FieldName = "ConfirmUserName";
             this.gcconfirmUserName.Name = "gcconfirmUserName";
             this.gcconfirmUserName.OptionsFilter.AllowAutoFilter = false;
             this.gcconfirmUserName.OptionsFilter.AllowFilter = false;
