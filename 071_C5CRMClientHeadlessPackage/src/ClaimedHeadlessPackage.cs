@@ -283,7 +283,7 @@ namespace C5.CRM.Client.HeadlessPackage
                 return "无头件ID只能输入数字";
             }
             //个数校验
-            if (!this.txtAmount.Text.Trim().IsInt())
+            if (!string.IsNullOrEmpty(this.txtAmount.Text.Trim()) && !this.txtAmount.Text.Trim().IsInt())
             {
                 return "个数只能输入数字";
             }

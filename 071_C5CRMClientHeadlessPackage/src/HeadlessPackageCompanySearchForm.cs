@@ -151,7 +151,7 @@ namespace C5.CRM.Client.HeadlessPackage
                 err = "ID号需为数字,请重新录入";
                 return err;
             }
-            if (!UtilityHelper.IsInt(txtAmount.Text.Trim()))
+            if (!string.IsNullOrEmpty(txtAmount.Text.Trim()) && !UtilityHelper.IsInt(txtAmount.Text.Trim()))
             {
                 err = "物品数量需为数字，请重新录入";
                 return err;
