@@ -176,7 +176,14 @@ namespace C5.CRM.Client.HeadlessPackage
 
                             // This must run before the reset further down, because it reads
                             // txtBills, txtOther and txtCreateStation, which the reset clears.
-                            SendMessage();
+                            try
+                            {
+                                SendMessage();
+                            }
+                            catch (Exception ex)
+                            {
+                                Logger.Write("发送短信失败" + ex);
+                            }
 
                             #endregion
                         }
