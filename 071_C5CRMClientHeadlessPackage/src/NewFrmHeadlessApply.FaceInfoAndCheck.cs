@@ -425,10 +425,10 @@ namespace C5.CRM.Client.HeadlessPackage
             }
             else
             {
-                // int.Parse throws for non-digit text or values outside Int32, so such input
-                // raises an exception instead of showing a message. Zero and negative weights both
-                // get the "不能为0" message.
-                if (int.Parse(this.txtWeight.Text.Trim()) <= 0)
+                // Non-digit text or values outside Int32 fail to parse and, like zero and
+                // negative weights, get the "不能为0" message.
+                int weight;
+                if (!int.TryParse(this.txtWeight.Text.Trim(), out weight) || weight <= 0)
                 {
                     CommonUI.ShowMessageBox("空包毛重不能为0。");
                     this.txtWeight.Focus();
@@ -445,7 +445,8 @@ namespace C5.CRM.Client.HeadlessPackage
             {
                 // The count follows the same parse rules as the weight, and zero or negative
                 // counts are rejected.
-                if (int.Parse(this.txtNumber.Text.Trim()) <= 0)
+                int number;
+                if (!int.TryParse(this.txtNumber.Text.Trim(), out number) || number <= 0)
                 {
                     CommonUI.ShowMessageBox("头程数量不能为0。");
                     this.txtNumber.Focus();
@@ -649,7 +650,7 @@ namespace C5.CRM.Client.HeadlessPackage
         {
             if (this.ccbSendCity.EditValue != null && !string.IsNullOrEmpty(this.ccbSendCity.EditValue.ToString()))
             {
-                if ("-1".Equals(this.ccbSendProv.EditValue.ToString()))
+                if ("-1".Equals(this.ccbSendCity.EditValue.ToString()))
                     MdmComBoxHelper.InitTown(this.ccbSendTown, new string[] { "-1", "==请选择==" }, true);
                 else
                 {
