@@ -1271,7 +1271,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill17, 1);
             this.txtBill17.Name = "txtBill17";
             this.txtBill17.Size = new System.Drawing.Size(29, 20);
-            this.txtBill17.TabIndex = 17;
+            this.txtBill17.TabIndex = 16;
             // 
             // txtBill18
             // 
@@ -1280,7 +1280,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill18, 1);
             this.txtBill18.Name = "txtBill18";
             this.txtBill18.Size = new System.Drawing.Size(29, 20);
-            this.txtBill18.TabIndex = 16;
+            this.txtBill18.TabIndex = 17;
             // 
             // txtBill16
             // 
@@ -1298,7 +1298,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill14, 1);
             this.txtBill14.Name = "txtBill14";
             this.txtBill14.Size = new System.Drawing.Size(29, 20);
-            this.txtBill14.TabIndex = 14;
+            this.txtBill14.TabIndex = 13;
             // 
             // txtBill15
             // 
@@ -1307,7 +1307,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill15, 1);
             this.txtBill15.Name = "txtBill15";
             this.txtBill15.Size = new System.Drawing.Size(29, 20);
-            this.txtBill15.TabIndex = 13;
+            this.txtBill15.TabIndex = 14;
             // 
             // txtBill13
             // 
@@ -1325,7 +1325,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill11, 1);
             this.txtBill11.Name = "txtBill11";
             this.txtBill11.Size = new System.Drawing.Size(29, 20);
-            this.txtBill11.TabIndex = 11;
+            this.txtBill11.TabIndex = 10;
             // 
             // txtBill12
             // 
@@ -1334,7 +1334,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill12, 1);
             this.txtBill12.Name = "txtBill12";
             this.txtBill12.Size = new System.Drawing.Size(29, 20);
-            this.txtBill12.TabIndex = 10;
+            this.txtBill12.TabIndex = 11;
             // 
             // txtBill10
             // 
@@ -1352,7 +1352,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill8, 1);
             this.txtBill8.Name = "txtBill8";
             this.txtBill8.Size = new System.Drawing.Size(29, 20);
-            this.txtBill8.TabIndex = 8;
+            this.txtBill8.TabIndex = 7;
             // 
             // txtBill9
             // 
@@ -1361,7 +1361,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill9, 1);
             this.txtBill9.Name = "txtBill9";
             this.txtBill9.Size = new System.Drawing.Size(29, 20);
-            this.txtBill9.TabIndex = 7;
+            this.txtBill9.TabIndex = 8;
             // 
             // txtBill7
             // 
@@ -1379,7 +1379,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill5, 1);
             this.txtBill5.Name = "txtBill5";
             this.txtBill5.Size = new System.Drawing.Size(29, 20);
-            this.txtBill5.TabIndex = 5;
+            this.txtBill5.TabIndex = 4;
             // 
             // txtBill6
             // 
@@ -1388,7 +1388,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill6, 1);
             this.txtBill6.Name = "txtBill6";
             this.txtBill6.Size = new System.Drawing.Size(29, 20);
-            this.txtBill6.TabIndex = 4;
+            this.txtBill6.TabIndex = 5;
             // 
             // txtBill4
             // 
@@ -1406,7 +1406,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill2, 1);
             this.txtBill2.Name = "txtBill2";
             this.txtBill2.Size = new System.Drawing.Size(29, 20);
-            this.txtBill2.TabIndex = 2;
+            this.txtBill2.TabIndex = 1;
             // 
             // txtBill3
             // 
@@ -1415,7 +1415,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.inputAllowProvider1.SetMaxLength(this.txtBill3, 1);
             this.txtBill3.Name = "txtBill3";
             this.txtBill3.Size = new System.Drawing.Size(29, 20);
-            this.txtBill3.TabIndex = 1;
+            this.txtBill3.TabIndex = 2;
             // 
             // txtBill1
             // 
