@@ -359,7 +359,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
             // list so that Tag is set.
             if (!string.IsNullOrEmpty(autotxtResponsibleUnit.Text) && autotxtResponsibleUnit.Tag != null)
             {
-                criterion.ResponsibleUnit = autotxtResponsibleUnit.Tag.ToString();
+                criterion.ResponsibleUnit = Convert.ToString(((DataRowView)autotxtResponsibleUnit.Tag)["DELIVERY_CODE"]);
             }
 
             if (int.Parse(cbbPriorLevel.EditValue.ToString()) != ComboCommonValue.ComboAllKey)
@@ -493,7 +493,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                 // react to its own assignment. They are switched back on afterwards.
                 SetTriggersState(false);
                 autotxtResponsibleUnit.Text = view["DELIVERY_CODE"] as string;
-                // The selected row goes in Tag. GetConditions filters on Tag.ToString(), not on
+                // The selected row goes in Tag. GetConditions filters on the row's DELIVERY_CODE, not on
                 // the typed text, and applies the filter only when Tag is set.
                 autotxtResponsibleUnit.Tag = view;
                 SetTriggersState(true);
