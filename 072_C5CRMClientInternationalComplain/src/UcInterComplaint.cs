@@ -53,6 +53,11 @@ namespace C5.CRM.Client.InternationalComplaintConsult
         /// </summary>
         private Dictionary<string, ImageCollectionInfo> m_Image = new Dictionary<string, ImageCollectionInfo>(); 
 
+        /// <summary>
+        /// 当前图片加载批次
+        /// </summary>
+        private int m_LoadVersion;
+
         #region 构造函数
 
         /// <summary>
@@ -629,10 +634,10 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                 {
                     return;
                 }
-                DataRowView obj = autotxtResponsibleUnit.Tag as DataRowView;
+                string obj = autotxtResponsibleUnit.Tag as string;
                 if (obj != null)
                 {
-                    internationalComplaintInfo.ComplaintStationCode = obj["STCD"] as string;
+                    internationalComplaintInfo.ComplaintStationCode = obj;
                 }
                
                 // The client-made Id is set before the photo upload, because UploadComplaintPic
@@ -726,8 +731,8 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                     return;
                 }
 
-                // An insert error is handled inside this block. The success message and Reset
-                // still follow it.
+                // An insert error is handled inside this block, and the method then returns before
+                // the success message and Reset.
                 try
                 {
                     ShowProgress("正在保存数据...");
@@ -736,6 +741,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                 catch (Exception ex)
                 {
                     ExceptionHelper.HandleException(ex, PolicyEmnu.WebServiceClientWCF);
+                    return;
                 }
                 finally
                 {
@@ -861,6 +867,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
         public void AsyncLoadImage(string complaintId)
         {
             m_Image.Clear();
+            int loadVersion = ++m_LoadVersion;
             Task.Factory.StartNew(() =>
             {
                 var list = ServiceInvoker.Invoke<IInternationalComplaintConsultService, IList<InternationalApplyProblemPicInfo>>(p => p.FindApplyProblemPicByComplaintId(complaintId), ModuleName.CRM);
@@ -881,6 +888,8 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                             edit.LoadAsync(url);
                             edit.LoadCompleted += (sender, e) =>
                             {
+                                if (loadVersion != m_LoadVersion || m_Image.ContainsKey(url))
+                                    return;
                                 var item = new GalleryItem()
                                 {
                                     Tag = url,
@@ -946,6 +955,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
             if (!string.IsNullOrEmpty(internationalComplaintInfo.ResponsibleUnit))
             {
                 this.autotxtResponsibleUnit.Text = internationalComplaintInfo.ResponsibleUnit;
+                this.txtResponsibleUnit.Text = internationalComplaintInfo.ResponsibleUnit;
             }
             if (!string.IsNullOrEmpty(internationalComplaintInfo.Compensation))
             {
