@@ -90,7 +90,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
             // never sent without any filter.
             if (!this.chkMyRegister.Checked)
             {
-                if (string.IsNullOrEmpty(this.txtKeyword.Text))
+                if (string.IsNullOrWhiteSpace(this.txtKeyword.Text))
                 {
                     CommonUI.ShowNoticeMessageBox("请先输入要查询的单号！", this.txtKeyword);
                     return;

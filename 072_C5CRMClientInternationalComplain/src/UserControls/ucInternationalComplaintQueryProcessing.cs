@@ -204,7 +204,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult.UserControls
             var frmBase = new FrmBase();
             if (!chkMyRegister.Checked)
             {
-                if (string.IsNullOrEmpty(txtKeyword.Text))
+                if (string.IsNullOrWhiteSpace(txtKeyword.Text))
                 {
                     CommonUI.ShowNoticeMessageBox("请输入关键字！", txtKeyword);
                     return;
