@@ -125,7 +125,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                         int iState = 1;
                         var finishedInfo = new InternationalComplaintInfo()
                         {
-                            Id = "",
+                            Id = internationalComplaintInfo.Id,
                             UpdateUserCode = AuthManager.AuthUserInfo.LoginName,
                             UpdateUserName = AuthManager.AuthUserInfo.UserName,
                             UpdateTime = System.DateTime.Now,
@@ -490,7 +490,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                     int iState = 1;
                     var finishedInfo = new InternationalComplaintInfo()
                     {
-                        Id = "",
+                        Id = InterComplaintInfo.Id,
                         UpdateUserCode = AuthManager.AuthUserInfo.LoginName,
                         UpdateUserName = AuthManager.AuthUserInfo.UserName,
                         UpdateTime = System.DateTime.Now,
