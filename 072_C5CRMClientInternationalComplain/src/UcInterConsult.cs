@@ -18,6 +18,8 @@ namespace C5.CRM.Client.InternationalComplaintConsult
 
         private C5.CRM.Service.Contract.Model.CustomerCallInfo customerCallInfo;
 
+        private bool duplicateWarned;
+
         public C5.CRM.Service.Contract.Model.CustomerCallInfo CustomerCallInfo
         {
             get { return customerCallInfo; }
@@ -140,9 +142,10 @@ namespace C5.CRM.Client.InternationalComplaintConsult
             try
             {
                 // The insert, the success message and the form reset all run only when no
-                // duplicate was found. On a duplicate nothing is saved and the form keeps what the
+                // duplicate was found, or when the operator submits again after the duplicate
+                // warning. On a first duplicate nothing is saved and the form keeps what the
                 // operator typed.
-                if (!CheckConsultIsRepeatOrNot())
+                if (duplicateWarned || !CheckConsultIsRepeatOrNot())
                 {
                     NORRAREL.Framework.Client.Net.ServiceInvoker.Invoke<C5.CRM.Service.Contract.IService.IInternationalComplaintConsultService>(service => service.InsertInternationalConsult(new C5.CRM.Service.Contract.Model.InternationalConsultQueryInfo
                     {
@@ -194,6 +197,10 @@ namespace C5.CRM.Client.InternationalComplaintConsult
 
                     ResetAdvisory();
                 }
+                else
+                {
+                    duplicateWarned = true;
+                }
             }
             catch (Exception ex)
             {
@@ -223,6 +230,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
 
             // The submit button is enabled again after a reset.
             btnSubmit.Enabled = true;
+            duplicateWarned = false;
         }
 
 
@@ -265,9 +273,9 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                 return false;
             }
             // The other-phone box is checked against the phone format only while its label reads
-            // "旺旺ID". Under "其他电话" any text is accepted. The label text is set by the complaint
+            // "其他电话". Under "旺旺ID" any text is accepted. The label text is set by the complaint
             // source handler.
-            if (labelOtherPhoneOrWangwangId.Text == "旺旺ID")
+            if (labelOtherPhoneOrWangwangId.Text == "其他电话")
             {
                 if (!String.IsNullOrEmpty(this.txtAdvisoryOtherPhoneOrId.Text))
                 {
@@ -488,7 +496,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
 
         public void SetBtnFinishEnable(bool flag)
         {
-            btnSubmit.Enabled = false;
+            btnSubmit.Enabled = flag;
         }
 
         /// <summary>
@@ -541,7 +549,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
         private void cbbAdvisoryComplaintSource_EditValueChanged(object sender, EventArgs e)
         {
             // Only the WangWang source enables the station box and switches the other-phone label
-            // to "旺旺ID". That label is what turns on the extra phone-format check in
+            // to "旺旺ID". That label is what turns off the extra phone-format check in
             // ValidationDataAdvisory.
             if (Convert.ToInt32(this.cbbAdvisoryComplaintSource.EditValue) == (int)InternationalComplaintType.WangWang)
             {
