@@ -544,6 +544,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
             // 
             this.colProductTypeOverseas.Caption = "转发/收件方式";
             this.colProductTypeOverseas.ColumnEdit = this.gccbProductTypeOverseas;
+            this.colProductTypeOverseas.FieldName = "ProductType";
             this.colProductTypeOverseas.Name = "colProductTypeOverseas";
             this.colProductTypeOverseas.Visible = true;
             this.colProductTypeOverseas.VisibleIndex = 5;
@@ -1067,6 +1068,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
             // 
             this.colSendChannel.Caption = "转发/收件方式";
             this.colSendChannel.ColumnEdit = this.gccbSendChannelIntEx;
+            this.colSendChannel.FieldName = "ProductType";
             this.colSendChannel.Name = "colSendChannel";
             this.colSendChannel.Visible = true;
             this.colSendChannel.VisibleIndex = 5;
