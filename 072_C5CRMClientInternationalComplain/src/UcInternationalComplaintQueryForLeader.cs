@@ -613,9 +613,11 @@ namespace C5.CRM.Client.InternationalComplaintConsult
             {
 
                 ShowProgress("正在导出，请稍后.....");
-                // Export builds its own criterion. It does not send TypeCode, ComplaintType or
-                // user level, and it passes the registrant's display text as CreateUserCode, so
-                // its results can differ from the grid.
+                // Export builds its own criterion. It does not send TypeCode or ComplaintType, so
+                // its results can differ from the grid. The registrant limit is taken from the
+                // same rules as the search.
+                SetConditions();
+                var searchCriterion = InternationalComplaintCriterion;
                 InternationalComplaintCriterion = new InternationalComplaintCriterion();
 
                 InternationalComplaintCriterion.WaybillNo = string.IsNullOrWhiteSpace(txtINTWaybillNo.Text) ? null : txtINTWaybillNo.Text.Trim().ToUpper();
@@ -625,9 +627,12 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                 InternationalComplaintCriterion.MidProblem = cbbINTMidProblem.EditValue.ToString();
                 InternationalComplaintCriterion.SmallProblem = cbbINTSmallProblem.EditValue.ToString();
 
-                if (!string.IsNullOrEmpty(cbbINTRegisterCode.Text))
+                InternationalComplaintCriterion.UserLevel = searchCriterion.UserLevel;
+                InternationalComplaintCriterion.RegisterUserCode = searchCriterion.RegisterUserCode;
+                InternationalComplaintCriterion.RegisterUserCodeList = searchCriterion.RegisterUserCodeList;
+                if (!string.IsNullOrEmpty(searchCriterion.RegisterUserCode))
                 {
-                    InternationalComplaintCriterion.CreateUserCode = cbbINTRegisterCode.Text;
+                    InternationalComplaintCriterion.CreateUserCode = searchCriterion.RegisterUserCode;
                 }
                 if (!string.IsNullOrEmpty(dtINTComplaintStartDate.Text) && !string.IsNullOrEmpty(dtINTComplaintEndDate.Text))
                 {
