@@ -475,9 +475,8 @@ namespace C5.CRM.Client.Penalty
                         }
                         else
                         {
-                            // StringCellValue throws for numeric cells, so converted columns must
-                            // hold text.
-                            string cellString = cell.StringCellValue;
+                            // Converted columns are read as text, numeric cells too.
+                            string cellString = cell.ToString();
                             if (!string.IsNullOrWhiteSpace(cellString))
                             {
                                 object obj = ConvertOtherType(mappers[cellIndex], cellString);

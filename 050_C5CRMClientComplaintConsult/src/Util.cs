@@ -349,7 +349,7 @@ namespace C5.CRM.Client.ComplaintConsult
                                 // Converted columns are read as text. A lookup that is blank or
                                 // finds nothing leaves the column at its default instead of
                                 // failing, unlike ImportExcel.
-                                var cellString = cell.StringCellValue;
+                                var cellString = cell.ToString();
                                 if (!String.IsNullOrWhiteSpace(cellString))
                                 {
                                     var value = ConvertOtherType(dealedExcelMappingList[i], cellString);
