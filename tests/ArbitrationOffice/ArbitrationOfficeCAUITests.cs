@@ -45,6 +45,73 @@ namespace Tests.ArbitrationOffice
         }
 
         [Fact]
+        public void ClearingTheComplaintTypeOrAGoodsCategoryOfTheReportFormThrowsNothing()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.CAUI", "仲裁问题上报");
+                Form view = main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
+                var type = (LookUpEdit)view.Controls.Find("lpFYComplaintType", true)[0];
+                var goods = (LookUpEdit)view.Controls.Find("LpGoodsBigType1", true)[0];
+
+                type.EditValue = null;
+                goods.EditValue = null;
+                Application.DoEvents();
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void ReceiverPhoneSearchThatGetsNoAnswerKeepsThePhone()
+        {
+            AuthManager.Login("admin", "123456", null);
+            ServiceElement element = ServiceConfigs.GetServiceElement("NewArbitrationOfficeService");
+            string saved = element.ServiceAddress;
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                try
+                {
+                    main.Show();
+                    main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.CAUI", "仲裁问题上报");
+                    Form view = main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
+                    var phone = (ButtonEdit)view.Controls.Find("txtReceiverPhone", true)[0];
+                    view.Controls.Find("txtWaybillNo", true)[0].Text = "880000000022";
+                    phone.Text = "13800000002";
+                    element.ServiceAddress = "http://127.0.0.1:1/"; // 无服务应答
+
+                    phone.Controls.OfType<Button>().First(x => x.Tag == phone.Properties.Buttons[1]).PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal("13800000002", phone.Text);
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally
+                {
+                    element.ServiceAddress = saved;
+                }
+            }
+        }
+
+        [Fact]
+        public void ReportEditShowsTheApplicantPhoneOfTheLoadedReport()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                var form = new FrmUpdateArbitrationReportNew();
+                form.ShowEditNew(new ProblemApplyResponseInfo { ProblemApplyInfo = new ProblemApplyInfo { Id = "A1", WaybillNo = "880000000011", State = 52, ApplyType = 1, ApplyerStationId = "S0101", ApplyerPhone = "021-60000001" } }, "880000000011");
+                Application.DoEvents();
+
+                Assert.Equal("021-60000001", form.Controls.Find("TxtApplyerNamePhone", true)[0].Text);
+            }
+        }
+
+        [Fact]
         public void ArbitrationPhoneMustBeGivenAndSevenToTwentyCharactersLong()
         {
             using (var add = new UcCAArbitrationOfficeAdd())
@@ -189,6 +256,43 @@ namespace Tests.ArbitrationOffice
                     Assert.Contains(service.Paths, x => x.EndsWith("/v1/ao/station/queryMyRewardOrPunish"));
                     var grid = (DevExpress.XtraGrid.GridControl)view.Controls.Find("gridControl2", true)[0];
                     Assert.Equal(new[] { "L1", "L2" }, ((BindingSource)grid.DataSource).Cast<LiabilitysInfo>().Select(x => x.Id));
+                }
+                finally
+                {
+                    element.ServiceAddress = saved;
+                }
+            }
+        }
+
+        [Fact]
+        public void ComplaintQueryRunsNoSearchForAMalformedWaybill()
+        {
+            AuthManager.Login("admin", "123456", null);
+            ServiceElement element = ServiceConfigs.GetServiceElement("NewArbitrationOfficeService");
+            string saved = element.ServiceAddress;
+            using (var service = new AoService(new Dictionary<string, string> { { "queryMyReportProblemPage", "{\"items\":[],\"total\":0}" } }))
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                try
+                {
+                    element.ServiceAddress = service.Address;
+                    main.Show();
+                    main.LoadView("CRM.Client.ArbitrationOffice.CAUI.UcCAAComplaint", "CRM.Client.ArbitrationOffice.CAUI", "仲裁问题查询");
+                    Form view = main.FindView("CRM.Client.ArbitrationOffice.CAUI.UcCAAComplaint").MdiChild;
+                    Control waybill = view.Controls.Find("txtWaybillNo", true)[0];
+                    var query = (SimpleButton)view.Controls.Find("btnSelect", true)[0];
+                    waybill.Text = "880000000022";
+                    query.PerformClick();
+                    Application.DoEvents();
+                    Assert.Contains(service.Paths, x => x.EndsWith("/v1/ao/station/queryMyReportProblemPage"));
+
+                    lock (service.Paths) service.Paths.Clear();
+                    waybill.Text = "8800";
+                    query.PerformClick();
+                    Application.DoEvents();
+                    Assert.Single(dialogs.Messages);
+                    Assert.DoesNotContain(service.Paths, x => x.EndsWith("/v1/ao/station/queryMyReportProblemPage"));
                 }
                 finally
                 {

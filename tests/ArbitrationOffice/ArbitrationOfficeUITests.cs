@@ -66,7 +66,7 @@ namespace Tests.ArbitrationOffice
                 Application.DoEvents();
 
                 Assert.Empty(dialogs.Messages);
-                Assert.Contains("a.ApplyTypeName like @ApplyTypeName", ApplyInfoDataAccess.Wheres.Last());
+                Assert.Contains(" and ApplyTypeName like @ApplyTypeName", ApplyInfoDataAccess.Wheres.Last());
                 Assert.Equal("%理赔%", ApplyInfoDataAccess.Parameters.Last().Single(p => p.Name == "ApplyTypeName").Value);
                 GridView grid = (GridView)((DevExpress.XtraGrid.GridControl)view.Controls.Find("gridControl1", true)[0]).MainView;
                 Assert.Equal(2, grid.RowCount);
@@ -169,6 +169,27 @@ namespace Tests.ArbitrationOffice
                 ((SimpleButton)view.Controls.Find("btnSubmit", true)[0]).PerformClick();
 
                 Assert.Equal(shown + 1, dialogs.Messages.Count);
+            }
+        }
+
+        [Fact]
+        public void DetailedReportQueryWithAClearedStateShowsTheErrorAndHidesTheProgress()
+        {
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/FrmHasCompletedTheDetailedReportscs", "CRM.Client.ArbitrationOffice.Report", "已完成详细报表");
+                Form view = main.FindView("/FrmHasCompletedTheDetailedReportscs").MdiChild;
+                // the designer leaves these controls unnamed
+                Func<string, object> control = name => view.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view);
+                ((LookUpEdit)control("HandleStateEdit")).EditValue = null;
+                int shown = dialogs.Messages.Count;
+
+                ((SimpleButton)control("btnSelect")).PerformClick();
+
+                Assert.Equal(shown + 1, dialogs.Messages.Count);
+                Assert.DoesNotContain(view.Controls.OfType<Panel>(), p => p.Visible && p.Controls.OfType<ProgressBar>().Any());
             }
         }
     }

@@ -2,7 +2,11 @@ using System.Windows.Forms;
 using C5.CRM.Client.InternationalComplaintConsult;
 using CRM.Service.ArbitrationOffice.Contract;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
+using Tests.Screens;
 using Xunit;
 
 namespace Tests.CRM
@@ -37,6 +41,33 @@ namespace Tests.CRM
             // 已撤销的仲裁不再回复
             Assert.True(BaseCommon.ShowReply((int)ArbitrationState.ArbitrationInitiation));
             Assert.False(BaseCommon.ShowReply((int)ArbitrationState.Cancel));
+        }
+    }
+
+    /// <summary>
+    /// 国际投诉查询处理（后端替身）：关键字只有空格时不查询
+    /// </summary>
+    [Collection("Backend")]
+    public class InternationalComplaintScreenTests : IClassFixture<SecurityCenterFixture>
+    {
+        [Fact]
+        public void AKeywordOfSpacesIsRefusedInsteadOfListingEveryComplaint()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                const string route = "C5.CRM.Client.InternationalComplaintConsult.UserControls.ucInternationalComplaintQueryProcessing";
+                main.Show();
+                main.LoadView(route, "C5.CRM.Client.InternationalComplaintConsult", "国际投诉查询处理");
+                Application.DoEvents();
+                Form view = main.FindView(route).MdiChild;
+                view.Controls.Find("txtKeyword", true)[0].Text = "   ";
+                ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+                Assert.Single(dialogs.Messages);
+                Assert.Equal(0, ((GridView)((GridControl)view.Controls.Find("gcComplaint", true)[0]).MainView).RowCount);
+            }
         }
     }
 }

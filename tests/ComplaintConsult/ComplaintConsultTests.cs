@@ -8,7 +8,8 @@ using Xunit;
 namespace Tests.ComplaintConsult
 {
     /// <summary>
-    /// C5.CRM.Client.ComplaintConsult：网点催件报表由菜单路由打开，按运单查询催件记录；"全部"不是运单号
+    /// C5.CRM.Client.ComplaintConsult：网点催件报表由菜单路由打开，按运单查询催件记录；"全部"不是运单号；
+    /// 语音留言投诉登记页打开时运单号为空
     /// </summary>
     [Collection("Backend")]
     public class ComplaintConsultTests : IClassFixture<SecurityCenterFixture>
@@ -52,6 +53,21 @@ namespace Tests.ComplaintConsult
                 Application.DoEvents();
                 Assert.IsType(screen, main.FindView(route).MdiChild);
                 Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void VoiceMessageComplaintOpensWithoutAWaybillNumber()
+        {
+            const string view = "C5.CRM.Client.ComplaintConsult.UserControls.UcTTSMessageComplaint";
+            AuthManager.Login("admin", "123456", null);
+            using (new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(view, "C5.CRM.Client.ComplaintConsult", "语音留言投诉");
+                Application.DoEvents();
+                Assert.Equal("", main.FindView(view).MdiChild.Controls.Find("txtWaybillNo", true)[0].Text);
             }
         }
 

@@ -1,9 +1,12 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using C5.CRM.Client.ComplaintConsult;
 using C5.CRM.Common;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.SecurityCenter.Core;
 using Xunit;
@@ -12,7 +15,8 @@ namespace Tests.ComplaintConsult
 {
     /// <summary>
     /// 投诉查询（UcGeneralComplaintQuery）由菜单按类型名打开为标签页，按运单号查询投诉件，不弹错误；
-    /// 投诉时间范围超过31天时提示且不查询；按完结时间范围查询不弹错误；前台催件查询按运单号条件查运单号
+    /// 投诉时间范围超过31天时提示且不查询；按完结时间范围查询不弹错误；前台催件查询按运单号条件查运单号；
+    /// 投诉分页查询（UcUpgradeComplaintQuery）对分部用户不显示投诉数据导出，勾“我的登记”时不把每行标成超时
     /// </summary>
     [Collection("Backend")]
     public class ComplaintQueryScreenTests : IClassFixture<SecurityCenterFixture>
@@ -62,6 +66,42 @@ namespace Tests.ComplaintConsult
                 ((DateEdit)view.Controls.Find("dtCompliantCompleteStartDate", true)[0]).DateTime = new System.DateTime(2026, 12, 1);
                 ((DateEdit)view.Controls.Find("dtCompliantCompleteEndDate", true)[0]).DateTime = new System.DateTime(2026, 12, 15);
             }, dialogs => Assert.Empty(dialogs.Messages));
+        }
+
+        private static void BranchUpgradeQuery(System.Action<Control> test)
+        {
+            const string upgrade = "C5.CRM.Client.ComplaintConsult.UserControls.UcUpgradeComplaintQuery";
+            AuthManager.Login("branch", "123456", null);
+            using (new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(upgrade, "C5.CRM.Client.ComplaintConsult", "投诉分页查询");
+                Application.DoEvents();
+                test(main.FindView(upgrade).MdiChild);
+            }
+        }
+
+        [Fact]
+        public void TheUpgradeQueryHidesTheDataExportFromABranch()
+        {
+            BranchUpgradeQuery(view => Assert.False(view.Controls.Find("btnDataExprot", true)[0].Visible));
+        }
+
+        // “我的登记”不下发超时条件，所以“已超期”不能把返回的每行都标成超时
+        [Fact]
+        public void MyRegistrationsWithTheTimeOutFilterKeepTheRowsTimeOut()
+        {
+            BranchUpgradeQuery(view =>
+            {
+                ((CheckEdit)view.Controls.Find("chkMyRegister", true)[0]).Checked = true;
+                ((LookUpEdit)view.Controls.Find("cbbTimeOut", true)[0]).EditValue = (int)TimeOutType.Back;
+                ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+                var grid = (GridView)view.Controls.Find("gridControl2", true).OfType<GridControl>().Single().MainView;
+                Assert.Equal(2, grid.RowCount);
+                Assert.False((bool)grid.GetRowCellValue(0, "TimeOut"));
+            });
         }
 
         [Fact]

@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using C5.Common.Client;
 using C5.CRM.Client.HeadlessPackage;
 using DevExpress.XtraEditors;
 using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
 using Xunit;
 
 namespace Tests.HeadlessPackage
@@ -68,6 +71,60 @@ namespace Tests.HeadlessPackage
                 Find<TextEdit>(view, "txtWeight").Text = "";
                 Assert.False(view.Check());
                 Assert.NotEmpty(dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void RegistrationRefusesAPastedDecimalWeightWithAMessage()
+        {
+            using (var main = new FrmMainBase())
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            {
+                main.Show();
+                main.LoadView("/HeadlessPackage/NewFrmHeadlessApply", "C5.CRM.Client.HeadlessPackage", "无头件登记");
+                var view = Assert.IsType<NewFrmHeadlessApply>(main.FindView("/HeadlessPackage/NewFrmHeadlessApply").MdiChild);
+                Find<TextEdit>(view, "txtWeight").Text = "1.5";
+                Assert.False(view.Check());
+                Assert.NotEmpty(dialogs.Messages);
+            }
+        }
+    }
+
+    /// <summary>
+    /// 无头件的两个查询界面（后端替身）：不填个数也能查询
+    /// </summary>
+    [Collection("Backend")]
+    public class HeadlessPackageSearchTests : IClassFixture<SecurityCenterFixture>
+    {
+        [Theory]
+        [InlineData("/HeadlessPackage/HeadlessPackageCompanySearchForm")]
+        [InlineData("/HeadlessPackage/ClaimedHeadlessPackage")]
+        public void ASearchWithoutACountIsSent(string route)
+        {
+            AuthManager.Login("admin", "123456", null);
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(route, "C5.CRM.Client.HeadlessPackage", route);
+                Application.DoEvents();
+                Form view = main.FindView(route).MdiChild;
+                Assert.Equal("", view.Controls.Find("txtAmount", true)[0].Text);
+                Console.SetOut(log);
+                try
+                {
+                    ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+
+                // no notice box; the stand-in's line names the path of the search
+                Assert.Empty(dialogs.Messages);
+                Assert.Contains("/headless/query/body", log.ToString());
             }
         }
     }

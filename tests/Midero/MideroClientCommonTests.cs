@@ -1,10 +1,15 @@
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Midero.Cache;
 using Midero.Client.Common;
 using Midero.Client.Common.AutoCompleteData;
 using Midero.Entity;
+using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.SecurityCenter.Core;
 using Xunit;
 
@@ -63,6 +68,43 @@ namespace Tests.Midero
             {
                 CacheEntity.Orginzations.Clear();
                 AuthManager.AuthUserInfo.StationId = station;
+            }
+        }
+    }
+
+    /// <summary>
+    /// A screen's grid takes the column layout saved for it (GridControlBinding.InitColumn, 034 产品重计费 on open).
+    /// </summary>
+    [Collection("ShellStart")]
+    public class MideroGridLayoutTests : IClassFixture<SecurityCenterFixture>
+    {
+        [Fact]
+        public void SavedLayoutIsAppliedToEveryMatchedColumn_AndTheGridKeepsThem()
+        {
+            AuthManager.Login("admin", "123456", null);
+            string route = GridControlBinding.strRoute;
+            GridControlBinding.strRoute = Path.Combine(Path.GetTempPath(), "layout-" + Path.GetRandomFileName());
+            Directory.CreateDirectory(GridControlBinding.strRoute);
+            File.WriteAllText(Path.Combine(GridControlBinding.strRoute, GridControlBinding.fileName + ".txt"),
+                "[{\"Name\":\"产品重计费成功明细\",\"GridControlInfo\":[{\"fileName\":\"waybillNo\",\"index\":0,\"display\":true,\"columnWidth\":150},{\"fileName\":\"weight\",\"index\":1,\"display\":true,\"columnWidth\":90}]}]");
+            try
+            {
+                using (new Tests.Screens.ScreenDialogs())
+                using (var main = new FrmMainBase())
+                {
+                    main.Show();
+                    main.LoadView("/BillSettle/FrmFeeBilingProductCharge", "Midero.Client.BillSettle", "FrmFeeBilingProductCharge");
+                    Application.DoEvents();
+                    Control view = main.FindView("/BillSettle/FrmFeeBilingProductCharge").MdiChild;
+                    var grid = (GridView)view.Controls.Find("gcBillDetailSuccess", true).OfType<GridControl>().Single().MainView;
+
+                    Assert.Equal(new[] { 150, 90 }, new[] { "waybillNo", "weight" }.Select(f => grid.Columns.Where(c => c.FieldName == f).Select(c => c.Width).SingleOrDefault()));
+                }
+            }
+            finally
+            {
+                Directory.Delete(GridControlBinding.strRoute, true);
+                GridControlBinding.strRoute = route;
             }
         }
     }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Midero.Client.InOutMonitor;
@@ -107,6 +109,34 @@ namespace Tests.Midero
                 typing.Dispose();
             }
             Assert.Null(error);
+        }
+
+        /// <summary>
+        /// 超区费导入：每行都校验不通过时，失败原因写进导入文件旁的错误文件
+        /// </summary>
+        [Fact]
+        public void ImportWithOnlyFailedRowsWritesTheirReasons()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ultrazone-" + Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            var sheet = new DataTable();
+            sheet.Columns.Add("a");
+            sheet.Columns.Add("b");
+            sheet.Rows.Add("运单号", "超区费客户");
+            sheet.Rows.Add("12345", "KH0001");
+            string path = Path.Combine(folder, "import.xlsx"), message = null;
+            AsposeUtil.DataTableToExcelNoTitle(sheet, path, ref message);
+            AuthManager.Login("admin", "123456", null);
+            using (new Tests.Screens.ScreenDialogs { FileName = path })
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/ExpUltraZone/ExpUltraZoneQuery", "Midero.Client.ExpUltraZoneClient", "超区费查询");
+                Application.DoEvents();
+                Control view = main.FindView("/ExpUltraZone/ExpUltraZoneQuery").MdiChild;
+                ((Button)view.Controls.Find("btnImport", true)[0]).PerformClick();
+            }
+            Assert.Single(Directory.GetFiles(folder, "TempFile_*.xlsx"));
         }
 
         [Fact]

@@ -18,11 +18,11 @@ namespace Tests.Services
             {
                 // 用户数据（UserDataService）查工号网点的调用
                 DataTable table = ServiceInvoker.Invoke<IMdmStationCodeAllUserService, DataTable>(p => p.FindUserNameStationCode("U1"), ModuleName.CRM);
-                Assert.Equal(2, table.Rows.Count);
-                DataRow station = table.Rows.Cast<DataRow>().Single(row => (string)row["CODE"] == "S1");
+                // only the user's own station: U2's S2 is not in the answer
+                DataRow station = Assert.Single(table.Rows.Cast<DataRow>());
+                Assert.Equal("S1", station["CODE"]);
                 Assert.Equal("U1", station["STAFF_IN_CODE"]);
                 Assert.Equal("一站", station["NAME"]);
-                Assert.True(table.Rows.Cast<DataRow>().Single(row => (string)row["CODE"] == "S2").IsNull("STAFF_IN_CODE"));
             }
         }
     }
