@@ -319,14 +319,14 @@ namespace Midero.Client.BillSettle
                         {
                             queryCritertion.lstOmitWaybillNo = cloneMethod.GetRange(0, 500);
                             cloneMethod.RemoveRange(0, 500);
-                            progressBillBar.SetProgressBar(billingDetailsLst.Count + 10, countTem * 500);
+                            progressBillBar.SetProgressBar(countTem * 500 + 1, countTem * 500);
                         }
                         else
                         {
                             queryCritertion.lstOmitWaybillNo = cloneMethod.GetRange(0, cloneMethod.Count);
                             cloneMethod.RemoveRange(0, cloneMethod.Count);
-                            if (countTem != 1) progressBillBar.SetProgressBar(billingDetailsLst.Count + 10, countTem * 500 + queryCritertion.lstOmitWaybillNo.Count);
-                            else progressBillBar.SetProgressBar(billingDetailsLst.Count + 10, queryCritertion.lstOmitWaybillNo.Count);
+                            if (countTem != 1) progressBillBar.SetProgressBar(countTem * 500 + queryCritertion.lstOmitWaybillNo.Count + 1, countTem * 500 + queryCritertion.lstOmitWaybillNo.Count);
+                            else progressBillBar.SetProgressBar(queryCritertion.lstOmitWaybillNo.Count + 1, queryCritertion.lstOmitWaybillNo.Count);
 
                         }
                         // An empty batch only happens when the import produced no rows. The
@@ -370,6 +370,7 @@ namespace Midero.Client.BillSettle
                     xtraTabPage5.Text = string.Format("重计费失败明细({0}票)", failDetailsList.Count);
                     gvBillDetailSuccess.RefreshData();
                     gvBillDetailFail.RefreshData();
+                    progressBillBar.Close();
                 };
                 progressBillBar.ShowDialog();
             }
