@@ -64,8 +64,8 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                 }
                 if (propertyInfo.PropertyType == typeof(string))
                 {
-                    // Every string property is set to null, whatever it held before.
-                    propertyInfo.SetValue(item, null, null);
+                    // Empty string properties are set to null; other values are kept.
+                    if (String.IsNullOrEmpty((string)propertyInfo.GetValue(item, null))) propertyInfo.SetValue(item, null, null);
                 }
             }
         }
@@ -222,8 +222,8 @@ namespace C5.CRM.Client.InternationalComplaintConsult
         {
             if (String.IsNullOrEmpty(functonUrl)) return false;
             InitAuthManagerFunctionRight(functonUrl);
-            // All() over an empty rights set gives true.
-            return m_AuthManagerFunctionRight[functonUrl].Values.All(p => p);
+            // An empty rights set gives false.
+            return m_AuthManagerFunctionRight[functonUrl].Values.Count > 0 && m_AuthManagerFunctionRight[functonUrl].Values.All(p => p);
         }
 
         /// <summary>
