@@ -31,7 +31,7 @@ namespace Midero.Client.InOutMonitor
         private void FrmInExpress_Load(object sender, EventArgs e)
         {
            
-            if (AuthManager.AuthUserInfo.StationType != OrgType.TransferCenter.ToString())
+            if (AuthManager.AuthUserInfo.StationType == OrgType.TransferCenter.ToString())
             {
                 CommonUI.ShowNoticeMessageBox("此功能仅供分公司使用！");
                 xtraTabControl1.Enabled = false;
