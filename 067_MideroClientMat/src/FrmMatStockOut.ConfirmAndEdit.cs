@@ -165,14 +165,10 @@ namespace Midero.Client.Mat
                 CommonUI.ShowErrorMessageBox("月结出库单号不能为空！");
                 return false;
             }
-            // The balance box is filled only when a staff account was found, so an empty box means
-            // no account is selected, whatever the message says.
-            if (string.IsNullOrEmpty(txtAccountBalance.Text))
-            {
-                CommonUI.ShowNoticeMessageBox("未选择入库网点。");
-                return false;
-            }
-            if (txtOutOrg.Tag == null || string.IsNullOrEmpty(txtOutOrg.Tag.ToString()))
+            // The balance box is filled only when a staff account was found, and typing drops the
+            // picked code, so either one empty means no account is selected, whatever the message
+            // says.
+            if (string.IsNullOrEmpty(txtAccountBalance.Text) || txtOutOrg.Tag == null || string.IsNullOrEmpty(txtOutOrg.Tag.ToString()))
             {
                 CommonUI.ShowNoticeMessageBox("未选择入库网点。");
                 return false;

@@ -159,10 +159,11 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls {
                 DataTable org = OrgDataService.FindOrg();
 
                 if (org != null && org.Rows.Count > 0) {
+                    DataRow[] undeleted = org.Select("DelFlag='0'");
                     foreach (ComplaintProblemInfo info in list) {
                         // The code is compared as text against each undeleted row, so an empty or
                         // non-numeric LastReplyStationCode simply finds no match.
-                        DataRow[] orgArr = org.Select("DelFlag='0'").Where(r => Convert.ToString(r["Code"]) == info.LastReplyStationCode).ToArray();
+                        DataRow[] orgArr = undeleted.Where(r => Convert.ToString(r["Code"]) == info.LastReplyStationCode).ToArray();
                         if (orgArr != null && orgArr.Count() > 0) {
                             // Only the first undeleted match (DelFlag '0') is used. Rows with no
                             // match keep whatever Extend3 they already had.
