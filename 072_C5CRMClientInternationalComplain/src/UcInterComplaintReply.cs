@@ -86,13 +86,14 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                         // the stored value, not from the copy in InterComplaintInfo. A stored
                         // count of 3 is sent as 4 and shown as 4.
                         var internationalComplaintInfo = GetInternationalComplaintById(InterComplaintInfo.Id);
+                        if (internationalComplaintInfo == null) return;
                         //更新
                         var countInfo = new InternationalComplaintInfo
                         {
                             Id = internationalComplaintInfo.Id,
                             WaybillNo = internationalComplaintInfo.WaybillNo,
                             SmallProblem = internationalComplaintInfo.SmallProblem,
-                            ComplaintCount = internationalComplaintInfo.ComplaintCount + iCount,
+                            ComplaintCount = (internationalComplaintInfo.ComplaintCount ?? 0) + iCount,
                         };
 
                         // The count update, the reply insert and the state change are three

@@ -560,6 +560,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult.UserControls
                     // This way the increment starts from the stored value, for example 3 stored
                     // becomes 4.
                     GetInternationalComplaintInfo = GetInternationalComplaintById(InternationalComplaintId);
+                    if (GetInternationalComplaintInfo == null) return;
                     //投诉表添加回复次数
                     var internationalComplaintInfo =
                         new InternationalComplaintInfo()
@@ -568,7 +569,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult.UserControls
                                 WaybillNo = WaybillNo,
                                 SmallProblem = SmallProblem,
                                 ComplaintCount =
-                                    GetInternationalComplaintInfo.ComplaintCount + complaintCount
+                                    (GetInternationalComplaintInfo.ComplaintCount ?? 0) + complaintCount
                             };
                     ServiceInvoker.Invoke<IInternationalComplaintConsultService>(service => service.UpdateInternationalComplaintCount(internationalComplaintInfo), ModuleName.CRM);
                     // The label and the RefrashReplyCount subscribers both receive the new count
