@@ -225,7 +225,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult.UserControls
         /// <returns></returns>
         public string GetContent(string content)
         {
-            // Each ';'-separated part except the last is encoded and followed by <br>. For
+            // Each ';'-separated part is encoded, and all but the last are followed by <br>. For
             // example, "a;b;" gives "a<br>b<br>". Null content throws here, and the exception is
             // handled by the caller's catch.
             string sContent = string.Empty;
@@ -237,6 +237,10 @@ namespace C5.CRM.Client.InternationalComplaintConsult.UserControls
                     if (i != sArray.Count() - 1)
                     {
                         sContent += HtmlText(sArray[i]) + "<br>";
+                    }
+                    else
+                    {
+                        sContent += HtmlText(sArray[i]);
                     }
                 }
             }
