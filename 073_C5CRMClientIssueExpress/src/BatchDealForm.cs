@@ -156,11 +156,12 @@ namespace C5.CRM.Client.IssueExpress
                             base.DialogResult = DialogResult.OK;
                             base.HideProgress();
                         }
-                        catch
+                        catch (Exception ex)
                         {
-                            // An exception ends the loop without showing a count, and DialogResult
-                            // stays unset, so the form remains open.
+                            // An exception ends the loop; the count so far and the error are shown,
+                            // and DialogResult stays unset, so the form remains open.
                             base.HideProgress();
+                            CommonUI.ShowMessageBox("本次处理成功" + num + "单，处理中断：" + ex.Message);
                         }
                     }
                 }
