@@ -169,6 +169,8 @@ namespace C5.CRM.Client.IssueExpress
                         // The form is cleared only after a successful report.
                         s_btnReset_Click(null, null);
                     }
+                    else
+                        CommonUI.ShowMessageBox("申报失败！失败原因：" + error);
                 }
             }
             catch (Exception ex)
@@ -562,7 +564,8 @@ namespace C5.CRM.Client.IssueExpress
                         {
                             Thread.Sleep(WaitReportList.Count * 66);
                         }
-                        ThreadPool.QueueUserWorkItem(new WaitCallback(SetData), wayBillNo);
+                        if (WaitReportList.ContainsKey(wayBillNo))
+                            ThreadPool.QueueUserWorkItem(new WaitCallback(SetData), wayBillNo);
                     }
                 }));
             }
