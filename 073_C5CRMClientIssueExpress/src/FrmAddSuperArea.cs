@@ -62,8 +62,9 @@ namespace C5.CRM.Client.IssueExpress
         public FrmAddSuperArea(string wayBillNo)
         {
             InitializeComponent();
-            // The waybill lookup runs straight away from the constructor rather than waiting for
-            // the user to leave the box.
+            IsConcentArea = DownLoadInfo.ConcentratAreaCache.StationCentralDistrictIssue.Values.ToList().Count > 0;
+            // The waybill lookup runs without waiting for the user to leave the box: this call finds
+            // no helper yet, and Load's first carrier selection runs it again once the helper exists.
             this.s_txtWaybillNo.Text = wayBillNo;
             s_txtWaybillNo_Leave(null, null);
         }
