@@ -87,9 +87,9 @@ namespace C5.CRM.Client.KnowledgeLibrary
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static byte[] Decompress(byte[] buffer)
         {
-            // Output buffer is six times the compressed length, so data that expanded more than
-            // sixfold fails to fit and the call returns null.
-            byte[] dest = new byte[buffer.Length * 6];
+            // Output buffer is at least six times the compressed length and at least one full
+            // LZNT1 chunk (4096 bytes) per chunk header found in the input.
+            byte[] dest = new byte[Math.Max(buffer.Length * 6, GetMaxDecompressedSize(buffer))];
             uint workspacesize = 0;
             uint workspace = 0;
 
@@ -106,10 +106,29 @@ namespace C5.CRM.Client.KnowledgeLibrary
             {
                 return null;
             }
-            // Trims to the byte count the native call reports; for 10 compressed bytes the buffer
-            // starts at 60 and shrinks to the real size.
+            // Trims to the byte count the native call reports, shrinking the buffer to the real
+            // size.
             Array.Resize(ref dest, (int)sze);
             return dest;
+        }
+        /// <summary>
+        /// Upper bound of the decompressed size: each LZNT1 chunk expands to at most 4096 bytes.
+        /// </summary>
+        private static int GetMaxDecompressedSize(byte[] buffer)
+        {
+            long chunks = 0;
+            int pos = 0;
+            while (pos + 1 < buffer.Length)
+            {
+                int header = buffer[pos] | (buffer[pos + 1] << 8);
+                if (header == 0)
+                {
+                    break;
+                }
+                pos += (header & 0x0FFF) + 3;
+                chunks++;
+            }
+            return (int)Math.Min(chunks * 4096, int.MaxValue);
         }
         /// <summary>
         /// 压缩
