@@ -25,10 +25,8 @@ public static class DataCompressor
             // the memory stream returned.
             GZipStream compressionStream = new GZipStream(memory, CompressionMode.Compress, true);
            
-            // Reads from the current position in one call; this relies on the source supporting
-            // Length and returning everything in one Read.
-            byte[] data = new byte[stream.Length];
-            stream.Read(data, 0, data.Length);
+            // Reads from the current position to the end of the source.
+            byte[] data = LoadToBuffer(stream);
             
             compressionStream.Write(data, 0, data.Length);
             compressionStream.Close();
@@ -37,8 +35,7 @@ public static class DataCompressor
         {
             DeflateStream compressionStream = new DeflateStream(memory, CompressionMode.Compress, true);
 
-            byte[] data = new byte[stream.Length];
-            stream.Read(data, 0, data.Length);
+            byte[] data = LoadToBuffer(stream);
 
             compressionStream.Write(data, 0, data.Length);
             compressionStream.Close();
@@ -84,15 +81,14 @@ public static class DataCompressor
         if (algorithm == CompressionAlgorithm.GZip)
         {
             GZipStream compressionStream = new GZipStream(memory, CompressionMode.Compress, true);
-            // Writes from index 0 for Count bytes, ignoring the segment's Offset; only segments
-            // starting at 0 are compressed as intended.
-            compressionStream.Write(data.Array, 0, data.Count);
+            // Writes Count bytes starting at the segment's Offset.
+            compressionStream.Write(data.Array, data.Offset, data.Count);
             compressionStream.Close();
         }
         else
         {
             DeflateStream compressionStream = new DeflateStream(memory, CompressionMode.Compress, true);
-            compressionStream.Write(data.Array, 0, data.Count);
+            compressionStream.Write(data.Array, data.Offset, data.Count);
             compressionStream.Close();
         }
 
@@ -108,9 +104,8 @@ public static class DataCompressor
     public static ArraySegment<byte> Decompress(ArraySegment<byte> data, CompressionAlgorithm algorithm)
     {
         MemoryStream memory = new MemoryStream();
-        // Same rule as compression: the segment's Offset is ignored, and data is read from index
-        // 0.
-        memory.Write(data.Array, 0, data.Count);
+        // Same rule as compression: data is read from the segment's Offset for Count bytes.
+        memory.Write(data.Array, data.Offset, data.Count);
         memory.Seek(0, SeekOrigin.Begin);
 
         if (algorithm == CompressionAlgorithm.GZip)
