@@ -78,16 +78,16 @@ namespace C5.CRM.Client.KnowledgeLibrary.UserControls
             if (info != null)
             {
                 var responseMsg = ServiceInvoker.Invoke<IUploadFileService, ResponseMessage<byte[]>>(service => service.GetFileByteData(info.FileName), ModuleName.CRM);
-                // A null response or RetVal -9 stops here. Only RetVal 1 later writes the file;
-                // other codes fall through without saving.
+                // A null response or any RetVal other than 1 stops here with a message. Only
+                // RetVal 1 goes on to write the file.
                 if (responseMsg == null || responseMsg.RetVal == -9)
                 {
                     CommonUI.ShowMessageBox(responseMsg == null ? "文件下载失败！" : responseMsg.FailMessage);
                     return;
                 }
-                if (responseMsg == null || responseMsg.RetVal == -2)
+                if (responseMsg == null || responseMsg.RetVal != 1)
                 {
-                    CommonUI.ShowMessageBox(responseMsg.FailMessage);
+                    CommonUI.ShowMessageBox(string.IsNullOrEmpty(responseMsg.FailMessage) ? "文件下载失败！" : responseMsg.FailMessage);
                     return;
                 }
                 FolderBrowserDialog path = new FolderBrowserDialog();
