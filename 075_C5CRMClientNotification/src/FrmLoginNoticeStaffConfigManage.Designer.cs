@@ -115,6 +115,7 @@ namespace C5.CRM.Client.Notification
             // 
             this.colRemark.Caption = "备注";
             this.colRemark.ColumnEdit = this.gtxtRemark;
+            this.colRemark.FieldName = "REMARK";
             this.colRemark.Name = "colRemark";
             this.colRemark.Visible = true;
             this.colRemark.VisibleIndex = 4;
