@@ -238,7 +238,7 @@ namespace C5.CRM.Client.Notification
         /// <summary>
         /// When the big or small category changes, business type, complaint type and complaint
         /// level are filled in from base data. Select(...)[0] expects exactly one matching
-        /// TYPE_CODE row; if none matches, indexing the empty array throws.
+        /// ID row; if none matches, indexing the empty array throws.
         /// </summary>
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
@@ -248,7 +248,7 @@ namespace C5.CRM.Client.Notification
                 string bigProblemId = gridView1.GetFocusedDataRow()["BUSINESS_BIG_PROBLEM"].ToString();
                 if (!string.IsNullOrEmpty(bigProblemId))
                 {
-                    DataRow row = baseTable.Select(" TYPE_CODE = " + bigProblemId)[0];
+                    DataRow row = baseTable.Select(" ID = " + bigProblemId)[0];
                     gridView1.SetFocusedRowCellValue("TYPE_CODE", row["TYPE_CODE"].ToString());
                     gridView1.SetFocusedRowCellValue("COMPLAINT_TYPE", row["COMPLAINT_TYPE"].ToString());
                 }
@@ -259,7 +259,7 @@ namespace C5.CRM.Client.Notification
                 string bigProblemId = gridView1.GetFocusedDataRow()["BUSINESS_SMALL_PROBLEM"].ToString();
                 if (!string.IsNullOrEmpty(bigProblemId))
                 {
-                    DataRow row = baseTable.Select(" TYPE_CODE = " + bigProblemId)[0];
+                    DataRow row = baseTable.Select(" ID = " + bigProblemId)[0];
                     gridView1.SetFocusedRowCellValue("COMPLAINT_LEVEL", row["COMPLAINT_LEVEL"].ToString());
                 }
             }
