@@ -89,7 +89,7 @@ namespace C5.CRM.Client.Notification
         public DataSet Fill()
         {
             // Every row read back carries the literal -1 in column myid. SaveToService tells rows
-            // that already exist from rows added by Fill by whether myid holds a string, so this
+            // that already exist from rows added by Fill by whether myid holds a value, so this
             // alias must stay in the select list.
             string sql = @"select -1 myid,N.* from CRM_REMIND_NOTICE_CONFIG N
                             where N.IS_DEL = :IS_DEL
@@ -276,9 +276,8 @@ namespace C5.CRM.Client.Notification
                 };
 
                 // Rows added in Fill leave myid empty and go to insertList. Rows read from the
-                // table carry -1, which is not a string, so they also satisfy this test. Only a
-                // row whose myid comes back as a string goes to updateList.
-                if (string.IsNullOrEmpty(dr["myid"] as string))
+                // table carry -1 in myid and go to updateList.
+                if (Convert.IsDBNull(dr["myid"]))
                 {
                     // This replaces the ID that Fill put on a new row, so the ID shown in the grid
                     // is not the one sent to the service.
