@@ -300,10 +300,10 @@ namespace C5.CRM.Client.Notification
                 // does not start another autocomplete lookup; the Tag is assigned after Text
                 // because setting Text raises TextChanged, which clears the Tag.
                 this.SetTriggersState(false);
-                this.atxtUserCode.Text = dr["USER_NAME"].ToString();
+                this.atxtUserCode.Text = dr["NAME"].ToString();
                 // The Tag holds the chosen user's code and is what the search filters on; the
                 // visible Text only holds the name.
-                this.atxtUserCode.Tag = dr["USER_CCODE"].ToString();
+                this.atxtUserCode.Tag = dr["CODE"].ToString();
                 // Triggers must be turned back on here, or the box stops suggesting users after
                 // the first selection.
                 this.SetTriggersState(true);

@@ -214,8 +214,8 @@ namespace C5.CRM.Client.Notification
                 // Text must be set before Tag, because setting Text raises TextChanged, which
                 // clears Tag.
                 this.atxtRemindUser.TriggersEnabled = false;
-                this.atxtRemindUser.Text = drv["USER_CODE"].ToString();
-                this.atxtRemindUser.Tag = drv["USER_NAME"].ToString();
+                this.atxtRemindUser.Text = drv["NAME"].ToString();
+                this.atxtRemindUser.Tag = drv["CODE"].ToString();
 
                 this.atxtRemindUser.TriggersEnabled = true;
 
