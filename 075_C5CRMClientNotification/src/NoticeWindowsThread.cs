@@ -317,7 +317,7 @@ namespace C5.CRM.Client.Notification
             sb.Append(" from CRM.Complaint as t ");
             // getdate()-0.5 subtracts half a day on the server. For example, 20:00 gives 08:00 the
             // same day.
-            sb.Append(@" where t.ComplaintStatusCode = @StationId and t.ComplaintWillEndTime <(getdate()-0.5)");
+            sb.Append(@" where t.LiabilityStationId = @StationId and t.ComplaintWillEndTime <(getdate()-0.5)");
             var dataSet = WcfDataAccessHelper.ExecuteDataset(sb.ToString(), DataBaseName.CRM, new string[] { }, new List<ParameterInfo> { new ParameterInfo("@StationId", AuthManager.AuthUserInfo.StationId) });
             if (dataSet != null && dataSet.Tables.Count > 0)
             {
@@ -595,13 +595,13 @@ namespace C5.CRM.Client.Notification
         public void ShowSupervisionNoticeAlert(DataTable dt)
         {
             String strTime = CoreTime.GetSystemTime;
-            DataRow[] basicMinutesData = dt.Select("NoticePath='" + strTime + "'");
+            DataRow[] basicMinutesData = dt.Select("NoticePath='" + NoticePath.SupervisionNotice + "'");
 
             if (basicMinutesData.Length > 0)
             {
                 String strSB = @"监管部门需紧急回复投诉:" + basicMinutesData.Length + @"票";
 
-                AlertControl alt = ShowNotice(strSB, null);
+                AlertControl alt = ShowNotice(strSB, dt);
 
                 if (alt != null)
                 {
@@ -847,12 +847,10 @@ namespace C5.CRM.Client.Notification
         public void ShowReminderNoticeAlert(DataTable dt)
         {
             string msg = @"待承接投诉:" + dt.Rows.Count+@"票";
-            using (AlertControl alt = ShowNotice(msg, dt))
+            AlertControl alt = ShowNotice(msg, dt);
+            if (alt != null)
             {
-                if (alt != null)
-                {
-                    alt.AlertClick += ReminderNotice_AlertClick;
-                }
+                alt.AlertClick += ReminderNotice_AlertClick;
             }
         }
 
@@ -873,12 +871,10 @@ namespace C5.CRM.Client.Notification
         public void ShowReComplaintNoticeAlert(DataTable dt)
         {
             string msg = @"复议投诉:" + dt.Rows.Count;
-            using (AlertControl alt = ShowNotice(msg, dt))
+            AlertControl alt = ShowNotice(msg, dt);
+            if (alt != null)
             {
-                if (alt != null)
-                {
-                    alt.AlertClick += ReComplaintNotice_AlertClick;
-                }
+                alt.AlertClick += ReComplaintNotice_AlertClick;
             }
         }
 
@@ -890,12 +886,10 @@ namespace C5.CRM.Client.Notification
         public void ShowCheckThingStatisticsNoticeAlert(DataTable dt)
         {
             string msg = @"核单类别统计纠错:" + dt.Rows.Count;
-            using (AlertControl alt = ShowNotice(msg, dt))
+            AlertControl alt = ShowNotice(msg, dt);
+            if (alt != null)
             {
-                if (alt != null)
-                {
-                    alt.AlertClick += CheckThingStatisticsNotice_AlertClick;
-                }
+                alt.AlertClick += CheckThingStatisticsNotice_AlertClick;
             }
         }
         /// <summary>
@@ -922,12 +916,10 @@ namespace C5.CRM.Client.Notification
             if (!string.IsNullOrEmpty(strMSG))
             {
 
-                using (AlertControl alt = ShowNotice(strMSG))
+                AlertControl alt = ShowNotice(strMSG);
+                if (alt != null)
                 {
-                    if (alt != null)
-                    {
-                        alt.AlertClick += FaultReportNotice_AlertClick;
-                    }
+                    alt.AlertClick += FaultReportNotice_AlertClick;
                 }
             }
         }
@@ -1055,12 +1047,10 @@ namespace C5.CRM.Client.Notification
         public void ShowCutOffNoticeAlert(DataTable dt)
         {
             string noticeMsg = @"因停电超时,需重新升级投诉:" + dt.Rows.Count+@"票";
-            using (AlertControl alt = ShowNotice(noticeMsg, dt))
+            AlertControl alt = ShowNotice(noticeMsg, dt);
+            if (alt != null)
             {
-                if (alt != null)
-                {
-                    alt.AlertClick += CutOffNotice_AlertClick;
-                }
+                alt.AlertClick += CutOffNotice_AlertClick;
             }
         }
 
@@ -1100,12 +1090,10 @@ namespace C5.CRM.Client.Notification
 
             strMSG += @"请您及时处理！";
 
-            using (AlertControl alt = ShowNotice(strMSG, dt))
+            AlertControl alt = ShowNotice(strMSG, dt);
+            if (alt != null)
             {
-                if (alt != null)
-                {
-                    alt.AlertClick += ComplaintPenaltyRejectNotice_AlertClick;
-                }
+                alt.AlertClick += ComplaintPenaltyRejectNotice_AlertClick;
             }
         }
 
