@@ -709,11 +709,9 @@ namespace C5.CRM.Client.Notification
                 // the click handler reads the number after it.
                 content += "【跟踪提醒】" + dt.Rows[i]["Describe"].ToString().Split('|')[0] + " 运单号[" + dt.Rows[i]["WaybillNo"] + "]";
             }
-            using (var alt = ShowNotice(content, dt))
-            {
-                if (alt != null)
-                    alt.AlertClick += new AlertClickEventHandler(ReminderNotice_AlertClick);
-            }
+            var alt = ShowNotice(content, dt);
+            if (alt != null)
+                alt.AlertClick += new AlertClickEventHandler(ReminderNotice_AlertClick);
         }
 
         private void ReminderNotice_AlertClick(object sender, AlertClickEventArgs e)
@@ -748,11 +746,9 @@ namespace C5.CRM.Client.Notification
                     content += "\n\r";
                 }
             }
-            using (var alt = ShowNotice(content, dt))
-            {
-                if (alt != null)
-                    alt.AlertClick += new AlertClickEventHandler(ReComplaintNotice_AlertClick);
-            }
+            var alt = ShowNotice(content, dt);
+            if (alt != null)
+                alt.AlertClick += new AlertClickEventHandler(ReComplaintNotice_AlertClick);
         }
 
         /// <summary>
@@ -771,11 +767,9 @@ namespace C5.CRM.Client.Notification
             }
             // The prompt text is added once, after all the waybill numbers.
             content += "点击查看";
-            using (var alt = ShowNotice(content, dt))
-            {
-                if (alt != null)
-                    alt.AlertClick += new AlertClickEventHandler(CheckThingStatisticsNotice_AlertClick);
-            }
+            var alt = ShowNotice(content, dt);
+            if (alt != null)
+                alt.AlertClick += new AlertClickEventHandler(CheckThingStatisticsNotice_AlertClick);
         }
 
         private void ReComplaintNotice_AlertClick(object sender, AlertClickEventArgs e)
