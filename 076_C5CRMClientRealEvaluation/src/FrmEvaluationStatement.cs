@@ -388,12 +388,26 @@ namespace C5.CRM.Client.RealEvaluation
         /// <summary>
         /// Builds the banded header on the hidden gridControl2 from the category table: top-level
         /// band, then sub-category, then one band per question, with one column per
-        /// EvaluationResult value. It then exports the detail rows. Bands are added to those
-        /// already on the view each time.
+        /// EvaluationResult value. It then exports the detail rows. Bands and columns from an
+        /// earlier export are removed first, keeping the designer band.
         /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
         {
             this.bandedGridView1.OptionsView.ColumnAutoWidth = false;
+            for (int i = bandedGridView1.Columns.Count - 1; i >= 0; i--)
+            {
+                if (((DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn)bandedGridView1.Columns[i]).OwnerBand != this.gridBand1)
+                {
+                    bandedGridView1.Columns.RemoveAt(i);
+                }
+            }
+            for (int i = bandedGridView1.Bands.Count - 1; i >= 0; i--)
+            {
+                if (bandedGridView1.Bands[i] != this.gridBand1)
+                {
+                    bandedGridView1.Bands.RemoveAt(i);
+                }
+            }
             #region 报表头
             DataSet ds = this.FindSmallMiddType();
             DataView dv = new DataView(ds.Tables[0]);
@@ -410,7 +424,7 @@ namespace C5.CRM.Client.RealEvaluation
                 DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBandMiddle1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
                 //大类
                 gridBandMiddle1.Caption = drMddle["MiddleTypeId"].ToString();
-                DataRow[] dtrMedd = dt2.Select(string.Format("MiddleTypeId='{0}'", drMddle["MiddleTypeName"]));
+                DataRow[] dtrMedd = dt2.Select(string.Format("MiddleTypeId='{0}'", drMddle["MiddleTypeId"]));
                 foreach (DataRow drSmall in dtrMedd)
                 {
                     DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1X = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
