@@ -67,6 +67,7 @@ namespace C5.CRM.Client.RealEvaluation
         {
             // A fresh criterion is built on every query, so filters cleared since the last query
             // do not carry over.
+            EvaluationCriterion lastCriterion = this.evaluationCriterion;
             this.evaluationCriterion = new EvaluationCriterion();
 
             // A waybill number overrides every other filter; province, city, month, dates and
@@ -87,6 +88,7 @@ namespace C5.CRM.Client.RealEvaluation
                 if (string.IsNullOrEmpty(this.atxtProvince.Text.Trim()) || this.atxtProvince.Tag == null)
                 {
                     message = "始发省不允许为空！";
+                    this.evaluationCriterion = lastCriterion;
                     return false;
                 }
 
@@ -99,6 +101,7 @@ namespace C5.CRM.Client.RealEvaluation
                 if (string.IsNullOrEmpty(this.atxtCity.Text.Trim()) || this.atxtCity.Tag == null)
                 {
                     message = "始发市不允许为空！";
+                    this.evaluationCriterion = lastCriterion;
                     return false;
                 }
 
