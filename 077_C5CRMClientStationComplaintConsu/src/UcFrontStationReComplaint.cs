@@ -267,7 +267,7 @@ namespace C5.CRM.Client.StationComplaintConsult
             var complaintProblem = new ComplaintProblemInfo
                                         {
                                             Id = complaintProblemInfo.Id,
-                                            ComplaintCount = complaintProblemInfo.ComplaintCount + 1
+                                            ComplaintCount = (complaintProblemInfo.ComplaintCount ?? 0) + 1
                                         };
             try
             {
@@ -276,7 +276,7 @@ namespace C5.CRM.Client.StationComplaintConsult
                     service => service.ReComplaint(complaintProblem, complaintStationReplayInfo), ModuleName.CRM);
                 // The local count is raised only after ReComplaint returns without throwing, so a
                 // failed save leaves the label, the host screen and the stored count unchanged.
-                complaintProblemInfo.ComplaintCount = complaintProblemInfo.ComplaintCount + 1;
+                complaintProblemInfo.ComplaintCount = (complaintProblemInfo.ComplaintCount ?? 0) + 1;
                 lklbTotalCount.Text = complaintProblemInfo.ComplaintCount.ToString();
                 // The host receives the label text, so it gets the same string the user sees.
                 OnRefrashReplyCount(lklbTotalCount.Text);
