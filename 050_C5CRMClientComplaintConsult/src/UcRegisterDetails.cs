@@ -71,13 +71,13 @@ namespace C5.CRM.Client.ComplaintConsult
                 displayResult.Append("登记网点：" + HtmlText(complaintProblemInfo.RegisterStationCode) + "/" + HtmlText(OrgDataService.FindOrgName(complaintProblemInfo.RegisterStationCode)) + conNext);
                 displayResult.Append("接单网点：" + HtmlText(complaintProblemInfo.AcceptStationCode) + "/" + HtmlText(OrgDataService.FindOrgName(complaintProblemInfo.AcceptStationCode)) + trEnd);
 
-                // The times row appears only when an accept time exists. ComplaintTime.Value
-                // throws if it is null, and the catch below then reports the error.
+                // The times row appears only when an accept time exists; a missing ComplaintTime
+                // is shown as an empty value.
                 if (complaintProblemInfo.PointOrderTime != null)
                 {
 
                     displayResult.Append(trEven);
-                    displayResult.Append("登记时间：" + complaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss") + conNext);
+                    displayResult.Append("登记时间：" + (complaintProblemInfo.ComplaintTime.HasValue ? complaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss") : "") + conNext);
                     displayResult.Append("接单时间：" + complaintProblemInfo.PointOrderTime.Value.ToString("yyyy-MM-dd HH:mm:ss") + trEnd);
 
 

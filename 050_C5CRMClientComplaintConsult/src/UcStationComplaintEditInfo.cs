@@ -55,12 +55,12 @@ namespace C5.CRM.Client.ComplaintConsult
                 sb.Append("登记网点：" + HtmlText(complaintProblemInfo.RegisterStationCode) + "/" + HtmlText(OrgDataService.FindOrgName(complaintProblemInfo.RegisterStationCode)) + tdSplit);
                 sb.Append("接单网点：" + HtmlText(complaintProblemInfo.AcceptStationCode) + "/" + HtmlText(OrgDataService.FindOrgName(complaintProblemInfo.AcceptStationCode)) + tdClose);
 
-                // The row is shown only when PointOrderTime has a value, yet ComplaintTime.Value
-                // is read too; a null ComplaintTime here throws and lands in the catch below.
+                // The row is shown only when PointOrderTime has a value; a missing ComplaintTime
+                // is shown as an empty value.
                 if (complaintProblemInfo.PointOrderTime.HasValue)
                 {
                     sb.Append(bgColor2);
-                    sb.Append("登记时间：" + complaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss") + tdSplit);
+                    sb.Append("登记时间：" + (complaintProblemInfo.ComplaintTime.HasValue ? complaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss") : "") + tdSplit);
                     sb.Append("接单时间：" + complaintProblemInfo.PointOrderTime.Value.ToString("yyyy-MM-dd HH:mm:ss") + tdClose);
                 }
 

@@ -76,14 +76,13 @@ namespace C5.CRM.Client.StationComplaintConsult
                 html.Append(complaintUserInfo_Begin);
                 html.Append(@"<tr><td>网点编码：" + HtmlText(complaintProblemInfo.RegisterStationCode) + "/姓名：" + HtmlText(OrgDataService.FindOrgName(complaintProblemInfo.RegisterStationCode)) + complaintUserInfo_End);
                 html.Append(@"<tr><td>网点编码：" + HtmlText(complaintProblemInfo.AcceptStationCode) + "/姓名：" + HtmlText(OrgDataService.FindOrgName(complaintProblemInfo.AcceptStationCode)) + complaintProblemInfo_End);
-                // Only PointOrderTime is checked here, but ComplaintTime.Value is read too. A
-                // record with a dispatch time and no complaint time throws, and the catch below
-                // handles it.
+                // Only PointOrderTime is checked here; a missing ComplaintTime is shown as an
+                // empty value.
                 if (complaintProblemInfo.PointOrderTime.HasValue)
                 {
                     html.Append(complaintProblemInfo_Begin);
                     // Times always use a fixed 24-hour pattern, e.g. 2015-03-07 14:05:09.
-                    html.Append("投诉时间：" + complaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss") + complaintUserInfo_End);
+                    html.Append("投诉时间：" + (complaintProblemInfo.ComplaintTime.HasValue ? complaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss") : "") + complaintUserInfo_End);
                     html.Append(@"<tr><td>派件时间：" + complaintProblemInfo.PointOrderTime.Value.ToString("yyyy-MM-dd HH:mm:ss") + complaintProblemInfo_End);
                 }
                 if (complaintProblemInfo.LastReplyTime.HasValue)

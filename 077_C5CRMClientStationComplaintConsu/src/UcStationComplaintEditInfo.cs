@@ -52,10 +52,9 @@ namespace C5.CRM.Client.StationComplaintConsult
                 if (complaintProblemInfo.PointOrderTime!=null)
                 {
                     stb.Append(paceSpaceE);
-                    // The complaint time is written only when the dispatch time exists, and this
-                    // relies on ComplaintTime also having a value then. Otherwise .Value throws
-                    // and the catch below handles it.
-                    stb.Append("投诉时间：" + complaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss") + spanBr);
+                    // The complaint time is written only when the dispatch time exists; a missing
+                    // ComplaintTime is shown as an empty value.
+                    stb.Append("投诉时间：" + (complaintProblemInfo.ComplaintTime.HasValue ? complaintProblemInfo.ComplaintTime.Value.ToString("yyyy-MM-dd HH:mm:ss") : "") + spanBr);
                     stb.Append("派单时间：" + complaintProblemInfo.PointOrderTime.Value.ToString("yyyy-MM-dd HH:mm:ss") + divPin);
                 }
                 if (complaintProblemInfo.LastReplyTime != null)
