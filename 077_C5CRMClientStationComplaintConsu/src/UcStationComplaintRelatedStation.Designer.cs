@@ -157,7 +157,7 @@ namespace C5.CRM.Client.StationComplaintConsult
             // 
             this.colLiablityStationName.Caption = "责任站点";
             this.colLiablityStationName.ColumnEdit = this.gccLiablityStationCode;
-            this.colLiablityStationName.FieldName = "LIABLITY_STATION_CODE";
+            this.colLiablityStationName.FieldName = "LiablityStationCode";
             this.colLiablityStationName.Name = "colLiablityStationName";
             this.colLiablityStationName.Visible = true;
             this.colLiablityStationName.VisibleIndex = 0;
@@ -192,7 +192,7 @@ namespace C5.CRM.Client.StationComplaintConsult
             // 
             this.colComplaintFlag.Caption = "申诉状态";
             this.colComplaintFlag.ColumnEdit = this.gccCOMPLAINT_FLAG;
-            this.colComplaintFlag.FieldName = "PROCESS_TIME";
+            this.colComplaintFlag.FieldName = "ComplaintFlag";
             this.colComplaintFlag.Name = "COMPLAINT_FLAG";
             this.colComplaintFlag.OptionsColumn.AllowEdit = false;
             this.colComplaintFlag.Visible = true;
