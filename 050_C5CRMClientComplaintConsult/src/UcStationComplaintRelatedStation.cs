@@ -105,7 +105,7 @@ namespace C5.CRM.Client.ComplaintConsult
 
                 ComplaintStationInfo ComplaintStation = new ComplaintStationInfo();
 
-                foreach (ComplaintStationInfo itme in complaintProblemInfo.ComplaintStations)
+                foreach (ComplaintStationInfo itme in complaintProblemInfo.ComplaintStations ?? new System.Collections.Generic.List<ComplaintStationInfo>())
                 {
                     if (itme.SendStationFlag == 0 && itme.SendStationFlag != null)
                     {

@@ -134,7 +134,7 @@ namespace C5.CRM.Client.StationComplaintConsult
                 // When several rows match, the last one wins. A row with SendStationFlag 0 is
                 // taken as the current-progress station, and a row whose liable code equals the
                 // login station is taken as this user's row.
-                foreach (var item in complaintProblemInfo.ComplaintStations)
+                foreach (var item in complaintProblemInfo.ComplaintStations ?? new List<ComplaintStationInfo>())
                 {
                     if (item.SendStationFlag == 0)
                     {

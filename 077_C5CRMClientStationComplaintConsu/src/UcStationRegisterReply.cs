@@ -117,7 +117,7 @@ namespace C5.CRM.Client.StationComplaintConsult
                 ComplaintStationInfo complaintStationInfoSned = new ComplaintStationInfo();  //发送站
                 ComplaintStationInfo complaintStationInfoLia = new ComplaintStationInfo();
                 // If several stations match, the last matching entry wins for each role.
-                foreach (var item in this.ComplaintProblemInfo.ComplaintStations)
+                foreach (var item in this.ComplaintProblemInfo.ComplaintStations ?? new System.Collections.Generic.List<ComplaintStationInfo>())
                 {
                     if (item.SendStationFlag==0)
                     {
