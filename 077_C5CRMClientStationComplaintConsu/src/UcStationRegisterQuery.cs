@@ -193,6 +193,7 @@ namespace C5.CRM.Client.StationComplaintConsult
                     ExeclUtil.ExportBestWith(this.gvComplaintProblem);
                     ExeclUtil.Export("派件投诉登记查询信息", this.gridControl2, () => list);
                     base.HideProgress();
+                    this.colOperation.Visible = true;
                     return;
                 }
                 // Current is null when no search has filled the binding source.
@@ -210,9 +211,10 @@ namespace C5.CRM.Client.StationComplaintConsult
             }
             catch (Exception exception)
             {
-                // On failure the operation column is left as it was at this point.
+                // On failure the operation column is shown again.
                 ExceptionHelper.HandleException(exception, PolicyEmnu.None);
                 base.HideProgress();
+                this.colOperation.Visible = true;
             }
         }
 
