@@ -14,7 +14,12 @@ namespace C5.CRM.Service.Common
         {
             get
             {
-                return AuthManager.AuthUserInfo.LoginName + DateTime.Now.ToString("yyyyMMdd") + random.Next(111111,999999);
+                int next;
+                lock (random)
+                {
+                    next = random.Next(111111,999999);
+                }
+                return AuthManager.AuthUserInfo.LoginName + DateTime.Now.ToString("yyyyMMdd") + next;
             }
         }
     }
