@@ -11,6 +11,7 @@ namespace C5.CRM.Service.Common
         private const int LOGON32_PROVIDER_DEFAULT = 0;
         private const int SecurityImpersonation = 2;
 
+        [ThreadStatic]
         private static WindowsImpersonationContext impersonationContext = null;
         /// <summary>
         /// 使用指定的用户名、域名、密码进行登录，并赢取用户的AccessToken
