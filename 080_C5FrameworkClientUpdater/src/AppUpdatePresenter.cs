@@ -482,6 +482,7 @@ namespace C5.Framework.Client.Updater
         {
             UpdateInfo updateInfo = new UpdateInfo();
             updateInfo.Files = new List<DownloadFileInfo>();
+            updateInfo.Descriptions = this.AppUpdateScope.LocalVersion.Descriptions ?? new List<VersionDescriptionInfo>();
             Hashtable hashtable = new Hashtable();
             foreach (var temp in downloader.TotalSuccessFiles)
             {
