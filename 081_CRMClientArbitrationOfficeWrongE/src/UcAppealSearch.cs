@@ -112,7 +112,14 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
             this.btnEduce.Click += new EventHandler(btnEduce_Click);
             this.btnSelect.Click += new EventHandler(btnSelect_Click);
             this.btnSelectWaybillNo.Click += new EventHandler(btnSelectWaybillNo_Click);
+            this.txtStationCode.TextChanged += new EventHandler(txtStationCode_TextChanged);
             SettingStyle();
+        }
+
+        private void txtStationCode_TextChanged(object sender, EventArgs e)
+        {
+            if (this.txtStationCode.TriggersEnabled)
+                this.txtStationCode.Tag = null;
         }
 
         private void btnSelect_Click(object sender, EventArgs e)
@@ -144,13 +151,8 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
                 return;
             }
             //单号验证
-            if (!BarcodeHelper.Vaildate(txtWaybillNo.Text, BarCodeType.WaybillNo))
-            {
-                CommonUI.ShowNoticeMessageBox("运单编号错误！");
-                return;
-            }
-            //单号验证
-            if (!BarcodeHelper.Vaildate(txtWaybillNo.Text, BarCodeType.PickOrderNo))
+            if (!BarcodeHelper.Vaildate(txtWaybillNo.Text, BarCodeType.WaybillNo)
+                && !BarcodeHelper.Vaildate(txtWaybillNo.Text, BarCodeType.PickOrderNo))
             {
                 CommonUI.ShowNoticeMessageBox("运单编号错误！");
                 return;
@@ -212,15 +214,16 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
                 liabilitysCriterion.StartProcessDate = Convert.ToDateTime(this.txtStartDate.Text);
                 liabilitysCriterion.EndProcessDate = Convert.ToDateTime(this.txtEndDate.Text);
             }
-            if (this.cbbReportType.Text != "全部" && ConvertToQuestionMark.ConvertEditValueToInt(this.cbbAppealState) != -1)
+            if (this.cbbReportType.Text != "全部" && this.cbbReportType.EditValue != null)
             {
                 liabilitysCriterion.TypeCode = cbbReportType.EditValue.ToString();
             }
 
             // The station filter sends the code held in Tag, not the displayed name. Tag is filled
             // only when an item is picked from the autocomplete list in
-            // txtStationCode_ItemSelected.
-            if (!string.IsNullOrEmpty(txtStationCode.Text))
+            // txtStationCode_ItemSelected and is cleared when the text is edited afterwards, so a
+            // name typed without a pick adds no station filter.
+            if (!string.IsNullOrEmpty(txtStationCode.Text) && txtStationCode.Tag != null)
             {
                 liabilitysCriterion.LiabilityStationCode = txtStationCode.Tag.ToString();
             }
