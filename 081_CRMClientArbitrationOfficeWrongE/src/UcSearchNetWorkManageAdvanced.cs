@@ -56,9 +56,8 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
         {
             if( isMultiple )
             {
-                // m_selection is static, so every instance of this control shares the one set from
-                // the most recently built grid. The check-mark column is forced to be the first
-                // column.
+                // Each instance of this control keeps its own selection for its own grid. The
+                // check-mark column is forced to be the first column.
                 m_selection = new GridCheckMarksSelection( gvWrongReport );
                 m_selection.CheckMarkColumn.VisibleIndex = 0;
                 // A wider row indicator leaves room for the check-mark column's header area.
@@ -70,7 +69,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
         /// <summary>
         /// 选择图标
         /// </summary>
-        protected static GridCheckMarksSelection m_selection;
+        protected GridCheckMarksSelection m_selection;
 
         public event Action<object, RowCellCustomDrawEventArgs> HandleCustomDrawCell;
 
@@ -688,7 +687,8 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
                 DateTime dt = DateTime.Now;
 
                 // 启动下载
-                var result = ServiceInvoker.Invoke<INetWorkManageService, ResponseMessage<ExportReporInfo>>(service => service.FindExportProblemReportDataAddress(GetProblemReportCriterion()), ModuleName.CRM);
+                var criterion = (ProblemReportCriterion)this.Invoke( new Func<ProblemReportCriterion>( GetProblemReportCriterion ) );
+                var result = ServiceInvoker.Invoke<INetWorkManageService, ResponseMessage<ExportReporInfo>>(service => service.FindExportProblemReportDataAddress(criterion), ModuleName.CRM);
 
                 if (result == null)
                 {
@@ -721,7 +721,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
                 {
                     if (rm.RetVal == -1)
                     {
-                        if (rm.Source == null) continue;
+                        if (rm.Source == null) break;
 
                         if (rm.Source.TypeMode == DownType.CollectingNumber)
                         {
@@ -741,6 +741,8 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
                             isFinished = true;
                             break;
                         }
+
+                        break;
                     }
                     else
                     {
@@ -832,7 +834,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
                 this.SetLabelValue( string.Empty );
                 this.SetControlStaus( btnExport, true );
                 CommonUI.ShowNoticeMessageBox( "导出Excel文件出现异常" + ex.Message );
-                this.HideProgress();
+                this.Invoke( new Action( this.HideProgress ) );
             }
         }
 
@@ -975,7 +977,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
 
         protected override void Dispose( bool disposing )
         {
-            // Only designer components are disposed here. The static selection and the dialog are
+            // Only designer components are disposed here. The selection and the dialog are
             // not released.
             if (disposing && components != null)
             {
