@@ -224,11 +224,12 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress.UserControls
             {
                 return string.Empty;
             }
-            // Apostrophes become \x27 first, so they cannot end the single-quoted script string,
-            // and the result is then HTML-encoded for the double-quoted onclick attribute.
+            // Backslashes are doubled and apostrophes become \x27 first, so they cannot end or
+            // alter the single-quoted script string, and the result is then HTML-encoded for the
+            // double-quoted onclick attribute.
             // Encoding first would turn ' into &#39;, which the HTML parser decodes back to '
             // before the script runs.
-            return WebUtility.HtmlEncode(value.Replace("'", "\\x27"));
+            return WebUtility.HtmlEncode(value.Replace("\\", "\\\\").Replace("'", "\\x27"));
         }
 
 
