@@ -299,9 +299,10 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress.UserControls
                 txtAgree.Text = "同意由责任网点赔偿！";
                 btnBrowse.Visible = false;
                 galleryControl2.Visible = false;
-                // Gallery items are cleared when agree is chosen, so a later switch back to appeal
-                // starts with an empty gallery.
+                // Gallery items and their images are cleared when agree is chosen, so a later switch
+                // back to appeal starts with no photos.
                 galleryControl2.Gallery.Groups[0].Items.Clear();
+                m_Image.Clear();
             }
             else
             {
