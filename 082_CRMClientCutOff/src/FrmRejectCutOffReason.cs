@@ -143,7 +143,7 @@ namespace CRM.Client.CutOff
             if (cbbRejectCutOffReason.ItemIndex > 0)
             {
                 sWhere += " and REASON_CODE=:Code";
-                ParameterInfos.Add(new ParameterInfo("Code", "'" + cbbRejectCutOffReason.EditValue + "'"));
+                ParameterInfos.Add(new ParameterInfo("Code", cbbRejectCutOffReason.EditValue));
             }
             // Unlike the reason filter, index 0 is not skipped here, so any selected business type
             // filters the list.
@@ -269,23 +269,28 @@ namespace CRM.Client.CutOff
                                               ref List<ParameterInfo> parameters)
         {
             parameters = new List<ParameterInfo>();
-            string where = string.Format(" (1=1) and ");
+            string where = string.Format(" where (1=1) and ");
             if (dr.RowState == DataRowState.Modified)
             {
                 where += "not  ";
+                where += string.Format("{0}=:{0} and ", "ID");
                 parameters.Add(new ParameterInfo("ID", dr["ID"]));
                 where += "(";
+                where += string.Format("{0}=:{0}", "REASON_CODE");
                 parameters.Add(new ParameterInfo("REASON_CODE", dr["REASON_CODE"]));
                 where += string.Format(" or {0}=:{0}", "REASON");
-                parameters.Add(new ParameterInfo("REASON", (dr["PAYMENT_TYPE"].ToString() + dr["REASON"]) ));
+                parameters.Add(new ParameterInfo("REASON", dr["REASON"]));
+                where += ")";
 
             }
             if (dr.RowState == DataRowState.Added)
             {
                 where += "(";
+                where += string.Format("{0}=:{0}", "REASON_CODE");
                 parameters.Add(new ParameterInfo("REASON_CODE", dr["REASON_CODE"]));
                 where += string.Format(" or {0}=:{0}", "REASON");
-                parameters.Add(new ParameterInfo("REASON", (dr["PAYMENT_TYPE"].ToString() + dr["REASON"])));
+                parameters.Add(new ParameterInfo("REASON", dr["REASON"]));
+                where += ")";
             }
             return where;
         }
