@@ -207,7 +207,7 @@ namespace CRM.Service.ArbitrationOffice
                         var processTime = item.ProcessDate != null ? item.ProcessDate.Value.ToString("yyyy-MM-dd") : "";
                         var confirmTime = item.ConfirmDate != null ? item.ConfirmDate.Value.ToString("yyyy-MM-dd") : "";
                         //写主记录
-                        sw.Write("\t" + item.WaybillNo + "\t");
+                        sw.Write(item.WaybillNo + "\t");
                         sw.Write(strReplace(item.Name) + "\t");
                         sw.Write(strReplace(item.ReportStationCode) + "\t");
                         sw.Write(strReplace(item.ReportStationName) + "\t");
@@ -233,9 +233,9 @@ namespace CRM.Service.ArbitrationOffice
                         sw.Write(item.Amercement + "\t");
                         sw.Write(strReplace(processCode) + "\t");
                         sw.Write(strReplace(item.ProcessUserName) + "\t");
+                        sw.Write(processTime + "\t");
                         sw.Write(strReplace(item.ProcessStationCode) + "\t");
                         sw.Write(strReplace(item.ProcessStationName) + "\t");
-                        sw.Write(processTime + "\t");
                         sw.Write(strReplace(item.RejectReason) + "\t");
                         sw.Write(strReplace(item.WaybillType) + "\t");
                         sw.Write(strReplace(item.LiabilityCenterCode) + "\t");
