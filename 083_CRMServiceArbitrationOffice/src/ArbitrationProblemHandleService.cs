@@ -738,10 +738,10 @@ namespace CRM.Service.ArbitrationOffice
                     }
                 }
             }
-            resultInfo.InsuredApplyInfo = ProblemInsuredApplyDao.GetById(new InsuredApplyInfo { Id = item.Id });
+            resultInfo.InsuredApplyInfo = ProblemInsuredApplyDao.GetById(new InsuredApplyInfo { Id = item.ApplyId });
             HistoryProcessCriterion deliveryStackCriterion = new HistoryProcessCriterion
             {
-                ApplyId = item.Id,
+                ApplyId = item.ApplyId,
                 ProcessGroup = "部理件"
             };
             resultInfo.HistoryProcessInfos = HistoryProcessDao.HandleHistoryFind(deliveryStackCriterion);
@@ -782,7 +782,7 @@ namespace CRM.Service.ArbitrationOffice
             resultInfo.ProblemApplyInfo = ProblemApplyDao.GetById(item.ApplyId);
             resultInfo.LiabilitysInfos = LiabilitysDao.GetPunishmentFind(item.ApplyId);
             //客户回复信息展示
-            resultInfo.HistoryReportInfo = HistoryReportDao.GetHistoryReportDate(item.Id);
+            resultInfo.HistoryReportInfo = HistoryReportDao.GetHistoryReportDate(item.ApplyId);
             string picUrl = ConfigurationManager.AppSettings["PicHeadURL"];
             var modelPics = ProblemApplyPicDao.FindByApplyId(item.ApplyId);
             if (modelPics != null && modelPics.Count > 0)
@@ -842,10 +842,10 @@ namespace CRM.Service.ArbitrationOffice
                     }
                 }
             }
-            resultInfo.InsuredApplyInfo = ProblemInsuredApplyDao.GetById(new InsuredApplyInfo { Id = item.Id });
+            resultInfo.InsuredApplyInfo = ProblemInsuredApplyDao.GetById(new InsuredApplyInfo { Id = item.ApplyId });
             HistoryProcessCriterion deliveryStackCriterion = new HistoryProcessCriterion
             {
-                ApplyId = item.Id,
+                ApplyId = item.ApplyId,
                 ProcessGroup = "部理件"
             };
             resultInfo.HistoryProcessInfos = HistoryProcessDao.HandleHistoryFind(deliveryStackCriterion);
