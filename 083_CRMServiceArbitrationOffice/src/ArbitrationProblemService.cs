@@ -239,7 +239,7 @@ namespace CRM.Service.ArbitrationOffice
                 infos.DistrictName = name;
                 infos.DealDepartmentId = dealDepartmentId;
 
-                return null;
+                return infos;
             }
             var auto = ConfigurationManager.AppSettings["AutomaticAssign"];
             if (auto == "1")
@@ -603,7 +603,7 @@ namespace CRM.Service.ArbitrationOffice
                                 foreach (var pic in pictureInfos)
                                 {
                                     //上传文件路径
-                                    var uploadFileName = liabilityReplyPicInfo.ReportStation + strDate +
+                                    var uploadFileName = string.Join("_", (liabilityReplyPicInfo.ReportStation ?? string.Empty).Split(Path.GetInvalidFileNameChars())) + strDate +
                                         DateTime.Now.Millisecond + random.Next(10000, 1000000000) +
                                         Path.GetExtension(pic.FileName);
                                     //以字符流的形式下载文件
@@ -1066,9 +1066,9 @@ namespace CRM.Service.ArbitrationOffice
                             TurccancelProcess as cancelProcess,
                             TurocollateralApply as collateralApply,
                             TurnorfbusApply as orFBusApply,
-                            TurorfbusPending as orFBusPending,
-                             TurForceComplete as forceCompleteCount,
-                             TurForceShouldComplete as forceShouldComplete
+                            TurnorfbusPending as orFBusPending,
+                             TurnForceComplete as forceCompleteCount,
+                             TurnForceShouldComplete as forceShouldComplete
                             from
                             (SELECT
                             (
@@ -1126,7 +1126,7 @@ namespace CRM.Service.ArbitrationOffice
                               select COUNT('id') from yt_pdb..Problem_Apply
                               where Arbitrage_User_Code= '{2}' and Deal_Department_Id='10'   and State='16'  and Is_Net_Batch_Deduction=0   {0}{1}  and (IsPersonValid is null  or IsPersonValid<>1)
                             ) AS TurnForceShouldComplete
-                            ) as turn", branchLike, headLike, safeStationId);
+                            ) as turn", branchLike, headLike, safeUserCode);
 
             DataSet dataSet = count.ExecuteDataset(strCount);
             return dataSet;
@@ -1822,7 +1822,7 @@ namespace CRM.Service.ArbitrationOffice
 
                 if (!string.IsNullOrEmpty(endStatin))
                 {
-                    OrganizationInfo obj1 = MdmBasicDataService.FindOrganizationInfoByCode(officeNum);
+                    OrganizationInfo obj1 = MdmBasicDataService.FindOrganizationInfoByCode(endStatin);
                     if (obj1 != null && obj1.Type == StationType.SUB_DEPARTMENT)
                     {
                         OrganizationInfo parentInfo =
@@ -1998,7 +1998,7 @@ namespace CRM.Service.ArbitrationOffice
                             foreach (var pic in info.PictureDataInfos)
                             {
                                 //上传文件路径
-                                var uploadFileName = info.ProblemApplyPicInfo.ReportStation + strDate +
+                                var uploadFileName = string.Join("_", (info.ProblemApplyPicInfo.ReportStation ?? string.Empty).Split(Path.GetInvalidFileNameChars())) + strDate +
                                     DateTime.Now.Millisecond + random.Next(10000, 1000000000) +
                                     Path.GetExtension(pic.FileName);
 
@@ -2079,8 +2079,8 @@ namespace CRM.Service.ArbitrationOffice
                     string name = ConfigurationManager.AppSettings["AutomaticUserName"];
                     string number = ConfigurationManager.AppSettings["AutomaticUserNo"];
                     problemApplyInfo.Id = info.ProblemApplyInfo.Id;
-                    problemApplyInfo.ProcessUserCode = name;
-                    problemApplyInfo.ProcessUserName = number;
+                    problemApplyInfo.ProcessUserCode = number;
+                    problemApplyInfo.ProcessUserName = name;
                     IproblemApplyDao.UpdateProcess(problemApplyInfo);//已经添加到那个人那里去了。
                 }
                 session.CommitTransaction();
@@ -2238,7 +2238,7 @@ namespace CRM.Service.ArbitrationOffice
                                 foreach (var pic in info.PictureDataInfos)
                                 {
                                     //上传文件路径
-                                    var uploadFileName = info.ProblemApplyPicInfo.ReportStation + strDate +
+                                    var uploadFileName = string.Join("_", (info.ProblemApplyPicInfo.ReportStation ?? string.Empty).Split(Path.GetInvalidFileNameChars())) + strDate +
                                         DateTime.Now.Millisecond + random.Next(10000, 1000000000) +
                                         Path.GetExtension(pic.FileName);
 
@@ -2775,7 +2775,7 @@ namespace CRM.Service.ArbitrationOffice
         /// <param name="info">文件信息</param>
         public void DeleteFile(NoticeFileInfo info)
         {
-            if (File.Exists(info.Adress))
+            if (File.Exists(info.Adress) && IsUnderBasePath(ConfigurationManager.AppSettings["NoticeFilePath"], info.Adress))
             {
                 File.Delete(info.Adress);
             }
