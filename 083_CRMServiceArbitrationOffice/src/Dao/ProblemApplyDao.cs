@@ -596,7 +596,7 @@ namespace CRM.Service.ArbitrationOffice.Dao
         public IList<ProblemApplyInfo> FindPackageInfo(ProblemApplyCriterion obj)
         {
             string sqlId = WrapStatementName("FindPackageInfo");
-            return base.ExecuteQueryForList<ProblemApplyInfo>(sqlId, null);
+            return base.ExecuteQueryForList<ProblemApplyInfo>(sqlId, obj);
         }
 
 
