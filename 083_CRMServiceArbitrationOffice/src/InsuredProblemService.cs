@@ -178,9 +178,6 @@ namespace CRM.Service.ArbitrationOffice
             }
             EntityConvert.ConverEntity(insuredApplyInfo);
 
-            //开启事物
-            IDalSession session = DaoManageFactory.CreateInstance().BeginTransaction();
-
             if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["IsConverApplyTime"]))
             {
                 Dictionary<string, IList<JgServiceTraceResponceInfo>> traceDic = new JgServiceTrace().FindJgTrace(insuredApplyInfo.WaybillNo, "");
@@ -210,6 +207,8 @@ namespace CRM.Service.ArbitrationOffice
             }
             var time = Convert.ToDateTime(insuredApplyInfo.ApplyDate) - Convert.ToDateTime(insuredApplyInfo.TakeDate);
             insuredApplyInfo.TimeDifference = time.Days + "日" + time.Hours + "时" + time.Minutes + "分";
+            //开启事物
+            IDalSession session = DaoManageFactory.CreateInstance().BeginTransaction();
             try
             {
                 //保存图片数据
@@ -569,7 +568,7 @@ namespace CRM.Service.ArbitrationOffice
                         insuredPictureInfo.PictureAddress = datePath + fileNme;
                         insuredPictureInfo.PictureSize = Convert.ToDecimal(pictureItem.Data.Length);
                         ProblemInsuredPictureDao.Insert(insuredPictureInfo);
-                        dic.Add(pictureItem.FileName, filePath);
+                        dic[pictureItem.FileName] = filePath;
                     }
                     problemInsuredProcessHandleResponse.PictureAddressDict = dic;
                 }
@@ -666,7 +665,7 @@ namespace CRM.Service.ArbitrationOffice
                         insuredPictureInfo.PictureAddress = datePath + fileNme;
                         insuredPictureInfo.PictureSize = Convert.ToDecimal(pictureItem.Data.Length);
                         ProblemInsuredPictureDao.Insert(insuredPictureInfo);
-                        dic.Add(pictureItem.FileName, filePath);
+                        dic[pictureItem.FileName] = filePath;
                     }
                     problemInsuredProcessHandleResponse.PictureAddressDict = dic;
                 }
