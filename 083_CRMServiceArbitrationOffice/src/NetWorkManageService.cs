@@ -269,6 +269,7 @@ namespace CRM.Service.ArbitrationOffice
                                                 nMRequestInfo.NMLiabilityReplyPicInfo.CreateDate = temp;
                                                 nMRequestInfo.NMLiabilityReplyPicInfo.PictureSize = info.Data.Length;
                                                 nMRequestInfo.NMLiabilityReplyPicInfo.PictureAddress = tempLastName;
+                                                NMLiabilityReplyPicDao.Insert(nMRequestInfo.NMLiabilityReplyPicInfo);
                                             }
                                         }
                                     }
@@ -291,7 +292,7 @@ namespace CRM.Service.ArbitrationOffice
                             Random random = new Random();
                             foreach (PictureInfo info in nMRequestInfo.PictureInfo)
                             {
-                                string pictureName = nMRequestInfo.NMLiabilityReplyPicInfo.ReportStation + timeText +
+                                string pictureName = string.Join("_", (nMRequestInfo.NMLiabilityReplyPicInfo.ReportStation ?? string.Empty).Split(Path.GetInvalidFileNameChars())) + timeText +
                                           DateTime.Now.Millisecond + random.Next(10000, 1000000000) +
                                           Path.GetExtension(info.FileName);
                                 string path = filePath + pictureName;
@@ -304,15 +305,14 @@ namespace CRM.Service.ArbitrationOffice
                                 nMRequestInfo.NMLiabilityReplyPicInfo.PictureAddress = dateFolder + pictureName;
                                 nMRequestInfo.NMLiabilityReplyPicInfo.CreateDate = temp;
                                 nMRequestInfo.NMLiabilityReplyPicInfo.PictureSize = info.Data.Length;
+                                NMLiabilityReplyPicDao.Insert(nMRequestInfo.NMLiabilityReplyPicInfo);
                             }
                         }
-
-                        NMLiabilityReplyPicDao.Insert(nMRequestInfo.NMLiabilityReplyPicInfo);
-
-                        //提交申诉
-                        NMLiabilityReplyDao.Insert(nMRequestInfo.NMLiabilityReplyInfo);
-                        NMLiabilitysDao.LiabilitysUpdate(nMRequestInfo.NMLiabilitysInfo);
                     }
+
+                    //提交申诉
+                    NMLiabilityReplyDao.Insert(nMRequestInfo.NMLiabilityReplyInfo);
+                    NMLiabilitysDao.LiabilitysUpdate(nMRequestInfo.NMLiabilitysInfo);
 
                     session.CommitTransaction();
                 }
