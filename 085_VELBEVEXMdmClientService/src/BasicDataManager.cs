@@ -34,6 +34,7 @@ namespace VELBEVEX.Mdm.Client.Service
         /// changes which type the first thread downloads.
         /// </summary>
         private BasicDataType _downloadType;
+        private Exception _downloadError;
         public BasicDataManager()
         {
             _basicDataDao = new BasicDataDao();
@@ -66,12 +67,13 @@ namespace VELBEVEX.Mdm.Client.Service
         {
             try
             {
+                _downloadError = null;
                 //从服务端获取所有版本
                 var serviceMVis = GetAllServiceVersion();
-                // With no version info from the server, the method returns without raising
-                // DownloadCompleted.
+                // With no version info from the server, the method reports completion and returns.
                 if (serviceMVis == null || serviceMVis.Count == 0)
                 {
+                    OnDownloadCompleted(true, null);
                     return;
                 }
                 foreach (MdmVersionInfo mdmVersionInfo in serviceMVis)
@@ -95,8 +97,8 @@ namespace VELBEVEX.Mdm.Client.Service
                 return;
             }
             // This is reached only if GetAllServiceVersion and the progress handlers did not
-            // throw. Failures inside DownloadAndSave are handled there.
-            OnDownloadCompleted(true, null);
+            // throw. Failures inside DownloadAndSave are logged there and recorded for this report.
+            OnDownloadCompleted(_downloadError == null, _downloadError);
         }
 
         public void Download(BasicDataType basicDataType)
@@ -110,6 +112,7 @@ namespace VELBEVEX.Mdm.Client.Service
             OnDownloadChanged("开始更新" + EnumDescription.GetFieldText(_downloadType) + "基础档案...");
             try
             {
+                _downloadError = null;
                 DownloadAndSave(_downloadType);
             }
             catch (Exception ex)
@@ -117,7 +120,7 @@ namespace VELBEVEX.Mdm.Client.Service
                 OnDownloadCompleted(false, ex);
                 return;
             }
-            OnDownloadCompleted(true, null);
+            OnDownloadCompleted(_downloadError == null, _downloadError);
         }
 
         /// <summary>
@@ -170,8 +173,8 @@ namespace VELBEVEX.Mdm.Client.Service
         private void DownloadAndSave(BasicDataType type)
         {
             // Every failure, including an unsupported type, goes to ExceptionHelper and is not
-            // rethrown. Callers' catch blocks never see it, and completion is still reported as
-            // success.
+            // rethrown. Callers' catch blocks never see it; it is kept in _downloadError so that
+            // completion reports the failure.
             try
             {
                 // When this setting is "New", each type only reports a message and downloads
@@ -252,6 +255,7 @@ namespace VELBEVEX.Mdm.Client.Service
             }
             catch (Exception ex)
             {
+                _downloadError = ex;
                 ExceptionHelper.HandleException(ex);
             }
         }
