@@ -207,8 +207,8 @@ namespace VELBEVEX.Mdm.Client.Service
                  ,[versionNo] = @versionNo
             WHERE id = @id";
             string selectSql = " select * from TSysDict as sys";
-            // Rows are looked up by code here, while the lookup below is keyed by id.
-            string selectItemSql = " select count(1) from TSysDict where code = @code";
+            // Rows are looked up by id here, the same key the update and the lookup below use.
+            string selectItemSql = " select count(1) from TSysDict where id = @id";
             DbFactory dbFactory = new DbFactory("txcache");
             IDbConnection conn = dbFactory.CreateDbConnection();
             IDbTransaction tran = conn.BeginTransaction();
@@ -219,9 +219,8 @@ namespace VELBEVEX.Mdm.Client.Service
                 ListOld.AddRange(addList);
                 foreach (TSysDict model in addList)
                 {
-                    // Existence is checked by code but the update matches on id, so a row found by
-                    // code with a different id gets no update and no insert.
-                    if (conn.ExecuteScalar<long>(selectItemSql, new { code = model.code }, tran) > 0)
+                    // Existence is checked by id, the same key the update matches on.
+                    if (conn.ExecuteScalar<long>(selectItemSql, new { id = model.id }, tran) > 0)
                     {
                         conn.Execute(sqlUpdate, model, tran);
                     }
