@@ -110,7 +110,7 @@ namespace VELBEVEX.Mdm.Client.Service
                 DbParameter[] param ={ 
                      dbHelper.CreateDbParameter("@Id", obj.Id)
                 };
-                dbHelper.ExecuteNonQuery(CommandType.Text, @"DELETE  *  from tb_MDM_CustomerSeller where ID=@Id", param);
+                dbHelper.ExecuteNonQuery(CommandType.Text, @"DELETE  from tb_MDM_CustomerSeller where ID=@Id", param);
             }
             catch (Exception ex)
             {
