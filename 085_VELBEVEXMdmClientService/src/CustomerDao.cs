@@ -18,8 +18,7 @@ namespace VELBEVEX.Mdm.Client.Service
         /// <summary>
         /// Writes the customer whether or not it already exists. A row count above zero for obj.Id
         /// sends the full UPDATE, and zero sends the full INSERT. The row that ends up stored is
-        /// the same in both cases, except that CUSTOMER_REGION_TYPE is only bound in the insert
-        /// branch.
+        /// the same in both cases, and CUSTOMER_REGION_TYPE is bound to 1 in both branches.
         /// </summary>
         public void Store(CustomerInfo obj)
         {
@@ -88,6 +87,7 @@ namespace VELBEVEX.Mdm.Client.Service
                     parameters.Add("EMAIL", obj.Email, null, null, null, null, null);
                     parameters.Add("DISCOUNT_RATE", obj.DiscountRate, null, null, null, null, null);
                     parameters.Add("CUSTOMER_COMPANY", obj.CustomerCompany, null, null, null, null, null);
+                    parameters.Add("CUSTOMER_REGION_TYPE", 1, null, null, null, null, null);
                     parameters.Add("IS_COD", obj.IsCod, null, null, null, null, null);
                     parameters.Add("IS_AUDIT_PASS", obj.IsAuditPass, null, null, null, null, null);
                     parameters.Add("IS_AUDIT_PASS_NAME", obj.IsAuditPassName, null, null, null, null, null);
@@ -303,6 +303,7 @@ namespace VELBEVEX.Mdm.Client.Service
                 parameters.Add("EMAIL", obj.Email, null, null, null, null, null);
                 parameters.Add("DISCOUNT_RATE", obj.DiscountRate, null, null, null, null, null);
                 parameters.Add("CUSTOMER_COMPANY", obj.CustomerCompany, null, null, null, null, null);
+                parameters.Add("CUSTOMER_REGION_TYPE", 1, null, null, null, null, null);
                 parameters.Add("IS_COD", obj.IsCod, null, null, null, null, null);
                 parameters.Add("IS_AUDIT_PASS", obj.IsAuditPass, null, null, null, null, null);
                 parameters.Add("IS_AUDIT_PASS_NAME", obj.IsAuditPassName, null, null, null, null, null);
