@@ -208,11 +208,11 @@ namespace VELBEVEX.Mdm.Client.Service
                     var take = 2000;
                     var takeIds = tmpLstObject.Take(2000);
                     //先获取已存在的ID
-                    var dbLstIdOne = dbConnection.Query<string>(selectSql, new { Ids = tmpLstObject }).AsList();
+                    var dbLstIdOne = dbConnection.Query<string>(selectSql, new { Ids = takeIds }).AsList();
                     dbLstId.AddRange(dbLstIdOne);
-                    while (take <= lstObject.Count)
+                    while (take < lstObject.Count)
                     {
-                        takeIds = tmpLstObject.Take(2000).Skip(2000);
+                        takeIds = tmpLstObject.Skip(take).Take(2000);
                         take += 2000;
                         //先获取已存在的ID
                         var dbLstIdTwo = dbConnection.Query<string>(selectSql, new { Ids = takeIds }).AsList();
