@@ -215,10 +215,9 @@ namespace VELBEVEX.Mdm.Client.Service
         {
             DbFactory EbDbFactory = new DbFactory(DalConstant.CLIENT_EVMDB_DB);
             var dbConn = EbDbFactory.CreateDbConnection();
-            // ROWNUM is applied before ORDER BY, so this returns up to count arbitrary rows above
-            // versionNo and only then sorts them; the result is not necessarily the lowest
-            // versions.
-            string commandText = @"select * from LH_SETTLE_OBJECT t where t.version_no > :P_VERSION_NO and rownum <= :P_COUNT order by t.version_no";
+            // Rows above versionNo are sorted in the inner query and ROWNUM is applied after,
+            // so this returns up to count rows with the lowest versions.
+            string commandText = @"select * from (select * from LH_SETTLE_OBJECT t where t.version_no > :P_VERSION_NO order by t.version_no) where rownum <= :P_COUNT";
 
             try
             {
