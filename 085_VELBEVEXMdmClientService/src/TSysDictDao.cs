@@ -41,8 +41,8 @@ namespace VELBEVEX.Mdm.Client.Service
                     conn.Execute(BatteSql);
                 }
 
-                //按编码进行匹配
-                var dict = conn.Query<TSysDict>(SearchSql, new { nos = list.Select(s => s.Code) }, null, true).ToDictionary(d => d.Id, d => d.Code);
+                //按ID进行匹配
+                var dict = conn.Query<TSysDict>(SearchSql, new { nos = list.Select(s => s.Id) }, null, true).ToDictionary(d => d.Id, d => d.Code);
                 var addlist = new List<TSysDict>();
                 // Walk backwards so that RemoveAt does not shift the indexes still to be visited.
                 for (int i = list.Count - 1; i >= 0; i--)
