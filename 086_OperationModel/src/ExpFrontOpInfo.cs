@@ -350,7 +350,7 @@ namespace Operation.Model
             get
             {
                 // Codes 0 and 1 share one label. Code 5 (expired and signed automatically) gets
-                // the PickCanceled text, not Picked. Remapping any code changes what every
+                // the Picked text, the same as code 3. Remapping any code changes what every
                 // front-office screen shows.
                 switch (_Status)
                 {
@@ -364,7 +364,7 @@ namespace Operation.Model
                     case 4://退回
                         return S.Returned;
                     case 5://过期自动签收
-                        return S.PickCanceled;
+                        return S.Picked;
                     default:
                         return "未知";
                 }
