@@ -26,8 +26,8 @@ namespace NORRAREL.Framework.Data.DataAccess
         private static GenericApplicationContext ctx;
 
         /// <summary>
-        /// Only read below, never assigned in this class, so a non-empty daoName lookup depends on
-        /// it being set elsewhere.
+        /// Set to the generic context when the instance is built, so a non-empty daoName lookup
+        /// searches that context.
         /// </summary>
         private static IApplicationContext context;
 
@@ -42,6 +42,7 @@ namespace NORRAREL.Framework.Data.DataAccess
             // The context comes from a shared factory; Reset clears it there before the next
             // instance builds a fresh one.
             ctx = SpringContextFactory.CreateGenericApplicationContext();
+            context = ctx;
 
             // 注册代理对象
             _objectDefinitionFactory = new DefaultObjectDefinitionFactory();
@@ -92,11 +93,10 @@ namespace NORRAREL.Framework.Data.DataAccess
         public T CreateDao<T, TF>(string daoName, string dbName) where T : class where TF : T
         {
             Type tFType = typeof(TF);
-            string daoId = tFType.FullName;
-            // Definitions are keyed by implementation type only, not by dbName, so the first call
-            // for a type fixes its data source; later calls with another dbName get that same
-            // proxy.
-            string proxyId = "proxy" + tFType.FullName;
+            string daoId = tFType.FullName + (string.IsNullOrEmpty(dbName) ? "" : "@" + dbName);
+            // Definitions are keyed by implementation type and dbName, so each data source gets
+            // its own proxy for a type.
+            string proxyId = "proxy" + daoId;
 
             //根据daoName获得缓存对象
             if (!string.IsNullOrEmpty(daoName))
