@@ -5,8 +5,8 @@ using System.ServiceModel.Channels;
 namespace NORRAREL.Framework.WcfExtensions.Channels
 {
     /// <summary>
-    /// Wraps an input channel so that messages handed out by Receive, TryReceive and EndTryReceive
-    /// are decompressed first. Every other member is passed straight to the wrapped channel.
+    /// Wraps an input channel so that messages handed out by Receive, TryReceive, EndReceive and
+    /// EndTryReceive are decompressed first. Every other member is passed straight to the wrapped channel.
     /// </summary>
     class CompressionInputChannel<TChannelShape> : CompressionChannel<TChannelShape>, IInputChannel
         where TChannelShape : class, IInputChannel
@@ -38,7 +38,8 @@ namespace NORRAREL.Framework.WcfExtensions.Channels
 
         public Message EndReceive(IAsyncResult result)
         {
-            return InnerChannel.EndReceive(result);
+            Message message = InnerChannel.EndReceive(result);
+            return message == null ? null : MessageCompressor.DecompressMessage(message);
         }
 
         public bool EndTryReceive(IAsyncResult result, out Message message)
