@@ -51,7 +51,7 @@ namespace NORRAREL.Framework.WcfExtensions.Channels
         {
             RequestContext context = this.InnerChannel.EndReceiveRequest( result );
 
-            return ChangeMessageInContext(context);
+            return context == null ? context : ChangeMessageInContext(context);
         }
 
         public bool EndTryReceiveRequest( IAsyncResult result , out RequestContext context )
