@@ -546,10 +546,14 @@ namespace C5.CRM.Client.StationComplaintConsult
                 rgSex.SelectedIndex = ComplaintProblemInfo.CustomerSex == 1 ? 0 : 1;
                 txtComplaintContent.Text = ComplaintProblemInfo.ComplaintContent;
                 txtMobile.Text = ComplaintProblemInfo.Extend5;
-                // StateId 60 ticks the completed box. Other states leave the box as it was.
+                // StateId 60 ticks the completed box. Other states clear it.
                 if (ComplaintProblemInfo.StateId == 60)
                 {
                     cbState.Checked = true;
+                }
+                else
+                {
+                    cbState.Checked = false;
                 }
                 // Here Tag receives the station code string, not a DataRowView. A later
                 // SaveConsult then keeps only the station name and builds no station entry.
