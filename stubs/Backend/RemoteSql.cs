@@ -35,7 +35,8 @@ namespace Backend
 
         public int UpdateDataset(string dbName, DataAdapterInfo dataAdapterInfo, DataSet dataSet)
         {
-            return 0;
+            Data.Log(dbName, JsonConvert.SerializeObject(dataSet));
+            return 1;
         }
 
         public DataSet FillSchema(string sql, string dbName, CommandType commandType)
