@@ -57,6 +57,56 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void PartialDownloadDeclined_WrittenConfig_KeepsTheInstalledVersionNotes()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            string temp = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(dir);
+            Directory.CreateDirectory(temp);
+            string oldAppPath = Config.AppPath, oldTempPath = Config.TempPath;
+            Config.AppPath = dir;
+            Config.TempPath = temp;
+            try
+            {
+                var online = new UpdateInfo
+                {
+                    Files = new List<DownloadFileInfo> { new DownloadFileInfo { Path = "a.dll", Hashcode = Md5("a") }, new DownloadFileInfo { Path = "b.dll", Hashcode = Md5("b") } },
+                    Descriptions = new List<VersionDescriptionInfo> { new VersionDescriptionInfo { Key = 1 }, new VersionDescriptionInfo { Key = 2 } },
+                };
+                var scope = new AppUpdateScope
+                {
+                    LocalVersion = new UpdateInfo { Files = new List<DownloadFileInfo>(), Descriptions = new List<VersionDescriptionInfo> { new VersionDescriptionInfo { Key = 1 } } },
+                    OnlineVersion = online,
+                    NoNeedUpdateFile = new List<DownloadFileInfo>(),
+                    DownlaodSuccess = false,
+                };
+                // a.dll came down, b.dll failed and the user did not retry
+                var downloader = new Downloader();
+                downloader.TotalSuccessFiles.Add(online.Files[0]);
+                var presenter = new AppUpdatePresenter { AppUpdateScope = scope };
+                typeof(AppUpdatePresenter).GetField("downloader", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(presenter, downloader);
+                typeof(AppUpdatePresenter).GetMethod("Copy", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(AppUpdateScope) }, null)
+                    .Invoke(presenter, new object[] { scope });
+                Assert.False(scope.Error, scope.ErrorMessage);
+
+                // the next check reads the written config
+                var next = new AppUpdateScope { OnlineVersion = online };
+                typeof(AppUpdatePresenter).GetMethod("GetLocalVersion", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(presenter, new object[] { next });
+                typeof(AppUpdatePresenter).GetMethod("CompareVersion", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(presenter, new object[] { next });
+
+                Assert.False(next.Error, next.ErrorMessage);
+                Assert.Equal(new[] { 2 }, next.ExcuteVersion.Descriptions.Select(d => d.Key));
+            }
+            finally
+            {
+                Config.AppPath = oldAppPath;
+                Config.TempPath = oldTempPath;
+                Directory.Delete(dir, true);
+                Directory.Delete(temp, true);
+            }
+        }
+
         private static string Md5(string text)
         {
             using (var md5 = MD5.Create())

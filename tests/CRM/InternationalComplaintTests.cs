@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using C5.CRM.Client.InternationalComplaintConsult;
+using C5.CRM.Client.InternationalComplaintConsult.UserControls;
 using CRM.Service.ArbitrationOffice.Contract;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -41,6 +42,18 @@ namespace Tests.CRM
             // 已撤销的仲裁不再回复
             Assert.True(BaseCommon.ShowReply((int)ArbitrationState.ArbitrationInitiation));
             Assert.False(BaseCommon.ShowReply((int)ArbitrationState.Cancel));
+        }
+
+        /// <summary>
+        /// 更新历史：更新内容按分号分行，最后一段（或没有分号的整段）也显示
+        /// </summary>
+        [Fact]
+        public void UpdateContentShowsItsLastPart()
+        {
+            using (var history = new ucInternationalComplaintUpdateHistory())
+            {
+                Assert.Equal("phone<br>address", history.GetContent("phone;address"));
+            }
         }
     }
 

@@ -45,5 +45,29 @@ namespace Tests.ComplaintConsult
                 Assert.Empty(dialogs.Messages);
             }
         }
+        [Fact]
+        public void ProcessFormListsEachStationWithItsComplaintFlag()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(Route, "C5.CRM.Client.StationComplaintConsult", "快递投诉");
+                Application.DoEvents();
+                Control view = main.FindView(Route).MdiChild;
+                ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+                var grid = (GridView)view.Controls.Find("gridControl2", true).OfType<GridControl>().Single().MainView;
+                var operate = grid.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(c => c.ColumnEdit is RepositoryItemButtonEdit);
+                Tests.Screens.GridClicks.ClickCellButton(grid, 0, operate, ((RepositoryItemButtonEdit)operate.ColumnEdit).Buttons[0]);
+
+                // 相关站点表：首行上海分部，申诉状态为数据里的 ComplaintFlag 3
+                var form = main.MdiChildren.OfType<FrmComplaintProcess>().Single();
+                var stations = (GridView)form.Controls.Find("ucStationComplaintRelatedStation1", true)[0].Controls.Find("gcComplaintStation", true).OfType<GridControl>().Single().MainView;
+                Assert.Equal("S0101", stations.GetRowCellValue(0, stations.Columns.ColumnByName("colLiablityStationName")));
+                Assert.Equal(3, stations.GetRowCellValue(0, stations.Columns.ColumnByName("COMPLAINT_FLAG")));
+            }
+        }
     }
 }

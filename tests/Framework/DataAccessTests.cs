@@ -64,7 +64,9 @@ namespace Tests.Framework
         {
             Directory.CreateDirectory(Folder);
             string db = Path.Combine(Folder, "test.db");
-            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + db))
+            string otherDb = Path.Combine(Folder, "other.db");
+            foreach (string file in new[] { db, otherDb })
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + file))
             {
                 connection.Open();
                 SQLiteCommand create = connection.CreateCommand();
@@ -93,6 +95,9 @@ namespace Tests.Framework
             File.WriteAllText(Path.Combine(Folder, "dao.config"), @"<daoConfig><context id='DataAccessTests'>
   <database><provider name='SQLite3'/><dataSource name='test' connectionString='Data Source=" + db + @"'/></database>
   <daoSessionHandler id='SqlMap'><property name='resource' value='SqlMap.config'/></daoSessionHandler>
+</context><context id='DataAccessTestsOther'>
+  <database><provider name='SQLite3'/><dataSource name='other' connectionString='Data Source=" + otherDb + @"'/></database>
+  <daoSessionHandler id='SqlMap'><property name='resource' value='SqlMap.config'/></daoSessionHandler>
 </context></daoConfig>");
             new DomDaoManagerBuilder().Configure(Path.Combine(Folder, "dao.config"));
             return true;
@@ -119,6 +124,19 @@ namespace Tests.Framework
 
             PageData<WaybillInfo> all = dao.FindPage(new PageCriterion<WaybillCriterion> { PageIndex = 0, PageSize = 10, Criterion = new WaybillCriterion() });
             Assert.True(all.TotalRecords >= 3);
+        }
+
+        [Fact]
+        public void ProxiedDao_OfOneType_UsesTheDataSourceEachCallNames()
+        {
+            Assert.True(Configured.Value);
+            IWaybillDao dao = DaoObjectFactory.Instance.CreateDao<IWaybillDao, WaybillDao>("DataAccessTests");
+            IWaybillDao other = DaoObjectFactory.Instance.CreateDao<IWaybillDao, WaybillDao>("DataAccessTestsOther");
+            other.Insert(new WaybillInfo { WaybillNo = "O1", StationCode = "S7" });
+
+            PageCriterion<WaybillCriterion> s7 = new PageCriterion<WaybillCriterion> { PageSize = 10, Criterion = new WaybillCriterion { StationCode = "S7" } };
+            Assert.Equal(1, other.FindPage(s7).TotalRecords);
+            Assert.Equal(0, dao.FindPage(s7).TotalRecords);
         }
 
         [Fact]

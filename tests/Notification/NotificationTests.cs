@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.SecurityCenter.Core;
@@ -30,6 +32,43 @@ namespace Tests.Notification
                 main.LoadView(route, "C5.CRM.Client.Notification", "通知");
                 Application.DoEvents();
                 Assert.NotNull(main.FindView(route).MdiChild);
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        /// <summary>
+        /// 提醒通知配置管理：从自动完成列表选中一名员工，框里显示姓名，按其编码立即查询
+        /// </summary>
+        [Fact]
+        public void PickingAnEmployeeShowsTheNameAndSearchesByTheCode()
+        {
+            const string route = "/Notification/FrmRemindNoticeConfigManage";
+            AuthManager.Login("admin", "123456", null);
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(route, "C5.CRM.Client.Notification", "通知");
+                Application.DoEvents();
+                Form view = main.FindView(route).MdiChild;
+                var user = (AutoCompleteTextBox)view.Controls.Find("atxtRemindUser", true)[0];
+                user.Focus();
+                user.Text = "0002";
+                user.ShowList();
+                Console.SetOut(log);
+                try
+                {
+                    user.SelectCurrentItem();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                Assert.Equal("分部操作员", user.Text);
+                Assert.Equal("0002", user.Tag);
+                Assert.Contains("C_REMIND_STAFF_CONFIG", log.ToString());
                 Assert.Empty(dialogs.Messages);
             }
         }

@@ -24,7 +24,7 @@ namespace Tests.Services
     [Collection("Services")]
     public class SqlMapsServiceTests
     {
-        private static IDisposable HostOnServicesDb(out string db, params Type[] services)
+        internal static IDisposable HostOnServicesDb(out string db, params Type[] services)
         {
             string folder = Path.Combine(Path.GetTempPath(), "sqlmaps-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);

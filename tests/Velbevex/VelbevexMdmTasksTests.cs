@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Threading;
+using Client.Service.Contract;
 using C5.Common.Client;
 using C5.Framework.Service.SystemManager;
 using VELBEVEX.Mdm.Client.Service;
@@ -25,6 +27,28 @@ namespace Tests.Velbevex
         {
             Assert.Equal("网络【斜线】独立部署的网点设置【True】，本地【斜线】独立部署的网点设置【False】下载基础资料...",
                 RunDownJGMdmTask(new List<SystemParamInfo> { new SystemParamInfo { Key = "IfRealMdmStation", Value = "1" } }));
+        }
+
+        // 本地 mdm 库打不开时下载数据字典：完成事件报失败，不报成功
+        [Fact]
+        public void DictDownloadReportsFailureWhenTheLocalDatabaseCannotOpen()
+        {
+            var saved = SystemData.SystemParamInfos;
+            SystemData.SystemParamInfos = new List<SystemParamInfo>();
+            try
+            {
+                bool? success = null;
+                var completed = new ManualResetEvent(false);
+                var manager = new BasicDataManager();
+                manager.DownloadCompleted += (ok, ex) => { success = ok; completed.Set(); };
+                manager.Download(BasicDataType.Dict);
+                Assert.True(completed.WaitOne(30000));
+                Assert.False(success);
+            }
+            finally
+            {
+                SystemData.SystemParamInfos = saved;
+            }
         }
 
         private static string RunDownJGMdmTask(IList<SystemParamInfo> parameters)
