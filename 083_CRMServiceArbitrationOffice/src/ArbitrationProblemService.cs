@@ -603,7 +603,7 @@ namespace CRM.Service.ArbitrationOffice
                                 foreach (var pic in pictureInfos)
                                 {
                                     //上传文件路径
-                                    var uploadFileName = string.Join("_", (liabilityReplyPicInfo.ReportStation ?? string.Empty).Split(Path.GetInvalidFileNameChars())) + strDate +
+                                    var uploadFileName = SafeFileNamePart(liabilityReplyPicInfo.ReportStation) + strDate +
                                         DateTime.Now.Millisecond + random.Next(10000, 1000000000) +
                                         Path.GetExtension(pic.FileName);
                                     //以字符流的形式下载文件
@@ -1998,7 +1998,7 @@ namespace CRM.Service.ArbitrationOffice
                             foreach (var pic in info.PictureDataInfos)
                             {
                                 //上传文件路径
-                                var uploadFileName = string.Join("_", (info.ProblemApplyPicInfo.ReportStation ?? string.Empty).Split(Path.GetInvalidFileNameChars())) + strDate +
+                                var uploadFileName = SafeFileNamePart(info.ProblemApplyPicInfo.ReportStation) + strDate +
                                     DateTime.Now.Millisecond + random.Next(10000, 1000000000) +
                                     Path.GetExtension(pic.FileName);
 
@@ -2238,7 +2238,7 @@ namespace CRM.Service.ArbitrationOffice
                                 foreach (var pic in info.PictureDataInfos)
                                 {
                                     //上传文件路径
-                                    var uploadFileName = string.Join("_", (info.ProblemApplyPicInfo.ReportStation ?? string.Empty).Split(Path.GetInvalidFileNameChars())) + strDate +
+                                    var uploadFileName = SafeFileNamePart(info.ProblemApplyPicInfo.ReportStation) + strDate +
                                         DateTime.Now.Millisecond + random.Next(10000, 1000000000) +
                                         Path.GetExtension(pic.FileName);
 
@@ -2744,6 +2744,14 @@ namespace CRM.Service.ArbitrationOffice
                 result.FailMessage = "上传失败";
                 return result;
             }
+        }
+
+        /// <summary>
+        /// 文件名中不可用的字符换成下划线（空值为空串）
+        /// </summary>
+        internal static string SafeFileNamePart(string name)
+        {
+            return string.Join("_", (name ?? string.Empty).Split(Path.GetInvalidFileNameChars()));
         }
 
         /// <summary>

@@ -292,7 +292,7 @@ namespace CRM.Service.ArbitrationOffice
                             Random random = new Random();
                             foreach (PictureInfo info in nMRequestInfo.PictureInfo)
                             {
-                                string pictureName = string.Join("_", (nMRequestInfo.NMLiabilityReplyPicInfo.ReportStation ?? string.Empty).Split(Path.GetInvalidFileNameChars())) + timeText +
+                                string pictureName = ArbitrationProblemService.SafeFileNamePart(nMRequestInfo.NMLiabilityReplyPicInfo.ReportStation) + timeText +
                                           DateTime.Now.Millisecond + random.Next(10000, 1000000000) +
                                           Path.GetExtension(info.FileName);
                                 string path = filePath + pictureName;
