@@ -53,7 +53,7 @@ namespace Tests.ArbitrationOffice
         {
             // the client sends remote SQL to the DataAccessService address of config\ServiceConfigs.config (the back-end stand-in's port)
             string address = NORRAREL.SecurityCenter.Core.ServiceConfigs.GetServiceElement("DataAccessService").ServiceAddress;
-            using ((IDisposable)C5.ServiceHost.Program.Open(new[] { typeof(AoDictDataAccess) }, address.Remove(address.LastIndexOf('/')), null)[0])
+            using (C5.ServiceHost.Program.Open(new[] { typeof(AoDictDataAccess) }, address.Remove(address.LastIndexOf('/')), null)[0])
             using (LookUpEdit edit = new LookUpEdit())
             {
                 // the AO dictionary is cached once per process: another screen's test may have filled it first

@@ -53,7 +53,7 @@ namespace Tests.ArbitrationOffice
         public void ApplyTypeSearchSendsTheNameAsALikeParameterAndShowsTheRows()
         {
             string address = ServiceConfigs.GetServiceElement("DataAccessService").ServiceAddress;
-            using ((IDisposable)C5.ServiceHost.Program.Open(new[] { typeof(ApplyInfoDataAccess) }, address.Remove(address.LastIndexOf('/')), null)[0])
+            using (C5.ServiceHost.Program.Open(new[] { typeof(ApplyInfoDataAccess) }, address.Remove(address.LastIndexOf('/')), null)[0])
             using (var dialogs = new ScreenDialogs())
             using (FrmMainBase main = new FrmMainBase())
             {

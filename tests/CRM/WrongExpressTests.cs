@@ -59,7 +59,7 @@ namespace Tests.CRM
             StringWriter log = new StringWriter();
             // 服务主机的 NetWorkManageService 由替身应答（记下所收的查询，答空页）
             Type service = Backend.EmptyAnswers.Implement(typeof(object), new[] { typeof(INetWorkManageService) });
-            using ((IDisposable)C5.ServiceHost.Program.Open(new[] { service }, ServiceConfigs.GetServiceElement(ModuleName.CRM).ServiceAddress, null)[0])
+            using (C5.ServiceHost.Program.Open(new[] { service }, ServiceConfigs.GetServiceElement(ModuleName.CRM).ServiceAddress, null)[0])
             using (var dialogs = new ScreenDialogs())
             using (var main = new FrmMainBase())
             {
