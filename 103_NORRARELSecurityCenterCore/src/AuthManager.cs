@@ -83,8 +83,8 @@ namespace NORRAREL.SecurityCenter.Core
                 .GetMenus(authTicket, CurrentAppId());
             if (result != null && result.Success)
             {
-                authMenus = (IList<AuthMenuInfo>)result.Menus ?? new List<AuthMenuInfo>();
-                functionRights = (IList<AuthFunctionRight>)result.FunctionRights ?? new List<AuthFunctionRight>();
+                authMenus = result.Menus ?? new List<AuthMenuInfo>();
+                functionRights = result.FunctionRights ?? new List<AuthFunctionRight>();
             }
             return result;
         }
