@@ -140,7 +140,7 @@ namespace NORRAREL.Framework.Client.CoreManager
                 TopMost = true
             };
             alert.Controls.Add(new Label { Text = message, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
-            Rectangle area = Screen.FromControl(owner ?? MainForm ?? (Control)alert).WorkingArea;
+            Rectangle area = Screen.FromControl(owner ?? MainForm ?? alert).WorkingArea;
             alert.Location = new Point(area.Right - alert.Width - 8, area.Bottom - alert.Height - 8);
             Timer timer = new Timer { Interval = 3000 };
             timer.Tick += (s, e) => { timer.Dispose(); alert.Close(); };
