@@ -96,15 +96,15 @@ namespace NORRAREL.WDGJ.Client.CommonBusiness
         /// </summary>
         public string ExpWaybillDigestDisplay(JgWaybillAllInfo billInfo, string jobNo, ref string deliveryEmpName, ref string deliveryEmpCode)
         {
-            var d = billInfo?.ExpWaybillDigestDisplayInfo?.FirstOrDefault(x => x.WaybillNo == jobNo);
-            if (d == null)
+            var digest = billInfo?.ExpWaybillDigestDisplayInfo?.FirstOrDefault(x => x.WaybillNo == jobNo);
+            if (digest == null)
                 return "";
-            deliveryEmpName = d.DeliveryEmpName;
-            deliveryEmpCode = d.DeliveryEmpCode;
+            deliveryEmpName = digest.DeliveryEmpName;
+            deliveryEmpCode = digest.DeliveryEmpCode;
             return Table(jobNo, "运单信息", new[] { "寄件人", "寄件地址", "收件人", "收件地址", "快件类型", "揽件网点", "揽件员", "派件员", "状态" },
-                new[] { new[] { H(d.SenderName), H(d.SenderProvName + d.SenderCityName + d.SenderDetailAddress), H(d.ReceiverName),
-                    H(d.DesProvName + d.DesCityName + d.ReceiverDetailAddress), H(d.ExpTypeName), H(d.SourceOrgName) + Online("StationCustomerService", jobNo, d.SourceOrgCode),
-                    H(d.TakingEmpName), H(d.DeliveryEmpName), H(d.StatusName) } });
+                new[] { new[] { H(digest.SenderName), H(digest.SenderProvName + digest.SenderCityName + digest.SenderDetailAddress), H(digest.ReceiverName),
+                    H(digest.DesProvName + digest.DesCityName + digest.ReceiverDetailAddress), H(digest.ExpTypeName), H(digest.SourceOrgName) + Online("StationCustomerService", jobNo, digest.SourceOrgCode),
+                    H(digest.TakingEmpName), H(digest.DeliveryEmpName), H(digest.StatusName) } });
         }
 
         /// <summary>
