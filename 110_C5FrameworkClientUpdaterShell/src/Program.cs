@@ -20,11 +20,11 @@ namespace C5.Framework.Client.Updater.AppLoading
             string mainAppExePath = args[0];
 
             // 主程序启动 Shell 后释放启动标识；在此时间内主程序还没有请求加载，则 Shell 退出
-            using (Mutex m = new Mutex(false, args[1]))
+            using (Mutex startSign = new Mutex(false, args[1]))
             {
-                if (!m.WaitOne(int.Parse(args[2])))
+                if (!startSign.WaitOne(int.Parse(args[2])))
                     return 2;
-                m.ReleaseMutex();
+                startSign.ReleaseMutex();
             }
 
             AppDomainSetup setup = new AppDomainSetup();
@@ -32,10 +32,10 @@ namespace C5.Framework.Client.Updater.AppLoading
             setup.ConfigurationFile = mainAppExePath + ".config";
             setup.ShadowCopyFiles = "true";
             AppDomain domain = AppDomain.CreateDomain(Path.GetFileNameWithoutExtension(mainAppExePath), null, setup);
-            ManualResetEvent mr = new ManualResetEvent(false);
-            domain.SetData(args[3], mr);
+            ManualResetEvent waitHandle = new ManualResetEvent(false);
+            domain.SetData(args[3], waitHandle);
             domain.ExecuteAssembly(mainAppExePath);
-            return mr.WaitOne(0) ? 0 : 3;
+            return waitHandle.WaitOne(0) ? 0 : 3;
         }
     }
 }
