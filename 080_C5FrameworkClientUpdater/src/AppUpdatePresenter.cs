@@ -353,11 +353,11 @@ namespace C5.Framework.Client.Updater
             CopyDeleteEdit(appUpdateScope);
         }
 
-        private void downloader_MessageEventHandler(bool arg1, string arg2)
+        private void downloader_MessageEventHandler(bool success, string filePath)
         {
             if (this.DownloadChangeEvent != null)
             {
-                this.DownloadChangeEvent(arg1, arg2);
+                this.DownloadChangeEvent(success, filePath);
             }
         }
 

@@ -144,36 +144,36 @@ namespace C5.Framework.Client.Updater
             }
         }
 
-        void appUpdatePresenter_DownloadChangeEvent(bool arg1, string arg2)
+        void appUpdatePresenter_DownloadChangeEvent(bool success, string filePath)
         {
             if (this.InvokeRequired)
             {
                 this.Invoke(new System.Threading.ThreadStart(
                 delegate
                 {
-                    appUpdatePresenter_DownloadChangeEvent(arg1, arg2);
+                    appUpdatePresenter_DownloadChangeEvent(success, filePath);
                 }));
                 return;
             }
 
-            downloadView1.SetDownlaodValue(arg1);
+            downloadView1.SetDownlaodValue(success);
         }
 
-        void appUpdatePresenter_GetVersionComplete(int obj, List<VersionDescriptionInfo> versionDescriptionInfos, List<DownloadFileInfo> downloadFileInfos)
+        void appUpdatePresenter_GetVersionComplete(int fileCount, List<VersionDescriptionInfo> versionDescriptionInfos, List<DownloadFileInfo> downloadFileInfos)
         {
             if (this.InvokeRequired)
             {
                 this.Invoke(new System.Threading.ThreadStart(
                 delegate
                 {
-                    appUpdatePresenter_GetVersionComplete(obj, versionDescriptionInfos, downloadFileInfos);
+                    appUpdatePresenter_GetVersionComplete(fileCount, versionDescriptionInfos, downloadFileInfos);
                 }));
                 return;
             }
 
             // The progress maximum is set before either path, so a direct jump to download still
             // counts against the right total.
-            downloadView1.SetDownlaodMax(obj);
+            downloadView1.SetDownlaodMax(fileCount);
             if (Config.ShowDescription)
             {
                 waitGetVersionView1.Visible = false;

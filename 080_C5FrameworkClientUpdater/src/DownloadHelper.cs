@@ -35,30 +35,30 @@ namespace C5.Framework.Client.Updater
                     {
                         System.IO.Directory.CreateDirectory(path);
                     }
-                    Stream stream2 = null;
+                    Stream sourceStream = null;
                     if (Config.Compress)
                     {
-                        stream2 = new global::ICSharpCode.SharpZipLib.Zip.Compression.Streams.InflaterInputStream((Stream) file.Stream);
+                        sourceStream = new global::ICSharpCode.SharpZipLib.Zip.Compression.Streams.InflaterInputStream(file.Stream);
                     }
                     else
                     {
-                        stream2 = file.Stream;
+                        sourceStream = file.Stream;
                     }
-                    using (FileStream stream = System.IO.File.Create(System.IO.Path.Combine(localPath, fileName)))
+                    using (FileStream fileStream = System.IO.File.Create(System.IO.Path.Combine(localPath, fileName)))
                     {
-                        int num;
-                        long num2;
-                        using (Stream stream3 = stream2)
+                        int bytesRead;
+                        long totalBytesRead;
+                        using (sourceStream)
                         {
-                            num2 = 0L;
+                            totalBytesRead = 0L;
                             byte[] buffer = new byte[0x2710];
                             do
                             {
-                                num = stream2.Read(buffer, 0, buffer.Length);
-                                stream.Write(buffer, 0, num);
-                                num2 += num;
+                                bytesRead = sourceStream.Read(buffer, 0, buffer.Length);
+                                fileStream.Write(buffer, 0, bytesRead);
+                                totalBytesRead += bytesRead;
                             }
-                            while (num > 0);
+                            while (bytesRead > 0);
                         }
                     }
                 }, GlobalConfig.Updaterurl);

@@ -27,16 +27,16 @@ namespace C5.Framework.Client.Updater
             {
                 Directory.CreateDirectory(destinationDirectory);
             }
-            foreach (string str in Directory.GetFiles(sourceDirectory))
+            foreach (string filePath in Directory.GetFiles(sourceDirectory))
             {
-                if (!str.Equals(Config.UpdateConfigFileName))
+                if (!filePath.Equals(Config.UpdateConfigFileName))
                 {
-                    File.Copy(str, Path.Combine(destinationDirectory, Path.GetFileName(str)), overwrite);
+                    File.Copy(filePath, Path.Combine(destinationDirectory, Path.GetFileName(filePath)), overwrite);
                 }
             }
-            foreach (string str2 in Directory.GetDirectories(sourceDirectory))
+            foreach (string directoryPath in Directory.GetDirectories(sourceDirectory))
             {
-                DeepCopy(str2, Path.Combine(destinationDirectory, Path.GetFileName(str2)), overwrite);
+                DeepCopy(directoryPath, Path.Combine(destinationDirectory, Path.GetFileName(directoryPath)), overwrite);
             }
         }
 

@@ -68,7 +68,7 @@ namespace C5.Framework.Client.Updater
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void InitilizeApp(string[] args1)
+        private static void InitilizeApp(string[] args)
         {
             try
             {
