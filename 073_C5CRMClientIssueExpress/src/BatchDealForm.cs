@@ -113,8 +113,8 @@ namespace C5.CRM.Client.IssueExpress
             }
             else
             {
-                string no = this.GetStatus();
-                if (string.IsNullOrEmpty(no))
+                string status = this.GetStatus();
+                if (string.IsNullOrEmpty(status))
                 {
                     CommonUI.ShowMessageBox("请选择处理方式！");
                 }
@@ -122,17 +122,17 @@ namespace C5.CRM.Client.IssueExpress
                 {
                     this.ShowProgress();
                     OverRangeHelper helper = new OverRangeHelper();
-                    int num = 0;
+                    int dealtCount = 0;
                     if ((this.SuperAreaInfos != null) && (this.SuperAreaInfos.Count > 0))
                     {
                         try
                         {
-                            foreach (SuperAreaInfo info2 in this.SuperAreaInfos)
+                            foreach (SuperAreaInfo superAreaInfo in this.SuperAreaInfos)
                             {
                                 OverRangeDealRequestInfo requestInfo = new OverRangeDealRequestInfo();
-                                requestInfo.CreateTime = info2.CreateTime;
-                                requestInfo.StatusId = info2.StatusId;
-                                requestInfo.DestAmt = info2.DestAmt;
+                                requestInfo.CreateTime = superAreaInfo.CreateTime;
+                                requestInfo.StatusId = superAreaInfo.StatusId;
+                                requestInfo.DestAmt = superAreaInfo.DestAmt;
                                 requestInfo.DealNumber = "";
                                 requestInfo.SourceContent = this.txtDealContent.Text.Trim();
                                 if (this.IsConcentArea)
@@ -141,16 +141,16 @@ namespace C5.CRM.Client.IssueExpress
                                     // by station id, "-", station name and "-集散".
                                     requestInfo.SourceContent = requestInfo.SourceContent + "，修改操作站点：" + AuthManager.AuthUserInfo.StationId + "-" + AuthManager.AuthUserInfo.StationName + "-集散";
                                 }
-                                requestInfo.Status = no;
-                                requestInfo.dealOrgCode = info2.SourceOrgCode;
+                                requestInfo.Status = status;
+                                requestInfo.dealOrgCode = superAreaInfo.SourceOrgCode;
                                 // Only records the helper reports as handled are counted. A record
                                 // that fails is skipped and the loop goes on.
                                 if (helper.DealExpuzInfo(requestInfo))
                                 {
-                                    num++;
+                                    dealtCount++;
                                 }
                             }
-                            CommonUI.ShowMessageBox("本次处理成功" + num + "单！");
+                            CommonUI.ShowMessageBox("本次处理成功" + dealtCount + "单！");
                             // Setting DialogResult closes the modal dialog and tells the caller
                             // that at least the submit pass ran.
                             base.DialogResult = DialogResult.OK;
@@ -161,7 +161,7 @@ namespace C5.CRM.Client.IssueExpress
                             // An exception ends the loop; the count so far and the error are shown,
                             // and DialogResult stays unset, so the form remains open.
                             base.HideProgress();
-                            CommonUI.ShowMessageBox("本次处理成功" + num + "单，处理中断：" + ex.Message);
+                            CommonUI.ShowMessageBox("本次处理成功" + dealtCount + "单，处理中断：" + ex.Message);
                         }
                     }
                 }
@@ -175,22 +175,22 @@ namespace C5.CRM.Client.IssueExpress
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetStatus()
         {
-            object obj2 = null;
+            object editValue = null;
             if (this.lcPaid.Visibility == LayoutVisibility.Always)
             {
-                obj2 = this.rgPaid.EditValue;
+                editValue = this.rgPaid.EditValue;
             }
             if (this.lcTellera.Visibility == LayoutVisibility.Always)
             {
-                obj2 = this.rgTellera.EditValue;
+                editValue = this.rgTellera.EditValue;
             }
             if (this.lcTELLERAProdessing.Visibility == LayoutVisibility.Always)
             {
-                obj2 = this.rgTelleraProcessing.EditValue;
+                editValue = this.rgTelleraProcessing.EditValue;
             }
-            if (obj2 != null)
+            if (editValue != null)
             {
-                return obj2.ToString();
+                return editValue.ToString();
             }
             return null;
         }

@@ -214,21 +214,21 @@ namespace C5.CRM.Client.IssueExpress
             // group is visible the last visible one wins. For a vendor that is neither TELLERA nor
             // NORRAREL, all three stay visible and rgTELLERAProcessing is used. Returns null when the
             // chosen group has no selection.
-            object obj = null;
+            object editValue = null;
             if (lcpaid.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
             {
-                obj = rgPaid.EditValue;
+                editValue = rgPaid.EditValue;
             }
             if (lcTELLERA.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
             {
-                obj = rgTELLERA.EditValue;
+                editValue = rgTELLERA.EditValue;
             }
             if (lcTELLERAProcessing.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
             {
-                obj = rgTELLERAProcessing.EditValue;
+                editValue = rgTELLERAProcessing.EditValue;
             }
-            if (obj != null)
-                return obj.ToString();
+            if (editValue != null)
+                return editValue.ToString();
             else
                 return null;
         }
