@@ -76,39 +76,39 @@ namespace C5.CRM.Client.IssueExpress
         /// </summary>
         public string Check(OverRangeReportInfo info)
         {
-            string str = "";
+            string errorMessage = "";
             if (info.WaybillNo == null || String.IsNullOrEmpty(info.WaybillNo.Trim()))
             {
-                str = VisitField.快递单号不能为空;
-                return str;
+                errorMessage = VisitField.快递单号不能为空;
+                return errorMessage;
             }
             else if (info.ReceiverAddr == null || String.IsNullOrEmpty(info.ReceiverAddr.Trim()))
             {
-                str = VisitField.收件人地址不能为空;
-                return str;
+                errorMessage = VisitField.收件人地址不能为空;
+                return errorMessage;
             }
             else if (info.DestWeight == null || String.IsNullOrEmpty(info.DestWeight.Trim()))
             {
-                str = VisitField.实际重量不能为空;
-                return str;
+                errorMessage = VisitField.实际重量不能为空;
+                return errorMessage;
             }
             else if (info.DestAmt == null || String.IsNullOrEmpty(info.DestAmt.Trim()))
             {
-                str = VisitField.超区费用不能为空;
-                return str;
+                errorMessage = VisitField.超区费用不能为空;
+                return errorMessage;
             }
             else if (info.DestContent == null || String.IsNullOrEmpty(info.DestContent.Trim()))
             {
-                str = VisitField.备注不能为空;
-                return str;
+                errorMessage = VisitField.备注不能为空;
+                return errorMessage;
             }
             else if (String.IsNullOrEmpty(info.UzPointId))
             {
-                str = VisitField.超区区域不能为空;
-                return str;
+                errorMessage = VisitField.超区区域不能为空;
+                return errorMessage;
             }
 
-            return str;
+            return errorMessage;
         }
 
         public OverRangeReportInfo GetInfo()
@@ -402,7 +402,7 @@ namespace C5.CRM.Client.IssueExpress
         /// </summary>
         public void SetData(object o)
         {
-            OverRangeReportInfo info1 = new OverRangeReportInfo();
+            OverRangeReportInfo reportInfo = new OverRangeReportInfo();
             OverRangeHelper uOverRangeHelper = new OverRangeHelper();
             WaybillSearchResponseInfo responseInfo = new WaybillSearchResponseInfo();
             string wayBillNo = o as string;
@@ -427,10 +427,10 @@ namespace C5.CRM.Client.IssueExpress
                 responseInfo = null;
             }
            
-            info1.WaybillNo = wayBillNo;
+            reportInfo.WaybillNo = wayBillNo;
 
-            info1.VenderCode = b_radTransferType.EditValue.ToString();
-            info1.DestContent = b_mtxt_desc.Text.Trim();
+            reportInfo.VenderCode = b_radTransferType.EditValue.ToString();
+            reportInfo.DestContent = b_mtxt_desc.Text.Trim();
             if (responseInfo != null)
             {
                 // If anything fails while the row is being filled, the row stays partly filled and
@@ -439,7 +439,7 @@ namespace C5.CRM.Client.IssueExpress
                 {
                     // The fee is copied before the area override. If the recalculation below
                     // returns nothing, the row keeps the fee from the lookup.
-                    info1.DestAmt = responseInfo.DestAmt;
+                    reportInfo.DestAmt = responseInfo.DestAmt;
                     if (String.IsNullOrEmpty(responseInfo.UzPoint) || chLock.Checked)
                     {
                         // The form's chosen area and address replace the lookup's values when the
@@ -476,13 +476,13 @@ namespace C5.CRM.Client.IssueExpress
                             List<SuperTempletInfo> list = uOverRangeHelper.FindOverrangeDesc(descRequest);
                             if (list != null && list.Count > 0)
                             {
-                                info1.DestContent = list[0].StandardSpeech;
+                                reportInfo.DestContent = list[0].StandardSpeech;
                             }
                         }
                     }
                     else
                     {
-                        info1.DestContent = b_mtxt_desc.Text.Trim();
+                        reportInfo.DestContent = b_mtxt_desc.Text.Trim();
                     }
 
                     // The fee is calculated from area and weight only when none came back or it
@@ -497,21 +497,21 @@ namespace C5.CRM.Client.IssueExpress
                             SuperAreaInfo remarkInfo = uOverRangeHelper.GetPointInfoByCode(info);
                             if (remarkInfo != null)
                             {
-                                info1.DestAmt = remarkInfo.DestAmt.ToString();
+                                reportInfo.DestAmt = remarkInfo.DestAmt.ToString();
                             }
                         }
                     }
 
-                    info1.DestWeight = responseInfo.DestWeight;
-                    info1.ReceiverAddr = responseInfo.Address;
-                    info1.ReceiverProvCode = responseInfo.ProvCode;
-                    info1.ReceiverProvName = responseInfo.ProvName;
-                    info1.ReceiverCityCode = responseInfo.CityCode;
-                    info1.ReceiverCityName = responseInfo.CityName;
-                    info1.ReceiverTownCode = responseInfo.TownCode;
-                    info1.ReceiverTownName = responseInfo.TownName;
-                    info1.UzPoint = responseInfo.UzPoint;
-                    info1.UzPointId = responseInfo.UzPointId;
+                    reportInfo.DestWeight = responseInfo.DestWeight;
+                    reportInfo.ReceiverAddr = responseInfo.Address;
+                    reportInfo.ReceiverProvCode = responseInfo.ProvCode;
+                    reportInfo.ReceiverProvName = responseInfo.ProvName;
+                    reportInfo.ReceiverCityCode = responseInfo.CityCode;
+                    reportInfo.ReceiverCityName = responseInfo.CityName;
+                    reportInfo.ReceiverTownCode = responseInfo.TownCode;
+                    reportInfo.ReceiverTownName = responseInfo.TownName;
+                    reportInfo.UzPoint = responseInfo.UzPoint;
+                    reportInfo.UzPointId = responseInfo.UzPointId;
                 }
                 catch { }
             }
@@ -527,7 +527,7 @@ namespace C5.CRM.Client.IssueExpress
                     }
                     else
                     {
-                        bindingSource1.Add(info1);
+                        bindingSource1.Add(reportInfo);
                     }
                     // Flag and the label are only changed on the UI thread, so parallel lookups
                     // never update them at the same time.
@@ -541,9 +541,9 @@ namespace C5.CRM.Client.IssueExpress
                         if (WaitReportList.Count > 0)
                         {
                             ThreadPool.SetMaxThreads(ConstantForOverRange.MaxThreadCount, ConstantForOverRange.MaxThreadCount);
-                            foreach (string str in WaitReportList.Keys)
+                            foreach (string retryWaybillNo in WaitReportList.Keys)
                             {
-                                ThreadPool.QueueUserWorkItem(new WaitCallback(SetData), str);
+                                ThreadPool.QueueUserWorkItem(new WaitCallback(SetData), retryWaybillNo);
                             }
                             lbAdd.Text = VisitField.您正在添加 + Flag + VisitField.处理中需要一定的时间请耐心等待 + VisitField.跳过 + "；" + VisitField.重传中 + WaitReportList.Count + VisitField.笔订单 + VisitField.跳过;
                         }
