@@ -45,18 +45,18 @@ namespace C5.CRM.Client.Notification
         private int CheckIsHaveRemindNotice()
         {
             string remoteMethodName = InitNoticeThreadTask.DecryptString(0x1c46);
-            List<ParameterInfo> list = new List<ParameterInfo>();
+            List<ParameterInfo> parameters = new List<ParameterInfo>();
             ParameterInfo item = new ParameterInfo(InitNoticeThreadTask.DecryptString(0x398), AuthManager.AuthUserInfo.LoginName);
-            list.Add(item);
-            DataSet set = WcfDataAccessHelper.ExecuteDataset(remoteMethodName, DataBaseName.CRM, new string[] { InitNoticeThreadTask.DecryptString(0x1b9e) }, list);
-            int num = 0;
+            parameters.Add(item);
+            DataSet dataSet = WcfDataAccessHelper.ExecuteDataset(remoteMethodName, DataBaseName.CRM, new string[] { InitNoticeThreadTask.DecryptString(0x1b9e) }, parameters);
+            int noticeCount = 0;
             // A result with no rows counts as zero notices; only the first cell of the first row
             // is read.
-            if (((set != null) && (set.Tables[0] != null)) && (set.Tables[0].Rows.Count > 0))
+            if (((dataSet != null) && (dataSet.Tables[0] != null)) && (dataSet.Tables[0].Rows.Count > 0))
             {
-                num = Convert.ToInt32(set.Tables[0].Rows[0][0]);
+                noticeCount = Convert.ToInt32(dataSet.Tables[0].Rows[0][0]);
             }
-            return num;
+            return noticeCount;
         }
     }
 }

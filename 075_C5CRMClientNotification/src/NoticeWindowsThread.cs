@@ -36,7 +36,7 @@ namespace C5.CRM.Client.Notification
         /// NoticeNextTime column is then updated in place to schedule later alerts.
         /// </summary>
         private static DataTable dtNoiceType;
-        private bool flag;
+        private bool complaintProcessNoticeShown;
 
         /// <summary>
         /// 执行函数
@@ -75,7 +75,7 @@ namespace C5.CRM.Client.Notification
             }
             // Cleared at the end of each run, so the three complaint-process types share at most
             // one pop-up per run.
-            flag = false;
+            complaintProcessNoticeShown = false;
             return true;
 
         }
@@ -223,7 +223,7 @@ namespace C5.CRM.Client.Notification
             {
                 // FinishNotice, ResponseNotice and ApplyFinishNotice all lead to the same pop-up.
                 // Only the first of them to reach this point in a run shows it.
-                if (!flag)
+                if (!complaintProcessNoticeShown)
                 {
                     // The fixed-width "HH:mm:ss" form makes an ordinal string comparison match
                     // clock order. Pop-ups appear only from 08:00:00 to 22:30:00 inclusive, local
@@ -236,7 +236,7 @@ namespace C5.CRM.Client.Notification
                         // is also stopped here rather than shown.
                         return;
                     }
-                    flag = true;
+                    complaintProcessNoticeShown = true;
                     // The passed table is not used for the counts. The method runs its own query
                     // and replaces it.
                     ShowComplaintProcessNoticeAlert(dt);
