@@ -1207,26 +1207,26 @@ namespace C5.CRM.Client.StationComplaintConsult
                         totalRecords = pageData.TotalRecords;
                         return pageData.DataBody;
                     }
-                    PageData<ComplaintProblemInfo> data2 = ServiceProxyFactory.Create<IStationComplaintConsultService>(ModuleName.CRM).FindPageComplaintProblem(request);
-                    totalRecords = data2.TotalRecords;
-                    return data2.DataBody;
+                    PageData<ComplaintProblemInfo> complaintPage = ServiceProxyFactory.Create<IStationComplaintConsultService>(ModuleName.CRM).FindPageComplaintProblem(request);
+                    totalRecords = complaintPage.TotalRecords;
+                    return complaintPage.DataBody;
                 }
                 // Types 0, 2 and 4 use the JSON reminder service. This request is built from
                 // GetCriterion, not the stored criterion, so it follows the live form values. Any
                 // other type falls through and yields an empty page.
-                int num = (int) this.cbbBusinessTypeCode.EditValue;
-                if ((num == 0) || (num == 2) || (num == 4))
+                int businessTypeCode = (int) this.cbbBusinessTypeCode.EditValue;
+                if ((businessTypeCode == 0) || (businessTypeCode == 2) || (businessTypeCode == 4))
                 {
-                    PageCriterion<ComplaintProblemCriterion> item = new PageCriterion<ComplaintProblemCriterion> {
+                    PageCriterion<ComplaintProblemCriterion> request = new PageCriterion<ComplaintProblemCriterion> {
                         PageIndex = pageIndex,
                         PageSize = pageSize,
                         Criterion = this.GetCriterion()
                     };
-                    string str = JsonConvert.SerializeObject(item);
-                    string str2 = ServiceProxyFactory.Create<IConsultQueryReminderService>(ModuleName.CRM).FindConsultQueryPage(str);
-                    PageData<ComplaintProblemInfo> data3 = JsonConvert.DeserializeObject<PageData<ComplaintProblemInfo>>(str2);
-                    totalRecords = data3.TotalRecords;
-                    return data3.DataBody;
+                    string requestJson = JsonConvert.SerializeObject(request);
+                    string responseJson = ServiceProxyFactory.Create<IConsultQueryReminderService>(ModuleName.CRM).FindConsultQueryPage(requestJson);
+                    PageData<ComplaintProblemInfo> consultPage = JsonConvert.DeserializeObject<PageData<ComplaintProblemInfo>>(responseJson);
+                    totalRecords = consultPage.TotalRecords;
+                    return consultPage.DataBody;
                 }
             }
             catch (Exception exception)
@@ -1247,7 +1247,7 @@ namespace C5.CRM.Client.StationComplaintConsult
         {
             string stationId = AuthManager.AuthUserInfo.StationId;
             IList<ComplaintProblemInfo> dataBody = pageData.DataBody;
-            IList<ComplaintProblemInfo> list2 = new List<ComplaintProblemInfo>();
+            IList<ComplaintProblemInfo> stationRecords = new List<ComplaintProblemInfo>();
             foreach (ComplaintProblemInfo info in dataBody)
             {
                 if (info.BeComplaintStationCode != null)
@@ -1258,13 +1258,13 @@ namespace C5.CRM.Client.StationComplaintConsult
                     {
                         if (strArray[i] == stationId)
                         {
-                            list2.Add(info);
+                            stationRecords.Add(info);
                             break;
                         }
                     }
                 }
             }
-            return list2;
+            return stationRecords;
         }
 
         /// <summary>
