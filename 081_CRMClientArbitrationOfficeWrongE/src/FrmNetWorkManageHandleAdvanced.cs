@@ -292,11 +292,11 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
                                 // The caption must match one of the captions OperationCompleted
                                 // handles. State 11 shows the second delivery caption and every
                                 // other state shows branch handling.
-                                string text = "网点处理";
+                                string caption = "网点处理";
 
                                 if (state == 11)
                                 {
-                                    text = "转二次派送";
+                                    caption = "转二次派送";
                                 }
 
                                 this.ShowProgress("正在加载...");
@@ -305,7 +305,7 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
                                 this.ClearInfo(false);
                                 this.ucReportInfo1.InitProblemReportInfo(reportInfo, m_dicProcessState[state]);
                                 this.ucNetWorkManageHandle1.InitProblemReportInfo(reportInfo);
-                                this.ucNetWorkManageHandle1.ControlVisible(false, text);
+                                this.ucNetWorkManageHandle1.ControlVisible(false, caption);
 
                                 // Runs in its own try so that a failed express lookup shows a
                                 // message and the progress still gets hidden.

@@ -147,15 +147,15 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
         /// </summary>
         protected override string CreateWhere(string checkColumn, DataRow dr, ref List<ParameterInfo> parameters)
         {
-            string text = string.Format("", new object[0]);
+            string where = string.Format("", new object[0]);
             if (dr.RowState == DataRowState.Modified)
             {
                 // An edited row must not count itself as a duplicate, so its own ID is left out.
-                text += " and ID <> :ID";
+                where += " and ID <> :ID";
                 parameters.Add(new ParameterInfo("ID", dr["ID"]));
-                text += " and (  REJECT_REASON = :REJECT_REASON ";
+                where += " and (  REJECT_REASON = :REJECT_REASON ";
                 parameters.Add(new ParameterInfo("REJECT_REASON", dr["REJECT_REASON"]));
-                text += string.Format(" or {0} = :{0} )", "SORT_NUMBER");
+                where += string.Format(" or {0} = :{0} )", "SORT_NUMBER");
                 // The value compared with SORT_NUMBER is EXTEND_1 followed by the sort number.
                 // With EXTEND_1 "" and SORT_NUMBER 5 it is "5"; with EXTEND_1 "Y" it would be
                 // "Y5".
@@ -163,12 +163,12 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
             }
             else if (dr.RowState == DataRowState.Added)
             {
-                text += " and (  REJECT_REASON = :REJECT_REASON ";
+                where += " and (  REJECT_REASON = :REJECT_REASON ";
                 parameters.Add(new ParameterInfo("REJECT_REASON", dr["REJECT_REASON"]));
-                text += string.Format(" or {0} = :{0} )", "SORT_NUMBER");
+                where += string.Format(" or {0} = :{0} )", "SORT_NUMBER");
                 parameters.Add(new ParameterInfo("SORT_NUMBER", string.Concat(dr["EXTEND_1"], dr["SORT_NUMBER"].ToString())));
             }
-            return text;
+            return where;
         }
 
         protected override void InitNewRow(DataRowView dataRow)

@@ -248,8 +248,8 @@ namespace CRM.Client.ArbitrationOffice.WrongExpress
             // state. DBNull cells keep the default look.
             if (e.Column.Name == "State" && e.CellValue != DBNull.Value)
             {
-                int num = Convert.ToInt32(e.CellValue);
-                if (num == 22)
+                int state = Convert.ToInt32(e.CellValue);
+                if (state == 22)
                 {
                     AppearanceHelper.Apply(e.Appearance, APErrState);
                 }
