@@ -573,7 +573,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
         /// <returns>是否重复</returns>
         public virtual bool CheckComplaintIsRepeatOrNot()
         {
-            int num =1;
+            int countIncrement =1;
             try
             {
                 // The criterion is left empty, so the whole returned list is scanned on the
@@ -599,7 +599,7 @@ namespace C5.CRM.Client.InternationalComplaintConsult
                                 ServiceInvoker.Invoke<IInternationalComplaintConsultService>(w => w.UpdateInternationalComplaintCount(new InternationalComplaintInfo()
                                 {
                                     WaybillNo = info.WaybillNo,
-                                    ComplaintCount = info.ComplaintCount == null ? null : (decimal?)(info.ComplaintCount + num)
+                                    ComplaintCount = info.ComplaintCount == null ? null : (decimal?)(info.ComplaintCount + countIncrement)
                                 }), ModuleName.CRM);//更新投诉次数
                                 SetError(this.txtCustomerName, "该客户以投诉此运单编号的此类问题，投诉次数加1！");//提示投诉是否重复
                                 // The form is cleared so that pressing Submit again does not count

@@ -368,11 +368,11 @@ namespace CRM.Service.ArbitrationOffice
                 }
                 else
                 {
-                    AutomaticTempInfo info1 = new AutomaticTempInfo();
-                    info1.ApplyId = problemApplyInfo.Id;
-                    info1.ProcessUserCode = problemApplyInfo.ArbitrageUserCode;
-                    info1.ProcessUserName = problemApplyInfo.ArbitrageUserName;
-                    IautomaticTempDao.Update(info1);
+                    AutomaticTempInfo automaticTempInfo = new AutomaticTempInfo();
+                    automaticTempInfo.ApplyId = problemApplyInfo.Id;
+                    automaticTempInfo.ProcessUserCode = problemApplyInfo.ArbitrageUserCode;
+                    automaticTempInfo.ProcessUserName = problemApplyInfo.ArbitrageUserName;
+                    IautomaticTempDao.Update(automaticTempInfo);
                 }
                 session.CommitTransaction();
             }
@@ -427,11 +427,11 @@ namespace CRM.Service.ArbitrationOffice
                 }
                 else
                 {
-                    AutomaticTempInfo info1 = new AutomaticTempInfo();
-                    info1.ApplyId = problemApplyInfo.Id;
-                    info1.ProcessUserCode = problemApplyInfo.ArbitrageUserCode;
-                    info1.ProcessUserName = problemApplyInfo.ArbitrageUserName;
-                    IautomaticTempDao.Update(info1);
+                    AutomaticTempInfo automaticTempInfo = new AutomaticTempInfo();
+                    automaticTempInfo.ApplyId = problemApplyInfo.Id;
+                    automaticTempInfo.ProcessUserCode = problemApplyInfo.ArbitrageUserCode;
+                    automaticTempInfo.ProcessUserName = problemApplyInfo.ArbitrageUserName;
+                    IautomaticTempDao.Update(automaticTempInfo);
                 }
                 session.CommitTransaction();
             }
@@ -915,11 +915,11 @@ namespace CRM.Service.ArbitrationOffice
                         }
                         else
                         {
-                            AutomaticTempInfo info1 = new AutomaticTempInfo();
-                            info1.ApplyId = applyInfo.Id;
-                            info1.ProcessUserCode = applyInfo.ArbitrageUserCode;
-                            info1.ProcessUserName = applyInfo.ArbitrageUserName;
-                            IautomaticTempDao.Update(info1);
+                            AutomaticTempInfo automaticTempInfo = new AutomaticTempInfo();
+                            automaticTempInfo.ApplyId = applyInfo.Id;
+                            automaticTempInfo.ProcessUserCode = applyInfo.ArbitrageUserCode;
+                            automaticTempInfo.ProcessUserName = applyInfo.ArbitrageUserName;
+                            IautomaticTempDao.Update(automaticTempInfo);
                         }
                     }
                 }
@@ -983,11 +983,11 @@ namespace CRM.Service.ArbitrationOffice
                         }
                         else
                         {
-                            AutomaticTempInfo info1 = new AutomaticTempInfo();
-                            info1.ApplyId = applyInfo.Id;
-                            info1.ProcessUserCode = applyInfo.ArbitrageUserCode;
-                            info1.ProcessUserName = applyInfo.ArbitrageUserName;
-                            IautomaticTempDao.Update(info1);
+                            AutomaticTempInfo automaticTempInfo = new AutomaticTempInfo();
+                            automaticTempInfo.ApplyId = applyInfo.Id;
+                            automaticTempInfo.ProcessUserCode = applyInfo.ArbitrageUserCode;
+                            automaticTempInfo.ProcessUserName = applyInfo.ArbitrageUserName;
+                            IautomaticTempDao.Update(automaticTempInfo);
                         }
                     }
                 }
@@ -1346,11 +1346,11 @@ namespace CRM.Service.ArbitrationOffice
                 }
                 else
                 {
-                    AutomaticTempInfo info1 = new AutomaticTempInfo();
-                    info1.ApplyId = info.ProblemApplyInfo.Id;
-                    info1.ProcessUserCode = info.ProblemApplyInfo.ArbitrageUserCode;
-                    info1.ProcessUserName = info.ProblemApplyInfo.ArbitrageUserName;
-                    IautomaticTempDao.Update(info1);
+                    AutomaticTempInfo automaticTempInfo = new AutomaticTempInfo();
+                    automaticTempInfo.ApplyId = info.ProblemApplyInfo.Id;
+                    automaticTempInfo.ProcessUserCode = info.ProblemApplyInfo.ArbitrageUserCode;
+                    automaticTempInfo.ProcessUserName = info.ProblemApplyInfo.ArbitrageUserName;
+                    IautomaticTempDao.Update(automaticTempInfo);
                 }
                 session.CommitTransaction();
             }
@@ -1431,15 +1431,15 @@ namespace CRM.Service.ArbitrationOffice
                 session.RollBackTransaction();
                 throw;
             }
-            ProblemApplyInfo info1 = IproblemApplyDao.GetById(info.LiabilitysInfo.ApplyId);
-            info1.StateName = ArbitrationOfficeCommonCache.DictionaryApplyState[Convert.ToInt32(info1.State)];
+            ProblemApplyInfo savedApplyInfo = IproblemApplyDao.GetById(info.LiabilitysInfo.ApplyId);
+            savedApplyInfo.StateName = ArbitrationOfficeCommonCache.DictionaryApplyState[Convert.ToInt32(savedApplyInfo.State)];
             IList<LiabilitysInfo> source = IliabilitysDao.GetPunishmentFind(info.LiabilitysInfo.ApplyId);
-            var temp1 = new ProblemAddAwardOrPunishmentResponseInfo()
+            var response = new ProblemAddAwardOrPunishmentResponseInfo()
             {
-                ProblemApplyInfo = info1,
+                ProblemApplyInfo = savedApplyInfo,
                 LiabilitysInfos = source
             };
-            return SetResponseMessageString(RetvalState.Success, temp1);
+            return SetResponseMessageString(RetvalState.Success, response);
         }
 
         /// <summary>
@@ -1698,7 +1698,7 @@ namespace CRM.Service.ArbitrationOffice
                 }
             }
 
-            DateTime now1 = DateTime.Now;
+            DateTime applyTime = DateTime.Now;
             if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["IsJGSearch"]))
             {
 
@@ -1708,15 +1708,15 @@ namespace CRM.Service.ArbitrationOffice
 
                 if (financeInfo != null)
                 {
-                    foreach (var item1 in financeInfo)
+                    foreach (var traceEntry in financeInfo)
                     {
-                        if (item1.Value != null)
+                        if (traceEntry.Value != null)
                         {
-                            info.ProblemApplyInfo.EndTime = item1.Value[item1.Value.Count - 1].OpTime;
-                            info.ProblemApplyInfo.EndStationCode = item1.Value[item1.Value.Count - 1].OpOrgCode;
-                            info.ProblemApplyInfo.EndStationName = item1.Value[item1.Value.Count - 1].OpOrgName;
-                            info.ProblemApplyInfo.NextStationCode = item1.Value[item1.Value.Count - 1].NextOrgCode;
-                            info.ProblemApplyInfo.EndOpcode = item1.Value[item1.Value.Count - 1].OpCode;
+                            info.ProblemApplyInfo.EndTime = traceEntry.Value[traceEntry.Value.Count - 1].OpTime;
+                            info.ProblemApplyInfo.EndStationCode = traceEntry.Value[traceEntry.Value.Count - 1].OpOrgCode;
+                            info.ProblemApplyInfo.EndStationName = traceEntry.Value[traceEntry.Value.Count - 1].OpOrgName;
+                            info.ProblemApplyInfo.NextStationCode = traceEntry.Value[traceEntry.Value.Count - 1].NextOrgCode;
+                            info.ProblemApplyInfo.EndOpcode = traceEntry.Value[traceEntry.Value.Count - 1].OpCode;
                             if (info.ProblemApplyInfo.EndOpcode == "SHIPMENT")
                             {
                                 if (info.ProblemApplyInfo.ApplyType == exterior)
@@ -1729,12 +1729,12 @@ namespace CRM.Service.ArbitrationOffice
                                             info.ProblemApplyInfo.NextStationCode);
                                     if (endbase != null && (endbase.Type == StationType.TRANSFER_CENTER) && nextbase != null && (nextbase.Type == StationType.TRANSFER_CENTER))
                                     {
-                                        info.ProblemApplyInfo.BagNo = item1.Value[item1.Value.Count - 1].ContainerNo;
+                                        info.ProblemApplyInfo.BagNo = traceEntry.Value[traceEntry.Value.Count - 1].ContainerNo;
                                     }
                                 }
                             }
 
-                            foreach (var temptrace in item1.Value)
+                            foreach (var temptrace in traceEntry.Value)
                             {
                                 if (temptrace.OpCode == "TAKE")
                                 {
@@ -1822,11 +1822,11 @@ namespace CRM.Service.ArbitrationOffice
 
                 if (!string.IsNullOrEmpty(endStatin))
                 {
-                    OrganizationInfo obj1 = MdmBasicDataService.FindOrganizationInfoByCode(endStatin);
-                    if (obj1 != null && obj1.Type == StationType.SUB_DEPARTMENT)
+                    OrganizationInfo endStationInfo = MdmBasicDataService.FindOrganizationInfoByCode(endStatin);
+                    if (endStationInfo != null && endStationInfo.Type == StationType.SUB_DEPARTMENT)
                     {
                         OrganizationInfo parentInfo =
-                            MdmBasicDataService.FindOrganizationInfoById(obj1.ParentOrgId);
+                            MdmBasicDataService.FindOrganizationInfoById(endStationInfo.ParentOrgId);
                         exceInfo.Station_Code = parentInfo.Code;
                         isContainsSon = true;
                     }
@@ -1838,11 +1838,11 @@ namespace CRM.Service.ArbitrationOffice
                 }
                 else if (!string.IsNullOrEmpty(sendStation))
                 {
-                    OrganizationInfo obj1 = MdmBasicDataService.FindOrganizationInfoByCode(sendStation);
-                    if (obj1 != null && obj1.Type == StationType.SUB_DEPARTMENT)
+                    OrganizationInfo sendStationInfo = MdmBasicDataService.FindOrganizationInfoByCode(sendStation);
+                    if (sendStationInfo != null && sendStationInfo.Type == StationType.SUB_DEPARTMENT)
                     {
                         OrganizationInfo parentInfo =
-                            MdmBasicDataService.FindOrganizationInfoById(obj1.ParentOrgId);
+                            MdmBasicDataService.FindOrganizationInfoById(sendStationInfo.ParentOrgId);
                         exceInfo.Station_Code = parentInfo.Code;
                         isContainsSon = true;
                     }
@@ -1903,10 +1903,10 @@ namespace CRM.Service.ArbitrationOffice
             {
                 info.ProblemApplyInfo.TakeDate = info.ProblemApplyInfo.SendDate;
             }
-            info.ProblemApplyInfo.ApplyDate = now1;
-            info.HistoryReportInfo.ReportDate = now1;
-            info.AutomaticTempInfo.CreateTime = now1;
-            info.ProblemApplyPicInfo.CreateDate = now1;
+            info.ProblemApplyInfo.ApplyDate = applyTime;
+            info.HistoryReportInfo.ReportDate = applyTime;
+            info.AutomaticTempInfo.CreateTime = applyTime;
+            info.ProblemApplyPicInfo.CreateDate = applyTime;
             TimeSpan td = Convert.ToDateTime(info.ProblemApplyInfo.ApplyDate) - Convert.ToDateTime(info.ProblemApplyInfo.TakeDate);
             info.ProblemApplyInfo.TimeDifference = td.Days.ToString() + "天" +
                                                    td.Hours.ToString() + "小时" +
@@ -1984,8 +1984,8 @@ namespace CRM.Service.ArbitrationOffice
                     }
                     else
                     {
-                        var path = now1.ToString("yyyyMMdd") + @"\";
-                        var strDate = now1.ToString("yyyyMMddHHmmss");
+                        var path = applyTime.ToString("yyyyMMdd") + @"\";
+                        var strDate = applyTime.ToString("yyyyMMddHHmmss");
                         var serverPath = ConfigurationManager.AppSettings["LocalSavePath"];
                         if (!string.IsNullOrEmpty(serverPath))
                         {
@@ -2036,11 +2036,11 @@ namespace CRM.Service.ArbitrationOffice
                     }
 
                     problemApplyInfo.Id = info.ProblemApplyInfo.Id;
-                    OrganizationInfo obj1 = MdmBasicDataService.FindOrganizationInfoByCode(info.ProblemApplyInfo.DestinationId);
+                    OrganizationInfo destinationInfo = MdmBasicDataService.FindOrganizationInfoByCode(info.ProblemApplyInfo.DestinationId);
                     if (item == null || item.Count <= 0 || info.ProblemApplyInfo.DealDepartmentId != CommonValue.ArmyDepartmentId)
                     {
 
-                        if (obj1 != null && obj1.Type != StationType.TRANSFER_CENTER && !string.IsNullOrEmpty(info.ProblemApplyInfo.LiabilityStationCode) && !string.IsNullOrEmpty(sendStation))
+                        if (destinationInfo != null && destinationInfo.Type != StationType.TRANSFER_CENTER && !string.IsNullOrEmpty(info.ProblemApplyInfo.LiabilityStationCode) && !string.IsNullOrEmpty(sendStation))
                         {
                             OrganizationInfo temp = MdmBasicDataService.FindOrganizationInfoByCode(sendStation);
                             if (temp != null && temp.Type == StationType.BRANCH)
