@@ -36,8 +36,7 @@ namespace NORRAREL.Framework.WcfExtensions.Channels
 
         public override T GetProperty<T>()
         {
-            T property = base.GetProperty<T>();
-            return property ?? this._innerChannel.GetProperty<T>();
+            return base.GetProperty<T>() ?? this._innerChannel.GetProperty<T>();
         }
 
         protected override void OnAbort()

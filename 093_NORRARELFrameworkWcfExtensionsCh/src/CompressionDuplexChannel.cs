@@ -20,13 +20,13 @@ namespace NORRAREL.Framework.WcfExtensions.Channels
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IAsyncResult BeginReceive(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return ((IInputChannel)InnerChannel).BeginReceive(timeout, callback, state);
+            return InnerChannel.BeginReceive(timeout, callback, state);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IAsyncResult BeginReceive(AsyncCallback callback, object state)
         {
-            return ((IInputChannel)InnerChannel).BeginReceive(callback, state);
+            return InnerChannel.BeginReceive(callback, state);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,7 +85,7 @@ namespace NORRAREL.Framework.WcfExtensions.Channels
         public Message Receive(TimeSpan timeout)
         {
             // Same null rule as EndReceive.
-            Message message = ((IInputChannel)InnerChannel).Receive(timeout);
+            Message message = InnerChannel.Receive(timeout);
             if (message != null)
             {
                 return MessageCompressor.DecompressMessage(message);
@@ -97,7 +97,7 @@ namespace NORRAREL.Framework.WcfExtensions.Channels
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Message Receive()
         {
-            Message message = ((IInputChannel)InnerChannel).Receive();
+            Message message = InnerChannel.Receive();
             if (message != null)
             {
                 return MessageCompressor.DecompressMessage(message);

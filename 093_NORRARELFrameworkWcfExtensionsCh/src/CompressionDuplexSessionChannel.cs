@@ -18,6 +18,6 @@ namespace NORRAREL.Framework.WcfExtensions.Channels
         /// <summary>
         /// The session comes straight from the wrapped channel.
         /// </summary>
-        public IDuplexSession Session { [MethodImpl(MethodImplOptions.NoInlining)] get { return ((IDuplexSessionChannel)InnerChannel).Session; } }
+        public IDuplexSession Session { [MethodImpl(MethodImplOptions.NoInlining)] get { return InnerChannel.Session; } }
     }
 }

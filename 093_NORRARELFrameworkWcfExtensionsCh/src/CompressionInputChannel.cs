@@ -44,16 +44,16 @@ namespace NORRAREL.Framework.WcfExtensions.Channels
 
         public bool EndTryReceive(IAsyncResult result, out Message message)
         {
-            bool flag = InnerChannel.EndTryReceive(result, out message);
+            bool received = InnerChannel.EndTryReceive(result, out message);
             // A true result can come with a null message when the channel has no more input. In
             // that case the null is returned unchanged instead of being decompressed.
-            if (flag && message != null)
+            if (received && message != null)
             {
                 // The decompressed message replaces the received one, so callers never see the
                 // compressed form.
                 message = MessageCompressor.DecompressMessage(message);
             }
-            return flag;
+            return received;
         }
 
         public bool EndWaitForMessage(IAsyncResult result)
@@ -82,12 +82,12 @@ namespace NORRAREL.Framework.WcfExtensions.Channels
 
         public bool TryReceive(TimeSpan timeout, out Message message)
         {
-            bool flag = InnerChannel.TryReceive(timeout, out message);
-            if (flag && message != null)
+            bool received = InnerChannel.TryReceive(timeout, out message);
+            if (received && message != null)
             {
                 message = MessageCompressor.DecompressMessage(message);
             }
-            return flag;
+            return received;
         }
 
         public bool WaitForMessage(TimeSpan timeout)
