@@ -114,14 +114,14 @@ namespace NORRAREL.Framework.Data.DataAccess
             {
                 //构造Dao对象
                 ObjectDefinitionBuilder definitionBuilder = ObjectDefinitionBuilder.RootObjectDefinition(_objectDefinitionFactory, tFType);
-                IBatisNet.DataAccess.IDaoManager dm = string.IsNullOrEmpty(dbName) ? DaoManageFactory.CreateInstance() : DaoManageFactory.CreateInstance(dbName);
+                IBatisNet.DataAccess.IDaoManager daoManager = string.IsNullOrEmpty(dbName) ? DaoManageFactory.CreateInstance() : DaoManageFactory.CreateInstance(dbName);
 
                 //在spring中有对应的数据库，数据库没有配置或配置了其他数据库
-                if (dm == null)
+                if (daoManager == null)
                 {
                     throw new IbatisConfigException("找不到指定的数据源配置节: " + (string.IsNullOrEmpty(dbName) ? "default" : dbName));
                 }
-                definitionBuilder.AddConstructorArg(dm);
+                definitionBuilder.AddConstructorArg(daoManager);
 
                 ctx.RegisterObjectDefinition(daoId, definitionBuilder.ObjectDefinition);
 

@@ -97,12 +97,12 @@ namespace NORRAREL.Framework.Data.DataAccess
             else
             {
                 //取得对象的数据提供者 
-                IDaoManager dao = null;
+                IDaoManager daoManager = null;
                 try
                 {
                     // Any failure building the manager, whatever its cause, is reported as a
                     // missing configuration section and the inner exception is dropped.
-                    dao = string.IsNullOrEmpty(daoContext) ? DaoManageFactory.CreateInstance() : DaoManageFactory.CreateInstance(daoContext);
+                    daoManager = string.IsNullOrEmpty(daoContext) ? DaoManageFactory.CreateInstance() : DaoManageFactory.CreateInstance(daoContext);
                 }
                 catch (Exception)
                 {
@@ -110,7 +110,7 @@ namespace NORRAREL.Framework.Data.DataAccess
                 }
 
                 //创建实现类的实例
-                TF target = (TF)Activator.CreateInstance(tFType, dao);
+                TF target = (TF)Activator.CreateInstance(tFType, daoManager);
 
                 //定义并初始化创建代理实例所需的代理工厂类
                 ProxyFactory factory = new ProxyFactory(target);
