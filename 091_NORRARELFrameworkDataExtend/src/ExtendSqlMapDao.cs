@@ -54,9 +54,9 @@ namespace NORRAREL.Framework.Data.Extend
                 // IBatisNetException with the original as inner exception and the statement's SQL
                 // detail stored under Data["sqlTrace"].
                 string sqlTrace = IbatisDaoExceptionHelper.GetStatementDetail(mapper, statementId, null);
-                var exception2 = new IBatisNetException(("Error executing query '" + statementId) + "' for list.  Cause: " + exception.Message, exception);
-                exception2.Data.Add("sqlTrace", sqlTrace);
-                throw exception2;
+                var wrappedException = new IBatisNetException(("Error executing query '" + statementId) + "' for list.  Cause: " + exception.Message, exception);
+                wrappedException.Data.Add("sqlTrace", sqlTrace);
+                throw wrappedException;
             }
         }
 
@@ -150,14 +150,12 @@ namespace NORRAREL.Framework.Data.Extend
         private static OracleCommand GetCommandOracle(IDbCommand ibatCommand)
         {
             // Throws InvalidCastException if the session is not on an ODP.NET connection.
-            var cmd = (OracleCommand)innerCommandField.GetValue(ibatCommand);
-            return cmd;
+            return (OracleCommand)innerCommandField.GetValue(ibatCommand);
         }
 
         private static IDbCommand GetCommand(IDbCommand ibatCommand)
         {
-            var cmd = (IDbCommand)innerCommandField.GetValue(ibatCommand);
-            return cmd;
+            return (IDbCommand)innerCommandField.GetValue(ibatCommand);
         }
     }
 }

@@ -127,8 +127,7 @@ namespace NORRAREL.Framework.Data.Extend
             if (!started) throw new InvalidOperationException();
             // Returns the adapter's total for the batch; the queued commands stay until ClearBatch
             // or EndBatch.
-            var result = executeBatchCall();
-            return result;
+            return executeBatchCall();
         }
 
         /// <summary>
