@@ -142,25 +142,25 @@ namespace C5.CRM.Client.BasicData
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override string CheckRowData(DataSet dsChange)
 		{
-			string text = EncryptedStrings.Get(25242);
-			string text2 = string.Empty;
+			string message = EncryptedStrings.Get(25242);
+			string field = string.Empty;
 			// Only the first changed row is validated; a deleted row skips every check.
 			DataRow dataRow = dsChange.Tables[0].Rows[0];
 			if (dataRow.RowState == DataRowState.Deleted)
 			{
-				return text;
+				return message;
 			}
 			string errContent = string.Empty;
 			if (!ValidationHelper.ValidateString(dataRow[EncryptedStrings.Get(16986)].ToString(), 100, ref errContent))
 			{
 				// Only the first failing field is recorded, so the cursor goes to the first error.
-				text2 += (string.IsNullOrEmpty(text2) ? EncryptedStrings.Get(16986) : string.Empty);
-				text = text + EncryptedStrings.Get(34912) + errContent + Environment.NewLine;
+				field += (string.IsNullOrEmpty(field) ? EncryptedStrings.Get(16986) : string.Empty);
+				message = message + EncryptedStrings.Get(34912) + errContent + Environment.NewLine;
 			}
 			if (!ValidationHelper.ValidateStringCanSpecial(dataRow[EncryptedStrings.Get(6862)].ToString(), 400, ref errContent))
 			{
-				text2 += (string.IsNullOrEmpty(text2) ? EncryptedStrings.Get(6862) : string.Empty);
-				text = text + EncryptedStrings.Get(34920) + errContent + Environment.NewLine;
+				field += (string.IsNullOrEmpty(field) ? EncryptedStrings.Get(6862) : string.Empty);
+				message = message + EncryptedStrings.Get(34920) + errContent + Environment.NewLine;
 			}
 			string value = dataRow[EncryptedStrings.Get(3834)].ToString();
 			// A blank sort number is allowed; a non-numeric value makes Convert.ToInt32 throw.
@@ -168,14 +168,14 @@ namespace C5.CRM.Client.BasicData
 			{
 				if (Convert.ToInt32(value) > 9999 || Convert.ToInt32(value) < 0)
 				{
-					text2 += (string.IsNullOrEmpty(text2) ? EncryptedStrings.Get(3834) : string.Empty);
-					text = text + EncryptedStrings.Get(28558) + Environment.NewLine;
+					field += (string.IsNullOrEmpty(field) ? EncryptedStrings.Get(3834) : string.Empty);
+					message = message + EncryptedStrings.Get(28558) + Environment.NewLine;
 				}
 			}
 			// When every check passes, the column name is empty and no column is found.
-			this.gridView1.FocusedColumn = this.gridView1.Columns[text2];
+			this.gridView1.FocusedColumn = this.gridView1.Columns[field];
 			this.gridView1.ShowEditor();
-			return text;
+			return message;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
