@@ -184,10 +184,10 @@ namespace C5.CRM.Client.BasicData
             BatchParamInfo insertNoValue = helper.GetInsertNoValue(dataset.Tables[0].Rows[0], sTableName, sSeq, "Id");
             // This select must match SelectCommandString in the load handler. If the two drift
             // apart, the rebuilt adapter and the grid see different columns.
-            string text = "SELECT a.[ComplaintType],c.dept [Dept] ,a.[ProblemId],b.Code [TypeCode], a.[Id] ,a.[Name] ,a.[ComplaintLevel] ,a.[SerialNo] ,a.[IsService] ,a.[IsValid] ,a.[CreateUser] ,a.[CreateTime] ,ISNULL(a.[IsSingle] ,0) [IsSingle],a.CompanyType FROM [dbo].[T_CRM_SMALLPROBLEM] a LEFT JOIN [T_CRM_BIGPROBLEM] b ON a.ProblemId=b.Id LEFT JOIN T_CRM_COMPLAINT_TYPE c ON a.ComplaintType=c.Id";
+            string selectSql = "SELECT a.[ComplaintType],c.dept [Dept] ,a.[ProblemId],b.Code [TypeCode], a.[Id] ,a.[Name] ,a.[ComplaintLevel] ,a.[SerialNo] ,a.[IsService] ,a.[IsValid] ,a.[CreateUser] ,a.[CreateTime] ,ISNULL(a.[IsSingle] ,0) [IsSingle],a.CompanyType FROM [dbo].[T_CRM_SMALLPROBLEM] a LEFT JOIN [T_CRM_BIGPROBLEM] b ON a.ProblemId=b.Id LEFT JOIN T_CRM_COMPLAINT_TYPE c ON a.ComplaintType=c.Id";
             DataAdapterInfo info = new DataAdapterInfo {
                 Build = true,
-                SelectSql = text,
+                SelectSql = selectSql,
                 InsertSql = insertNoValue.SqlString,
                 InsertParameters = ParamHelper.ToParameterArray(insertNoValue.ParameterList)
             };
@@ -198,7 +198,7 @@ namespace C5.CRM.Client.BasicData
             // This statement is handed to GetCheck together with the select text and goes through
             // the same update call.
             list.Add("Update [T_CRM_SMALLPROBLEM] set [IsSingle]=0");
-            info.CheckInfos = this.GetCheck(dataset, list, text);
+            info.CheckInfos = this.GetCheck(dataset, list, selectSql);
             return WcfDataAccessHelper.UpdateDataset(info, dataset);
         }
 
@@ -220,7 +220,7 @@ namespace C5.CRM.Client.BasicData
                 focusFieldName = focusFieldName + (string.IsNullOrEmpty(focusFieldName) ? "Type" : "");
                 message = message + "业务类型必须指定" + Environment.NewLine;
             }
-            else if (Convert.ToInt32(row["Type"].ToString()) == 1)
+            else if (Convert.ToInt32(row["Type"].ToString()) == (int)BusinessType.Complaint)
             {
                 if (string.IsNullOrEmpty(row["ComplaintType"].ToString()) || (Convert.ToInt32(row["ComplaintType"]) == ComboCommonValue.ComboAllKey))
                 {
@@ -234,11 +234,11 @@ namespace C5.CRM.Client.BasicData
                 message = message + "大类问题必须指定" + Environment.NewLine;
             }
             // ValidateString may fill this with extra text, which is appended to the name message.
-            string ipAddres = string.Empty;
-            if (!ValidationHelper.ValidateString(row["Name"] as string, 50, ref ipAddres))
+            string errContent = string.Empty;
+            if (!ValidationHelper.ValidateString(row["Name"] as string, 50, ref errContent))
             {
                 focusFieldName = focusFieldName + (string.IsNullOrEmpty(focusFieldName) ? "Name" : "");
-                message = message + "问题名称必须指定，且长度不能超过50" + ipAddres + Environment.NewLine;
+                message = message + "问题名称必须指定，且长度不能超过50" + errContent + Environment.NewLine;
             }
             if (string.IsNullOrEmpty(row["ComplaintLevel"].ToString()))
             {
@@ -261,18 +261,18 @@ namespace C5.CRM.Client.BasicData
                 {
                     // The direct cast requires the Fines column to hold a double. Any other stored
                     // type throws here instead of producing a message.
-                    double num = (double) row["Fines"];
-                    if ((num > 99999999.99) || (num < 0.0))
+                    double fines = (double) row["Fines"];
+                    if ((fines > 99999999.99) || (fines < 0.0))
                     {
                         focusFieldName = focusFieldName + (string.IsNullOrEmpty(focusFieldName) ? "Fines" : "");
                         message = message + "罚款必须除负数外并不大于99999999.999" + Environment.NewLine;
                     }
                 }
             }
-            string str4 = row["SerialNo"].ToString();
+            string serialNo = row["SerialNo"].ToString();
             // 0x270f is 9999, so the allowed range is 0 to 9999. Convert.ToInt32 throws on text
             // that is not a number.
-            if (!string.IsNullOrEmpty(str4) && ((Convert.ToInt32(str4) > 0x270f) || (Convert.ToInt32(str4) < 0)))
+            if (!string.IsNullOrEmpty(serialNo) && ((Convert.ToInt32(serialNo) > 0x270f) || (Convert.ToInt32(serialNo) < 0)))
             {
                 focusFieldName = focusFieldName + (string.IsNullOrEmpty(focusFieldName) ? "SerialNo" : "");
                 message = message + "序号必须大于等于0并小于等于9999" + Environment.NewLine;
@@ -304,10 +304,10 @@ namespace C5.CRM.Client.BasicData
                 if (e.Column.FieldName == "ProblemId")
                 {
                     DataTable table = CrmBaseDataFromService.FindBigProblem();
-                    string str = this.gridView1.GetFocusedDataRow()["ProblemId"].ToString();
-                    if (!string.IsNullOrEmpty(str))
+                    string problemId = this.gridView1.GetFocusedDataRow()["ProblemId"].ToString();
+                    if (!string.IsNullOrEmpty(problemId))
                     {
-                        DataRow row = table.Select("Id='" + str + "'")[0];
+                        DataRow row = table.Select("Id='" + problemId + "'")[0];
                         this.gridView1.SetFocusedRowCellValue("Type", row["Type"].ToString());
                         this.gridView1.SetFocusedRowCellValue("Dept", row["Dept"].ToString());
                     }
@@ -398,13 +398,13 @@ namespace C5.CRM.Client.BasicData
         {
             // Business type 1 is the only case where the complaint type filter stays enabled. Type
             // 4 is the only case where colProblemId is shown.
-            if (((int) this.cbbBusinessType.EditValue) == 1)
+            if (((int) this.cbbBusinessType.EditValue) == (int)BusinessType.Complaint)
             {
                 this.cbbComplaintType.Enabled = true;
                 this.colProblemId.Visible = false;
                 this.BindBigType(true);
             }
-            else if (((int) this.cbbBusinessType.EditValue) == 4)
+            else if (((int) this.cbbBusinessType.EditValue) == (int)BusinessType.ExpIssuePut)
             {
                 this.colProblemId.Visible = true;
                 // Changing the complaint type fires its own handler, which calls
