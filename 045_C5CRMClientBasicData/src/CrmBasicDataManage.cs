@@ -380,12 +380,12 @@ namespace C5.CRM.Client.BasicData
             }
             // The completed list, including the added Version 0 entries, goes back to the service.
             // The caller treats an entry with Count > 0 as a type that has data to download.
-            List<C5MdmVersionInfo> list2 = ServiceInvoker.Invoke<IBasicDataService, List<C5MdmVersionInfo>>((service) => service.GetCrmVersionInfo(list), ModuleName.CRM);
-            if (list2 != null)
+            List<C5MdmVersionInfo> versionInfos = ServiceInvoker.Invoke<IBasicDataService, List<C5MdmVersionInfo>>((service) => service.GetCrmVersionInfo(list), ModuleName.CRM);
+            if (versionInfos != null)
             {
-                if (list2.Count > 0)
+                if (versionInfos.Count > 0)
                 {
-                    return list2;
+                    return versionInfos;
                 }
             }
             // A null or empty reply both become null, so callers only need a single null check

@@ -39,12 +39,12 @@ namespace C5.CRM.Client.BasicData
             IDbTransaction tran = dBconnection.BeginTransaction();
             try
             {
-                obj.ForEach(obj2 =>
+                obj.ForEach(noticeType =>
                 {
-                    var par = GetParameters(obj2);
+                    var par = GetParameters(noticeType);
                     // An id that already has a row in the local table is updated in place, and any
                     // other id is inserted, so saving the same record twice leaves a single row.
-                    if (dBconnection.ExecuteScalar<long>("select count(1) from FM_NoticeType where id=:Id", new { obj2.Id }) > 0)
+                    if (dBconnection.ExecuteScalar<long>("select count(1) from FM_NoticeType where id=:Id", new { noticeType.Id }) > 0)
                     {
                         dBconnection.Execute(updateSql, par, tran);
                     }
@@ -114,7 +114,7 @@ namespace C5.CRM.Client.BasicData
                 // The value 60000 is passed to the service as the command timeout.
                 return service.ExecuteDataset(sql, C5.Common.DataBaseName.CRM, oracleTable, CommandType.Text, 60000, oraclePar);
             }, "<service-name>");
-            List<NoticeTypeInfo> result1 = new List<NoticeTypeInfo>();
+            List<NoticeTypeInfo> noticeTypes = new List<NoticeTypeInfo>();
             if (result != null && result.Tables.Count > 0)
             {
                 var objj = result.Tables["FM_NoticeType"];
@@ -146,11 +146,11 @@ namespace C5.CRM.Client.BasicData
                             Path = item["PATH"] == null ? null : item["PATH"].ToString(),
                             IntervalTime = string.Concat(item["INTERVALTIME"]) == "" ? -1 : int.Parse(item["INTERVALTIME"].ToString())
                         };
-                        result1.Add(oo);
+                        noticeTypes.Add(oo);
                     }
                 }
             }
-            return result1;
+            return noticeTypes;
         }
     }
 }
