@@ -53,12 +53,12 @@ namespace C5.Mdm.Client.Service
             }
             else
             {
-                string str2 = SystemData.GetStringValue("PL_DEFAULT_DOWNLOAD_RESOURCE", "DownloadFinishType");
-                if (str2 == "1")
+                string downloadFinishType = SystemData.GetStringValue("PL_DEFAULT_DOWNLOAD_RESOURCE", "DownloadFinishType");
+                if (downloadFinishType == "1")
                 {
                     this.OnMessage("基础资料都已下载完成,不用再下载基础资料!");
                 }
-                else if ((str2 == "0") && (paraValue != "0"))
+                else if ((downloadFinishType == "0") && (paraValue != "0"))
                 {
                     this.OnMessage("其他资料都下载完成后基础资料再下载!");
                 }

@@ -410,8 +410,8 @@ namespace C5.Mdm.Client.Service
                     {
                         return new List<LhSalesmanAccount>();
                     }
-                    var list2 = result.GetDefaultData<List<LhSalesmanAccount>>();
-                    if (list2 == null)
+                    var accounts = result.GetDefaultData<List<LhSalesmanAccount>>();
+                    if (accounts == null)
                     {
 
                         return new List<LhSalesmanAccount>();
@@ -419,7 +419,7 @@ namespace C5.Mdm.Client.Service
                     // Cleared only after a non-null payload arrives, so a failed call never wipes
                     // earlier data.
                     CacheEntity.SalesmanAccounts.Clear();
-                    foreach (LhSalesmanAccount item in list2)
+                    foreach (LhSalesmanAccount item in accounts)
                     {
                         // The first account for each code wins, and duplicates are dropped.
                         if (!CacheEntity.SalesmanAccounts.ContainsKey(item.code))

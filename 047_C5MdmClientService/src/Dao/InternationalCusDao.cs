@@ -122,13 +122,13 @@ namespace C5.Mdm.Client.Service.Dao
                     // The key is also used as the IV, so its UTF-8 length must be a valid Rijndael
                     // key size (16, 24 or 32 bytes).
                     var key = fileName.Replace(".data", "").Substring(4) + "XXXXXX";
-                    DataTable dataTable2 = null;
-                    using (var reader = new TmsCityDataFileReader(filePaths[0], key)) { dataTable2 = reader.ReadAll(); }
-                    if (dataTable2 != null)
+                    DataTable provinceTable = null;
+                    using (var reader = new TmsCityDataFileReader(filePaths[0], key)) { provinceTable = reader.ReadAll(); }
+                    if (provinceTable != null)
                     {
                         // Every listed column must exist in the decrypted header row, or
                         // Field<string> throws.
-                        return dataTable2.AsEnumerable()
+                        return provinceTable.AsEnumerable()
                                   .Select(p => new ProvinceInfo
                                   {
                                       Id = p.Field<string>("ID"),
