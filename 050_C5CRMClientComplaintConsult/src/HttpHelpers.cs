@@ -70,7 +70,7 @@ namespace C5.CRM.Client.ComplaintConsult
 			Stream stream = null;
 			StreamReader streamReader = null;
 			HttpWebResponse httpWebResponse = null;
-			string text = "";
+			string responseText = "";
 			JustCallReturnInfo result = new JustCallReturnInfo();
 			try
 			{
@@ -90,8 +90,8 @@ namespace C5.CRM.Client.ComplaintConsult
 						}
 						if (streamReader != null)
 						{
-							text = streamReader.ReadToEnd();
-							result.Data = text;
+							responseText = streamReader.ReadToEnd();
+							result.Data = responseText;
 						}
 					}
 				}
@@ -103,7 +103,7 @@ namespace C5.CRM.Client.ComplaintConsult
 			}
 			catch (Exception ex)
 			{
-				text = "请求JustCall返回JSON发生异常：" + ex.Message;
+				responseText = "请求JustCall返回JSON发生异常：" + ex.Message;
 				result.Message = "请求JustCall发生异常：" + ex.Message + ", url:" + url;
 				Logger.Write(result.Message);
 			}
@@ -175,9 +175,9 @@ namespace C5.CRM.Client.ComplaintConsult
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string OpenRequest(string posturl, string postData)
 		{
-			Stream stream = null;
-			string text = null;
-			Stream stream2 = null;
+			Stream requestStream = null;
+			string responseText = null;
+			Stream responseStream = null;
 			StreamReader streamReader = null;
 			HttpWebResponse httpWebResponse = null;
 			HttpWebRequest httpWebRequest = null;
@@ -193,7 +193,7 @@ namespace C5.CRM.Client.ComplaintConsult
 			}
 			if (httpWebRequest == null)
 			{
-				return text;
+				return responseText;
 			}
 			httpWebRequest.AllowAutoRedirect = true;
 			httpWebRequest.Timeout = 600000;
@@ -205,9 +205,9 @@ namespace C5.CRM.Client.ComplaintConsult
 				httpWebRequest.ContentType = "application/json";
 				byte[] bytes = Encoding.GetEncoding("GBK").GetBytes(postData);
 				httpWebRequest.ContentLength = bytes.Length;
-				using (stream = httpWebRequest.GetRequestStream())
+				using (requestStream = httpWebRequest.GetRequestStream())
 				{
-					stream.Write(bytes, 0, bytes.Length);
+					requestStream.Write(bytes, 0, bytes.Length);
 				}
 			}
 			catch (Exception ex2)
@@ -217,9 +217,9 @@ namespace C5.CRM.Client.ComplaintConsult
 			}
 			finally
 			{
-				if (stream != null)
+				if (requestStream != null)
 				{
-					stream.Close();
+					requestStream.Close();
 				}
 			}
 			try
@@ -229,15 +229,15 @@ namespace C5.CRM.Client.ComplaintConsult
 				{
 					throw new Exception("HttpWebResponse.StatusCode:" + httpWebResponse.StatusCode);
 				}
-				using (stream2 = httpWebResponse.GetResponseStream())
+				using (responseStream = httpWebResponse.GetResponseStream())
 				{
-					if (stream2 != null)
+					if (responseStream != null)
 					{
-						streamReader = new StreamReader(stream2, Encoding.GetEncoding("GBK"));
+						streamReader = new StreamReader(responseStream, Encoding.GetEncoding("GBK"));
 					}
 					if (streamReader != null)
 					{
-						text = streamReader.ReadToEnd();
+						responseText = streamReader.ReadToEnd();
 					}
 				}
 			}
@@ -252,16 +252,16 @@ namespace C5.CRM.Client.ComplaintConsult
 				{
 					streamReader.Close();
 				}
-				if (stream2 != null)
+				if (responseStream != null)
 				{
-					stream2.Close();
+					responseStream.Close();
 				}
 				if (httpWebResponse != null)
 				{
 					httpWebResponse.Close();
 				}
 			}
-			return text;
+			return responseText;
 		}
 	}
 }

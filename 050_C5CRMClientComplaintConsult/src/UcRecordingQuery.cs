@@ -641,23 +641,23 @@ namespace C5.CRM.Client.ComplaintConsult
                         // 1970-01-01, counted from local time. For example, "1500000000.5.x" gives
                         // 1500000000.5 seconds, which fixes the date folder and the hour folder of
                         // the recording path.
-                        DateTime time = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(0x7b2, 1, 1));
-                        double num = double.Parse(this.txtRecordID.Text.Split(new char[] { '.' })[0] + "." + this.txtRecordID.Text.Split(new char[] { '.' })[1]);
-                        DateTime time2 = time.AddSeconds(num);
+                        DateTime unixEpoch = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(0x7b2, 1, 1));
+                        double seconds = double.Parse(this.txtRecordID.Text.Split(new char[] { '.' })[0] + "." + this.txtRecordID.Text.Split(new char[] { '.' })[1]);
+                        DateTime recordTime = unixEpoch.AddSeconds(seconds);
                         // The recording URL is the CTI service, then "/d" + yyyyMMdd, then "/" +
                         // HH, then "/" + the full ID and an extension. These pieces must match the
                         // server's folder layout, or playback and download return nothing.
-                        string str9 = string.Format("{0:yyyyMMdd}", time2);
-                        string str10 = string.Format("{0:HH}", time2);
+                        string dateFolder = string.Format("{0:yyyyMMdd}", recordTime);
+                        string hourFolder = string.Format("{0:HH}", recordTime);
                         // The recording is a .wav only when the attached complaint has TTSFlag
                         // exactly "1". With no complaint, or any other flag value, it is a .mp3.
                         if (((this.ComplaintProblemInfo != null) && !string.IsNullOrEmpty(this.ComplaintProblemInfo.TTSFlag)) && (this.ComplaintProblemInfo.TTSFlag == "1"))
                         {
-                            info.Rec = cTIService + "/d" + str9 + "/" + str10 + "/" + this.txtRecordID.Text + ".wav";
+                            info.Rec = cTIService + "/d" + dateFolder + "/" + hourFolder + "/" + this.txtRecordID.Text + ".wav";
                         }
                         else
                         {
-                            info.Rec = cTIService + "/d" + str9 + "/" + str10 + "/" + this.txtRecordID.Text + ".mp3";
+                            info.Rec = cTIService + "/d" + dateFolder + "/" + hourFolder + "/" + this.txtRecordID.Text + ".mp3";
                         }
                         IList<RecordInfo> list = new List<RecordInfo>();
                         list.Add(info);
@@ -814,18 +814,18 @@ namespace C5.CRM.Client.ComplaintConsult
                                 }
                                 string fileName = dialog.FileName;
                                 Stream responseStream = response.GetResponseStream();
-                                Stream stream2 = new FileStream(fileName, FileMode.Create);
-                                long num = 0L;
+                                Stream fileStream = new FileStream(fileName, FileMode.Create);
+                                long totalBytes = 0L;
                                 // The body is copied in 1 KB chunks until Read returns 0.
                                 byte[] buffer = new byte[0x400];
-                                int num2 = responseStream.Read(buffer, 0, buffer.Length);
-                                while (num2 > 0)
+                                int bytesRead = responseStream.Read(buffer, 0, buffer.Length);
+                                while (bytesRead > 0)
                                 {
-                                    num += num2;
-                                    stream2.Write(buffer, 0, num2);
-                                    num2 = responseStream.Read(buffer, 0, buffer.Length);
+                                    totalBytes += bytesRead;
+                                    fileStream.Write(buffer, 0, bytesRead);
+                                    bytesRead = responseStream.Read(buffer, 0, buffer.Length);
                                 }
-                                stream2.Close();
+                                fileStream.Close();
                                 responseStream.Close();
                                 MessageBox.Show("下载完成！");
                             }
