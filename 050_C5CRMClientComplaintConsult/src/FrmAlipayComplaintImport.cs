@@ -277,7 +277,7 @@ namespace C5.CRM.Client.ComplaintConsult
             // The caller, waybill and name checks record an error and keep scanning, so several
             // rows can be reported. From the phone check on, the first failing row stops
             // validation and only that error shows.
-            bool flag = true;
+            bool isValid = true;
             // An empty grid is rejected here, so SaveDataHandle never runs with zero rows.
             if (gridView1.RowCount <= 0)
             {
@@ -289,19 +289,19 @@ namespace C5.CRM.Client.ComplaintConsult
                 if (!string.IsNullOrEmpty(GetGridViewCellValue(iRow, "运单号").Trim()) && GetGridViewCellValue(iRow, "运单号").Trim().Length > 25)
                 {
                     lbl_ErrorList.Items.Add(string.Format("第【{0}】行【运单号】不能大于50位！", iRow + 1));
-                    flag = false;
+                    isValid = false;
                 }
                 //投诉人
                 if (string.IsNullOrEmpty(GetGridViewCellValue(iRow, "*投诉件人").Trim()))
                 {
                     lbl_ErrorList.Items.Add(string.Format("第【{0}】行【*投诉件人】不能为空！", iRow + 1));
-                    flag = false;
+                    isValid = false;
 
                 }
                 if (GetGridViewCellValue(iRow, "*投诉件人").Trim().Length > 20)
                 {
                     lbl_ErrorList.Items.Add(string.Format("第【{0}】行【*客户姓名】长度不正确！", iRow + 1));
-                    flag = false;
+                    isValid = false;
                 }
 
                 //客户电话
@@ -375,7 +375,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 }
             }
             //验证通过
-            return flag;
+            return isValid;
         }
 
         /// <summary>

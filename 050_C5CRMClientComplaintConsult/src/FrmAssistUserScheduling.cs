@@ -384,7 +384,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 //清空单元格内备注
                 worksheet.Comments.Clear();
 
-                List<string> list1 = new List<string>(); ;
+                List<string> matchedHeaders = new List<string>(); ;
                 string indexMessage = string.Empty;
                 // Headers are read from row topIndex+1 across every column up to RightColumnIndex
                 // (rightIndex+5). A column with no ImportDict key is marked with a comment and
@@ -399,7 +399,7 @@ namespace C5.CRM.Client.ComplaintConsult
                     }
                     if (ImportDict[cIndex] == headerText)
                     {
-                        list1.Add(headerText);
+                        matchedHeaders.Add(headerText);
                     }
                     else
                     {
@@ -408,7 +408,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 }
                 // All 47 template headers must match by exact text and position. One missing,
                 // renamed or shifted column fails here before any data is read.
-                if (list1.Count != 47)
+                if (matchedHeaders.Count != 47)
                 {
                     HideProgress();
                     CommonUI.ShowNoticeMessageBox("请检查表头名称是否有误");

@@ -35,17 +35,17 @@ namespace C5.CRM.Client.ComplaintConsult
                 string dataString = Newtonsoft.Json.JsonConvert.SerializeObject(files);
 
                 // Splits the JSON text into 1,048,576-character blocks, rounding up. For example,
-                // 2,500,000 characters give 2 full blocks plus a remainder, so num is 3. An empty
-                // string gives num 0, so nothing is sent.
-                int num = dataString.Length % 1048576 == 0
+                // 2,500,000 characters give 2 full blocks plus a remainder, so blockCount is 3. An
+                // empty string gives blockCount 0, so nothing is sent.
+                int blockCount = dataString.Length % 1048576 == 0
                     ? dataString.Length / 1048576
                     : dataString.Length / 1048576 + 1;
 
                 string fileName = string.Format("{0}.txt", Guid.NewGuid());
 
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < blockCount; i++)
                 {
-                    if ((num - 1) == i)
+                    if ((blockCount - 1) == i)
                     {
                         // The last block takes every character left after the full blocks, so it
                         // is a full 1048576 characters when the length is an exact multiple of

@@ -246,8 +246,8 @@ namespace C5.CRM.Client.ComplaintConsult
         public void SaveDataHandle(object obj)
         {
             bool result = false;
-            bool flag = false;
-            int i1 = 0;
+            bool batchJustSent = false;
+            int successCount = 0;
             try
             {
                 ComplaintProblemInfo cpInfo = null;
@@ -255,7 +255,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 // is the row count taken on the UI thread when Save was clicked.
                 for (int i = 0; i < (int)obj; i++)
                 {
-                    flag = false;
+                    batchJustSent = false;
                     cpInfo = new ComplaintProblemInfo
                     {
                         RegisterCode = GetGridViewCellValue(i, "手机"),
@@ -272,32 +272,32 @@ namespace C5.CRM.Client.ComplaintConsult
                     // list.
                     if ((i + 1) % 50 == 0)
                     {
-                        flag = true;
-                        if (ComplaintNetHelper.ImportPostTransferData(importList)) i1 += importList.Count;
+                        batchJustSent = true;
+                        if (ComplaintNetHelper.ImportPostTransferData(importList)) successCount += importList.Count;
                         Invoke(new ThreadStart(() =>
                         {
                             // Batch progress counts the rows sent so far that succeeded or failed.
-                            lb_SaveStatus.Text = string.Format("{0}条成功,{1}条失败", i1, i + 1 - i1);
+                            lb_SaveStatus.Text = string.Format("{0}条成功,{1}条失败", successCount, i + 1 - successCount);
                         }
                         ));
                         importList.Clear();
                     }
                 }
-                // flag is only true when the last row closed a full batch of 50. So the final
-                // partial batch is sent only if the row count is not a multiple of 50. With 120
-                // rows, flag is false and rows 101–120 are sent. With 100 rows, nothing more is
-                // sent.
-                if (!flag)
+                // batchJustSent is only true when the last row closed a full batch of 50. So the
+                // final partial batch is sent only if the row count is not a multiple of 50. With
+                // 120 rows, batchJustSent is false and rows 101–120 are sent. With 100 rows,
+                // nothing more is sent.
+                if (!batchJustSent)
                 {
-                    if (ComplaintNetHelper.ImportPostTransferData(importList)) i1 += importList.Count;
+                    if (ComplaintNetHelper.ImportPostTransferData(importList)) successCount += importList.Count;
                     importList.Clear();
                 }
-                result = i1 == (int)obj;
+                result = successCount == (int)obj;
                 Invoke(new ThreadStart(() =>
                 {
                     // This reports the rows whose batch succeeded. The notice appears only when
                     // every batch succeeded.
-                    lb_SaveStatus.Text = string.Format("{0}条成功,{1}条失败", i1, (int)obj - i1);
+                    lb_SaveStatus.Text = string.Format("{0}条成功,{1}条失败", successCount, (int)obj - successCount);
                     if (result)//操作成功
                     {
                         CommonUI.ShowNoticeMessageBox("数据已被导入!");
