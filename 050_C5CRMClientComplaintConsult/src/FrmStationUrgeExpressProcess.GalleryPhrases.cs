@@ -68,7 +68,7 @@ namespace C5.CRM.Client.ComplaintConsult
 
                             var galleryItem = new GalleryItem()
                             {
-                                Tag = (object)url,
+                                Tag = url,
                                 Image = CommonImageThumbnailHelper.Default.CreateThumbnail(imageDict[url].Image, 208)
                             };
                             c.Gallery.Groups[0].Items.Add(galleryItem);
@@ -107,7 +107,7 @@ namespace C5.CRM.Client.ComplaintConsult
 
                 var galleryItem = new GalleryItem()
                 {
-                    Tag = (object)url,
+                    Tag = url,
                     Image = CommonImageThumbnailHelper.Default.CreateThumbnail((Image)picture.Image.Clone(), 208)
                 };
                 var imageType = new ImageCollectionInfo()
