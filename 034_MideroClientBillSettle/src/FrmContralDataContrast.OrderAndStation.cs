@@ -51,16 +51,16 @@ namespace Midero.Client.BillSettle
 
                     this.txtNoWaybillNo.Text = string.Empty;
                     #region 单号查询
-                    int num = 0;
+                    int batchNo = 0;
                     // The batch loop below drains orderWaybillNo with RemoveRange, so it is always
                     // empty once the search ends. This copy keeps the full input so numbers
                     // without a mismatch can be listed afterwards.
                     List<string> waybillnos = Midero.Client.Common.Validation.Clone<List<string>>(orderWaybillNo);
                     do
                     {
-                        num++;
+                        batchNo++;
                         //第一次走总数，后面不再走
-                        if (num != 1) _pageCritertion.versionNoLog = 2;
+                        if (batchNo != 1) _pageCritertion.versionNoLog = 2;
                         //每一次查询，500条
                         List<string> list = new List<string>();
                         // Requests go in batches of 500. For example, 1,234 numbers make three

@@ -409,7 +409,7 @@ namespace Midero.Client.BillSettle
             // The export works on a copy of the master criteria, so setting settCodes and scf
             // below leaves the criteria behind the current grid query unchanged.
             _pageMasterExportCritertion = BaseHelper.CopyEntity<BillQueryCritertion, BillQueryCritertion>(_pageMasterCritertion);
-            List<string> list2 = new List<string>();
+            List<string> settCodes = new List<string>();
             // Selected rows take priority; with no selection every master in BillMasters is
             // considered instead.
             if (gvMaster.GetSelectedRows().Count() > 0)
@@ -428,7 +428,7 @@ namespace Midero.Client.BillSettle
                         }
                         if (master.billSuccessCount > 0)
                         {
-                            list2.Add(master.settCode);
+                            settCodes.Add(master.settCode);
                         }
                     }
                 }
@@ -445,14 +445,14 @@ namespace Midero.Client.BillSettle
                     }
                     if (item.billSuccessCount > 0)
                     {
-                        list2.Add(item.settCode);
+                        settCodes.Add(item.settCode);
                     }
                 }
             }
             // If every master was filtered out, a notice is shown and no export dialog opens.
-            if (list2 != null && list2.Count > 0)
+            if (settCodes != null && settCodes.Count > 0)
             {
-                _pageMasterExportCritertion.settCodes = list2;
+                _pageMasterExportCritertion.settCodes = settCodes;
                 _pageMasterExportCritertion.scf = 1;
             }
             else

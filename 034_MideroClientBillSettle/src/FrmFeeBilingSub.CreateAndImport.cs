@@ -141,7 +141,7 @@ namespace Midero.Client.BillSettle
 
                 string message = string.Empty;
                 List<LhBillingMaster> lists = new List<LhBillingMaster>();
-                var num = 0;
+                var fullyCheckedCount = 0;
                 string exceedNum = "";
 
                 foreach (int item in rows)
@@ -160,7 +160,7 @@ namespace Midero.Client.BillSettle
                     // every kept row is counted, nothing is left to bill and creation is refused.
                     if (master.checkCount == master.billSuccessCount)
                     {
-                        num++;
+                        fullyCheckedCount++;
                     }
                     if (master.unCheckCount > billingCreateCount)
                     {
@@ -169,7 +169,7 @@ namespace Midero.Client.BillSettle
                     lists.Add(master);
                 }
                 var collectionNum = lists.Count;
-                if (lists.Count == num)
+                if (lists.Count == fullyCheckedCount)
                 {
                     CommonUI.ShowNoticeMessageBox("勾选的账单结算对象没有未生成账单的数据,请重新勾选");
                     return;
@@ -821,14 +821,14 @@ namespace Midero.Client.BillSettle
                 //检校通过之后才能导入
                 if (listAdjusts.Count > 0)
                 {
-                    int num = 0;
+                    int batchNo = 0;
 
                     // Batches take the first 1000 rows off the list until it is empty. For
-                    // example, 2500 rows go as batches of 1000, 1000 and 500, with num = 1, 2, 3
+                    // example, 2500 rows go as batches of 1000, 1000 and 500, with batchNo = 1, 2, 3
                     // passed to the save.
                     do
                     {
-                        num++;
+                        batchNo++;
                         #region 获取当前应该处理的数据
                         //当前的1000条数据
                         List<LhBillingDetails> currentisAdjusts = new List<LhBillingDetails>();
@@ -852,7 +852,7 @@ namespace Midero.Client.BillSettle
 
                         var exceptionType = "调整差异导入";
                         //将数据批量计费
-                        List<LhBillingDetails> lhBilldetails = _billingDetailsBll.SaveAllAdjustDetailVariance(currentisAdjusts, ref err, exceptionType, num);
+                        List<LhBillingDetails> lhBilldetails = _billingDetailsBll.SaveAllAdjustDetailVariance(currentisAdjusts, ref err, exceptionType, batchNo);
 
                         // A null result together with an error message stops all remaining
                         // batches. A list together with an error message holds that batch's failed

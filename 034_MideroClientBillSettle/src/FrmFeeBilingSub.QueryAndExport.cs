@@ -570,8 +570,6 @@ namespace Midero.Client.BillSettle
         private void btnExport_Click(object sender, EventArgs e)
         {
 
-            var flag = false;
-
             var errMsg = "";
             //查询导出的条数
             int dataCount = 0;
