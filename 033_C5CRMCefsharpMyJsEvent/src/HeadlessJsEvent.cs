@@ -36,11 +36,9 @@ namespace C5.CRM.Cefsharp.MyJsEvent
                     using (callback)
                     {
                         //验证权限
-                       bool b = AuthManager.AuthMenus.Any(p => p.Name == "认领无着件");
-                       if (b)
+                       if (AuthManager.AuthMenus.Any(p => p.Name == "认领无着件"))
                        {
-                            bool flag = HasHeadlessInfo(json);
-                            if (flag)
+                            if (HasHeadlessInfo(json))
                             {
                                 //展示认领无着页面
                                 ShowHeadLess(json);
