@@ -481,12 +481,12 @@ namespace C5.CRM.Client.Insurance
             try
             {
                 IList<InsuranceInfo> retImportDate;
-                bool flag = false;
+                bool batchJustSent = false;
                 int count = 0;
                 InsuranceInfo info;
                 for (var i = 0; i < gridView1.RowCount; i++)
                 {
-                    flag = false;
+                    batchJustSent = false;
                     info = new InsuranceInfo()
                     {
                         name = GetGridViewCellValue(i, "姓名").Trim(),
@@ -503,7 +503,7 @@ namespace C5.CRM.Client.Insurance
                     if ((i + 1) % 50 == 0)
                     {
                         count++;
-                        flag = true;
+                        batchJustSent = true;
                         // A null reply counts as no rejections, so AddRange never gets null. The
                         // chosen radio index is sent as text: "0" for 类型一, "1" for 类型二.
                         retImportDate = InsuranceNetHelper.SaveData(importList,rgType.SelectedIndex.ToString()) ?? new List<InsuranceInfo>(0);
@@ -518,11 +518,11 @@ namespace C5.CRM.Client.Insurance
                         importList.Clear();
                     }
                 }
-                // flag is true only when the last row closed a batch, and then the buffer is
-                // already empty. Otherwise the leftover rows go here. With 120 rows, batches go at
+                // batchJustSent is true only when the last row closed a batch, and then the buffer
+                // is already empty. Otherwise the leftover rows go here. With 120 rows, batches go at
                 // rows 50 and 100 and the last 20 are sent here. With 100 rows there is no extra
                 // call.
-                if (!flag)
+                if (!batchJustSent)
                 {
                     retImportDate = InsuranceNetHelper.SaveData(importList, rgType.SelectedIndex.ToString()) ?? new List<InsuranceInfo>(0);
                     returnList.AddRange(retImportDate);

@@ -19,13 +19,13 @@ namespace C5.Framework.Client.Updater
     /// </summary>
     public class DownNewVersionView : UserControl
     {
-        private Timer t;
+        private Timer slideTimer;
         Timer loadtime;
         /// <summary>
         /// Set when the timer has raised ConfirmDownload, so the automatic start fires at most
         /// once.
         /// </summary>
-        bool flag = false;
+        bool downloadConfirmed = false;
         int total, successCount, failCount;
 
         private IContainer components = null;
@@ -44,10 +44,10 @@ namespace C5.Framework.Client.Updater
 
             BackColor = Color.FromArgb(249, 254, 255);
 
-            t = new Timer();
-            t.Interval = 3000;
-            t.Tick += changeBackground;
-            t.Start();
+            slideTimer = new Timer();
+            slideTimer.Interval = 3000;
+            slideTimer.Tick += changeBackground;
+            slideTimer.Start();
 
             // One-shot timer: onloadfiles stops it after its first tick, whether or not anyone has
             // subscribed to ConfirmDownload.
@@ -110,9 +110,9 @@ namespace C5.Framework.Client.Updater
             // the timer is still stopped below.
             if (ConfirmDownload != null)
             {
-                if (!flag)
+                if (!downloadConfirmed)
                 {
-                    flag = true;
+                    downloadConfirmed = true;
                     ConfirmDownload();
                 }
             }
@@ -206,8 +206,8 @@ namespace C5.Framework.Client.Updater
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            // Manual start; unlike the timer path it does not check or set flag, so this can raise
-            // ConfirmDownload a second time.
+            // Manual start; unlike the timer path it does not check or set downloadConfirmed, so
+            // this can raise ConfirmDownload a second time.
             if (ConfirmDownload != null)
             {
                 ConfirmDownload();

@@ -430,8 +430,8 @@ namespace Midero.Client.Codsett
                         // the summary message is shown.
                         if (resultTable != null)
                         {
-                            var flag = AsposeUtil.DataTableToExcelNoTitle(resultTable, filePath, ref saveErr);
-                            if (!flag)
+                            var saved = AsposeUtil.DataTableToExcelNoTitle(resultTable, filePath, ref saveErr);
+                            if (!saved)
                             {
                                 NORRAREL.Framework.Client.CoreManager.CommonUI.ShowNoticeMessageBox(saveErr);
                                 return;

@@ -625,7 +625,7 @@ namespace Midero.Client.Codsett
                 // total counts rows that passed the local checks, before any server result.
                 total = lstInMonitor.Count;
                 //批量提交收款
-                var num = 0;
+                var batchNo = 0;
                 if (lstInMonitor.Count > 0)
                 {
 
@@ -656,11 +656,11 @@ namespace Midero.Client.Codsett
                     }
                     #endregion
                     #region 代收到付监控批量收款
-                    // Rows are sent at most 5000 per call, and num numbers the batch. For example,
-                    // 12000 rows go as 5000, 5000 and 2000, with num 1, 2 and 3.
+                    // Rows are sent at most 5000 per call, and batchNo numbers the batch. For example,
+                    // 12000 rows go as 5000, 5000 and 2000, with batchNo 1, 2 and 3.
                     do
                     {
-                        num++;
+                        batchNo++;
                         List<LhStlCodInmonitor> temps = new List<LhStlCodInmonitor>();
                         //当个数大于5000时进行截取
                         if (lstInMonitor.Count > 5000)
@@ -674,7 +674,7 @@ namespace Midero.Client.Codsett
                             temps.AddRange(lstInMonitor);
                             lstInMonitor.RemoveRange(0, lstInMonitor.Count);
                         }
-                        var tempResult = _bll.VolumeCollectMoney(temps, out message, num);
+                        var tempResult = _bll.VolumeCollectMoney(temps, out message, batchNo);
                         
                         // A null result with a message stops the loop, so later batches are not
                         // sent.

@@ -53,7 +53,7 @@ namespace C5.CRM.Client.Common
 
         private C5.CRM.Client.Common.Control.FrmRemindUpdate frmRemindUpdate = null;
 
-        private bool flag = false;
+        private bool reminderShowing = false;
 
         public override bool DoSomeThing()
         {
@@ -152,8 +152,8 @@ namespace C5.CRM.Client.Common
         /// <param name="message"></param>
         private void ShowRelogin(string message)
         {
-            // A new dialog is built when none exists or the old one was closed. The flag is not
-            // checked on this path.
+            // A new dialog is built when none exists or the old one was closed. reminderShowing is
+            // not checked on this path.
             if (frmRemindUpdate == null || frmRemindUpdate.IsDisposed)
             {
                 this.frmRemindUpdate = new FrmRemindUpdate();
@@ -161,7 +161,7 @@ namespace C5.CRM.Client.Common
                 {
                     if (frmRemindUpdate.ShowDialog() == DialogResult.OK)
                     {
-                        flag = false;
+                        reminderShowing = false;
                     }
                     else
                     {
@@ -176,20 +176,20 @@ namespace C5.CRM.Client.Common
             }
             else
             {
-                if (flag)
+                if (reminderShowing)
                 {
                     return;
                 }
-                // The flag blocks a second dialog while one is open. It is cleared only when the
-                // user answers OK.
-                flag = true;
+                // reminderShowing blocks a second dialog while one is open. It is cleared only when
+                // the user answers OK.
+                reminderShowing = true;
                 //加载更新提醒对话框
                 frmRemindUpdate.Visible = false;
                 Thread frmBaseThread = new Thread(delegate ()
                 {
                     if (frmRemindUpdate.ShowDialog() == DialogResult.OK)
                     {
-                        flag = false;
+                        reminderShowing = false;
                     }
                     else
                     {

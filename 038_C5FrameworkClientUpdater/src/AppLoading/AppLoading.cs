@@ -100,9 +100,9 @@ namespace C5.Framework.Client.Updater.AppLoading
                 using (FileStream fs = new FileStream(shellPath, FileMode.Create, FileAccess.Write, FileShare.None))
                 {
                     byte[] buf = new byte[1024];
-                    int num;
-                    while ((num = s.Read(buf, 0, 1024)) > 0)
-                        fs.Write(buf, 0, num);
+                    int bytesRead;
+                    while ((bytesRead = s.Read(buf, 0, 1024)) > 0)
+                        fs.Write(buf, 0, bytesRead);
                     fs.Close();
                     s.Close();
                 }
