@@ -146,42 +146,42 @@ namespace CRM.Client.ArbitrationOffice.Business
             // Arbitration states 43 to 47 show the reply fields. 41, 42 and every unlisted state
             // hide them. This is the opposite split of ShowLiabilityReply for 41 to 43 and 44 to
             // 47.
-            bool flag;
+            bool show;
             switch (state)
             {
                 case 41:
-                    flag = false;
+                    show = false;
                     break;
 
                 case 42:
-                    flag = false;
+                    show = false;
                     break;
 
                 case 43:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 44:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 45:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 46:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 47:
-                    flag = true;
+                    show = true;
                     break;
 
                 default:
-                    flag = false;
+                    show = false;
                     break;
             }
-            return flag;
+            return show;
         }
 
         /// <summary>
@@ -193,46 +193,46 @@ namespace CRM.Client.ArbitrationOffice.Business
         {
             // Only states 6, 14, 21, 22 and 25 return true. The explicit false cases for 20, 23
             // and 24 give the same result as the default.
-            bool flag;
+            bool show;
             switch (state)
             {
                 case 14:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 6:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 22:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 21:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 25:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 20:
-                    flag = false;
+                    show = false;
                     break;
 
                 case 23:
-                    flag = false;
+                    show = false;
                     break;
 
                 case 24:
-                    flag = false;
+                    show = false;
                     break;
 
                 default:
-                    flag = false;
+                    show = false;
                     break;
             }
-            return flag;
+            return show;
         }
 
         /// <summary>
@@ -244,42 +244,42 @@ namespace CRM.Client.ArbitrationOffice.Business
         {
             // Liability fields show only for states 41, 42 and 43. Together with
             // ShowArbitrationReply, state 43 is the only one where both kinds show.
-            bool flag;
+            bool show;
             switch (state)
             {
                 case 41:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 42:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 43:
-                    flag = true;
+                    show = true;
                     break;
 
                 case 44:
-                    flag = false;
+                    show = false;
                     break;
 
                 case 45:
-                    flag = false;
+                    show = false;
                     break;
 
                 case 46:
-                    flag = false;
+                    show = false;
                     break;
 
                 case 47:
-                    flag = false;
+                    show = false;
                     break;
 
                 default:
-                    flag = false;
+                    show = false;
                     break;
             }
-            return flag;
+            return show;
         }
 
         /// <summary>
@@ -683,28 +683,28 @@ namespace CRM.Client.ArbitrationOffice.Business
         /// <returns></returns>
         public string SplitFileAddress(string strAddress)
         {
-            string str;
-            int num = 0;
+            string fileName;
+            int separatorIndex = 0;
             // The text after the last '/' or '\' is returned, for example "a/b/c.gz" gives "c.gz".
             for (int i = strAddress.Length - 1; i >= 0; i--)
             {
                 if (strAddress[i] == '/' || strAddress[i] == '\\')
                 {
-                    num = i;
+                    separatorIndex = i;
                     break;
                 }
             }
             try
             {
-                str = strAddress.Substring(num + 1, (strAddress.Length - num) - 1);
+                fileName = strAddress.Substring(separatorIndex + 1, (strAddress.Length - separatorIndex) - 1);
             }
             catch (Exception)
             {
                 // If Substring fails, the result is this fixed fallback name instead of an
                 // exception.
-                str = "123.gz";
+                fileName = "123.gz";
             }
-            return str;
+            return fileName;
         }
 
         /// <summary>

@@ -146,13 +146,13 @@ namespace CRM.Client.ArbitrationOffice.Business
             ValidationItem item = FindItem((BaseEdit)sender);
             if (item != null && item.Edit != null)
             {
-                var flag = false;
+                var found = false;
                 if (item.ValueEdit != null)
                 {
-                    // The lookup reports success through flag; the PreValidationCheck branch never
+                    // The lookup reports success through found; the PreValidationCheck branch never
                     // sets it, so that path always clears both fields.
-                    var text = item.PreCheck && PreValidationCheck != null ? PreValidationCheck(item.Edit.Text, item.Type) as string : new BaseCommon().GetValueByCode(item.Type, item.Edit.Text, out flag, true);
-                    if (flag)
+                    var text = item.PreCheck && PreValidationCheck != null ? PreValidationCheck(item.Edit.Text, item.Type) as string : new BaseCommon().GetValueByCode(item.Type, item.Edit.Text, out found, true);
+                    if (found)
                     {
                         item.ValueEdit.Text = text;
                     }
@@ -440,11 +440,11 @@ namespace CRM.Client.ArbitrationOffice.Business
             if (itemValues == null) return false;
             if (itemValues.Edit.Properties.ReadOnly) return false;
 
-            var flag = false;
-            new BaseCommon().GetValueByCode(itemValues.Type, m_ScanControl.Text, out flag, true);
-            // Here flag false means the lookup did not find the code, and the scan is then not
+            var found = false;
+            new BaseCommon().GetValueByCode(itemValues.Type, m_ScanControl.Text, out found, true);
+            // Here found false means the lookup did not find the code, and the scan is then not
             // placed in the field.
-            if (!flag) return false;
+            if (!found) return false;
 
             itemValues.Edit.Text = m_ScanControl.Text;
             if (IsAutoCheck && CheckEvent != null) CheckEvent(itemValues.Edit, type);

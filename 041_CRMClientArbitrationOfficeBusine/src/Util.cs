@@ -106,7 +106,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                 // the captions and names correctly. The file is plain tab-separated text even
                 // though the dialog gives it an .xls name.
                 StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding("gb2312"));
-                string str = "";
+                string header = "";
                 try
                 {
 
@@ -123,16 +123,16 @@ namespace CRM.Client.ArbitrationOffice.Business
                             {
                                 // A tab is put only between captions, so the header has no
                                 // trailing tab, while every data row ends with one.
-                                if (i > 0 && !(str == String.Empty))
-                                    str += "\t";
-                                str += dgv.Columns[i].Caption;
+                                if (i > 0 && !(header == String.Empty))
+                                    header += "\t";
+                                header += dgv.Columns[i].Caption;
                             }
                             
                             
 
                         }
                     }
-                    sw.WriteLine(str);
+                    sw.WriteLine(header);
 
                     
 
@@ -264,7 +264,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                 System.IO.Stream myStream;
                 myStream = sfd.OpenFile();
                 StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding("gb2312"));
-                string str = "";
+                string header = "";
                 // The header here is fixed: 23 titles, each followed by a tab. The writes below
                 // must keep the same count and order.
                 IList<string> liabilityList = new List<string>() { "运单号", "上报网点编号", "上报网点名称", "揽收时间", "上报时间", "上报类型", "收支网点编号", "收支网点名称", "处理类型", "处理金额", "仲裁时间", "处理人", "仲裁内容", "责任网点回复", "责任网点回复时间", "网点回复人", "仲裁回复", "仲裁回复人", "仲裁回复时间", "责任网点名称", "申诉次数", "当前状态", "是否网点协商" };
@@ -273,9 +273,9 @@ namespace CRM.Client.ArbitrationOffice.Business
                     //写标题
                     for (int i = 0; i < liabilityList.Count; i++)
                     {
-                        str += liabilityList[i] + "\t";
+                        header += liabilityList[i] + "\t";
                     }
-                    sw.WriteLine(str);
+                    sw.WriteLine(header);
                     //写内容
                     for (int j = 0; j < list.Count; j++)
                     {
@@ -362,7 +362,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                 System.IO.Stream myStream;
                 myStream = sfd.OpenFile();
                 StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding("gb2312"));
-                string str = "";
+                string header = "";
                 // This header has 19 titles; the row writes below follow the same order, ending
                 // with the three customer columns.
                 IList<string> liabilityList = new List<string>() { "运单号", "上报网点编号", "上报网点名称", "揽收时间", "上报时间", "上报类型", "收支网点编号", "收支网点名称", "处理类型", "处理金额", "仲裁时间", "处理人", "申诉次数", "当前状态", "撤销类型", "是否网点协商", "客户K码", "客户名称", "星级" };
@@ -371,9 +371,9 @@ namespace CRM.Client.ArbitrationOffice.Business
                     //写标题
                     for (int i = 0; i < liabilityList.Count; i++)
                     {
-                        str += liabilityList[i] + "\t";
+                        header += liabilityList[i] + "\t";
                     }
-                    sw.WriteLine(str);
+                    sw.WriteLine(header);
                     //写内容
                     for (int j = 0; j < list.Count; j++)
                     {
@@ -535,7 +535,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                 // The same GB2312 tab-separated layout is used as in the other DataTable exports;
                 // the header still comes from the visible grid columns.
                 StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding("gb2312"));
-                string str = "";
+                string header = "";
                 try
                 {
 
@@ -547,16 +547,16 @@ namespace CRM.Client.ArbitrationOffice.Business
 
                             if (dgv.Columns[i].Visible == true)
                             {
-                                if (i > 0 && !(str == String.Empty))
-                                    str += "\t";
-                                str += dgv.Columns[i].Caption;
+                                if (i > 0 && !(header == String.Empty))
+                                    header += "\t";
+                                header += dgv.Columns[i].Caption;
                             }
 
 
 
                         }
                     }
-                    sw.WriteLine(str);
+                    sw.WriteLine(header);
                     //写内容
                     for (int j = 0; j < dt.Rows.Count; j++)
                     {
@@ -721,7 +721,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                 // This export has no payee or picture columns, and its state column comes first,
                 // so the grid's visible columns must start with state.
                 StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding("gb2312"));
-                string str = "";
+                string header = "";
                 try
                 {
                     //写标题
@@ -732,16 +732,16 @@ namespace CRM.Client.ArbitrationOffice.Business
 
                             if (dgv.Columns[i].Visible == true)
                             {
-                                if (i > 0 && !(str == String.Empty))
-                                    str += "\t";
-                                str += dgv.Columns[i].Caption;
+                                if (i > 0 && !(header == String.Empty))
+                                    header += "\t";
+                                header += dgv.Columns[i].Caption;
                             }
 
 
 
                         }
                     }
-                    sw.WriteLine(str);
+                    sw.WriteLine(header);
 
                     //写内容
                     for (int j = 0; j < dt.Rows.Count; j++)
@@ -837,7 +837,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                 System.IO.Stream myStream;
                 myStream = sfd.OpenFile();
                 StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding("gb2312"));
-                string str = "";
+                string header = "";
                 try
                 {
 
@@ -849,16 +849,16 @@ namespace CRM.Client.ArbitrationOffice.Business
 
                             if (dgv.Columns[i].Visible == true)
                             {
-                                if (i > 0 && !(str == String.Empty))
-                                    str += "\t";
-                                str += dgv.Columns[i].Caption;
+                                if (i > 0 && !(header == String.Empty))
+                                    header += "\t";
+                                header += dgv.Columns[i].Caption;
                             }
 
 
 
                         }
                     }
-                    sw.WriteLine(str);
+                    sw.WriteLine(header);
 
                     //写内容
                     for (int j = 0; j < dt.Rows.Count; j++)
@@ -946,7 +946,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                 System.IO.Stream myStream;
                 myStream = sfd.OpenFile();
                 StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding("gb2312"));
-                string str = "";
+                string header = "";
                 try
                 {
 
@@ -958,9 +958,9 @@ namespace CRM.Client.ArbitrationOffice.Business
 
                             if (dgv.Columns[i].Visible == true)
                             {
-                                if (i > 0 && !(str == String.Empty))
-                                    str += "\t";
-                                str += dgv.Columns[i].Caption;
+                                if (i > 0 && !(header == String.Empty))
+                                    header += "\t";
+                                header += dgv.Columns[i].Caption;
 
                             }
 
@@ -968,7 +968,7 @@ namespace CRM.Client.ArbitrationOffice.Business
 
                         }
                     }
-                    sw.WriteLine(str);
+                    sw.WriteLine(header);
 
                     
 
@@ -1055,7 +1055,7 @@ namespace CRM.Client.ArbitrationOffice.Business
                 System.IO.Stream myStream;
                 myStream = sfd.OpenFile();
                 StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding("gb2312"));
-                string str = "";
+                string header = "";
                 try
                 {
 
@@ -1067,16 +1067,16 @@ namespace CRM.Client.ArbitrationOffice.Business
 
                             if (dgv.Columns[i].Visible == true)
                             {
-                                if (i > 0 && !(str == String.Empty))
-                                    str += "\t";
-                                str += dgv.Columns[i].Caption;
+                                if (i > 0 && !(header == String.Empty))
+                                    header += "\t";
+                                header += dgv.Columns[i].Caption;
                             }
 
 
 
                         }
                     }
-                    sw.WriteLine(str);
+                    sw.WriteLine(header);
 
                     //写内容
                     for (int j = 0; j < dt.Rows.Count; j++)
