@@ -69,14 +69,14 @@ namespace C5.CRM.Client.AutoDistribute
 
         private void atxRecSLeaderCode_ItemSelected(object obj)
         {
-            var row2 = obj as DataRowView;
-            if (row2 != null)
+            var row = obj as DataRowView;
+            if (row != null)
             {
                 // Same order as for the receiver: Text first, then Tag, with triggers off during
                 // the update.
                 SetTriggersState(false);
-                atxtReceiveLeader.Text = row2["real_name"].ToString();
-                atxtReceiveLeader.Tag = row2["user_code"].ToString();
+                atxtReceiveLeader.Text = row["real_name"].ToString();
+                atxtReceiveLeader.Tag = row["user_code"].ToString();
                 SetTriggersState(true);
             }
         }
@@ -227,10 +227,10 @@ namespace C5.CRM.Client.AutoDistribute
         /// </summary>
         private bool ValidateData(DataSet dataset)
         {
-            // All messages gathered below are shown together in a single box. flag stays false
-            // when nothing fails.
+            // All messages gathered below are shown together in a single box. hasError stays
+            // false when nothing fails.
             string message = "";
-            bool flag = false;
+            bool hasError = false;
             DataRow row = dataset.Tables[0].Rows[0];
             if (row.RowState != DataRowState.Deleted)
             {
@@ -261,10 +261,10 @@ namespace C5.CRM.Client.AutoDistribute
                 string sqlStr = @"SELECT order_start_num,order_end_num,rec_leader_num
                    FROM t_promission_receiveuser_mapping_tail a WHERE 1=1";
                 var list = new List<ParameterInfo>();
-                var list1 = new List<int>();
-                if (list1.Count > 0)
+                var storedJobNos = new List<int>();
+                if (storedJobNos.Count > 0)
                 {
-                    list1.Clear();
+                    storedJobNos.Clear();
                 }
 
                 // An edited row leaves out its own stored record by tail_id, so it is not compared
@@ -302,22 +302,22 @@ namespace C5.CRM.Client.AutoDistribute
                 foreach (DataRow dr in dataSet.Tables[0].Rows)
                 {
                     // Every stored range is expanded into single numbers, inclusive of its end.
-                    // For example, a stored 10–12 adds 10, 11 and 12 to list1.
+                    // For example, a stored 10–12 adds 10, 11 and 12 to storedJobNos.
                     for (int i = Convert.ToInt32(dr["order_start_num"]); i < Convert.ToInt64(dr["order_end_num"]) + 1; i++)
                     {
-                        list1.Add(i);
+                        storedJobNos.Add(i);
                     }
                 }
 
                 // Overlap test: the new range collides with a stored number when that number
                 // equals either end, or lies strictly between them. For example, new 5–15 against
                 // stored 10–12 hits 10, and the loop stops at the first hit.
-                foreach (int jobNo in list1)
+                foreach (int jobNo in storedJobNos)
                 {
                     if (jobNo == startJobNo || jobNo == endJobNo)
                     {
                         message += "分段工单号与已规划的工单号已有重合,请调整！"+Environment.NewLine;
-                        flag = true;
+                        hasError = true;
                         if (!errFileds.Contains("order_start_num"))
                         {
                             errFileds.Add("order_start_num");
@@ -328,7 +328,7 @@ namespace C5.CRM.Client.AutoDistribute
                     else if (jobNo > startJobNo && jobNo < endJobNo)
                     {
                         message += "分段工单号与已规划的工单号已有重合,请调整！"+Environment.NewLine;
-                        flag = true;
+                        hasError = true;
                         if (!errFileds.Contains("order_start_num"))
                         {
                             errFileds.Add("order_start_num");
@@ -343,7 +343,7 @@ namespace C5.CRM.Client.AutoDistribute
                     if (dr["rec_leader_num"].ToString()!= createUserCode)
                     {
                         message += "客户类型："+recUserName+"对应的接单领导有且只能存在一份配置,请检查！"+Environment.NewLine;
-                        flag = true;
+                        hasError = true;
                         if (!errFileds.Contains("rec_user_num"))
                         {
                             errFileds.Add("rec_user_num");
@@ -353,14 +353,14 @@ namespace C5.CRM.Client.AutoDistribute
                     }
                 }
 
-                if (flag)
+                if (hasError)
                 {
                     CommonUI.ShowNoticeMessageBox(message);
                     MdmGridViewHelper.SetCellFocus(grdTailNum, gdTailNumView, errFileds);
                 }
 
             }
-            return flag;
+            return hasError;
         }
 
         /// <summary>
