@@ -312,7 +312,7 @@ namespace CRM.Client.FieldInspection
 
                     {
 
-                        int num = 0;
+                        int rowIndex = 0;
 
                         br = new BaseRow[drs.Length];
 
@@ -347,11 +347,11 @@ namespace CRM.Client.FieldInspection
 
                             editorRow.Properties.RowEdit = checkEdit;
 
-                            br.SetValue(editorRow, num);
+                            br.SetValue(editorRow, rowIndex);
 
                             checkEdit.GlyphAlignment = HorzAlignment.Near;
 
-                            num++;
+                            rowIndex++;
 
                         }
 
