@@ -21,10 +21,10 @@ namespace C5.CRM.Client.InformationSearch
             queryStyle = "background-color: #F8F7F5;";
             string key = "QueryInfoStyle";
             Settings application = (Settings)C5.Common.Client.BaseRegularSettings.Instance();
-            string str2 = application.GetString(key);
-            if (!string.IsNullOrEmpty(str2))
+            string configuredStyle = application.GetString(key);
+            if (!string.IsNullOrEmpty(configuredStyle))
             {
-                queryStyle = str2;
+                queryStyle = configuredStyle;
             }
         }
 
@@ -99,7 +99,7 @@ namespace C5.CRM.Client.InformationSearch
                 return builder.ToString();
             }
             IList<JgExpIssueInfo> expIssueInfos = waybillAllInfo.ExpIssueInfos;
-            int num = 1;
+            int rowNumber = 1;
             string rowTag = "<tr height='30px' align='center' style='background-color: whitesmoke;'>";
             string cellTag = "<td class='wpc' style='text-align:center;'>";
             string autoCellTag = "<td class='wpcauto' style='word-break:break-all;text-align:center;'>";
@@ -111,7 +111,7 @@ namespace C5.CRM.Client.InformationSearch
                 builder.Append(rowTag);
                 // Rows are numbered from 1 in list order. The number goes up once per issue, and
                 // it does not count the nested handling rows.
-                builder.Append("<td class='wpc' style='text-align:center;'>" + num + cellTag);
+                builder.Append("<td class='wpc' style='text-align:center;'>" + rowNumber + cellTag);
                 // Whether the issue service is in use is tested against the string "1". When it
                 // is, the readable type name is shown; otherwise the raw type value is shown. The
                 // status column further down applies the same rule.
@@ -172,7 +172,7 @@ namespace C5.CRM.Client.InformationSearch
                         builder.Append("</tr>");
                     }
                 }
-                num++;
+                rowNumber++;
             }
             builder.Append("</tbody></table>");
             return builder.ToString();
