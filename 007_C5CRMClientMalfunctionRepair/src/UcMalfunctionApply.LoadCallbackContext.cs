@@ -36,11 +36,11 @@ namespace C5.CRM.Client.MalfunctionRepair
                 var bigProblems = data.GroupBy(s => new { s.BigProblemId, s.BigProblemName }).ToList();
                 owner.Invoke(new ThreadStart(() =>
                 {
-                    int num = 1;
+                    int sectionNumber = 1;
                     foreach (var big in bigProblems)
                     {
                         CategoryRow categoryRow = new CategoryRow();
-                        categoryRow.Properties.Caption = num++ + "、" + big.Key.BigProblemName;
+                        categoryRow.Properties.Caption = sectionNumber++ + "、" + big.Key.BigProblemName;
                         foreach (var small in big)
                         {
                             EditorRow row = new EditorRow();

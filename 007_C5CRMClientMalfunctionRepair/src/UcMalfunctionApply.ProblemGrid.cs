@@ -52,15 +52,15 @@ namespace C5.CRM.Client.MalfunctionRepair
                   {
                       CategoryRow[] categoryRows = new CategoryRow[bigProblem.Count];
                       int index = 0;
-                      // Always index + 1: index fills the zero-based array slot, num is the shown
-                      // number.
-                      int num = 1;
+                      // Always index + 1: index fills the zero-based array slot, sectionNumber is
+                      // the shown number.
+                      int sectionNumber = 1;
                       foreach (var p in bigProblem)
                       {
                           CategoryRow categoryRow = new CategoryRow();
                           // Sections are numbered from 1 in the order each category first appears
                           // in the data, e.g. "1、" + name, then "2、" + name.
-                          categoryRow.Properties.Caption = num + "、" + p.BigProblemName;
+                          categoryRow.Properties.Caption = sectionNumber + "、" + p.BigProblemName;
                           //根据大类id查询出相应的小类问题
                           List<SmallProblemInfo> problemSource = data.Where(s => s.BigProblemId == p.BigProblemId).ToList();
                           //初始化BaseRow
@@ -86,7 +86,7 @@ namespace C5.CRM.Client.MalfunctionRepair
                           categoryRow.ChildRows.AddRange(editRows);
                           categoryRows.SetValue(categoryRow, index);
                           index++;
-                          num++;
+                          sectionNumber++;
                       }
                       // With no data, both arrays are empty and no section is shown.
                       vGridControl.Rows.AddRange(categoryRows);

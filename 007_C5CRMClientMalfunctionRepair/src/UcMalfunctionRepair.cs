@@ -191,11 +191,11 @@ namespace C5.CRM.Client.MalfunctionRepair
                     //大类
                     BaseRow[] editRow = new BaseRow[dtBigProblem.Rows.Count];
                     int j = 0;
-                    int num = 1;
+                    int sectionNumber = 1;
                     for (int i = 0; i < dtBigProblem.Rows.Count; i++)
                     {
                         CategoryRow categoryRow = new CategoryRow();
-                        categoryRow.Properties.Caption = num + "、" + dtBigProblem.Rows[i][ColumnDef.BigProblemName];
+                        categoryRow.Properties.Caption = sectionNumber + "、" + dtBigProblem.Rows[i][ColumnDef.BigProblemName];
                         DataRow[] dataRows = dtSmallProblem.Select(ColumnDef.BigProblemId + "=" + dtBigProblem.Rows[i][ColumnDef.Id]);
 
                         // Each category gets a fresh array of its small problems. The field keeps
@@ -222,7 +222,7 @@ namespace C5.CRM.Client.MalfunctionRepair
                         categoryRow.ChildRows.AddRange(editRows);
                         editRow.SetValue(categoryRow, j);
                         j += 1;
-                        num += 1;
+                        sectionNumber += 1;
                     }
 
                     // Clearing before adding lets Reset call this again without doubling the rows.
