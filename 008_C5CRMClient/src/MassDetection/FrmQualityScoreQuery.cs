@@ -192,14 +192,14 @@ namespace C5.CRM.Client.MassDetection
         {
             IList<QualityScore> newScore = new List<QualityScore>();
 
-            foreach (QualityScore obj in qualityScores)
+            foreach (QualityScore qualityScore in qualityScores)
             {
-                double d = Convert.ToDouble(obj.TotalScore);
-                double a = Convert.ToDouble(obj.ReQualityScore);
-                double result = (d + a) / 2;
-                obj.ResultScore = Math.Round(result, 2);
+                double totalScore = Convert.ToDouble(qualityScore.TotalScore);
+                double reQualityScore = Convert.ToDouble(qualityScore.ReQualityScore);
+                double result = (totalScore + reQualityScore) / 2;
+                qualityScore.ResultScore = Math.Round(result, 2);
 
-                newScore.Add(obj);
+                newScore.Add(qualityScore);
             }
 
             return newScore;

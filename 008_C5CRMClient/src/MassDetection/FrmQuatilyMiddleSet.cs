@@ -474,9 +474,9 @@ namespace C5.CRM.Client.MassDetection
         private bool ValidateDeleteData(string qualityMidTypeId, out int score)
         {
             int quatilyMiddleTypeScore;
-            int num = new QuatilySetDao().SearchSmallCountByMidId(qualityMidTypeId, out quatilyMiddleTypeScore);
+            int smallTypeCount = new QuatilySetDao().SearchSmallCountByMidId(qualityMidTypeId, out quatilyMiddleTypeScore);
             score = quatilyMiddleTypeScore;
-            return num <= 0;
+            return smallTypeCount <= 0;
         }
 
 
@@ -524,7 +524,7 @@ namespace C5.CRM.Client.MassDetection
             //声明大类类名（Add，Modify用到）
             string bigLable = "";
             //声明操作标记
-            string flag = "";
+            string operationFlag = "";
             // Only the first row is treated as the change, which fits the base class sending one
             // row per save.
             DataRow dataRow = dataSet.Tables[0].Rows[0];
@@ -533,7 +533,7 @@ namespace C5.CRM.Client.MassDetection
             if (dataRow != null && dataRow.RowState == DataRowState.Deleted)
             {
                 isValidate = true;
-                flag = "DELETE";
+                operationFlag = "DELETE";
             }
 
             if (dataRow != null && dataRow.RowState == DataRowState.Added)
@@ -633,8 +633,9 @@ CREATE_USER_NAME,CREATE_TIME,CREATE_STATION_CODE FROM TBLQUALITY_MIDDLE WHERE 1=
             }
             if (dataRow != null && dataRow.RowState == DataRowState.Modified)
             {
-                // flag is "DELETE" only for deleted rows, which never reach this Modified branch.
-                if (flag == "DELETE")
+                // operationFlag is "DELETE" only for deleted rows, which never reach this Modified
+                // branch.
+                if (operationFlag == "DELETE")
                 {
                     isValidate = true;
                 }

@@ -53,9 +53,9 @@ namespace C5.CRM.Client.MassDetection.Dao
             foreach (DataRow row in dataTable.Rows)
             {
                 int code;
-                string text = int.TryParse(row["GROUP_CODE"].ToString(), out code) ? EnumDescription.GetFieldText((QualityCode)code) : row["GROUP_CODE"].ToString();
-                row["GroupCode"] = text;
-                row["Value"] = text;
+                string groupName = int.TryParse(row["GROUP_CODE"].ToString(), out code) ? EnumDescription.GetFieldText((QualityCode)code) : row["GROUP_CODE"].ToString();
+                row["GroupCode"] = groupName;
+                row["Value"] = groupName;
             }
             return dataTable;
         }
