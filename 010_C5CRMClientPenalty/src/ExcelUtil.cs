@@ -39,36 +39,36 @@ namespace C5.CRM.Client.Penalty
             // attribute's named arguments are read by position as name, default value and sort
             // order.
             PropertyInfo[] properties = t.GetType().GetProperties();
-            List<DetailAttribute> list1 = new List<DetailAttribute>();
+            List<DetailAttribute> columnAttributes = new List<DetailAttribute>();
             string[] names = new string[properties.Length];
             try
             {
                 for (int i = 0; i < properties.Length; i++)
                 {
-                    DetailAttribute att1 = new DetailAttribute();
+                    DetailAttribute columnAttribute = new DetailAttribute();
                     if (properties[i].GetCustomAttributesData().Count > 0)
                     {
                         // Assumes the first attribute has at least three named arguments in this
                         // order; fewer makes the index throw and the export fail.
-                        att1.AttrName = properties[i].GetCustomAttributesData()[0].NamedArguments[0].TypedValue.Value.ToString();
-                        att1.DefaultValue = properties[i].GetCustomAttributesData()[0].NamedArguments[1].TypedValue.Value.ToString();
+                        columnAttribute.AttrName = properties[i].GetCustomAttributesData()[0].NamedArguments[0].TypedValue.Value.ToString();
+                        columnAttribute.DefaultValue = properties[i].GetCustomAttributesData()[0].NamedArguments[1].TypedValue.Value.ToString();
                         // Convert.ToInt16 limits the sort value to -32768..32767 even though Sort
                         // is an int.
-                        att1.Sort = Convert.ToInt16(properties[i].GetCustomAttributesData()[0].NamedArguments[2].TypedValue.Value);
-                        att1.DefaultName = properties[i].Name;
-                        list1.Add(att1);
+                        columnAttribute.Sort = Convert.ToInt16(properties[i].GetCustomAttributesData()[0].NamedArguments[2].TypedValue.Value);
+                        columnAttribute.DefaultName = properties[i].Name;
+                        columnAttributes.Add(columnAttribute);
                     }
                 }
 
                 //按Order由小到大排序；
-                list1 = list1.OrderBy(o => o.Sort).ToList();
+                columnAttributes = columnAttributes.OrderBy(o => o.Sort).ToList();
 
                 //获取次序排列后的属性集合；
-                for (int i = 0; i < list1.Count; i++)
+                for (int i = 0; i < columnAttributes.Count; i++)
                 {
                     // names is sized for every property, so properties without attributes leave
                     // trailing null header cells.
-                    names[i] = list1[i].AttrName;
+                    names[i] = columnAttributes[i].AttrName;
                 }
             }
             catch (Exception e)
@@ -102,12 +102,12 @@ namespace C5.CRM.Client.Penalty
                     {
                         for (int i = 0; i < list.Count; i++)
                         {
-                            for (int j = 1, c = 0; c < list1.Count; c++)
+                            for (int j = 1, c = 0; c < columnAttributes.Count; c++)
                             {
                                 // Data starts on row 2 under the header; columns follow the sorted
                                 // attribute order, and each value is looked up by property name
                                 // for every cell.
-                                worksheet.Cells[i + 2, j++].Value = list[i].GetType().GetProperty(list1[c].DefaultName).GetValue(list[i], null);
+                                worksheet.Cells[i + 2, j++].Value = list[i].GetType().GetProperty(columnAttributes[c].DefaultName).GetValue(list[i], null);
                             }
                         }
                     }

@@ -169,16 +169,16 @@ namespace C5.CRM.Client.Penalty
                     // one row.
                     if (this.txtDutyStationList.Tag != null)
                     {
-                        string s = this.txtDutyStationList.Text;
-                        if (s.IndexOf(",") > 0)
+                        string stationCode = this.txtDutyStationList.Text;
+                        if (stationCode.IndexOf(",") > 0)
                         {
-                            s = s.Substring(0, s.IndexOf(","));
+                            stationCode = stationCode.Substring(0, stationCode.IndexOf(","));
                         }
-                        DataTable orgt = C5.CRM.Client.Penalty.Dao.PenaltyDao.orgTable(s);
+                        DataTable orgt = C5.CRM.Client.Penalty.Dao.PenaltyDao.orgTable(stationCode);
                         // For both summary types, delete and update are disabled. Summary rows are
                         // not single charges; each load turns those buttons back on first.
-                        string ss = orgt.Rows[0]["TYPE"] as string;
-                        if (ss == "MANAGE_AREA")
+                        string orgType = orgt.Rows[0]["TYPE"] as string;
+                        if (orgType == "MANAGE_AREA")
                         {
                             gridControl5.Visible = false;
                             gridControl1.Visible = true;
@@ -194,7 +194,7 @@ namespace C5.CRM.Client.Penalty
                             data = pageDataOne.DataBody;
                             return data;
                         }
-                        else if (ss == "REGION_MANAGE")
+                        else if (orgType == "REGION_MANAGE")
                         {
                             gridControl5.Visible = false;
                             gridControl1.Visible = true;

@@ -228,7 +228,7 @@ namespace C5.CRM.Client.Penalty
         /// <param name="obj"></param>
         public void SaveDataHandle(object obj)
         {
-            bool flag = false;                                          //本批是否已保存
+            bool batchJustSaved = false;                                //本批是否已保存
             int ShowCount = 0;                                     //保存的次数
             try
             {
@@ -237,10 +237,10 @@ namespace C5.CRM.Client.Penalty
                 // runs.
                 for (int i = 0; i < Convert.ToInt32(obj); i++)
                 {
-                    // flag is reset for every row, so after the loop it is true only when the last
-                    // row closed a full batch. That happens when the row count is an exact
+                    // batchJustSaved is reset for every row, so after the loop it is true only when
+                    // the last row closed a full batch. That happens when the row count is an exact
                     // multiple of 50, and then nothing is left to send.
-                    flag = false;
+                    batchJustSaved = false;
                     ComplaintProblemInfo problemInfo = new ComplaintProblemInfo
                     {
                         Extend1 = GetGridViewCellValue(i, "运单号"),
@@ -256,7 +256,7 @@ namespace C5.CRM.Client.Penalty
                     if ((i + 1) % 50 == 0)
                     {
                         ShowCount++;                                 //保存的次数+1 
-                        flag = true;                                 //保存值为true
+                        batchJustSaved = true;                       //保存值为true
                         ServiceInvoker.Invoke<IComplaintConsultService>(p => p.BatchModifyDutyMoney(importList), "CRM");
                         // This code runs on a thread-pool thread, so label updates and message
                         // boxes must be marshalled back to the UI thread with Invoke.
@@ -271,7 +271,7 @@ namespace C5.CRM.Client.Penalty
                 }
                 // This sends the final partial batch of rows that did not reach 50. For 120 rows
                 // that is rows 101 to 120.
-                if (!flag)
+                if (!batchJustSaved)
                 {
                     ServiceInvoker.Invoke<IComplaintConsultService>(p => p.BatchModifyDutyMoney(importList), "CRM");
                     importList.Clear();
@@ -317,7 +317,7 @@ namespace C5.CRM.Client.Penalty
         private bool CheckIsMatch()
         {
             // The result stays true unless one of the checks below fails.
-            bool flag = true;                           //走此方法就是true
+            bool isMatch = true;                        //走此方法就是true
 
             // With no rows there is nothing to send, so the save is refused before any batch is
             // started.
@@ -335,57 +335,57 @@ namespace C5.CRM.Client.Penalty
                 if (string.IsNullOrEmpty(GetGridViewCellValue(i, "运单号").Trim()))
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的运单号不能为空", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
                 if (GetGridViewCellValue(i, "运单号").Trim().Length > 50)
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的运单号长度不能超过50", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
                 if (string.IsNullOrEmpty(GetGridViewCellValue(i, "责任网点代码").Trim()))
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的责任网点代码不能为空", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
                 if (GetGridViewCellValue(i, "责任网点代码").Trim().Length > 50)
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的责任网点代码长度不能超过50", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
                 if (string.IsNullOrEmpty(GetGridViewCellValue(i, "责任金额").Trim()))
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的责任金额不能为空", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
                 // An empty amount fails both this check and the empty check above, so the row gets
                 // two error messages.
                 if (!IsNumber(GetGridViewCellValue(i, "责任金额")))
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的责任金额格式不正确", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
                 if (string.IsNullOrEmpty(GetGridViewCellValue(i, "修改金额").Trim()))
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的修改金额不能为空", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
                 if (!IsNumber(GetGridViewCellValue(i, "修改金额")))
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的修改金额格式不正确", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
                 if (string.IsNullOrEmpty(GetGridViewCellValue(i, "登记编号").Trim()))
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的登记编号不能为空", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
                 if (GetGridViewCellValue(i, "登记编号").Trim().Length > 50)
                 {
                     lbl_ErrorList.Items.Add(string.Format("第{0}行的登记编号长度不能超过50", i + 1));
-                    flag = false;
+                    isMatch = false;
                 }
             }
-            return flag;
+            return isMatch;
         }
         /// <summary>
         /// 判断是否为数字

@@ -946,9 +946,9 @@ namespace C5.CRM.Client.Penalty
             var firstDate = Convert.ToDateTime(date.ToString("yyyy-MM-01 00:00:00"));
             if (Convert.ToDateTime(CoreTime.GetSystemTime) < Convert.ToDateTime(date.ToString("yyyy-MM-20 00:00:00")))
             {
-                var list2 = selectList.Where(
+                var tooOld = selectList.Where(
            i => i.ComplaintProblem.ComplaintTime < firstDate.AddMonths(-2)).ToList();
-                if (list2.Count > 0)
+                if (tooOld.Count > 0)
                 {
                     CommonUI.ShowNoticeMessageBox("请选择正确的投诉时间！");
                      
@@ -958,9 +958,9 @@ namespace C5.CRM.Client.Penalty
             }
             else if (Convert.ToDateTime(CoreTime.GetSystemTime) >= Convert.ToDateTime(date.ToString("yyyy-MM-20 00:00:00")))
             {
-                var list3 = selectList.Where(
+                var tooOld = selectList.Where(
                i => i.ComplaintProblem.ComplaintTime < firstDate.AddMonths(-1)).ToList();
-                if (list3.Count > 0)
+                if (tooOld.Count > 0)
                 {
                     CommonUI.ShowNoticeMessageBox("请选择正确的投诉时间！");
                     return true;
@@ -969,7 +969,7 @@ namespace C5.CRM.Client.Penalty
             // Rows also stay locked by state: any state up to 20, states 40, 90 and 100, states 80
             // or 30 still on their first appeal, and any row whose duty type is 0. One such row
             // blocks the whole batch.
-            var list4 = selectList.Where(
+            var locked = selectList.Where(
       i => i.ComplaintDuty.StateId <= 20 ||
           i.ComplaintDuty.StateId == 40 ||
           i.ComplaintDuty.StateId == 90 ||
@@ -977,7 +977,7 @@ namespace C5.CRM.Client.Penalty
           (i.ComplaintDuty.StateId == 80 && i.ComplaintDuty.AppealCount == 1) ||
           (i.ComplaintDuty.StateId == 30 && i.ComplaintDuty.AppealCount == 1) ||
           i.ComplaintDuty.DutyType == 0).ToList();
-            if (list4.Count > 0)
+            if (locked.Count > 0)
             {
                 CommonUI.ShowNoticeMessageBox("请选择符合条件的考核数据进行修改！");
                 return true;
@@ -1042,8 +1042,8 @@ namespace C5.CRM.Client.Penalty
         {
             if (AuthManager.AuthUserInfo.StationType == StationType.HEAD)
             {
-                var list2 = list.Where(i => i.ComplaintDuty.StateId != 20 && i.ComplaintDuty.StateId != 100).ToList();
-                if (list2.Count > 0)
+                var notAuditable = list.Where(i => i.ComplaintDuty.StateId != 20 && i.ComplaintDuty.StateId != 100).ToList();
+                if (notAuditable.Count > 0)
                 {
                     CommonUI.ShowMessageBox("请选择符合条件的申诉信息");
                     return true;

@@ -283,7 +283,7 @@ namespace C5.CRM.Client.Penalty.UserControls
         /// </summary>
         private void gridView1_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
-            ColorHelper.SetRowCellStyle(e, "colComplaintType", "colDutyType", "colComplaintScalar", (string)null, this.gridView1);
+            ColorHelper.SetRowCellStyle(e, "colComplaintType", "colDutyType", "colComplaintScalar", null, this.gridView1);
         }
 
         private void actxtProcessStationCode_ItemSelected(object obj)

@@ -66,16 +66,16 @@ namespace C5.CRM.Client.Penalty.UserControls
         {
             get
             {
-                bool b = false;
+                bool isDesignMode = false;
                 if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
                 {
-                    b = true;
+                    isDesignMode = true;
                 }
                 else if (Process.GetCurrentProcess().ProcessName.ToUpper().Equals("DEVENV"))
                 {
-                    b = true;
+                    isDesignMode = true;
                 }
-                return b;
+                return isDesignMode;
             }
 
         }

@@ -82,7 +82,7 @@ namespace C5.CRM.Client.Penalty.UserControls
 
                     // Toggles after every reply so that consecutive replies alternate between the
                     // first colour set and the second, whichever reply type they are.
-                    bool flag = true;
+                    bool useFirstColours = true;
 
                     for (int i = 0; i < complaintStationReplyInfoList.Count; i++)
                     {
@@ -91,7 +91,7 @@ namespace C5.CRM.Client.Penalty.UserControls
                         //判断是否是lims用户
                         if (replayInfo.ReplyUserCode == null)
                         {
-                            if (flag)
+                            if (useFirstColours)
                             {
                                 sbHtmlContent.Append("<div>");
                                 sbHtmlContent.Append(tableOne);
@@ -111,7 +111,7 @@ namespace C5.CRM.Client.Penalty.UserControls
                                 sbHtmlContent.Append("回复内容：" + "<textarea id='txtReplyContent' readonly='value' style='wbackground-color:#F8F8FF;width: 80%; height: 60px; color: red'>" + System.Net.WebUtility.HtmlEncode(replayInfo.ReplyContent) + "</textarea></br>");
                                 sbHtmlContent.Append("<Hr />");
                                 sbHtmlContent.Append("</div>");
-                                flag = false;
+                                useFirstColours = false;
                             }
                             else
                             {
@@ -128,12 +128,12 @@ namespace C5.CRM.Client.Penalty.UserControls
                                 sbHtmlContent.Append("回复内容：" + "<textarea id='txtReplyContent' readonly='value' style='wbackground-color:#E5E8ED;width: 80%; height: 60px;color: red'>" + System.Net.WebUtility.HtmlEncode(replayInfo.ReplyContent) + "</textarea></br>");
                                 sbHtmlContent.Append("<Hr />");
                                 sbHtmlContent.Append("</div>");
-                                flag = true;
+                                useFirstColours = true;
                             }
                         }
                         else
                         {
-                            if (flag)
+                            if (useFirstColours)
                             {
                                 sbHtmlContent.Append("<div>");
                                 sbHtmlContent.Append(tableOne);
@@ -154,7 +154,7 @@ namespace C5.CRM.Client.Penalty.UserControls
                                 sbHtmlContent.Append("回复内容：" + "<textarea id='txtReplyContent' readonly='value' style='wbackground-color:#F8F8FF;width: 80%; height: 60px;'>" + System.Net.WebUtility.HtmlEncode(replayInfo.ReplyContent) + "</textarea></br>");
                                 sbHtmlContent.Append("<Hr />");
                                 sbHtmlContent.Append("</div>");
-                                flag = false;
+                                useFirstColours = false;
                             }
                             else
                             {
@@ -174,7 +174,7 @@ namespace C5.CRM.Client.Penalty.UserControls
                                 sbHtmlContent.Append("回复内容：" + "<textarea id='txtReplyContent' readonly='value' style='wbackground-color:#E5E8ED;width: 80%; height: 60px;'>" + System.Net.WebUtility.HtmlEncode(replayInfo.ReplyContent) + "</textarea></br>");
                                 sbHtmlContent.Append("<Hr />");
                                 sbHtmlContent.Append("</div>");
-                                flag = true;
+                                useFirstColours = true;
                             }
                         }
                     }
