@@ -386,7 +386,7 @@ namespace C5.CRM.Client.QualityInspection
                         QualityRollCallInfo entity = new QualityRollCallInfo();
 
                         entity.Id = System.Guid.NewGuid().ToString();
-                        string text = "";
+                        string classState = "";
                         // ClassState is a comma-separated list of configuration IDs, each with a
                         // trailing comma. A category whose name has no configuration row is left
                         // out silently. With categories 1 and 5 checked the result is
@@ -396,7 +396,7 @@ namespace C5.CRM.Client.QualityInspection
                             ds = FindBigID("点名班次大类1").Tables[0];
                             if (ds.Rows.Count > 0)
                             {
-                                text = text + ds.Rows[0]["ID"] + ",";
+                                classState = classState + ds.Rows[0]["ID"] + ",";
                             }
                         }
                         if (f1.ckEditQualityBig262.Checked)
@@ -404,7 +404,7 @@ namespace C5.CRM.Client.QualityInspection
                             ds = FindBigID(@"点名班次大类2").Tables[0];
                             if (ds.Rows.Count > 0)
                             {
-                                text = text + ds.Rows[0]["ID"] + ",";
+                                classState = classState + ds.Rows[0]["ID"] + ",";
                             }
                         }
                         if (f1.ckEditQualityBig263.Checked)
@@ -412,7 +412,7 @@ namespace C5.CRM.Client.QualityInspection
                             ds = FindBigID("点名班次大类3").Tables[0];
                             if (ds.Rows.Count > 0)
                             {
-                                text = text + ds.Rows[0]["ID"] + ",";
+                                classState = classState + ds.Rows[0]["ID"] + ",";
                             }
                         }
                         // Category 5 is appended before category 4, so the IDs do not always
@@ -422,7 +422,7 @@ namespace C5.CRM.Client.QualityInspection
                             ds = FindBigID("点名班次大类5").Tables[0];
                             if (ds.Rows.Count > 0)
                             {
-                                text = text + ds.Rows[0]["ID"] + ",";
+                                classState = classState + ds.Rows[0]["ID"] + ",";
                             }
                         }
                         if (f1.ckEditQualityBig264.Checked)
@@ -430,7 +430,7 @@ namespace C5.CRM.Client.QualityInspection
                             ds = FindBigID("点名班次大类4").Tables[0];
                             if (ds.Rows.Count > 0)
                             {
-                                text = text + ds.Rows[0]["ID"] + ",";
+                                classState = classState + ds.Rows[0]["ID"] + ",";
                             }
                         }
 
@@ -439,10 +439,10 @@ namespace C5.CRM.Client.QualityInspection
                         // "<id1>,1000,".
                         if (f1.ckEditQualityBig205.Checked)
                         {
-                            text = text + "1000,";
+                            classState = classState + "1000,";
                         }
 
-                        entity.ClassState = text;
+                        entity.ClassState = classState;
                         entity.Remark = f1.txtRemark.Text;
                         entity.CreateStationCode = AuthManager.AuthUserInfo.StationId;
                         entity.CreateTime = Convert.ToDateTime(CoreTime.SystemTime);
