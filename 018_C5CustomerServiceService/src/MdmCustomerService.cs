@@ -62,8 +62,7 @@ namespace C5.CustomerService.Service
         /// </summary>
         public List<SolrCustomerInfo> FindCustomerInfosByAddress(string address)
         {
-            var result = new List<SolrCustomerInfo>();
-            return result;
+            return new List<SolrCustomerInfo>();
         }
 
         /// <summary>
@@ -71,8 +70,7 @@ namespace C5.CustomerService.Service
         /// </summary>
         public List<SolrCustomerInfo> FindCustomerInfosById(int id)
         {
-            var result = new List<SolrCustomerInfo>();
-            return result;
+            return new List<SolrCustomerInfo>();
         }
     }
 }

@@ -380,9 +380,8 @@ namespace C5.ExpImage.Client.ImageInput
                     // A buffered waybill is shown only while the local download table still
                     // returns it for state 0. Otherwise it is dropped from all three collections
                     // and the next one is tried.
-                    bool flag = imageDownloadDao.GetData(waybillNo, 0).Count > 0;
                     //防止预加载中运单过期（30次后出队列）后重新订阅处理异常
-                    if (flag)
+                    if (imageDownloadDao.GetData(waybillNo, 0).Count > 0)
                     {
                         hasDataInMenory = true;
                     }

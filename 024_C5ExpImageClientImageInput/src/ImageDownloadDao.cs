@@ -45,8 +45,7 @@ namespace C5.ExpImage.Client.ImageInput
                 new SQLiteParameter("@WayBillType", imageDownloadInfo.WayBillType ?? string.Empty)
             };
 
-            var val = SQLiteFactory.ImgInputDB().ExecuteNonQuery(sql, parameters);
-            return val;
+            return SQLiteFactory.ImgInputDB().ExecuteNonQuery(sql, parameters);
         }
 
         /// <summary>
@@ -79,8 +78,7 @@ namespace C5.ExpImage.Client.ImageInput
                          + simpleDate.Format(CoreTime.SystemTime) +
                          "' WHERE WAYBILL_NO = @WayBillNo";
             var parameters = new[] { new SQLiteParameter("@WayBillNo", wayBillNo ?? string.Empty) };
-            var result = SQLiteFactory.ImgInputDB().ExecuteNonQuery(sql, parameters);
-            return result;
+            return SQLiteFactory.ImgInputDB().ExecuteNonQuery(sql, parameters);
         }
 
 
@@ -290,8 +288,7 @@ namespace C5.ExpImage.Client.ImageInput
             // Sets only STATUS. INPUT_SINGLE_TIME is left unchanged, unlike UpdateDownLoadBill.
             string sql = "UPDATE T_IMAGE_DOWNLOAD_WAYBILL SET STATUS='" + status + "' WHERE WAYBILL_NO = @WayBillNo";
             var parameters = new[] { new SQLiteParameter("@WayBillNo", wayBillNo ?? string.Empty) };
-            var result = SQLiteFactory.ImgInputDB().ExecuteNonQuery(sql, parameters);
-            return result;
+            return SQLiteFactory.ImgInputDB().ExecuteNonQuery(sql, parameters);
         }
 
         /// <summary>

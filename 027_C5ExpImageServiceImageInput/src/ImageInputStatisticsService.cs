@@ -94,8 +94,7 @@ namespace C5.ExpImage.Service.ImageInput
 
                 // The keys are distinct literals, so none of the Add calls above can throw for a
                 // duplicate key.
-                var result = infoDic.Values.ToList();
-                return result;
+                return infoDic.Values.ToList();
             }
             catch (Exception ex)
             {
@@ -281,8 +280,7 @@ namespace C5.ExpImage.Service.ImageInput
                 info5.Remark2 = wayBillStatus;
                 infoDic.Add("总票数", info5);  
 
-                var result = infoDic.Values.ToList();
-                return result;
+                return infoDic.Values.ToList();
             }
             catch (Exception ex)
             {
