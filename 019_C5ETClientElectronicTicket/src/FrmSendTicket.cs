@@ -113,8 +113,8 @@ namespace C5.ET.Client.ElectronicTicket
                     {
                         random.GetBytes(buffer);
                     } while (buffer[0] >= 250);
-                    int num = buffer[0] % 10;
-                    list.Add(arrChar[num]); ;
+                    int digit = buffer[0] % 10;
+                    list.Add(arrChar[digit]); ;
                 }
             }
             // Leading zeros are kept, so an 8-digit code such as 00412345 still has length 8.

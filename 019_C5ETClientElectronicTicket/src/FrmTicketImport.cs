@@ -374,8 +374,8 @@ namespace C5.ET.Client.ElectronicTicket
             {
                 // Display text is used, so values come back as shown in the grid; a missing column
                 // yields an empty string and the row reports as empty.
-                string obj = gridView1.GetRowCellDisplayText(i, headName);
-                return obj;
+                string value = gridView1.GetRowCellDisplayText(i, headName);
+                return value;
             }
             return string.Empty;
         }
