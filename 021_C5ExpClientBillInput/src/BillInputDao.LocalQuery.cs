@@ -180,11 +180,11 @@ namespace C5.Exp.Client.BillInput
             // The count and the page query build their filter with the same GetSelectParams call,
             // so the total matches the rows that can be paged through.
             sql = sql.Replace("{ 查询SQL }", "FROM Waybill WHERE " + stringWhere);
-            int num = Convert.ToInt32(connection.ExecuteScalar(sql, SqliteParamsHelper.ChangeDynamicParameters(list)));
+            int count = Convert.ToInt32(connection.ExecuteScalar(sql, SqliteParamsHelper.ChangeDynamicParameters(list)));
             // The connection is released only when the scalar call succeeds. An exception thrown
             // earlier skips this release.
             dbFactory.Release(connection);
-            return num;
+            return count;
         }
 
         /// <summary>
@@ -239,9 +239,9 @@ namespace C5.Exp.Client.BillInput
             // only the values in the parameter list are bound.
             string sql = GetSelectParamsString("Waybill", @"*", sortField, stringWhere, pageCriterion.PageIndex + 1, pageCriterion.PageSize, "Sqlite");
 
-            IList<WaybillInputInfo> list2 = connection.ExecuteReader<IList<WaybillInputInfo>>(sql, d => d.ToEntities<WaybillInputInfo>(), SqliteParamsHelper.ChangeDynamicParameters(list), null, null, null);
+            IList<WaybillInputInfo> bills = connection.ExecuteReader<IList<WaybillInputInfo>>(sql, d => d.ToEntities<WaybillInputInfo>(), SqliteParamsHelper.ChangeDynamicParameters(list), null, null, null);
             dbFactory.Release(connection);
-            return list2;
+            return bills;
         }
 
         /// <summary>
@@ -253,8 +253,8 @@ namespace C5.Exp.Client.BillInput
         {
             // Defaults to newest operationTime first. A caller-supplied OrderField is joined with
             // OrderTypeString and inserted into the SQL as written.
-            string text = string.IsNullOrEmpty(pageCriterion.OrderField) ? "order by operationTime desc" : (pageCriterion.OrderField + " " + pageCriterion.OrderTypeString);
-            return FindPageInfo(pageCriterion, text);
+            string sortField = string.IsNullOrEmpty(pageCriterion.OrderField) ? "order by operationTime desc" : (pageCriterion.OrderField + " " + pageCriterion.OrderTypeString);
+            return FindPageInfo(pageCriterion, sortField);
         }
 
         /// <summary>

@@ -499,42 +499,42 @@ namespace C5.Exp.Client.BillInput
 
         private string GetGridViewString(int i, string headName)
         {
-            string str = "";
+            string cellText = "";
             if (!string.IsNullOrEmpty(headName))
             {
-                string str2 = CompanyColumnName.GetTableColumn(GridViewHelper.GetColums(this.gridView1), headName);
-                if (string.IsNullOrEmpty(str2))
+                string columnName = CompanyColumnName.GetTableColumn(GridViewHelper.GetColums(this.gridView1), headName);
+                if (string.IsNullOrEmpty(columnName))
                 {
                     // A missing column gives an empty string, never null. Callers can call Trim
                     // and ToUpper without a null check.
-                    return str;
+                    return cellText;
                 }
-                if (!string.IsNullOrEmpty(str2))
+                if (!string.IsNullOrEmpty(columnName))
                 {
-                    str = this.gridView1.GetRowCellDisplayText(i, str2);
+                    cellText = this.gridView1.GetRowCellDisplayText(i, columnName);
                 }
             }
-            if (str == null)
+            if (cellText == null)
             {
-                str = "";
+                cellText = "";
             }
-            return str;
+            return cellText;
         }
 
         private void AddListBoxItem(string msg)
         {
             // An identical message is listed only once, so repeated errors for the same row and
             // text are not shown twice.
-            bool flag = false;
+            bool alreadyListed = false;
             foreach (var item in this.lbl_ErrorList.Items)
             {
                 if (item.ToString() == msg)
                 {
-                    flag = true;
+                    alreadyListed = true;
                     break;
                 }
             }
-            if (!flag)
+            if (!alreadyListed)
             {
                 this.lbl_ErrorList.Items.Add(msg);
             }

@@ -658,19 +658,19 @@ namespace C5.Exp.Client.BillInput
                 {
                     return;
                 }
-                int num = Convert.ToInt32(row["district_level"]);
-                string str = row["district_Code"] as string;
-                string str2 = row["district_name"] as string;
-                switch (num)
+                int districtLevel = Convert.ToInt32(row["district_level"]);
+                string districtCode = row["district_Code"] as string;
+                string districtName = row["district_name"] as string;
+                switch (districtLevel)
                 {
                     case 2:
-                        this.ReceiveProvinceCode = str;
+                        this.ReceiveProvinceCode = districtCode;
                         return;
 
                     case 3:
                     {
-                        DataRow row2 = DistrictService.FindCityName(str);
-                        this.SetReceiveCity(row2);
+                        DataRow cityRow = DistrictService.FindCityName(districtCode);
+                        this.SetReceiveCity(cityRow);
                         return;
                     }
 
@@ -680,14 +680,14 @@ namespace C5.Exp.Client.BillInput
                     default:
                         return;
                 }
-                DataRow drDistrict = DistrictService.FindDistrictName(str);
+                DataRow drDistrict = DistrictService.FindDistrictName(districtCode);
                 if (drDistrict != null)
                 {
-                    DataRow row3 = DistrictService.FindCityName(drDistrict["city_Code"] as string);
-                    this.SetReceiveCity(row3);
+                    DataRow countyCityRow = DistrictService.FindCityName(drDistrict["city_Code"] as string);
+                    this.SetReceiveCity(countyCityRow);
                 }
-                this.atxtReceiveCounty.Text = str2;
-                this.atxtReceiveCounty.Tag = str;
+                this.atxtReceiveCounty.Text = districtName;
+                this.atxtReceiveCounty.Tag = districtCode;
             }
         }
 

@@ -33,22 +33,22 @@ namespace C5.Exp.Client.BillInput.UserControl
                 {
                     return;
                 }
-                int num = Convert.ToInt32(row["district_level"]);
-                string str = row["district_Code"] as string;
-                string str2 = row["district_name"] as string;
+                int districtLevel = Convert.ToInt32(row["district_level"]);
+                string districtCode = row["district_Code"] as string;
+                string districtName = row["district_name"] as string;
                 // The station's district level selects what gets filled. Level 2 sets only the
                 // receiver province code. Level 3 sets the city and clears the county. Level 4
                 // sets both city and county. Any other level changes nothing.
-                switch (num)
+                switch (districtLevel)
                 {
                     case 2:
-                        this.ReceiveProvinceCode = str;
+                        this.ReceiveProvinceCode = districtCode;
                         return;
 
                     case 3:
                     {
-                        DataRow row2 = DistrictService.FindCityName(str);
-                        this.SetReceiveCity(row2);
+                        DataRow cityRow = DistrictService.FindCityName(districtCode);
+                        this.SetReceiveCity(cityRow);
                         return;
                     }
 
@@ -61,14 +61,14 @@ namespace C5.Exp.Client.BillInput.UserControl
                 // Level 4 falls out of the switch to reach this point. The county's own city is
                 // looked up and set first, because SetReceiveCity clears the county fields. The
                 // county text and code are written only after that.
-                DataRow drDistrict = DistrictService.FindDistrictName(str);
+                DataRow drDistrict = DistrictService.FindDistrictName(districtCode);
                 if (drDistrict != null)
                 {
-                    DataRow row3 = DistrictService.FindCityName(drDistrict["city_Code"] as string);
-                    this.SetReceiveCity(row3);
+                    DataRow countyCityRow = DistrictService.FindCityName(drDistrict["city_Code"] as string);
+                    this.SetReceiveCity(countyCityRow);
                 }
-                this.atxtReceiveCounty.Text = str2;
-                this.atxtReceiveCounty.Tag = str;
+                this.atxtReceiveCounty.Text = districtName;
+                this.atxtReceiveCounty.Tag = districtCode;
             }
         }
 
