@@ -140,7 +140,7 @@ namespace C5.ExpImage.Client.ImageInput
 
         /// </summary>
 
-        bool flag = true;
+        bool magnifierMoves = true;
 
         /// <summary>
 
@@ -207,7 +207,7 @@ namespace C5.ExpImage.Client.ImageInput
             InitializeComponent();
             SetControlStyle(this);
             TextBoxGotFocusInits();
-            flag = true;
+            magnifierMoves = true;
             KeyPreview = true;
 
             // The single-bill handler is assigned and replaces any earlier one, while the batch
@@ -504,9 +504,9 @@ namespace C5.ExpImage.Client.ImageInput
 
         private void Receive_GotFocus(object sender, EventArgs e)
         {
-            // When flag is set, entering a field jumps the magnifier to that section of the
-            // waybill image. Otherwise the last position is kept and only redrawn.
-            if (flag)
+            // When magnifierMoves is set, entering a field jumps the magnifier to that section of
+            // the waybill image. Otherwise the last position is kept and only redrawn.
+            if (magnifierMoves)
             {
                 isMove = true;
                 //设置初始放大区域,时的坐标值
@@ -523,7 +523,7 @@ namespace C5.ExpImage.Client.ImageInput
 
         private void Sender_GotFocus(object sender, EventArgs e)
         {
-            if (flag)
+            if (magnifierMoves)
             {
                 isMove = true;
                 //设置初始放大区域
@@ -540,7 +540,7 @@ namespace C5.ExpImage.Client.ImageInput
 
         private void Detail_GotFocus(object sender, EventArgs e)
         {
-            if (flag)
+            if (magnifierMoves)
             {
                 isMove = true;
                 //设置初始放大区域
@@ -557,7 +557,7 @@ namespace C5.ExpImage.Client.ImageInput
 
         private void Goods_GotFocus(object sender, EventArgs e)
         {
-            if (flag)
+            if (magnifierMoves)
             {
                 isMove = true;
                 //设置初始放大区域
@@ -573,11 +573,11 @@ namespace C5.ExpImage.Client.ImageInput
         }
 
         /// <summary>
-        /// Follows the pointer only while flag is set.
+        /// Follows the pointer only while magnifierMoves is set.
         /// </summary>
         private void showPicInfo_MouseMove(object sender, MouseEventArgs e)
         {
-            if (flag)
+            if (magnifierMoves)
             {
                 isMove = true;
                 movedPoint_X = e.X;
@@ -588,7 +588,7 @@ namespace C5.ExpImage.Client.ImageInput
 
         private void showPicInfo_Click(object sender, EventArgs e)
         {
-            flag = true;
+            magnifierMoves = true;
         }
 
         private void showPicInfo_Paint(object sender, PaintEventArgs e)

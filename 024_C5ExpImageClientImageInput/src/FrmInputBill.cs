@@ -303,7 +303,7 @@ namespace C5.ExpImage.Client.ImageInput
         /// <returns></returns>
         private bool SendRequest()
         {
-            bool flag = true;
+            bool requestSent = true;
             try
             {
                imageInputService.InsertRequestSingle();
@@ -313,9 +313,9 @@ namespace C5.ExpImage.Client.ImageInput
                 CommonUI.HandleUIException(ex);
                 // Exceptions are shown through the UI handler and turned into a false result, so
                 // the request loop keeps running.
-                flag = false;
+                requestSent = false;
             }
-            return flag;
+            return requestSent;
         }
         /// <summary>
         /// 下载运单数据线程
