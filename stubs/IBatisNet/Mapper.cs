@@ -346,7 +346,7 @@ namespace IBatisNet.DataMapper.MappedStatements
                     while (reader.Read())
                         list.Add((T)RowMapper.Map(reader, Statement.ResultMap, Statement.ResultClass ?? typeof(T)));
                 }
-                return (IList<T>)list;
+                return list;
             });
         }
 

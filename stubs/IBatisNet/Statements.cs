@@ -102,12 +102,10 @@ namespace IBatisNet.DataMapper.Commands
     public class DbCommandDecorator : IDbCommand
     {
         private readonly IDbCommand _innerDbCommand;
-        private readonly RequestScope _request;
 
         public DbCommandDecorator(IDbCommand dbCommand, RequestScope request)
         {
             _innerDbCommand = dbCommand;
-            _request = request;
         }
 
         public string CommandText { get { return _innerDbCommand.CommandText; } set { _innerDbCommand.CommandText = value; } }
