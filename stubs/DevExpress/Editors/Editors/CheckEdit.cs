@@ -21,7 +21,6 @@ namespace DevExpress.XtraEditors
         private ToolTipController toolTipController;
         private IStyleController styleController;
         private SuperToolTip superTip;
-        private int updating;
         private CheckState raisedState = CheckState.Unchecked;
 
         public CheckEdit()
@@ -78,7 +77,7 @@ namespace DevExpress.XtraEditors
 
         private void RaiseStateChanged()
         {
-            if (properties == null || updating > 0 || CheckState == raisedState) return;
+            if (properties == null || CheckState == raisedState) return;
             raisedState = CheckState;
             if (Checked && properties.RadioGroupIndex >= 0 && Parent != null)
                 foreach (Control c in Parent.Controls)
@@ -155,7 +154,6 @@ namespace DevExpress.XtraEditors
         private ToolTipController toolTipController;
         private IStyleController styleController;
         private SuperToolTip superTip;
-        private int updating;
 
         public RadioGroup()
         {
@@ -222,9 +220,7 @@ namespace DevExpress.XtraEditors
         private void SetSelectedIndex(int index)
         {
             selectedIndex = index;
-            updating++;
             for (int i = 0; i < buttons.Count; i++) buttons[i].Checked = i == index;
-            updating--;
         }
 
         protected virtual void OnPropertiesChanged()
