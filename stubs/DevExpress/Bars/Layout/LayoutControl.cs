@@ -266,7 +266,7 @@ namespace DevExpress.XtraLayout
             r = Px(r);
             if (c == null)
             {
-                if (visible && item is SimpleLabelItem && item.TextVisible) AddCaption(item, r, ContentAlignment.MiddleLeft);
+                if (visible && item is SimpleLabelItem && item.TextVisible) AddCaption(item, r);
                 if (visible) hotSpots.Add(new HotSpot { Item = item, Bounds = r });
                 return;
             }
@@ -289,7 +289,7 @@ namespace DevExpress.XtraLayout
             }
             bool show = visible && lci.ContentVisible;
             if (c.Visible != show) c.Visible = show;
-            if (show && item.TextVisible && !(item is EmptySpaceItem)) AddCaption(item, CaptionBounds(item, r, bounds, captionWidth), ContentAlignment.MiddleLeft);
+            if (show && item.TextVisible && !(item is EmptySpaceItem)) AddCaption(item, CaptionBounds(item, r, bounds, captionWidth));
             if (show) hotSpots.Add(new HotSpot { Item = item, Bounds = Rectangle.Union(r, bounds) });
         }
 
@@ -346,7 +346,7 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        private void AddCaption(BaseLayoutItem item, Rectangle r, ContentAlignment align)
+        private void AddCaption(BaseLayoutItem item, Rectangle r)
         {
             if (string.IsNullOrEmpty(item.Text) || r.Width <= 0) return;
             captions.Add(new Caption { Item = item, Bounds = r });
