@@ -100,26 +100,22 @@ namespace CRM.Client.ArbitrationOffice.UI
             {
                 // fieldName keeps only the first failing column, so the editor opens on that cell.
                 fieldName = fieldName + (string.IsNullOrEmpty(fieldName) ? "ApplyTypeName" : "");
-                object obj2 = str;
-                str = obj2 + "流程类型名称,不能为空" + Environment.NewLine;
+                str = str + "流程类型名称,不能为空" + Environment.NewLine;
             }
             if (string.IsNullOrEmpty(row["IsCostType"].ToString()))
             {
                 fieldName = fieldName + (string.IsNullOrEmpty(fieldName) ? "IsCostType" : "");
-                object obj3 = str;
-                str = obj3 + "收费标示,不能为空" + Environment.NewLine;
+                str = str + "收费标示,不能为空" + Environment.NewLine;
             }
             else if (string.IsNullOrEmpty(row["IsOvertime"].ToString()))
             {
                 fieldName = fieldName + (string.IsNullOrEmpty(fieldName) ? "IsOvertime" : "");
-                object obj4 = str;
-                str = obj4 + "是否有保价,不能为空" + Environment.NewLine;
+                str = str + "是否有保价,不能为空" + Environment.NewLine;
             }
             if (string.IsNullOrEmpty(row["SeqNo"].ToString()))
             {
                 fieldName = fieldName + (string.IsNullOrEmpty(fieldName) ? "SeqNo" : "");
-                object obj5 = str;
-                str = obj5 + "流程类型标示,不能为空" + Environment.NewLine;
+                str = str + "流程类型标示,不能为空" + Environment.NewLine;
             }
             else if (Convert.ToInt32(row["SeqNo"]) < 0)
             {
@@ -524,18 +520,18 @@ namespace CRM.Client.ArbitrationOffice.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private object pgQualityQuery_LoadData(int pageIndex, int pageSize, out int totalRecords)
         {
-            object obj2;
+            object table;
             try
             {
                 totalRecords = 0;
                 base.BindData(ref totalRecords);
-                obj2 = this.dataSet.Tables[0];
+                table = this.dataSet.Tables[0];
             }
             finally
             {
                 this.gridView1.FocusedRowHandle = 0;
             }
-            return obj2;
+            return table;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -576,8 +572,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 parameters.Add(new ParameterInfo("ApplyTypeCode", dr["ApplyTypeCode"]));
                 format = format + " and ApplyTypeName = @ApplyTypeName ";
                 parameters.Add(new ParameterInfo("ApplyTypeName", dr["ApplyTypeName"]));
-                object obj2 = format;
-                format = obj2 + string.Format(" and {0} =  @{0}", "DeptCode");
+                format = format + string.Format(" and {0} =  @{0}", "DeptCode");
                 // The DeptCode parameter is the row's DeptCode.
                 parameters.Add(new ParameterInfo("DeptCode", dr["DeptCode"]));
                 return format;
@@ -586,8 +581,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             {
                 format = format + " where ApplyTypeName = @ApplyTypeName ";
                 parameters.Add(new ParameterInfo("ApplyTypeName", dr["ApplyTypeName"]));
-                object obj3 = format;
-                format = obj3 + string.Format(" and {0} =  @{0}", "DeptCode");
+                format = format + string.Format(" and {0} =  @{0}", "DeptCode");
                 parameters.Add(new ParameterInfo("DeptCode", dr["DeptCode"]));
             }
             // Rows that are neither modified nor added get the bare "from ApplyInfo " with no
@@ -630,7 +624,7 @@ namespace CRM.Client.ArbitrationOffice.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override int Update(DataSet dataset, string tableName, string seq)
         {
-            int num;
+            int updatedRows;
             try
             {
                 DatabaseAccessHelper helper = new DatabaseAccessHelper();
@@ -669,7 +663,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 };
                 dataset.Tables[0].TableName = "ApplyInfo";
                 adapterInfo.CheckInfos = this.GetCheck(dataset, new string[] { string.Empty });
-                num = WcfDataAccessHelper.UpdateDataset(adapterInfo, dataset);
+                updatedRows = WcfDataAccessHelper.UpdateDataset(adapterInfo, dataset);
             }
             finally
             {
@@ -677,7 +671,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 // ApplyInfo.
                 base.TableName = "ApplyInfo";
             }
-            return num;
+            return updatedRows;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
