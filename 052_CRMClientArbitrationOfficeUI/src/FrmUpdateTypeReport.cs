@@ -79,8 +79,8 @@ namespace CRM.Client.ArbitrationOffice.UI
 							base.ShowProgress();
 							if (!this._ProblemInfo.LastJgServicetraceTime.HasValue)
 							{
-								this._ProblemInfo.SmallApplyType = (decimal?)((decimal)smallApplyType);
-								this._ProblemInfo.ApplyType = (decimal?)((decimal)applyType);
+								this._ProblemInfo.SmallApplyType = smallApplyType;
+								this._ProblemInfo.ApplyType = applyType;
 							}
 							else
 							{
@@ -96,7 +96,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 								}
 								WaybillNoBiz waybillNoBiz = new WaybillNoBiz();
 								C5.CRM.Service.Contract.Model.JgWaybillAllInfo jgWaybillAllInfo = waybillNoBiz.NewWaybillBaseInfo(string.IsNullOrWhiteSpace(this._ProblemInfo.WaybillNo) ? null : this._ProblemInfo.WaybillNo, false, 9);
-								string text = string.Empty;
+								string scanTime = string.Empty;
 								IList<C5.CRM.Service.Contract.Model.JgServiceTraceResponceInfo> waybillTraceQueryInfos = jgWaybillAllInfo.WaybillTraceQueryInfos;
 								if (waybillTraceQueryInfos != null && waybillTraceQueryInfos.Count > 0)
 								{
@@ -106,29 +106,29 @@ namespace CRM.Client.ArbitrationOffice.UI
 									{
 										if (current.OpCode == "740" || current.OpCode == "745")
 										{
-											text = current.OpTime.ToString();
+											scanTime = current.OpTime.ToString();
 										}
 									}
 								}
 								// With no such scan found, the claim falls back to the same types
 								// as when there is no trace time.
-								if (string.IsNullOrEmpty(text))
+								if (string.IsNullOrEmpty(scanTime))
 								{
-									this._ProblemInfo.SmallApplyType = (decimal?)((decimal)smallApplyType);
-									this._ProblemInfo.ApplyType = (decimal?)((decimal)applyType);
+									this._ProblemInfo.SmallApplyType = smallApplyType;
+									this._ProblemInfo.ApplyType = applyType;
 								}
-								else if (Convert.ToDateTime(Convert.ToDateTime(this.CustomerReceivedTime.Text.Trim()).ToString("yyyy-MM-dd")) > Convert.ToDateTime(Convert.ToDateTime(text).ToString("yyyy-MM-dd")))
+								else if (Convert.ToDateTime(Convert.ToDateTime(this.CustomerReceivedTime.Text.Trim()).ToString("yyyy-MM-dd")) > Convert.ToDateTime(Convert.ToDateTime(scanTime).ToString("yyyy-MM-dd")))
 								{
-									this._ProblemInfo.SmallApplyType = (decimal?)((decimal)smallApplyType);
-									this._ProblemInfo.ApplyType = (decimal?)((decimal)laterApplyType);
+									this._ProblemInfo.SmallApplyType = smallApplyType;
+									this._ProblemInfo.ApplyType = laterApplyType;
 								}
 								else
 								{
-									this._ProblemInfo.SmallApplyType = (decimal?)((decimal)smallApplyType);
-									this._ProblemInfo.ApplyType = (decimal?)((decimal)applyType);
+									this._ProblemInfo.SmallApplyType = smallApplyType;
+									this._ProblemInfo.ApplyType = applyType;
 								}
 							}
-							this._ProblemInfo.State = (decimal?)((decimal)reportedState);
+							this._ProblemInfo.State = reportedState;
 							// The area code field carries the claim id here.
 							this._ProblemInfo.ConcentratAreaCode = this._ProblemInfo.Id;
 							this._ProblemInfo.CustomerReceivedTime = new DateTime?(dateTime);
@@ -136,18 +136,17 @@ namespace CRM.Client.ArbitrationOffice.UI
 							// type; it also writes HistoryId onto _ProblemInfo before
 							// serialization.
 							HistoryReportInfo historyInfo = this.GetHistoryInfo(this._ProblemInfo.Id);
-							ProblemUpdateAReportRequestInfo problemUpdateAReportRequestInfo = new ProblemUpdateAReportRequestInfo
+							ProblemUpdateAReportRequestInfo request = new ProblemUpdateAReportRequestInfo
 							{
 								HistoryReportInfo = historyInfo,
 								ProblemApplyInfo = this._ProblemInfo
 							};
-							ProblemUpdateAReportRequestInfo request = problemUpdateAReportRequestInfo;
 							// Null properties are left out of the JSON sent to the service.
-							string request2 = JsonConvert.SerializeObject(request, Formatting.Indented, new JsonSerializerSettings
+							string requestJson = JsonConvert.SerializeObject(request, Formatting.Indented, new JsonSerializerSettings
 							{
 								NullValueHandling = NullValueHandling.Ignore
 							});
-							Func<IArbitrationProblemService, string> func = (IArbitrationProblemService service) => service.InsertProblemApplyByIxleTec(request2);
+							Func<IArbitrationProblemService, string> func = (IArbitrationProblemService service) => service.InsertProblemApplyByIxleTec(requestJson);
 							string responseText = ServiceInvoker.Invoke<IArbitrationProblemService, string>(func, C5.Common.ModuleName.CRM);
 							ResponseMessage<ProblemUpdateAReportResponseInfo> responseMessage = JsonConvert.DeserializeObject<ResponseMessage<ProblemUpdateAReportResponseInfo>>(responseText);
 							// Revocation runs only after the delay claim is accepted; its own
@@ -185,7 +184,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 		{
 			int revokedState = 16;
 			ProblemApplyInfo problemApplyInfo = this.GetCommonArbitrageInfo();
-			problemApplyInfo.State = (decimal?)((decimal)revokedState);
+			problemApplyInfo.State = revokedState;
 			problemApplyInfo.AbolishReason = string.Format("仲裁撤销：公诉仲裁转类型", new object[0]);
 			problemApplyInfo.AbolishName = AuthManager.AuthUserInfo.UserName;
 			problemApplyInfo.AbolishDate = new DateTime?(DateTime.Now);
@@ -201,9 +200,9 @@ namespace CRM.Client.ArbitrationOffice.UI
 				{
 					ServiceChargeInfoCriterionDelete serviceChargeInfoCriterionDelete = new ServiceChargeInfoCriterionDelete();
 					serviceChargeInfoCriterionDelete.ApplyId = this._ProblemInfo.Id;
-					BodyResponse<object> bodyResponse2 = this.DeleteWeiGuiPrice(serviceChargeInfoCriterionDelete);
+					BodyResponse<object> deleteResponse = this.DeleteWeiGuiPrice(serviceChargeInfoCriterionDelete);
 					// A null result means the delete call threw and the error was already logged.
-					if (bodyResponse2 == null || !(bodyResponse2.status == "0"))
+					if (deleteResponse == null || !(deleteResponse.status == "0"))
 					{
 						CommonUI.ShowNoticeMessageBox("删除违规信息失败");
 					}
@@ -232,13 +231,12 @@ namespace CRM.Client.ArbitrationOffice.UI
 				// Unlike the revoke URL this path has no leading slash, so the configured address
 				// must end with one for the two to join correctly.
 				string url = serviceAddress + "v1/aoServiceChargeInfo/deleteCharge";
-				BodyResponse<object> bodyResponse = EncryptHttpHelper.OpenHttpRequest<object, ServiceChargeInfoCriterionDelete>(url, DeleteCriterion);
-				result = bodyResponse;
+				result = EncryptHttpHelper.OpenHttpRequest<object, ServiceChargeInfoCriterionDelete>(url, DeleteCriterion);
 			}
 			catch (Exception exc)
 			{
-				Exception value = new Exception("删除违规信息失败:", exc);
-				NORRAREL.Framework.Core.Logger.Write("【接口】删除违规信息失败：" + value);
+				Exception error = new Exception("删除违规信息失败:", exc);
+				NORRAREL.Framework.Core.Logger.Write("【接口】删除违规信息失败：" + error);
 				result = null;
 			}
 			return result;
