@@ -64,7 +64,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     {
                         if (string.IsNullOrEmpty(this.txtDescription.Text))
                         {
-                            new BaseCommon().SetError((Control) this.txtDescription, ResourceStrings.Get(47596));
+                            new BaseCommon().SetError(this.txtDescription, ResourceStrings.Get(47596));
                             return;
                         }
                         InsuredApplyInfo insuredApplyInfo = this.GetInsuredApplyInfo();
@@ -94,18 +94,18 @@ namespace CRM.Client.ArbitrationOffice.UI
                         historyInfo.StateName = ResourceStrings.Get(74178);
                         historyInfo.Amercement = new double?(Convert.ToDouble(this.txtAmercement.Text));
                         List<PictureInfo> datas = null;
-                        InsuredPictureInfo info3 = null;
+                        InsuredPictureInfo pictureInfo = null;
                         if (this.ucInsureAuditContent1.isUpdate)
                         {
-                            List<string> list2 = new List<string>();
-                            list2.AddRange(this.ucInsureAuditContent1.m_Image.Keys.ToList<string>());
+                            List<string> imageKeys = new List<string>();
+                            imageKeys.AddRange(this.ucInsureAuditContent1.m_Image.Keys.ToList<string>());
                             string msg = null;
-                            if (!new BaseCommon().ValidatePicture(null, ref msg, ref datas, list2, new UpdateSuccess2(this.HandleProcess)))
+                            if (!new BaseCommon().ValidatePicture(null, ref msg, ref datas, imageKeys, new UpdateSuccess2(this.HandleProcess)))
                             {
                                 CommonUI.ShowNoticeMessageBox(msg);
                                 return;
                             }
-                            info3 = new InsuredPictureInfo {
+                            pictureInfo = new InsuredPictureInfo {
                                 PictureType = ResourceStrings.Get(47312),
                                 InsuredApplyId = closedInsuredApplyInfo.Id,
                                 DeleteTag = ResourceStrings.Get(3418),
@@ -114,7 +114,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                                 IsInsured = true
                             };
                         }
-                        this.DoReviewHandleSave(this.InsuredApplyInfo, closedInsuredApplyInfo, info3, historyInfo, datas, this.ucInsureAuditContent1.isUpdate);
+                        this.DoReviewHandleSave(this.InsuredApplyInfo, closedInsuredApplyInfo, pictureInfo, historyInfo, datas, this.ucInsureAuditContent1.isUpdate);
                     }
                 }
             }
@@ -135,8 +135,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 
         private void ProcessRadio_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.ProcessRadio.SelectedIndex == 0;
-            if (!flag)
+            if (this.ProcessRadio.SelectedIndex != 0)
             {
                 this.chbReject.Visible = true;
                 this.chbReject.Checked = false;
@@ -217,17 +216,17 @@ namespace CRM.Client.ArbitrationOffice.UI
         {
             if (string.IsNullOrEmpty(this.txtAmercement.Text.Trim()))
             {
-                new BaseCommon().SetError((Control) this.txtAmercement, ResourceStrings.Get(20690));
+                new BaseCommon().SetError(this.txtAmercement, ResourceStrings.Get(20690));
                 return false;
             }
             if (!ValidateRegex(this.txtAmercement.Text.Trim(), ResourceStrings.Get(74186)))
             {
-                new BaseCommon().SetError((Control) this.txtAmercement, ResourceStrings.Get(74224));
+                new BaseCommon().SetError(this.txtAmercement, ResourceStrings.Get(74224));
                 return false;
             }
             if (string.IsNullOrEmpty(this.txtDescription.Text.Trim()))
             {
-                new BaseCommon().SetError((Control) this.txtDescription, ResourceStrings.Get(47596));
+                new BaseCommon().SetError(this.txtDescription, ResourceStrings.Get(47596));
                 return false;
             }
             char[] chArray = new char[] { '"', '”', '“' };
@@ -238,7 +237,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 {
                     if (chArray[i] == chArray2[j])
                     {
-                        new BaseCommon().SetError((Control) this.txtDescription, ResourceStrings.Get(74248) + chArray2[j].ToString() + ResourceStrings.Get(74280));
+                        new BaseCommon().SetError(this.txtDescription, ResourceStrings.Get(74248) + chArray2[j].ToString() + ResourceStrings.Get(74280));
                         return false;
                     }
                 }
@@ -253,8 +252,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 
         private void HandleProcess(object result, object index)
         {
-            bool b = (bool) result;
-            if (b)
+            if ((bool) result)
             {
                 base.ShowProgress(string.Format(ResourceStrings.Get(17956), index, ImageConfiguration.ImageLenght));
             }
@@ -290,14 +288,13 @@ namespace CRM.Client.ArbitrationOffice.UI
 
         public InsuredApplyInfo GetInsuredApplyInfo()
         {
-            InsuredApplyInfo info1 = new InsuredApplyInfo();
-            info1.Id = this.InsuredApplyInfo.Id;
-            info1.WaybillNo = this.InsuredApplyInfo.WaybillNo;
-            info1.InsuredExamineUserCode = AuthManager.AuthUserInfo.LoginName;
-            info1.InsuredExamineUserName = AuthManager.AuthUserInfo.UserName;
-            info1.InsuredExamineStationCode = AuthManager.AuthUserInfo.StationId;
-            info1.InsuredExamineStationName = AuthManager.AuthUserInfo.StationName;
-            InsuredApplyInfo info = info1;
+            InsuredApplyInfo info = new InsuredApplyInfo();
+            info.Id = this.InsuredApplyInfo.Id;
+            info.WaybillNo = this.InsuredApplyInfo.WaybillNo;
+            info.InsuredExamineUserCode = AuthManager.AuthUserInfo.LoginName;
+            info.InsuredExamineUserName = AuthManager.AuthUserInfo.UserName;
+            info.InsuredExamineStationCode = AuthManager.AuthUserInfo.StationId;
+            info.InsuredExamineStationName = AuthManager.AuthUserInfo.StationName;
             if (this.chbReject.Checked)
             {
                 info.RejectForever = true;
@@ -313,37 +310,35 @@ namespace CRM.Client.ArbitrationOffice.UI
 
         public InsuredApplyInfo GetClosedInsuredApplyInfo()
         {
-            InsuredApplyInfo info1 = new InsuredApplyInfo();
-            info1.Id = this.InsuredApplyInfo.Id;
-            info1.WaybillNo = this.InsuredApplyInfo.WaybillNo;
-            info1.InsuredExamineUserCode = AuthManager.AuthUserInfo.LoginName;
-            info1.InsuredExamineUserName = AuthManager.AuthUserInfo.UserName;
-            info1.InsuredExamineStationCode = AuthManager.AuthUserInfo.StationId;
-            info1.InsuredExamineStationName = AuthManager.AuthUserInfo.StationName;
-            info1.AwardedCustomerName = this.ucInsureAuditContent1.txtCustomerName.Text;
-            info1.AwardedCustomerPhone = this.ucInsureAuditContent1.txtPhone.Text;
-            info1.Amercement = new double?(Convert.ToDouble(this.ucInsureAuditContent1.txtAmercement.Text));
-            info1.BankAccountCardid = CryptoCommon.DesEncrypt(this.ucInsureAuditContent1.txtBankAccountCardid.Text.Trim());
-            info1.BankAccountName = CryptoCommon.DesEncrypt(this.ucInsureAuditContent1.txtAccountName.Text.Trim());
-            info1.BankAccountOpeningAddress = CryptoCommon.DesEncrypt(this.ucInsureAuditContent1.txtBankAccountOpeningAddress.Text.Trim());
-            info1.ArbitrageResult = this.txtDescription.Text;
-            info1.State = new decimal?(14);
-            InsuredApplyInfo info = info1;
+            InsuredApplyInfo info = new InsuredApplyInfo();
+            info.Id = this.InsuredApplyInfo.Id;
+            info.WaybillNo = this.InsuredApplyInfo.WaybillNo;
+            info.InsuredExamineUserCode = AuthManager.AuthUserInfo.LoginName;
+            info.InsuredExamineUserName = AuthManager.AuthUserInfo.UserName;
+            info.InsuredExamineStationCode = AuthManager.AuthUserInfo.StationId;
+            info.InsuredExamineStationName = AuthManager.AuthUserInfo.StationName;
+            info.AwardedCustomerName = this.ucInsureAuditContent1.txtCustomerName.Text;
+            info.AwardedCustomerPhone = this.ucInsureAuditContent1.txtPhone.Text;
+            info.Amercement = new double?(Convert.ToDouble(this.ucInsureAuditContent1.txtAmercement.Text));
+            info.BankAccountCardid = CryptoCommon.DesEncrypt(this.ucInsureAuditContent1.txtBankAccountCardid.Text.Trim());
+            info.BankAccountName = CryptoCommon.DesEncrypt(this.ucInsureAuditContent1.txtAccountName.Text.Trim());
+            info.BankAccountOpeningAddress = CryptoCommon.DesEncrypt(this.ucInsureAuditContent1.txtBankAccountOpeningAddress.Text.Trim());
+            info.ArbitrageResult = this.txtDescription.Text;
+            info.State = new decimal?(14);
             return info;
         }
 
         protected HistoryProcessInfo GetHistoryInfo()
         {
-            HistoryProcessInfo info1 = new HistoryProcessInfo();
-            info1.Id = Guid.NewGuid().ToString();
-            info1.HistoryId = this.insuredApplyInfo.HistoryId;
-            info1.ApplyId = this.insuredApplyInfo.Id;
-            info1.ProcessStationCode = AuthManager.AuthUserInfo.StationId;
-            info1.ProcessStationName = AuthManager.AuthUserInfo.StationName;
-            info1.ProcessUserCode = AuthManager.AuthUserInfo.LoginName;
-            info1.ProcessUserName = AuthManager.AuthUserInfo.UserName;
-            info1.ProcessGroup = ResourceStrings.Get(47616);
-            HistoryProcessInfo info = info1;
+            HistoryProcessInfo info = new HistoryProcessInfo();
+            info.Id = Guid.NewGuid().ToString();
+            info.HistoryId = this.insuredApplyInfo.HistoryId;
+            info.ApplyId = this.insuredApplyInfo.Id;
+            info.ProcessStationCode = AuthManager.AuthUserInfo.StationId;
+            info.ProcessStationName = AuthManager.AuthUserInfo.StationName;
+            info.ProcessUserCode = AuthManager.AuthUserInfo.LoginName;
+            info.ProcessUserName = AuthManager.AuthUserInfo.UserName;
+            info.ProcessGroup = ResourceStrings.Get(47616);
             if (this.chbReject.Checked)
             {
                 info.ResultContent = string.Format(ResourceStrings.Get(74298), new object[0]) + this.txtDescription.Text.Trim();
