@@ -258,8 +258,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             // The previous overlay is hidden first, so only one progress message is shown at a
             // time. result must be a bool, or the cast throws.
             HideProgress();
-            bool flag = (bool)result;
-            if (flag)
+            if ((bool)result)
             {
                 ShowProgress(string.Format("第{0}张图片大于{1}KB,正在压缩中！", index, ImageConfiguration.ImageLenght));
 

@@ -692,8 +692,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             HideProgress();
             // result must be a boxed bool, otherwise the cast throws. When it is false, the
             // progress is only cleared.
-            bool flag = (bool)result;
-            if (flag)
+            if ((bool)result)
             {
                 ShowProgress(string.Format("第{0}张图片大于{1}KB,正在压缩中！", index, ImageConfiguration.ImageLenght));
             }
