@@ -555,7 +555,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     // On success the message field carries the value handed to the download view.
                     // It is the only constructor argument of the browser form and also the key
                     // passed to LoadView.
-                    string resule = (string)responsepd.message;
+                    string resule = responsepd.message;
                         // Nothing is opened unless the user answers Yes. The export request has
                         // already been sent either way.
                         DialogResult boxResult = CommonUI.ShowQuestionMessageBox("后台文件准备中...,现在是否进入下载");

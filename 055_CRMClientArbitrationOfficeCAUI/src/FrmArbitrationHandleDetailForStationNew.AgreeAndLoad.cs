@@ -204,7 +204,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             if (control is NORRAREL.Framework.Client.CoreManager.AutoCompleteTextBox ||
                 control is DevExpress.XtraEditors.TextEdit)
             {
-                ((DevExpress.XtraEditors.TextEdit)(object)control).SelectAll();
+                ((DevExpress.XtraEditors.TextEdit)control).SelectAll();
             }
         }
         #endregion

@@ -342,9 +342,9 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                             CommonUI.ShowNoticeMessageBox("该撤销原因为系统撤销，无法选择该撤销原因！");
                             return;
                         }
-                        if (this.lookUpEdit2.EditValue != null && Convert.ToInt32(((object)this.lookUpEdit2.EditValue).ToString()) != -1)
+                        if (this.lookUpEdit2.EditValue != null && Convert.ToInt32(this.lookUpEdit2.EditValue.ToString()) != -1)
                         {
-                            request.revokeType = Convert.ToInt32(((object)this.lookUpEdit2.EditValue).ToString());
+                            request.revokeType = Convert.ToInt32(this.lookUpEdit2.EditValue.ToString());
                             request.revokeName = this.lookUpEdit2.Text.ToString();
                         }
 
@@ -376,9 +376,9 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     }
                     if (this.labelControl27.Tag != null && !string.IsNullOrEmpty(this.labelControl27.Tag.ToString().Trim()))
                         request.appealType = Convert.ToInt32(this.labelControl27.Tag.ToString().Trim());
-                    if (this.lookUpEdit2.EditValue != null && Convert.ToInt32(((object)this.lookUpEdit2.EditValue).ToString()) != -1)
+                    if (this.lookUpEdit2.EditValue != null && Convert.ToInt32(this.lookUpEdit2.EditValue.ToString()) != -1)
                     {
-                        request.revokeType = Convert.ToInt32(((object)this.lookUpEdit2.EditValue).ToString());
+                        request.revokeType = Convert.ToInt32(this.lookUpEdit2.EditValue.ToString());
                         request.revokeName = this.lookUpEdit2.Text.ToString();
                     }
                 }
@@ -688,7 +688,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 string path2 = AppDomain.CurrentDomain.BaseDirectory;
                 var assembly2 = System.Reflection.Assembly.LoadFrom(path2 + "NORRAREL.Framework.Cef.Core.dll");
                 FrmBase cefForm = assembly2.CreateInstance("NORRAREL.Framework.Cef.Core.FrmCefSharp", true, System.Reflection.BindingFlags.Default, null, args, null, null) as FrmBase;
-                FrmMainParent.GetFrmMain.LoadView((FrmBase)cefForm, "考核扣款管理", (string)tablink);
+                FrmMainParent.GetFrmMain.LoadView(cefForm, "考核扣款管理", tablink);
             }
         }
 

@@ -840,9 +840,9 @@ namespace Midero.Entity
                 switch (this.billingFlag)
                 {
                     case 0:
-                        return EnumDescription.GetFieldText((object)SendFeeBillingType.BILLING_FAIL);
+                        return EnumDescription.GetFieldText(SendFeeBillingType.BILLING_FAIL);
                     case 1:
-                        return EnumDescription.GetFieldText((object)SendFeeBillingType.BILLING_SUCCESS);
+                        return EnumDescription.GetFieldText(SendFeeBillingType.BILLING_SUCCESS);
                     default:
                         // The empty string stands for a flag outside the two known values. A
                         // display bound to this property simply shows nothing for such a row.
@@ -865,9 +865,9 @@ namespace Midero.Entity
                 switch (this.settOrgOpFlag)
                 {
                     case 0:
-                        return EnumDescription.GetFieldText((object)BillStatusType.NOTCREATED);
+                        return EnumDescription.GetFieldText(BillStatusType.NOTCREATED);
                     case 1:
-                        return EnumDescription.GetFieldText((object)BillStatusType.CREATED);
+                        return EnumDescription.GetFieldText(BillStatusType.CREATED);
                     default:
                         return "";
                 }

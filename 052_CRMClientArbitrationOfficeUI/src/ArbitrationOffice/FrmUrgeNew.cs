@@ -404,7 +404,7 @@ namespace ArbitrationOffice
 
 			// The caller's handler decides the outcome. The dialog closes with OK only when the
 			// handler returns true; otherwise Save is enabled again.
-			if (OnHandleUrgeSave(aoUrgeInfo, (object)sender, e)) this.DialogResult = DialogResult.OK;
+			if (OnHandleUrgeSave(aoUrgeInfo, sender, e)) this.DialogResult = DialogResult.OK;
 			else
 			{
 				btnSave.Enabled = true;

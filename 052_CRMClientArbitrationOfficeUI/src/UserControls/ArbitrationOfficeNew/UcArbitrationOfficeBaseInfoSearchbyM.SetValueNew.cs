@@ -370,7 +370,7 @@ namespace CRM.Client.ArbitrationOffice.UI.UserControls.ArbitrationOfficeNew
                     {
                         // Only the first worry-free record is read. A state outside 1 to 11 leaves
                         // worryStatus empty, giving "无忧状态:(原价处理)".
-                        if ((object)dataDeal[0] != null && dataDeal[0].state != null)
+                        if (dataDeal[0] != null && dataDeal[0].state != null)
                         {
                             string worryStatus = "";
                             switch (dataDeal[0].state)
