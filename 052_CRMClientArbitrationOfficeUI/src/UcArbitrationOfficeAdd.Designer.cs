@@ -21,10 +21,10 @@ namespace CRM.Client.ArbitrationOffice.UI
 		{
 			try
 			{
-				List<CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo> list;
-				if (UcArbitrationOfficeAdd.goodsList != null && UcArbitrationOfficeAdd.goodsList.Count > 0 && (list = Enumerable.ToList<CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo>(Enumerable.Where<CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo>(UcArbitrationOfficeAdd.goodsList, (CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo n) => n.id == goodsId))) != null && list.Count > 0)
+				List<CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo> matchingGoods;
+				if (UcArbitrationOfficeAdd.goodsList != null && UcArbitrationOfficeAdd.goodsList.Count > 0 && (matchingGoods = Enumerable.ToList<CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo>(Enumerable.Where<CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo>(UcArbitrationOfficeAdd.goodsList, (CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo n) => n.id == goodsId))) != null && matchingGoods.Count > 0)
 				{
-					CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo hpGoodsInfo = list[0];
+					CRM.Service.ArbitrationOffice.Contract.HpGoodsInfo hpGoodsInfo = matchingGoods[0];
 					if (iType == 1)
 					{
 						if (!string.IsNullOrEmpty(hpGoodsInfo.brandName))
@@ -374,10 +374,10 @@ namespace CRM.Client.ArbitrationOffice.UI
 				this.labelControl2.Text = string.Empty;
 				this.isHKJ = string.Empty;
 				string serviceAddress = ServiceConfigs.GetServiceElement("ArbitrationOfficeService").ServiceAddress;
-				string text = serviceAddress + "/arbitrage/getVipFlag";
+				string url = serviceAddress + "/arbitrage/getVipFlag";
 				JObject jObject = new JObject();
 				jObject["waybillNo"] = this.textEdit3.Text.Trim();
-				BodyResponse<VipFlagResponse> bodyResponse = EncryptHttpHelper.OpenHttpRequest<VipFlagResponse, JObject>(text, jObject);
+				BodyResponse<VipFlagResponse> bodyResponse = EncryptHttpHelper.OpenHttpRequest<VipFlagResponse, JObject>(url, jObject);
 				if (bodyResponse != null && bodyResponse.status == "0" && bodyResponse.Data != null)
 				{
 					VipFlagResponse data = bodyResponse.Data;
@@ -429,10 +429,10 @@ namespace CRM.Client.ArbitrationOffice.UI
 
 		private void textEdit3_Leave(object sender, EventArgs e)
 		{
-			string text = new BaseCommon().CheckWaybillNo(this.textEdit3.Text.Trim());
-			if (!string.IsNullOrEmpty(text))
+			string checkMessage = new BaseCommon().CheckWaybillNo(this.textEdit3.Text.Trim());
+			if (!string.IsNullOrEmpty(checkMessage))
 			{
-				CommonUI.ShowNoticeMessageBox(text);
+				CommonUI.ShowNoticeMessageBox(checkMessage);
 				return;
 			}
 			this.InitVipNew();
