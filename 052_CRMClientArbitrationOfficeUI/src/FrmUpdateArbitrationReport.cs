@@ -60,10 +60,10 @@ namespace CRM.Client.ArbitrationOffice.UI
 
             // Pictures are looked up by the claim's Id, so applyInfo must already be saved and
             // carry its Id.
-            var list1 =
+            var pictures =
             ServiceInvoker.Invoke<IArbitrationProblemService, IList<ProblemApplyPicInfo>>(service => service.FindApplyPictureByLiabilityReplyId(applyInfo.Id),ModuleName.CRM);
 
-            this.ucAddOrUpdateArbitration1.SetValue(applyInfo, list1);
+            this.ucAddOrUpdateArbitration1.SetValue(applyInfo, pictures);
             // The money label and box stay hidden in this edit path.
             this.ucAddOrUpdateArbitration1.ucArbitrationResults1.lblMoney.Visible = false;
             this.ucAddOrUpdateArbitration1.ucArbitrationResults1.txtMoney.Visible = false;

@@ -138,8 +138,8 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     xtraTabControl1.SelectedTabPage = xtraTabPage8;
                     // On success the reply tab is hidden and the list tab is shown again, and the
                     // grid is reloaded from the server by ProblemApplyInfo.Id.
-                    IList<AoUrgeInfo> list1 = new AoCommonHelper().GetUrgeInfosByLiaId(null, ProblemApplyInfo.Id);
-                    gridControl2.DataSource = list1;
+                    IList<AoUrgeInfo> urgeInfos = new AoCommonHelper().GetUrgeInfosByLiaId(null, ProblemApplyInfo.Id);
+                    gridControl2.DataSource = urgeInfos;
                 }
                 btnUrgeReply.Enabled = true;
             }

@@ -122,12 +122,12 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 CommonUI.ShowNoticeMessageBox("有效图片过少,不能预览！");
                 return;
             }
-            int num = 0;
-            int num1 = imagelist.FindIndex(a => a.FileName == e.Item.Tag.ToString());
-            if (num1 > -1)
-                num = num1;
-            C5.CRM.Client.Common.Control.FrmPictureShow pictureShow = new C5.CRM.Client.Common.Control.FrmPictureShow(imagelist[num].Image);
-            pictureShow.ShowEdit(imagelist[num].Image, true , InsuredApplyInfo.WaybillNo + "图片");
+            int shownIndex = 0;
+            int clickedIndex = imagelist.FindIndex(a => a.FileName == e.Item.Tag.ToString());
+            if (clickedIndex > -1)
+                shownIndex = clickedIndex;
+            C5.CRM.Client.Common.Control.FrmPictureShow pictureShow = new C5.CRM.Client.Common.Control.FrmPictureShow(imagelist[shownIndex].Image);
+            pictureShow.ShowEdit(imagelist[shownIndex].Image, true , InsuredApplyInfo.WaybillNo + "图片");
         }
         #endregion
 

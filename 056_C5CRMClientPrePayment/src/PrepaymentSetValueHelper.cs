@@ -21,37 +21,37 @@ namespace C5.CRM.Client.PrePayment
                 if (info.ClaimApprovInfos != null && info.ClaimApprovInfos.Count > 0)
                 {
                     List<ClaimApprovInfo> cList = info.ClaimApprovInfos;
-                    List<ClaimApprovInfo> list1 = cList.FindAll(delegate(ClaimApprovInfo t)
+                    List<ClaimApprovInfo> approveList = cList.FindAll(delegate(ClaimApprovInfo t)
                     {
                         // Matching uses exact time equality. When several records share a time,
                         // the first record in list order wins. When none match, the existing
                         // fields stay unchanged.
                         return t.CreateTime == info.ApproveInfoTime;
                     });
-                    List<ClaimApprovInfo> list2 = cList.FindAll(delegate(ClaimApprovInfo t)
+                    List<ClaimApprovInfo> provApproveList = cList.FindAll(delegate(ClaimApprovInfo t)
                     {
                         return t.CreateTime == info.ApproveProvTime;
                     });
-                    List<ClaimApprovInfo> list3 = cList.FindAll(delegate(ClaimApprovInfo t)
+                    List<ClaimApprovInfo> headApproveList = cList.FindAll(delegate(ClaimApprovInfo t)
                     {
                         return t.CreateTime == info.ApproveHeadTime;
                     });
                     // FindAll never returns null, so only the Count check decides whether a match
                     // was found.
-                    if (list1 != null && list1.Count > 0)
+                    if (approveList != null && approveList.Count > 0)
                     {
-                        info.ApproveName = list1[0].CreateUserName;
-                        info.ApproveCode = list1[0].CreateUserCode;
+                        info.ApproveName = approveList[0].CreateUserName;
+                        info.ApproveCode = approveList[0].CreateUserCode;
                     }
-                    if (list2 != null && list2.Count > 0)
+                    if (provApproveList != null && provApproveList.Count > 0)
                     {
-                        info.ApproveProvName = list2[0].CreateUserName;
-                        info.ApproveProvCode = list2[0].CreateUserCode;
+                        info.ApproveProvName = provApproveList[0].CreateUserName;
+                        info.ApproveProvCode = provApproveList[0].CreateUserCode;
                     }
-                    if (list3 != null && list3.Count > 0)
+                    if (headApproveList != null && headApproveList.Count > 0)
                     {
-                        info.ApproveHeadName = list3[0].CreateUserName;
-                        info.ApproveHeadCode = list3[0].CreateUserCode;
+                        info.ApproveHeadName = headApproveList[0].CreateUserName;
+                        info.ApproveHeadCode = headApproveList[0].CreateUserCode;
                     }
                 }
             }
@@ -69,32 +69,32 @@ namespace C5.CRM.Client.PrePayment
             if (info.ClaimApprovInfos != null && info.ClaimApprovInfos.Count > 0)
             {
                 List<ClaimApprovInfo> cList = info.ClaimApprovInfos;
-                List<ClaimApprovInfo> list1 = cList.FindAll(delegate(ClaimApprovInfo t)
+                List<ClaimApprovInfo> approveList = cList.FindAll(delegate(ClaimApprovInfo t)
                 {
                     return t.CreateTime == info.ApproveInfoTime;
                 });
-                List<ClaimApprovInfo> list2 = cList.FindAll(delegate(ClaimApprovInfo t)
+                List<ClaimApprovInfo> provApproveList = cList.FindAll(delegate(ClaimApprovInfo t)
                 {
                     return t.CreateTime == info.ApproveProvTime;
                 });
-                List<ClaimApprovInfo> list3 = cList.FindAll(delegate(ClaimApprovInfo t)
+                List<ClaimApprovInfo> headApproveList = cList.FindAll(delegate(ClaimApprovInfo t)
                 {
                     return t.CreateTime == info.ApproveHeadTime;
                 });
-                if (list1 != null && list1.Count > 0)
+                if (approveList != null && approveList.Count > 0)
                 {
-                    info.ApproveName = list1[0].CreateUserName;
-                    info.ApproveCode = list1[0].CreateUserCode;
+                    info.ApproveName = approveList[0].CreateUserName;
+                    info.ApproveCode = approveList[0].CreateUserCode;
                 }
-                if (list2 != null && list2.Count > 0)
+                if (provApproveList != null && provApproveList.Count > 0)
                 {
-                    info.ApproveProvName = list2[0].CreateUserName;
-                    info.ApproveProvCode = list2[0].CreateUserCode;
+                    info.ApproveProvName = provApproveList[0].CreateUserName;
+                    info.ApproveProvCode = provApproveList[0].CreateUserCode;
                 }
-                if (list3 != null && list3.Count > 0)
+                if (headApproveList != null && headApproveList.Count > 0)
                 {
-                    info.ApproveHeadName = list3[0].CreateUserName;
-                    info.ApproveHeadCode = list3[0].CreateUserCode;
+                    info.ApproveHeadName = headApproveList[0].CreateUserName;
+                    info.ApproveHeadCode = headApproveList[0].CreateUserCode;
                 }
             }
             return info;

@@ -329,10 +329,10 @@ namespace Midero.Client.BasicData
                 // Codes are upper-cased and line breaks and spaces become commas, e.g. "a01
                 // b02\r\nc03" becomes "A01,B02,C03".
                 string customerCode = cusMemo.Text.Trim().ToUpper();
-                var list2 = customerCode.Replace("\r\n", ",").Replace(" ", ",");
+                var codeText = customerCode.Replace("\r\n", ",").Replace(" ", ",");
                 string strWrongno;
                 string strTemp;
-                allcode = Validation.CodeValidation(list2, "组织编号", out strWrongno, out strTemp, 200);
+                allcode = Validation.CodeValidation(codeText, "组织编号", out strWrongno, out strTemp, 200);
                 if (!string.IsNullOrEmpty(strWrongno))
                 {
                     strWrongno = Regex.Replace(strWrongno, @"\r\n", ",");

@@ -1145,12 +1145,12 @@ namespace Midero.Client.Common
 
                 if (isCacuHeji)
                 {
-                    IList list1 = gridView.DataController.GetAllFilteredAndSortedRows();
+                    IList filteredRows = gridView.DataController.GetAllFilteredAndSortedRows();
 
 
                     // Each filtered and sorted row must be a T. A row of another type throws
                     // InvalidCastException, which is rethrown.
-                    foreach (T line in list1)
+                    foreach (T line in filteredRows)
                     {
 
                         tempList.Add(line);
