@@ -100,24 +100,25 @@ namespace CRM.Client.ArbitrationOffice.UI
                                             }
                                         }
                                     }
-                                    // num counts station ids found in both lists, for example
-                                    // daoFa [A, B] and peiCha [B, C] give num = 1. Only num > 0
-                                    // matters, so repeated ids only raise the count.
+                                    // sharedCount counts station ids found in both lists, for
+                                    // example daoFa [A, B] and peiCha [B, C] give sharedCount = 1.
+                                    // Only sharedCount > 0 matters, so repeated ids only raise the
+                                    // count.
                                     if (daoFa.Count > 0 && peiCha.Count > 0)
                                     {
-                                        int num = 0;
+                                        int sharedCount = 0;
                                         foreach (string item in daoFa)
                                         {
                                             foreach (string p in peiCha)
                                             {
                                                 if (p == item)
                                                 {
-                                                    num++;
+                                                    sharedCount++;
                                                 }
                                             }
 
                                         }
-                                        if (num > 0)
+                                        if (sharedCount > 0)
                                         {
                                             EnumBindHelper.InitLookUpEdit(lpMyDecision, typeof(LiabilityDecisionType_YSZHD));
                                             // This flag and the preset revoke type are set only
@@ -179,21 +180,21 @@ namespace CRM.Client.ArbitrationOffice.UI
                                     }
                                     if (daoFa.Count > 0 && peiCha.Count > 0)
                                     {
-                                        int num = 0;
+                                        int sharedCount = 0;
                                         foreach (string item in daoFa)
                                         {
                                             foreach (string p in peiCha)
                                             {
                                                 if (p == item)
                                                 {
-                                                    num++;
+                                                    sharedCount++;
                                                 }
                                             }
                                         }
                                         // A station with both kinds of record gets the special
                                         // decision list and the preset revoke type. Otherwise the
                                         // standard list is used.
-                                        if (num > 0)
+                                        if (sharedCount > 0)
                                         {
                                             lookUpEdit1.EditValue = "2301";
                                             EnumBindHelper.InitLookUpEdit(lpMyDecision, typeof(LiabilityDecisionType_YCZHD));

@@ -448,15 +448,15 @@ namespace CRM.Client.ArbitrationOffice.UI
                     }
                     // While scanning, the item's own position is the first match. Any second equal
                     // entry is reported as a duplicate.
-                    int num = 0;
+                    int matchCount = 0;
                     foreach (var detail in waybillInfos)//从上往下遍历 元素排在最上的是自己
                     {
 
                         if (item == detail)//运单与运单做对比 如果是相同的可能会重复
                         {
-                            if (num == 0)
+                            if (matchCount == 0)
                             {
-                                num++;
+                                matchCount++;
                             }
                             else
                             {

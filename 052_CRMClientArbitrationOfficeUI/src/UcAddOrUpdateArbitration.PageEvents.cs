@@ -310,14 +310,14 @@ namespace CRM.Client.ArbitrationOffice.UI
             // example, three stored waybill images become 1.jpg, 2.jpg and 3.jpg. m_WaybillImage
             // itself is not rekeyed here.
             Dictionary<string, ImageCollectionInfo> dic = new Dictionary<string, ImageCollectionInfo>();
-            int num = 0;
+            int pictureNo = 0;
             foreach (KeyValuePair<string, ImageCollectionInfo> dd in m_WaybillImage)
             {
-                num++;
-                dic.Add((num + ".jpg"), new ImageCollectionInfo
+                pictureNo++;
+                dic.Add((pictureNo + ".jpg"), new ImageCollectionInfo
                 {
-                    FileName = num + ".jpg",
-                    FilePath = num + ".jpg",
+                    FileName = pictureNo + ".jpg",
+                    FilePath = pictureNo + ".jpg",
                     Image = dd.Value.Image
                 });
             }

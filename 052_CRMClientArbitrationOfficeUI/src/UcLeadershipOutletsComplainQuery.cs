@@ -350,18 +350,19 @@ namespace CRM.Client.ArbitrationOffice.UI
                             NORRAREL.Framework.Client.CoreManager.CommonUI.ShowNoticeMessageBox("运单号【" + waybillInfos[i] + "】格式错误！");
                             return false;
                         }
-                        // num counts how often the current number appears in the whole list. Its
-                        // own position gives the first match, so a second match means a duplicate.
+                        // matchCount counts how often the current number appears in the whole list.
+                        // Its own position gives the first match, so a second match means a
+                        // duplicate.
                         // This compares every pair, so with 1000 numbers that is about a million
                         // string comparisons.
-                        int num = 0;
+                        int matchCount = 0;
                         foreach (string str in waybillInfos)
                         {
                             if (waybillInfos[i] == str)
                             {
-                                if (num == 0)
+                                if (matchCount == 0)
                                 {
-                                    num++;
+                                    matchCount++;
                                 }
                                 else
                                 {
