@@ -169,7 +169,7 @@ namespace Midero.Client.InOutMonitor
             // waybill text and notExist1.
             layoutControlItem20_MouseDown(null, null);
             stopwatch.Restart();
-            flag = true;
+            isQuerying = true;
             // QueryData1 runs on this thread. ParentForm, disabled above, is re-enabled in its
             // finally block.
             QueryData1();
@@ -359,7 +359,7 @@ namespace Midero.Client.InOutMonitor
                 if (dtStartTime1.Value >= dtEndTime1.Value)
                 {
                     ShowNoticeMessageBox("开始时间必须小于结束时间！");
-                    // Returning here still runs the finally block, which clears flag and
+                    // Returning here still runs the finally block, which clears isQuerying and
                     // re-enables ParentForm and btnQuery1, so the form is not left locked.
                     return;
                 }
@@ -443,7 +443,7 @@ namespace Midero.Client.InOutMonitor
             {
                 this.Invoke(new ThreadStart(() =>
                 {
-                    flag = false;
+                    isQuerying = false;
                     // Any failure drops the partial results: the dictionary is cleared and the
                     // detail grid is rebound to an empty list.
                     WayBillNos1.Clear();
@@ -464,11 +464,11 @@ namespace Midero.Client.InOutMonitor
             finally
             {
 
-                // This also runs after the catch block, so flag, ParentForm, the stopwatch and
-                // btnQuery1 are restored after success, early return and failure alike.
+                // This also runs after the catch block, so isQuerying, ParentForm, the stopwatch
+                // and btnQuery1 are restored after success, early return and failure alike.
                 this.Invoke(new ThreadStart(() =>
                 {
-                    flag = false;
+                    isQuerying = false;
                     ParentForm.Enabled = true;
                     stopwatch.Stop();
                     btnQuery1.Enabled = true;

@@ -751,8 +751,8 @@ namespace Midero.Client.InOutMonitor
         }
 
         /// <summary>
-        /// Repaints the elapsed time and the TempList count until flag becomes false. The final
-        /// message then shows the row count of the active result dictionary. Example: 2345 ms
+        /// Repaints the elapsed time and the TempList count until isQuerying becomes false. The
+        /// final message then shows the row count of the active result dictionary. Example: 2345 ms
         /// displays as 2.345 seconds. ShowTimeMessage marshals through Invoke, so this can run off
         /// the UI thread.
         /// </summary>
@@ -760,7 +760,7 @@ namespace Midero.Client.InOutMonitor
         {
             if (Op == 0)
             {
-                while (flag)
+                while (isQuerying)
                 {
                     ShowTimeMessage(string.Format("共{1}条,查询耗时:{0}秒", stopwatch.ElapsedMilliseconds / 1000.0, TempList.Count));
                 }
@@ -768,7 +768,7 @@ namespace Midero.Client.InOutMonitor
             }
             else
             {
-                while (flag)
+                while (isQuerying)
                 {
                     ShowTimeMessage(string.Format("共{1}条,查询耗时:{0}秒", stopwatch.ElapsedMilliseconds / 1000.0, TempList.Count));
                 }

@@ -34,7 +34,7 @@ namespace Midero.Client.InOutMonitor
         /// is not picked up by this form.
         /// </summary>
         private string StationCode = AuthManager.AuthUserInfo.StationCode;
-        bool flag = false;
+        bool isQuerying = false;
         private string FileName = string.Empty;
         CusProgressBarControlForm progressBar;
         string ExportName;
@@ -163,9 +163,9 @@ namespace Midero.Client.InOutMonitor
             // Restart sets the elapsed time to zero before timing begins. ShowNoticeMessageBox and
             // the finally block both stop the stopwatch.
             this.stopwatch.Restart();
-            // The flag stays true only while a query is running. Both the catch and the finally
+            // isQuerying stays true only while a query is running. Both the catch and the finally
             // reset it to false.
-            flag = true;//多次点击标注
+            isQuerying = true;//多次点击标注
             this.QueryData();//查询数据
         } 
         /// <summary>
@@ -278,7 +278,7 @@ namespace Midero.Client.InOutMonitor
             {
                 this.Invoke(new ThreadStart(delegate
                 {
-                    flag = false;
+                    isQuerying = false;
                     // WayBillNos was replaced at the start of btnQuery_Click, so it is not null
                     // here.
                     WayBillNos.Clear();
@@ -305,7 +305,7 @@ namespace Midero.Client.InOutMonitor
                 // every exit path depends on it.
                 this.Invoke(new ThreadStart(delegate
                 {
-                    flag = false;
+                    isQuerying = false;
                     this.ParentForm.Enabled = true;
                     this.stopwatch.Stop();
                     this.btnQuery.Enabled = true;
