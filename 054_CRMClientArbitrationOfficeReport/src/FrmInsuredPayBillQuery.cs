@@ -420,7 +420,7 @@ namespace CRM.Client.ArbitrationOffice.Report
                         break;
                     case 1:
 
-                        bool flag = false;
+                        bool isSelectDetail = false;
 
                         try
                         {
@@ -436,7 +436,7 @@ namespace CRM.Client.ArbitrationOffice.Report
                             if (colBankAccountCardid.Visible)
                             {
                                 _insuredApplyCriterion.IsSelectDetail = true;
-                                flag = true;
+                                isSelectDetail = true;
                             }
                             string request = JsonConvert.SerializeObject(_insuredApplyCriterion);
                             DataSet ds = new WSHelper().InvokeWebService(domain, "GetInsuredPayBillData", new string[] { request }) as DataSet;
@@ -464,15 +464,15 @@ namespace CRM.Client.ArbitrationOffice.Report
                             // below also does.
                             colArbitrageResult.Visible = true;
 
-                            if (flag)
+                            if (isSelectDetail)
                             {
                                 colBill.Visible = true;
                             }
 
-                            Util.GetInsuredPayDetailed(dt, dtsearvicedes, gridView2, "保价报销单明细列表", flag);
+                            Util.GetInsuredPayDetailed(dt, dtsearvicedes, gridView2, "保价报销单明细列表", isSelectDetail);
                             colArbitrageResult.Visible = false;
 
-                            if (flag)
+                            if (isSelectDetail)
                             {
                                 colBill.Visible = false;
                             }

@@ -69,7 +69,7 @@ namespace VELBEVEX.Framework.Client.Table
             {
                 dataBaseMaxFile = "VELBEVEX.Framework.Client.Table.SqlServer.Sql" + (versionNo + 1) + ".sql";
             }
-            bool flag = false;
+            bool nextScriptFound = false;
             string[] fileNames;
             try
             {
@@ -80,7 +80,7 @@ namespace VELBEVEX.Framework.Client.Table
                     //检查版本信息
                     if (fileNames.Any(file => (file.ToUpper() == dataBaseMaxFile.ToUpper())))
                     {
-                        flag = true;
+                        nextScriptFound = true;
                     }
                 }
             }
@@ -89,7 +89,7 @@ namespace VELBEVEX.Framework.Client.Table
                 Logger.Write("获取 罗汉系统 数据库sql语句失败。" + err);
                 throw;
             }
-            return flag;
+            return nextScriptFound;
         }
 
         /// <summary>
@@ -107,9 +107,9 @@ namespace VELBEVEX.Framework.Client.Table
             }
             // IsNeedUpdate and this method must build the same file name, or a script that was
             // found here could not be read below.
-            bool b = IsNeedUpdate(versionNo);
+            bool needUpdate = IsNeedUpdate(versionNo);
 
-            if (b)
+            if (needUpdate)
             {
                 //定义需要执行的sql语句
                 string sql = string.Empty;
@@ -169,7 +169,7 @@ namespace VELBEVEX.Framework.Client.Table
                 // so the scripts themselves must keep T_SYS_DATABASE_VERSION current.
                 UpdateNextDataBase(versionNo + 1);
             }
-            return b;
+            return needUpdate;
         }
 
         /// <summary>

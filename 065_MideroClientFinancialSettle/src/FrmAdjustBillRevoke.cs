@@ -92,7 +92,7 @@ namespace Midero.Client.FinancialSettle
                 }
             }
             //撤销操作成功标记
-            bool flag = false;
+            bool isRevoked = false;
             string exceptionStr = null;
             try
             {
@@ -105,7 +105,7 @@ namespace Midero.Client.FinancialSettle
                 }
                 else
                 {
-                    flag = true;
+                    isRevoked = true;
                 }
             }
             catch (Exception ex)
@@ -113,9 +113,9 @@ namespace Midero.Client.FinancialSettle
                 //异常处理
                 CommonUI.HandleUIException(ex);
                 CommonUI.ShowNoticeMessageBox("考核单操作失败!");
-                flag = false;
+                isRevoked = false;
             }
-            if (flag)
+            if (isRevoked)
             {
                 // Setting DialogResult on a modal dialog closes it, so OK is returned only after a
                 // clean submission.
