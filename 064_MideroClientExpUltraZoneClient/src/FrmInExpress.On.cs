@@ -223,7 +223,7 @@ namespace Midero.Client.ExpUltraZoneClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Query(HproseHttpClient client, QueryCritertion critertion)
         {
-            ISaveOperation result = client.UseService<ISaveOperation>();
+            ISaveOperation service = client.UseService<ISaveOperation>();
             ResponseFront response = null;
             // Pages through FindByOpcode until hasNext is 0. Every page is appended to the list
             // behind bdsExpFrontOpInfo, so rows from several orgs or pages build up in the one
@@ -231,7 +231,7 @@ namespace Midero.Client.ExpUltraZoneClient
             // error text is raised.
             do
             {
-                response = result.FindByOpcode(critertion);
+                response = service.FindByOpcode(critertion);
                 if (response.code != 200 || response.frontList == null)
                 {
                     if (response.code == 403 && !string.IsNullOrEmpty(response.error))
@@ -413,7 +413,7 @@ namespace Midero.Client.ExpUltraZoneClient
                 InitialClient();
 
                 List<ExpFrontOpInfo> frontList = new List<ExpFrontOpInfo>();
-                ISaveOperation result = this.Client.UseService<ISaveOperation>();
+                ISaveOperation service = this.Client.UseService<ISaveOperation>();
 
                 #region 组织参数
 
@@ -435,21 +435,21 @@ namespace Midero.Client.ExpUltraZoneClient
                             #endregion
 
                             InitialClient();
-                            FindDataByWayBillNos(errorList, critertion, result, frontList);
+                            FindDataByWayBillNos(errorList, critertion, service, frontList);
                         }
                     }
                     else
                     {
                         critertion.orgCode = StationCode;
                         InitialClient();
-                        FindDataByWayBillNos(errorList, critertion, result, frontList);
+                        FindDataByWayBillNos(errorList, critertion, service, frontList);
                     }
                 }
                 else
                 {
                     critertion.orgCode = StationCode;
                     InitialClient();
-                    FindDataByWayBillNos(errorList, critertion, result, frontList);
+                    FindDataByWayBillNos(errorList, critertion, service, frontList);
                 }
                 //返回的单号
                 List<string> queryResult = frontList.Select(x => x.WaybillNo).Distinct().ToList();
@@ -509,10 +509,10 @@ namespace Midero.Client.ExpUltraZoneClient
         /// 根据单号查询
         /// </summary>
         /// <param name="wanbills"></param>
-        /// <param name="result"></param>
+        /// <param name="service"></param>
         /// <param name="frontList"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void FindDataByWayBillNos(List<string> wanbills, QueryCritertion critertion, ISaveOperation result, List<ExpFrontOpInfo> frontList)
+        private void FindDataByWayBillNos(List<string> wanbills, QueryCritertion critertion, ISaveOperation service, List<ExpFrontOpInfo> frontList)
         {
             // The same critertion and frontList are shared by every org in the subordinate loop.
             // Results from all orgs collect in frontList, and the name fill-in below runs again
@@ -523,7 +523,7 @@ namespace Midero.Client.ExpUltraZoneClient
                 //每次传输500个单号
                 if (critertion.waybillNo.Count % 500 == 0)
                 {
-                    ResponseFront response = result.FindByWayBillNo(critertion);
+                    ResponseFront response = service.FindByWayBillNo(critertion);
                     if (response.code != 200 || response.frontList == null)
                     {
                         // A failed batch is dropped, not retried. Only a 403 with an error text
@@ -546,7 +546,7 @@ namespace Midero.Client.ExpUltraZoneClient
             // list is already empty and nothing is sent.
             if (critertion.waybillNo.Count > 0)
             {
-                ResponseFront response = result.FindByWayBillNo(critertion);
+                ResponseFront response = service.FindByWayBillNo(critertion);
                 if (response.code != 200 || response.frontList == null)
                 {
                     critertion.waybillNo.Clear();
