@@ -219,17 +219,17 @@ namespace Midero.Entity
                 double result;
                 if (this.signTime > t)
                 {
-                    double num = (this.signTime - this.createTime).TotalHours;
+                    double hoursToSign = (this.signTime - this.createTime).TotalHours;
                     // Clamped at 0 when sign time precedes createTime; rounded to two decimals.
-                    result = ((num < 0.0) ? 0.0 : Math.Round(num, 2));
+                    result = ((hoursToSign < 0.0) ? 0.0 : Math.Round(hoursToSign, 2));
                 }
                 else
                 {
                     DateTime now = DateTime.Now;
-                    double num2 = (now - this.createTime).TotalHours;
+                    double hoursSoFar = (now - this.createTime).TotalHours;
                     // An unset createTime (MinValue) makes this very large, so rows must carry a
                     // real createTime.
-                    result = ((num2 < 0.0) ? 0.0 : Math.Round(num2, 2));
+                    result = ((hoursSoFar < 0.0) ? 0.0 : Math.Round(hoursSoFar, 2));
                 }
                 return result;
             }

@@ -272,49 +272,48 @@ namespace Midero.Entity
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				string text = this.orgType;
-				string text2 = text;
+				string type = this.orgType;
 				// A null orgType skips every comparison and falls through to the default label
 				// below, so callers never get null back from this property.
-				if (text2 != null)
+				if (type != null)
 				{
 					// String equality here is ordinal and case-sensitive. A value that differs
 					// only in case or has extra whitespace matches none of these branches. The
 					// first matching branch wins, so order matters only if two keys ever decode to
 					// the same text.
-					if (text2 == ProtectedStrings.StringDecoder.Decode(1932))
+					if (type == ProtectedStrings.StringDecoder.Decode(1932))
 					{
 						return ProtectedStrings.StringDecoder.Decode(2160);
 					}
-					if (text2 == ProtectedStrings.StringDecoder.Decode(1956))
+					if (type == ProtectedStrings.StringDecoder.Decode(1956))
 					{
 						return ProtectedStrings.StringDecoder.Decode(2168);
 					}
-					if (text2 == ProtectedStrings.StringDecoder.Decode(1988))
+					if (type == ProtectedStrings.StringDecoder.Decode(1988))
 					{
 						return ProtectedStrings.StringDecoder.Decode(2176);
 					}
-					if (text2 == ProtectedStrings.StringDecoder.Decode(2004))
+					if (type == ProtectedStrings.StringDecoder.Decode(2004))
 					{
 						return ProtectedStrings.StringDecoder.Decode(2186);
 					}
-					if (text2 == ProtectedStrings.StringDecoder.Decode(2038))
+					if (type == ProtectedStrings.StringDecoder.Decode(2038))
 					{
 						return ProtectedStrings.StringDecoder.Decode(2198);
 					}
-					if (text2 == ProtectedStrings.StringDecoder.Decode(2064))
+					if (type == ProtectedStrings.StringDecoder.Decode(2064))
 					{
 						return ProtectedStrings.StringDecoder.Decode(2208);
 					}
-					if (text2 == ProtectedStrings.StringDecoder.Decode(2094))
+					if (type == ProtectedStrings.StringDecoder.Decode(2094))
 					{
 						return ProtectedStrings.StringDecoder.Decode(2224);
 					}
-					if (text2 == ProtectedStrings.StringDecoder.Decode(2120))
+					if (type == ProtectedStrings.StringDecoder.Decode(2120))
 					{
 						return ProtectedStrings.StringDecoder.Decode(2236);
 					}
-					if (text2 == ProtectedStrings.StringDecoder.Decode(2132))
+					if (type == ProtectedStrings.StringDecoder.Decode(2132))
 					{
 						return ProtectedStrings.StringDecoder.Decode(2244);
 					}

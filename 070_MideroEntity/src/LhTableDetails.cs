@@ -56,14 +56,14 @@ namespace Midero.Entity
                     {
                         return string.Format(Strings.ol99ukmDA(18), 0);
                     }
-                    int num = 0;
+                    int wholeNumber = 0;
                     // Decimal text such as "3.5" fails Int32.TryParse in this branch and is shown
                     // as zero rather than rounded.
-                    if (!Int32.TryParse(this.dataValue, out num))
+                    if (!Int32.TryParse(this.dataValue, out wholeNumber))
                     {
                         return string.Format(Strings.ol99ukmDA(18), 0);
                     }
-                    return string.Format(Strings.ol99ukmDA(18), num);
+                    return string.Format(Strings.ol99ukmDA(18), wholeNumber);
                 }
                 else
                 {
@@ -71,14 +71,14 @@ namespace Midero.Entity
                     {
                         return string.Format(Strings.ol99ukmDA(32), 0);
                     }
-                    decimal num2 = default(decimal);
+                    decimal decimalNumber = default(decimal);
                     // Decimal.TryParse uses the current culture, so the decimal separator it
                     // accepts depends on the server's culture settings.
-                    if (!Decimal.TryParse(this.dataValue, out num2))
+                    if (!Decimal.TryParse(this.dataValue, out decimalNumber))
                     {
                         return string.Format(Strings.ol99ukmDA(32), 0);
                     }
-                    return string.Format(Strings.ol99ukmDA(32), num2);
+                    return string.Format(Strings.ol99ukmDA(32), decimalNumber);
                 }
             }
         }
@@ -109,12 +109,12 @@ namespace Midero.Entity
                 {
                     return string.Format(Strings.ol99ukmDA(32), 0);
                 }
-                decimal num = default(decimal);
-                if (!decimal.TryParse(this.dataValue2, out num))
+                decimal decimalNumber = default(decimal);
+                if (!decimal.TryParse(this.dataValue2, out decimalNumber))
                 {
                     return string.Format(Strings.ol99ukmDA(32), 0);
                 }
-                return string.Format(Strings.ol99ukmDA(32), num);
+                return string.Format(Strings.ol99ukmDA(32), decimalNumber);
             }
             set
             {
