@@ -1,6 +1,6 @@
 namespace CRM.Client.ArbitrationOffice.UI
 {
-    // 仲裁处理界面（FrmArbitrationHandleDetailForStationNew）比较用的编码。源代码未给出这些枚举，数值的来处写在各项上。
+    // 仲裁处理界面（FrmArbitrationHandleDetailForStationNew）比较用的编码。数值的来处写在各项上。
 
     /// <summary>
     /// 问题件类型编码

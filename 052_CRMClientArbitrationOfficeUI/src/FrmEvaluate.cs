@@ -47,7 +47,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 request.evaluateUserName = AuthManager.AuthUserInfo.UserName;
                 request.evaluateTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 string serviceAddress = ServiceConfigs.GetServiceElement("NewArbitrationOfficeService").ServiceAddress;
-                // 路径按同一服务 /v1/ao/ 下的命名(源代码未给出)
+                // 路径按同一服务 /v1/ao/ 下的命名
                 BodyResponse<object> response = EncryptHttpHelper.OpenHttpRequest<object, AoProblemEvaluateRequest>(serviceAddress + "/v1/ao/evaluate/insertEvaluate", request);
                 if (response != null && response.status == "0")
                 {

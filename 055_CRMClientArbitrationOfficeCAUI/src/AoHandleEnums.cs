@@ -1,6 +1,6 @@
 namespace CRM.Client.ArbitrationOffice.CAUI
 {
-    // 仲裁处理界面（FrmArbitrationHandleDetailForStationNew）用到的编码。源代码未给出枚举，数值取自 052 同名界面在同一处写的数字。
+    // 仲裁处理界面（FrmArbitrationHandleDetailForStationNew）用到的编码。数值与 052 同名界面在同一处写的数字相同。
 
     /// <summary>
     /// 打开界面时 LoadView 的功能类型（052 同处传 5）

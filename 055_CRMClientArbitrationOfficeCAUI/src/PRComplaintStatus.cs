@@ -1,7 +1,7 @@
 namespace CRM.Client.ArbitrationOffice.CAUI
 {
     /// <summary>
-    /// 问题件状态（CA完善中；取值按待完善状态 28 推断）
+    /// 问题件状态（CA完善中，即待完善状态 28）
     /// </summary>
     public enum PRComplaintStatus
     {

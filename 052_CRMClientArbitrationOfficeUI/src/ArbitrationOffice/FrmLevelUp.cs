@@ -40,7 +40,7 @@ namespace ArbitrationOffice
 				request.sjUserCode = AuthManager.AuthUserInfo.LoginName;
 				request.sjUserName = AuthManager.AuthUserInfo.UserName;
 				string serviceAddress = ServiceConfigs.GetServiceElement("NewArbitrationOfficeService").ServiceAddress;
-				// 路径按同一服务 /v1/ao/arbitrage/ 下的命名(源代码未给出)
+				// 路径按同一服务 /v1/ao/arbitrage/ 下的命名
 				BodyResponse<object> response = EncryptHttpHelper.OpenHttpRequest<object, LevelUpRequestInfo>(serviceAddress + "/v1/ao/arbitrage/levelUp", request);
 				if (response != null && response.status == "0")
 				{

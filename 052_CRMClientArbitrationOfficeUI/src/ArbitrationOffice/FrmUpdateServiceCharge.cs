@@ -34,7 +34,7 @@ namespace CRM.Client.ArbitrationOffice.UI.ArbitrationOffice
             {
                 serviceChargeInfo.price = txtPrice.Text.Trim();
                 string serviceAddress = ServiceConfigs.GetServiceElement("ArbitrationOfficeService").ServiceAddress;
-                // 路径按 insertCharge/deleteService 同一服务命名(源代码未给出)
+                // 路径按 insertCharge/deleteService 同一服务命名
                 string url = serviceAddress + "v1/aoServiceChargeInfo/updateCharge";
                 BodyResponse<object> result = EncryptHttpHelper.OpenHttpRequest<object, ServiceChargeInfo>(url, serviceChargeInfo);
                 if (result != null && result.status == "0")

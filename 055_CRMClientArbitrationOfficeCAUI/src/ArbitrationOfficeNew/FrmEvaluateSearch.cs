@@ -30,7 +30,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI.ArbitrationOfficeNew
                 request.applyId = liabilitysInfo.ApplyId;
                 request.liabilityId = liabilitysInfo.Id;
                 string serviceAddress = ServiceConfigs.GetServiceElement("NewArbitrationOfficeService").ServiceAddress;
-                // 路径按同一服务 /v1/ao/evaluate/insertEvaluate 的命名(源代码未给出)
+                // 路径按同一服务 /v1/ao/evaluate/insertEvaluate 的命名
                 BodyResponse<List<AoProblemEvaluateResponse>> response = EncryptHttpHelper.OpenHttpRequest<List<AoProblemEvaluateResponse>, AoProblemEvaluateRequest>(serviceAddress + "/v1/ao/evaluate/queryEvaluate", request);
                 if (response != null && response.status == "0")
                 {

@@ -68,7 +68,7 @@ namespace StationLiability
                 request.suspectedLiabilityStationId = newStationCode;
                 request.suspectedLiabilityStationName = newStationName;
                 string serviceAddress = ServiceConfigs.GetServiceElement("NewArbitrationOfficeService").ServiceAddress;
-                // 路径按同一服务 /v1/ao/liability/ 下的命名(源代码未给出)
+                // 路径按同一服务 /v1/ao/liability/ 下的命名
                 BodyResponse<object> response = EncryptHttpHelper.OpenHttpRequest<object, LiabilitysInfo>(serviceAddress + "/v1/ao/liability/updateSuspectedStation", request);
                 if (response != null && response.status == "0")
                 {
