@@ -59,10 +59,8 @@ namespace C5.CRM.Client.IssueExpress
         /// 超范围揽件弹出窗口使用构造函数
         /// </summary>
         /// <param name="wayBillNo"></param>
-        public FrmAddSuperArea(string wayBillNo)
+        public FrmAddSuperArea(string wayBillNo) : this()
         {
-            InitializeComponent();
-            IsConcentArea = DownLoadInfo.ConcentratAreaCache.StationCentralDistrictIssue.Values.ToList().Count > 0;
             // The waybill lookup runs without waiting for the user to leave the box: this call finds
             // no helper yet, and Load's first carrier selection runs it again once the helper exists.
             this.s_txtWaybillNo.Text = wayBillNo;
