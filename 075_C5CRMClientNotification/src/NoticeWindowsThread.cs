@@ -594,7 +594,6 @@ namespace C5.CRM.Client.Notification
         /// <param name="dt"></param>
         public void ShowSupervisionNoticeAlert(DataTable dt)
         {
-            String strTime = CoreTime.GetSystemTime;
             DataRow[] basicMinutesData = dt.Select("NoticePath='" + NoticePath.SupervisionNotice + "'");
 
             if (basicMinutesData.Length > 0)
