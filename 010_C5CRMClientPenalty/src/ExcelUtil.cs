@@ -285,7 +285,7 @@ namespace C5.CRM.Client.Penalty
         private static object ConvertValueType(Type t, string value)
         {
             object obj = null;
-            string typeName = "String";
+            string typeName = t.Name;
 
             if (t.Name == "Nullable`1")
             {
@@ -303,15 +303,13 @@ namespace C5.CRM.Client.Penalty
                 case "Double":
                     obj = double.Parse(value);
                     break;
-                // Type.Name values are "Int16" and "Single", so the "Short" and "Float" cases
-                // never match.
-                case "Short":
+                case "Int16":
                     obj = short.Parse(value);
                     break;
                 case "Byte":
                     obj = byte.Parse(value);
                     break;
-                case "Float":          // C#中，在数字后加"F“表示的是float类型，如3.2F;
+                case "Single":          // C#中，在数字后加"F“表示的是float类型，如3.2F;
                     obj = (float)float.Parse(value);
                     break;
                 case "Boolean":
