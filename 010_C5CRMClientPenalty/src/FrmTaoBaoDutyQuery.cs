@@ -887,10 +887,9 @@ namespace C5.CRM.Client.Penalty
                     CommonUI.ShowMessageBox("请选择考核类型！");
                     return;
                 }
-                // Only type 20 opens the batch money editor, using the bill date range as both the
-                // bill and the registration range. The list built in InitPenaltyType offers -1,
-                // 60, 50 and 70.
-                if ((int) cmbPenaltyType.EditValue == 20)//罚款修改
+                // Any concrete type chosen in the list opens the batch money editor, using the bill
+                // date range as both the bill and the registration range.
+                if ((int) cmbPenaltyType.EditValue != -1)//罚款修改
                 {
                     var comic = new ComplaintProblemDutyCriterion()
                     {

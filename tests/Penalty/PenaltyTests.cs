@@ -176,6 +176,65 @@ namespace Tests.Penalty
             }
         }
 
+        /// <summary>
+        /// 淘宝责任查询：选一个考核类型后点“修改”，打开批量调整考核金额
+        /// </summary>
+        [Theory]
+        [InlineData(50)]
+        [InlineData(60)]
+        public void TaoBaoDutyEditOfAChosenTypeOpensTheBatchMoneyEditor(int dutyType)
+        {
+            const string url = "/Penalty/FrmTaoBaoDutyQuery";
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(url, "C5.CRM.Client.Penalty", "淘宝责任查询");
+                Application.DoEvents();
+                Form view = main.FindView(url).MdiChild;
+                ((LookUpEdit)view.Controls.Find("cmbPenaltyType", true)[0]).EditValue = dutyType;
+                var update = (SimpleButton)view.Controls.Find("btnUpdate", true)[0];
+                update.Visible = true;
+                update.PerformClick();
+                Application.DoEvents();
+                Assert.Contains("调整责任金额", dialogs.Messages);
+            }
+        }
+
+        public class ImportRow
+        {
+            public int Whole { get; set; }
+            public short? Small { get; set; }
+            public float? Ratio { get; set; }
+        }
+
+        /// <summary>
+        /// 导入Excel：数字列读进 int 以及 short?、float? 属性
+        /// </summary>
+        [Theory]
+        [InlineData("Whole")]
+        [InlineData("Small")]
+        [InlineData("Ratio")]
+        public void ImportReadsANumberIntoItsPropertyType(string property)
+        {
+            var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = workbook.CreateSheet("a");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("数");
+            sheet.CreateRow(1).CreateCell(0).SetCellValue("3");
+            string path = Path.Combine(Path.GetTempPath(), "penaltyimport-" + Path.GetRandomFileName() + ".xls");
+            using (var stream = File.Create(path)) workbook.Write(stream);
+            try
+            {
+                var rows = C5.CRM.Client.Penalty.ExcelUtil.ImportExcel<ImportRow>(path, new[] { new C5.CRM.Client.Penalty.ExcelMapper(property, "数") });
+                Assert.Equal(3.0, Convert.ToDouble(typeof(ImportRow).GetProperty(property).GetValue(rows.Single())));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
         [Fact]
         public void AdjustedAmountTakesAtMostTwoDecimalsAndNoSign()
         {
