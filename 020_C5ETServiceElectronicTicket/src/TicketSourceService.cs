@@ -281,7 +281,7 @@ namespace C5.ET.Service.ElectronicTicket
 
         public void InsetToHistory(IList<TicketDetailInfo> objs)
         {
-            this.TicketDetailDao.ExecuteInsert(objs);
+            this.TicketDetailDao.InsetToHistory(objs);
         }
 
         public void DeleteOldInfo(int num)
