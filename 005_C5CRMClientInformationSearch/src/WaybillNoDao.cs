@@ -101,7 +101,7 @@ namespace C5.CRM.Client.InformationSearch
             IList<JgExpIssueInfo> expIssueInfos = waybillAllInfo.ExpIssueInfos;
             int rowNumber = 1;
             string rowTag = "<tr height='30px' align='center' style='background-color: whitesmoke;'>";
-            string cellTag = "<td class='wpc' style='text-align:center;'>";
+            string cellTag = "</td>";
             string autoCellTag = "<td class='wpcauto' style='word-break:break-all;text-align:center;'>";
             string tipCellTag = "<td class='wpc' style='min-width:300px;max-width:300px; word - break:break-all;text-align:center;white-space:nowrap;overflow:hidden;text-overflow:ellipsis;white-space:pre;text-align:center;' onmouseover='tooltip.show(this.innerText);'onmouseout='tooltip.hide();' >";
             builder.Append(this.GetProblemHead());

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using C5.CRM.Client.InformationSearch;
@@ -29,6 +30,18 @@ namespace Tests.CRM
                 Assert.Contains("浦东新区全境", range);
                 Assert.Contains("不派送范围：洋山港", range);
             }
+        }
+
+        /// <summary>
+        /// 运单异常信息：每个单元格在下一格开始前闭合，不多出空格子
+        /// </summary>
+        [Fact]
+        public void IssueRowClosesEachCell()
+        {
+            var waybill = new JgWaybillAllInfo { ExpIssueInfos = new List<JgExpIssueInfo> { new JgExpIssueInfo { IssueDesc = "Box torn", CreateUserName = "Zhang San" } } };
+            string html = new WaybillNoDao().ProblemSearch(waybill);
+            Assert.Contains(">Box torn</td>", html);
+            Assert.Contains(">Zhang San</td>", html);
         }
     }
 
