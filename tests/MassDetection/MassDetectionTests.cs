@@ -1,5 +1,10 @@
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.SecurityCenter.Core;
 using Xunit;
@@ -53,6 +58,28 @@ namespace Tests.MassDetection
                 ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
                 Application.DoEvents();
                 Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        /// <summary>
+        /// 质量小类：查询结果的列就是网格各列所绑定的字段
+        /// </summary>
+        [Fact]
+        public void SmallTypeQueryReturnsTheGridFields()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/MassDetection/FrmQuatilySmallSet", "C5.CRM.Client.MassDetection", "/MassDetection/FrmQuatilySmallSet");
+                Application.DoEvents();
+                Form view = main.FindView("/MassDetection/FrmQuatilySmallSet").MdiChild;
+                ((SimpleButton)view.Controls.Find("btnQuery", true)[0]).PerformClick();
+                Application.DoEvents();
+
+                var grid = (GridControl)view.Controls.Find("gcSmallType", true)[0];
+                DataTable table = ((DataView)((BindingSource)grid.DataSource).List).Table;
+                Assert.All(((GridView)grid.MainView).Columns.Cast<GridColumn>(), column => Assert.True(table.Columns.Contains(column.FieldName), column.FieldName));
             }
         }
 

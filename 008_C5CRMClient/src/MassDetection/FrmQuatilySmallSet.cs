@@ -219,7 +219,15 @@ namespace C5.CRM.Client.MassDetection
             
             // DefalutAddColumn, DefalutEditColumn and TableName are set here for the base form.
             // Update replaces the table name with the subcategory table when saving.
-            SelectCommandString = "select t.on_line_id, t.\"ON_LINE_NAME\" wo_name,t.\"ON_LINE_TYPE\"  wo_type,t.station_id,t.\"STATION_NAME\"  station_name,t.\"REMARK\" wo_remark, t.\"UPDATE_TIME\",t.\"UPDATE_USERID\",t.\"UPDATE_USERNAME\" from YSITEOPER.CWK_ON_LINE t";
+            // The subcategories with their middle and big category, under the grid's field names.
+            // The inner names are the ones SetParameter filters on, and its clauses follow WHERE.
+            SelectCommandString = @"SELECT T.ID Id,T.NAME Name,T.SCORE Score,T.QUALITY_MID_TYPE_ID QualityMidTypeId,T.MID_SCORE MidScore,T.SELECTION_TYPE SelectionType,
+                T.QUALITY_BIG_TYPE_ID QualityBigTypeId,T.BIG_SCORE BigScore,T.QUALITY_GROUP QualityGroup,T.DEPT_CODE DeptCode,T.VALID_FLAG ValidFlag,T.COMPLAINT_TYPE ComplaintType,
+                T.CREATE_TIME CreateTime,T.CREATE_USER_CODE CreateUserCode,T.CREATE_USER_NAME CreateUserName,T.CREATE_STATION_CODE CreateStationCode
+                FROM (SELECT S.ID,S.NAME,S.SCORE,S.QUALITY_MID_TYPE_ID,M.SCORE MID_SCORE,M.SELECTION_TYPE,M.QUALITY_BIG_TYPE_ID,B.QUALITY_BIG_SCORE BIG_SCORE,B.GROUP_CODE QUALITY_GROUP,
+                B.DEPT_CODE,S.VALID_FLAG,B.COMPLAINT_TYPE,S.CREATE_TIME,S.CREATE_USER_CODE,S.CREATE_USER_NAME,S.CREATE_STATION_CODE
+                FROM CWK_QUALITY_SMALL_TYPE S INNER JOIN CWK_QUALITY_MID_TYPE M ON S.QUALITY_MID_TYPE_ID = M.ID INNER JOIN TBLQUALITY_BIG B ON M.QUALITY_BIG_TYPE_ID = B.ID
+                WHERE S.FLAG <> 1) T WHERE";
             DefalutAddColumn = "QualityMidTypeId";
             DefalutEditColumn = "QualityMidTypeId";
             TableName = "CWK_QUALITY_MID_TYPE";
