@@ -143,8 +143,8 @@ namespace C5.CRM.Client.ComplaintConsult
                         {
                             value = ConvertValueType(item.PropertyOfT.PropertyType, cellString);
                             // For an unconverted column, an empty string result is rejected. That
-                            // covers blank cells on properties kept as strings. For a nullable
-                            // numeric property, Parse throws on an empty cell instead.
+                            // covers blank cells on properties kept as strings. For a numeric
+                            // property, Parse throws on an empty cell instead.
                             if (value is String && String.IsNullOrEmpty(value.ToString()))
                             {
                                 throw new ImportInvalidDataException(item.ExcelColumnName, line);
@@ -159,17 +159,16 @@ namespace C5.CRM.Client.ComplaintConsult
         }
 
         /// <summary>
-        /// Only Nullable&lt;T&gt; property types are parsed. Any other property type, including
-        /// plain int or DateTime, keeps typeName "String" and gets the raw text. Example: int? with
-        /// "12" gives 12, while int with "12" gives "12". Parse uses the current culture, and
-        /// malformed text throws FormatException.
+        /// A property type, or the inner type of a Nullable&lt;T&gt;, is parsed by its name; any
+        /// other type gets the raw text. Example: int and int? with "12" both give 12. Parse uses
+        /// the current culture, and malformed text throws FormatException.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static object ConvertValueType(Type t, string value)
         {
             object convertedValue = null;
 
-            string typeName = "String";
+            string typeName = t.Name;
 
             if (t.Name == "Nullable`1")
             {

@@ -1,3 +1,7 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using C5.CRM.Client.ComplaintConsult;
 using DevExpress.XtraEditors;
@@ -75,6 +79,38 @@ namespace Tests.ComplaintConsult
         public void AllIsNoWaybillNumber()
         {
             SearchByWaybill("全部", (dialogs, view) => Assert.Single(dialogs.Messages));
+        }
+
+        public class ImportRow
+        {
+            public int Whole { get; set; }
+            public DateTime Day { get; set; }
+        }
+
+        /// <summary>
+        /// 导入Excel：文字列读进 int、DateTime 属性
+        /// </summary>
+        [Theory]
+        [InlineData("Whole", "12")]
+        [InlineData("Day", "2020-05-06")]
+        public void ImportReadsTextIntoAValueTypeProperty(string property, string text)
+        {
+            var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = workbook.CreateSheet("a");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("值");
+            sheet.CreateRow(1).CreateCell(0).SetCellValue(text);
+            string path = Path.Combine(Path.GetTempPath(), "complaintimport-" + Path.GetRandomFileName() + ".xls");
+            using (var stream = File.Create(path)) workbook.Write(stream);
+            try
+            {
+                var rows = Util.ImportExcel<ImportRow>(path, new[] { new ExcelMapper(property, "值") });
+                var info = typeof(ImportRow).GetProperty(property);
+                Assert.Equal(Convert.ChangeType(text, info.PropertyType, CultureInfo.InvariantCulture), info.GetValue(rows.Single()));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
     }
 }
