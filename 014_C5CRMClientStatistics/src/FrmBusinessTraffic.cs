@@ -254,7 +254,7 @@ namespace C5.CRM.Client.Statistics
                     }
                     string cellValue = row.GetCell(mapper.ExcelColumnIndex).ToString();
                     object instantValue = null;
-                    if (mapper.Convert != null)
+                    if (mapper.Convert != ExcelMapper.ConvertType.None)
                     {
                         instantValue = ConvertValueType(mapper.PropertyOfT.PropertyType, instantValue.ToString(), mapper);
                         mapper.PropertyOfT.SetValue(t, instantValue, null);
