@@ -321,7 +321,7 @@ namespace C5.Exp.Client.BillInput
             {
                 // If the waybill already has increment services, the first entry is overwritten
                 // rather than a second one added.
-                if (billInfo1.ExpIncrementServices.Count > 0 && billInfo1.ExpIncrementServices != null)
+                if (billInfo1.ExpIncrementServices != null && billInfo1.ExpIncrementServices.Count > 0)
                 {
                     billInfo1.ExpIncrementServices[0].Attribute1 = Convert.ToString(dprice);
                     billInfo1.ExpIncrementServices[0].ModifyUserCode = AuthManager.AuthUserInfo.LoginName;
@@ -341,6 +341,10 @@ namespace C5.Exp.Client.BillInput
                         Status = "ACTIVE",
                         IncrementCode = IncrementConst.COLLECT_MONEY
                     };
+                    if (billInfo1.ExpIncrementServices == null)
+                    {
+                        billInfo1.ExpIncrementServices = new List<ExpIncrementServiceInfo>();
+                    }
                     billInfo1.ExpIncrementServices.Add(collectMoney);
                 }
             }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using C5.Exp.Client.BillInput;
 using C5.Exp.Client.BillInput.UserControl;
@@ -134,6 +135,26 @@ namespace Tests.BillInput
             finally
             {
                 File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ImportedAmountIsAddedToAWaybillThatCameWithoutServices()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (new Tests.Screens.ScreenDialogs())
+            using (var form = new FrmImportDDBill())
+            {
+                var table = new DataTable();
+                table.Columns.Add("面单号码");
+                table.Columns.Add("代征金额");
+                table.Rows.Add("YT1234567890", "10");
+                ((GridControl)form.Controls.Find("gridControl1", true)[0]).DataSource = table;
+                // the waybill as the service returns it, with no increment service list
+                var imported = (IList<WaybillInputInfo>)typeof(FrmImportDDBill).GetField("ImportList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                imported.Add(new WaybillInputInfo { WaybillNo = "YT1234567890" });
+                var bill = (WaybillInputInfo)typeof(FrmImportDDBill).GetMethod("GetWaybillInputInfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { 0 });
+                Assert.Equal("10", Assert.Single(bill.ExpIncrementServices).Attribute1);
             }
         }
 
