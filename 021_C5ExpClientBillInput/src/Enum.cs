@@ -108,10 +108,10 @@ namespace C5.Exp.Client.BillInput
 
 
         /// <summary>
-        /// 海外录单数据
+        /// 快递录单数据
         /// </summary>
-        [EnumDescription("海外录单数据")]
-        FastExpressDataSources = 2,
+        [EnumDescription("快递录单数据")]
+        FastExpressDataSources = 3,
     }
 
     /// <summary>
