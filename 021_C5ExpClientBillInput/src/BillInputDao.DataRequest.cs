@@ -125,12 +125,12 @@ namespace C5.Exp.Client.BillInput
             {
                 if (info.UploadScope == "T")
                 {
-                    where += " AND ((UploadStatus = :UploadStatus and DesOrgCode = :orgCode) OR (UploadStatus <> :UploadStatus and ZoneNum == :orgCode AND t.DesOrgCode != :orgCode)) ";
+                    where += " AND ((UploadStatus = :UploadStatus and DesOrgCode = :orgCode) OR (UploadStatus <> :UploadStatus and ZoneNum == :orgCode AND DesOrgCode != :orgCode)) ";
                     list.Add(new ParameterInfo("orgCode", AuthManager.AuthUserInfo.StationId));
                 }
                 else if (info.UploadScope == "O")
                 {
-                    where += " AND UploadStatus=:UploadStatus and ZoneNum =:orgCode AND t.DesOrgCode != :orgCode ";
+                    where += " AND UploadStatus=:UploadStatus and ZoneNum =:orgCode AND DesOrgCode != :orgCode ";
                     list.Add(new ParameterInfo("orgCode", AuthManager.AuthUserInfo.StationId));
                 }
                 else if (info.UploadScope == "W")

@@ -46,6 +46,23 @@ namespace Tests.BillInput
             }
         }
 
+        [Theory]
+        [InlineData("T", 1)]
+        [InlineData("O", 0)]
+        [InlineData("W", 1)]
+        public void BillBoundForTheStationIsCountedByUploadScope(string scope, int expected)
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (new Tests.Screens.LocalDatabase())
+            {
+                new DataBaseManager().CreateDataBaseTask();
+                var dao = new BillInputDao();
+                Assert.Equal(1, dao.InsertBill(new WaybillInputInfo { WaybillNo = "YT1234567890", UploadStatus = "6", DesOrgCode = "S0001" }, "S0001"));
+                var criterion = new PageCriterion<BillInputCriterion> { PageSize = 100, Criterion = new BillInputCriterion { UploadStatus = "6", UploadScope = scope } };
+                Assert.Equal(expected, dao.FindPageInfoCount(criterion));
+            }
+        }
+
         [Fact]
         public void BillSavedOnTheInputScreenIsListedThereAndCountedOnTheUploadScreen()
         {
