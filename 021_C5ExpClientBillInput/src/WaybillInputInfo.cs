@@ -23,7 +23,7 @@ namespace C5.Exp.Client.BillInput
         public string DesOrgCode { get; set; }
         public string DeviceType { get; set; }
         public string EffectiveTypeCode { get; set; }
-        public List<ExpIncrementServiceInfo> ExpIncrementServices { get; set; }
+        public List<ExpIncrementServiceInfo> ExpIncrementServices { get; set; } = new List<ExpIncrementServiceInfo>();
         public string ExpType { get; set; }
         public string ExpressContentCode { get; set; }
         public string Goods { get; set; }

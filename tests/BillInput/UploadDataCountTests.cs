@@ -108,6 +108,8 @@ namespace Tests.BillInput
                     ((SimpleButton)field(input, "btnSearchDesCode")).PerformClick();
                     pick("atxtDesOrg", "S0201");
                     field(input, "txtWeight").Text = "1.5";
+                    ((CheckEdit)field(input, "chkToPay")).Checked = true;
+                    field(input, "txtToPaymentAmt").Text = "10";
                     ((SimpleButton)field(input, "btnSave")).PerformClick();
 
                     Assert.Equal("YT88000000001" + MessageData.Save_Bill_Success, field(input, "lblSuccessMsg").Text);
