@@ -95,12 +95,7 @@ namespace Tests.ComplaintConsult
         [InlineData("Day", "2020-05-06")]
         public void ImportReadsTextIntoAValueTypeProperty(string property, string text)
         {
-            var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
-            var sheet = workbook.CreateSheet("a");
-            sheet.CreateRow(0).CreateCell(0).SetCellValue("值");
-            sheet.CreateRow(1).CreateCell(0).SetCellValue(text);
-            string path = Path.Combine(Path.GetTempPath(), "complaintimport-" + Path.GetRandomFileName() + ".xls");
-            using (var stream = File.Create(path)) workbook.Write(stream);
+            string path = Tests.Screens.ExcelFile.Write(new[] { "值" }, new[] { text });
             try
             {
                 var rows = Util.ImportExcel<ImportRow>(path, new[] { new ExcelMapper(property, "值") });

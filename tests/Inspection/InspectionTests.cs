@@ -145,16 +145,9 @@ namespace Tests.Inspection
         [Fact]
         public void BusinessTrafficImportSendsTheSheetRows()
         {
-            var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
-            var sheet = workbook.CreateSheet("商务通平均通话");
-            sheet.CreateRow(0).CreateCell(0).SetCellValue("商务通平均通话(自定义--分日)");
-            string[][] rows = { new[] { "客服名称", "对话数", "总对话时长", "平均对话时间", "平均讯息数", "在线时长", "繁忙时长", "离开时长", "日期" },
-                                new[] { "张三", "5", "1:02:03", "0:10:00", "3", "8:00:00", "1:00:00", "0:30:00", "2020-05-06" } };
-            for (int r = 0; r < rows.Length; r++)
-                for (int c = 0; c < rows[r].Length; c++)
-                    (sheet.GetRow(r + 1) ?? sheet.CreateRow(r + 1)).CreateCell(c).SetCellValue(rows[r][c]);
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "businesstraffic-" + System.IO.Path.GetRandomFileName() + ".xls");
-            using (var stream = System.IO.File.Create(path)) workbook.Write(stream);
+            string path = ExcelFile.Write(new[] { "商务通平均通话(自定义--分日)" },
+                new[] { "客服名称", "对话数", "总对话时长", "平均对话时间", "平均讯息数", "在线时长", "繁忙时长", "离开时长", "日期" },
+                new[] { "张三", "5", "1:02:03", "0:10:00", "3", "8:00:00", "1:00:00", "0:30:00", "2020-05-06" });
             var console = Console.Out;
             var log = new System.IO.StringWriter();
             try

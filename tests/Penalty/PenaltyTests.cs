@@ -218,12 +218,7 @@ namespace Tests.Penalty
         [InlineData("Ratio")]
         public void ImportReadsANumberIntoItsPropertyType(string property)
         {
-            var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
-            var sheet = workbook.CreateSheet("a");
-            sheet.CreateRow(0).CreateCell(0).SetCellValue("数");
-            sheet.CreateRow(1).CreateCell(0).SetCellValue("3");
-            string path = Path.Combine(Path.GetTempPath(), "penaltyimport-" + Path.GetRandomFileName() + ".xls");
-            using (var stream = File.Create(path)) workbook.Write(stream);
+            string path = Tests.Screens.ExcelFile.Write(new[] { "数" }, new[] { "3" });
             try
             {
                 var rows = C5.CRM.Client.Penalty.ExcelUtil.ImportExcel<ImportRow>(path, new[] { new C5.CRM.Client.Penalty.ExcelMapper(property, "数") });
