@@ -1,13 +1,18 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using C5.CRM.Cefsharp.MyJsEvent;
+using C5.CRM.Cefsharp.MyJsEvent.Event;
 using CefSharp;
 using CefSharp.WinForms;
 using NORRAREL.Framework.Client.Net;
 using NORRAREL.SecurityCenter.Core;
 using NORRAREL.Framework.Cef.Core;
 using NORRAREL.Framework.Client.CoreManager;
+using OfficeOpenXml;
 using Xunit;
 
 namespace Tests.Cef
@@ -78,6 +83,35 @@ namespace Tests.Cef
                 Assert.Equal("Submit", UcComplaintApplyEnd.CancelOrSubmit);
                 Assert.Equal("已联系客户", UcComplaintApplyEnd.ComplaintApplyReplyContent);
             }
+        }
+
+        /// <summary>
+        /// 导出事件把行写进保存框给的文件流；返回表头为 header 的那一列中第一条数据的值
+        /// </summary>
+        private static object ExportedValue(Action<Stream> export, string header)
+        {
+            var file = new MemoryStream();
+            export(file);
+            using (var package = new ExcelPackage(new MemoryStream(file.ToArray())))
+            {
+                ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+                int column = Enumerable.Range(1, sheet.Dimension.End.Column).Single(c => (string)sheet.Cells[1, c].Value == header);
+                return sheet.Cells[2, column].Value;
+            }
+        }
+
+        [Fact]
+        public void DailyCollectReportPutsTheDelayCountUnderItsHeader()
+        {
+            var row = new DailyCollectRateReportInfo { clientcancelqty = 3, clientcausedelay = 7, takingRate = 95 };
+            Assert.Equal(7.0, ExportedValue(s => new DailyCollectRateReportEvent().ExportToXlsDailyCollectRateReport(s, new List<DailyCollectRateReportInfo> { row }), "客户原因延迟发货量"));
+        }
+
+        [Fact]
+        public void OrderSheetPutsTheOutletNameUnderItsHeader()
+        {
+            var row = new OrderSheetInfo { assignUserCode = "1001", assignUserName = "张三", assignOrgCode = "200100", assignOrgName = "浦东网点" };
+            Assert.Equal("浦东网点", ExportedValue(s => new OrderSheetJsEvent().ExportToXlsOrderSheet(s, new List<OrderSheetInfo> { row }), "接单网点名称"));
         }
     }
 

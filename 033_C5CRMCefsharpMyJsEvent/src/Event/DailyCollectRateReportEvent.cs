@@ -192,8 +192,8 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                 "日期", "渠道名称", "订单类型", "网点代码", "网点名称",
                 "加盟网点代码", "加盟网点名称", "订单总量", "实际订单量", "接单量",
                 "当日揽收量", "当日揽收率", "未接单量", "30分钟内接单量", "30分钟内接单率",  "超30分钟接单量", "2h揽收量", "2h揽收率", "4h揽收量", "12h揽收量",
-                "24h揽收量", "48h揽收量", "未揽收量", "客户取消量", "客户原因分公司取消量",
-                "客户原因延迟发货量"
+                "24h揽收量", "48h揽收量", "未揽收量", "客户取消量", "客户原因延迟发货量",
+                "揽收率"
             };
 
             using (stream)
@@ -273,9 +273,9 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                             worksheet.Cells[jh + 2, jl++].Value = list[jh].untakingQty;
                             //客户取消量
                             worksheet.Cells[jh + 2, jl++].Value = list[jh].clientcancelqty;
-                            //客户原因分公司取消量
-                            worksheet.Cells[jh + 2, jl++].Value = list[jh].clientcausedelay;
                             //客户原因延迟发货量
+                            worksheet.Cells[jh + 2, jl++].Value = list[jh].clientcausedelay;
+                            //揽收率
                             worksheet.Cells[jh + 2, jl++].Value = list[jh].takingRate;
                         }
                     }

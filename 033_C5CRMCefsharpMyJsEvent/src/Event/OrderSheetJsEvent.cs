@@ -208,7 +208,7 @@ namespace C5.CRM.Cefsharp.MyJsEvent.Event
                             //接单网点代码
                             sheet.Cells[n + 2, j++].Value = list[n].assignOrgCode;
                             //接单网点名称
-                            sheet.Cells[n + 2, j++].Value = list[n].assignUserName;
+                            sheet.Cells[n + 2, j++].Value = list[n].assignOrgName;
 
                         }
                     }
