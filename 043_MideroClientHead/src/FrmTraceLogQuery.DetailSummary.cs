@@ -40,7 +40,9 @@ namespace Midero.Client.Head
                             stationCount = g.First().stationCount,
                             useCount = g.Count(c => c.use != UseStatus.未使用)
                         };
-
+            Masters = query.ToList();
+            bdsMaster.DataSource = Masters.Count == 0 ? null : Masters;
+            gvMaster.RefreshData();
         }
     }
 }
