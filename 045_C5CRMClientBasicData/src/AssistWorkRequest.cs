@@ -226,9 +226,9 @@ namespace C5.CRM.Client.BasicData
             {
                 if (this.DeleteTag == 1)
                 {
-                    return "否";
+                    return "删除";
                 }
-                return "删除";
+                return "否";
             }
         }
 

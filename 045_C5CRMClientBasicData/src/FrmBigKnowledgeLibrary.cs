@@ -74,10 +74,10 @@ namespace C5.CRM.Client.BasicData
                 // becomes "%abc%". It is passed as a parameter, not pasted into the SQL.
                 // Whitespace-only text passes the check above and becomes "%%".
                 ParameterInfos.Add(new ParameterInfo("BIG_KNOWLEDGE_TITLE", "%" + txtBigKnowledgeLibrary.Text.Trim() + "%"));
-            }
 
-            //在这里把 右括号加上
-            sWhere += " )";
+                //在这里把 右括号加上
+                sWhere += " )";
+            }
         }
 
         /// <summary>
