@@ -2,12 +2,16 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using C5.Mdm.Client.Service;
 using C5.Mdm.Client.Service.AutoCompleteData;
 using C5.Mdm.Client.Service.Controls;
 using C5.Mdm.Service.Contract;
 using NORRAREL.Framework.Client.CoreManager;
+using NORRAREL.SecurityCenter.Core;
 using Xunit;
 
 namespace Tests.Mdm
@@ -99,6 +103,78 @@ namespace Tests.Mdm
             finally
             {
                 DataCache.SetData("NewOrg", new DataTable());
+            }
+        }
+
+        /// <summary>
+        /// A master-data service on the client's c5_basic_mdm_url address: each request gets the answer for its path and body.
+        /// </summary>
+        private static HttpListener ServeMdm(Func<string, string, string> answer)
+        {
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(ServiceConfigs.GetServiceElement("c5_basic_mdm_url").ServiceAddress.TrimEnd('/') + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (listener.IsListening)
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        byte[] body = Encoding.UTF8.GetBytes(answer(context.Request.Url.AbsolutePath, new StreamReader(context.Request.InputStream).ReadToEnd()));
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }) { IsBackground = true }.Start();
+            return listener;
+        }
+
+        private static string Success(string rows)
+        {
+            return "{\"status\":\"0\",\"message\":\"success\",\"Data\":{\"result\":\"" + GZipUtil.CompressString(rows) + "\"}}";
+        }
+
+        [Fact]
+        public void SettlementTypesComeOnceTheDictionaryServiceAnswersAfterAFailure()
+        {
+            DataCache.Clear();
+            int calls = 0;
+            using (ServeMdm((path, body) => Interlocked.Increment(ref calls) == 1 ? "{\"status\":\"1\",\"message\":\"busy\"}"
+                : Success("[{\"ID\":\"D001\",\"CODE\":\"CASH\",\"NAME\":\"寄付现结\",\"TYPE\":\"SETTLEMENT_TYPE\"}]")))
+            {
+                try
+                {
+                    // the first call meets the failure; the next one gets the service's rows
+                    Assert.Null(CommonDataService.FindSettlementType());
+                    Assert.Equal("寄付现结", CommonDataService.FindSettlementTypeName("CASH"));
+                }
+                finally
+                {
+                    DataCache.Clear();
+                }
+            }
+        }
+
+        [Fact]
+        public void StaffOfAStationAreThatStationsEvenAfterAnotherStationWasLoaded()
+        {
+            DataCache.Clear();
+            using (ServeMdm((path, body) => Success("[{\"CODE\":\"" + (body.Contains("S0101") ? "0002" : "0001")
+                + "\",\"STATUS\":\"VALID\",\"USER_ORG_STATUS\":\"VALID\",\"USED\":\"Y\",\"IN_SERVICE\":\"ACTIVE\"}]")))
+            {
+                try
+                {
+                    Assert.Equal("0001", Assert.Single(UserDataService.FindUser("S0001").Rows.Cast<DataRow>())["CODE"]);
+                    Assert.Equal("0002", Assert.Single(UserDataService.FindUser("S0101").Rows.Cast<DataRow>())["CODE"]);
+                }
+                finally
+                {
+                    DataCache.Clear();
+                }
             }
         }
     }

@@ -33,8 +33,7 @@ namespace C5.Mdm.Client.Service.Dao
         /// <returns></returns>
         public DataTable NewFindAll()
         {
-            // A cached table is returned even when it has no rows, so an empty result stays in use
-            // until the twelve hours run out.
+            // A cached table is returned even when it has no rows; only a "success" reply is cached.
             DataTable returnTable = DataCache.GetData<DataTable>("NewDic");
             if (returnTable != null)
             {
@@ -44,8 +43,8 @@ namespace C5.Mdm.Client.Service.Dao
             sw.Start();
             try
             {
-                // The empty table with the expected columns is what gets cached and returned when
-                // the response message is not "success".
+                // The empty table with the expected columns is what gets returned, uncached, when
+                // there is no response or its message is not "success".
                 returnTable = CreateDicTable();
 
                 // Int32.MaxValue as the page size with page 1 asks for every row in one response.
@@ -55,18 +54,15 @@ namespace C5.Mdm.Client.Service.Dao
                     { "pageNo" , "1"}
                 };
                 BodyResponse<DataResult> resp = BNetHttpHelper.OpenHttpRequest<DataResult, object>(this.baseURL + "/v1/basicdata/dict/getAll", parameters, true);
-                if (resp.message == "success")
+                if (resp != null && resp.message == "success")
                 {
                     string strResult = resp.Data.result;
                     string reqStr = GZipUtil.DecompressString(strResult);
                     // The column set comes from the JSON, not from CreateDicTable, so callers only
                     // get the columns the server sends.
                     returnTable = JsonConvert.DeserializeObject<DataTable>(reqStr);
+                    DataCache.SetData("NewDic", returnTable, DateTimeOffset.Now.AddHours(12));
                 }
-
-                // The cache is written on both branches, so a failed call is remembered for twelve
-                // hours as an empty table.
-                DataCache.SetData("NewDic", returnTable, DateTimeOffset.Now.AddHours(12));
                 return returnTable;
             }
             catch (Exception ex)

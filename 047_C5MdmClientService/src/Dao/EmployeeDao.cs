@@ -94,9 +94,8 @@ namespace C5.Mdm.Client.Service.Dao
         /// <returns></returns>
         public DataTable NewFindAllUser(string stationCode)
         {
-            // The cache key does not include stationCode, so within twelve hours a call for a
-            // different station returns the first station's staff.
-            DataTable returnTable = DataCache.GetData<DataTable>("NewEmpByStation");
+            // Each station's staff are cached under their own key.
+            DataTable returnTable = DataCache.GetData<DataTable>("NewEmpByStation" + stationCode);
             if (returnTable != null && returnTable.Rows.Count > 0)
             {
                 return returnTable;
@@ -129,7 +128,7 @@ namespace C5.Mdm.Client.Service.Dao
                     }
 
                 }
-                DataCache.SetData("NewEmpByStation", returnTable, DateTimeOffset.Now.AddHours(12));
+                DataCache.SetData("NewEmpByStation" + stationCode, returnTable, DateTimeOffset.Now.AddHours(12));
                 return returnTable;
             }
             catch (Exception ex)
@@ -144,7 +143,7 @@ namespace C5.Mdm.Client.Service.Dao
         }
         /// <summary>
         /// When IsCache is false the cache is not read, but the result is still written to it and
-        /// replaces the shared "NewEmpByStation" entry.
+        /// replaces the station's "NewEmpByStation" entry.
         /// </summary>
         public DataTable NewFindAllUser(string stationId, bool IsCache)
         {
@@ -153,7 +152,7 @@ namespace C5.Mdm.Client.Service.Dao
             {
                 // GetData may return null, and that does not matter because returnTable is
                 // reassigned below when the cache misses.
-                returnTable = DataCache.GetData<DataTable>("NewEmpByStation");
+                returnTable = DataCache.GetData<DataTable>("NewEmpByStation" + stationId);
                 if (returnTable != null && returnTable.Rows.Count > 0)
                 {
                     return returnTable;
@@ -186,7 +185,7 @@ namespace C5.Mdm.Client.Service.Dao
                     }
 
                 }
-                DataCache.SetData("NewEmpByStation", returnTable, DateTimeOffset.Now.AddHours(12));
+                DataCache.SetData("NewEmpByStation" + stationId, returnTable, DateTimeOffset.Now.AddHours(12));
                 return returnTable;
             }
             catch (Exception ex)
