@@ -1404,7 +1404,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 complaintStationInfo.Extend3 = C5.Mdm.Client.Service.OrgDataService.FindOrgName(complaintStationInfo.ComplaintStationCode);
                 NORRAREL.Framework.Client.Net.ServiceInvoker.Invoke<C5.CRM.Service.Contract.IService.IComplaintConsultService>(service =>
                 {
-                    complaintStationInfo.AppealStatus = (int)C5.CRM.Common.AppealStatusType.STATION_AGREE;
+                    complaintStationInfo.AppealStatus = (int)C5.CRM.Common.AppealStatusType.AlreadyAppeal;
                     service.UpdateAppealReject(ComplaintProblemInfo, complaintStationInfo);
                     //查询投诉
                     var ComplaintStationlist = service.FindComplaintStation(this.ComplaintProblemInfo.Id);
