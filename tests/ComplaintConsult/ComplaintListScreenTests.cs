@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using C5.CRM.Client.ComplaintConsult;
+using C5.CRM.Client.ComplaintConsult.UserControls;
+using C5.CRM.Common;
 using C5.CRM.Service.Contract.Model;
 using DevExpress.XtraEditors;
 using NORRAREL.Framework.Client.CoreManager;
@@ -12,7 +17,8 @@ using Xunit;
 namespace Tests.ComplaintConsult
 {
     /// <summary>
-    /// 投诉列表（FrmCompGeneralList）由菜单路由打开并查询；待处理列表的下一条以普通投诉处理窗体（FrmCompGeneralProcess.ShowEdit）打开为页签
+    /// 投诉列表（FrmCompGeneralList）由菜单路由打开并查询；待处理列表的下一条以普通投诉处理窗体（FrmCompGeneralProcess.ShowEdit）打开为页签；
+    /// 淘宝凭证审核（列表打开的 FrmTaobaoVoucherAuditProcess）保存系统生成的 CRM 单号；投诉处理窗体的责任网点申诉以“已申诉”提交
     /// </summary>
     [Collection("Backend")]
     public class ComplaintListScreenTests : IClassFixture<SecurityCenterFixture>
@@ -83,6 +89,90 @@ namespace Tests.ComplaintConsult
 
                 Assert.Empty(main.MdiChildren);
                 Assert.Single(dialogs.Messages);
+            }
+        }
+
+        // 查询放行的系统生成单号（CRM 开头），保存时也放行
+        [Fact]
+        public void ATaobaoAuditWithASystemMadeCrmNumberIsSaved()
+        {
+            AuthManager.Login("admin", "123456", null);
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            using (new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                var form = new FrmTaobaoVoucherAuditProcess(UsePosition.Back);
+                form.ShowEdit("TA202612150001");
+                Application.DoEvents();
+                form.Controls.Find("txtWaybillNo", true)[0].Text = "CRM20261215000001";
+                Console.SetOut(log);
+                try
+                {
+                    ((SimpleButton)form.Controls.Find("btnEdit", true)[0]).PerformClick();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                Assert.Contains("IComplaintConsultService.UpdateTaobaoAudit", log.ToString());
+            }
+        }
+
+        // 总部本部用户点“责任段申诉”并确认：该网点以“已申诉”送出，不是“已同意”（否则之后不能再同意申诉）
+        [Fact]
+        public void AStationAppealIsSentAsAppealedNotAgreed()
+        {
+            AuthManager.Login("admin", "123456", null);
+            AuthManager.AuthUserInfo.StationId = C5.Common.BaseInfoID.NORRAREL_HQ;
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            using (var yes = new Timer { Interval = 200 })
+            using (var main = new FrmMainBase())
+            using (var form = new Form())
+            {
+                // 确认框答“是”
+                yes.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        Button button = Controls(box).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes");
+                        if (button != null) button.PerformClick(); else box.Close();
+                    }
+                };
+                yes.Start();
+                main.Show();
+                var related = new UcComplaintRelatedStation { Dock = DockStyle.Fill };
+                form.Controls.Add(related);
+                form.Show();
+                Application.DoEvents();
+                related.SetComplaintRelatedStations(new ComplaintProblemInfo { Id = "C1", StateId = 30, ComplaintStations = new List<ComplaintStationInfo> {
+                    new ComplaintStationInfo { Id = "S1", ComplaintId = "C1", ComplaintStationCode = "S0101", ComplaintFlag = (int)ComplaintStationFlag.YES, AppealStatus = (int)AppealStatusType.NoAppeal } } });
+                Application.DoEvents();
+                ToolStripItem appeal = Controls(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "责任段申诉");
+                Assert.True(appeal.Available);
+                Console.SetOut(log);
+                try
+                {
+                    appeal.PerformClick();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                string sent = log.ToString().Split('\n').Single(l => l.Contains("IComplaintConsultService.UpdateAppealReject"));
+                Assert.Matches("\"AppealStatus\":" + (int)AppealStatusType.AlreadyAppeal + "[,}]", sent);
+                Assert.DoesNotContain("\"AppealStatus\":" + (int)AppealStatusType.STATION_AGREE, sent);
+            }
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Controls(c)) yield return d;
             }
         }
     }

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using C5.CRM.Client.ComplaintConsult;
+using C5.CRM.Client.ComplaintConsult.UserControls;
 using C5.CRM.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -16,7 +17,8 @@ namespace Tests.ComplaintConsult
     /// <summary>
     /// 投诉查询（UcGeneralComplaintQuery）由菜单按类型名打开为标签页，按运单号查询投诉件，不弹错误；
     /// 投诉时间范围超过31天时提示且不查询；按完结时间范围查询不弹错误；前台催件查询按运单号条件查运单号；
-    /// 投诉分页查询（UcUpgradeComplaintQuery）对分部用户不显示投诉数据导出，勾“我的登记”时不把每行标成超时
+    /// 投诉分页查询（UcUpgradeComplaintQuery）对分部用户不显示投诉数据导出，勾“我的登记”时不把每行标成超时，导出的枚举列写出数值的名称；
+    /// 淘宝投诉查询（UcTaobaoBackComplaintQuery）按“是否买单”筛选时送出列表把该名称显示给的代码
     /// </summary>
     [Collection("Backend")]
     public class ComplaintQueryScreenTests : IClassFixture<SecurityCenterFixture>
@@ -130,6 +132,44 @@ namespace Tests.ComplaintConsult
                 }
                 // the criterion goes as JSON text: the number is the waybill number, not a task number
                 Assert.Contains("WaybillNo\\\":\\\"880000000001", log.ToString());
+            }
+        }
+
+        // 导出的枚举列按数值找名称：优先级 2 写成“加急”（导出本身在替身上走不到这里：替身不给导出数据，问题大类的查找先出错）
+        [Fact]
+        public void TheUpgradeExportNamesAnEnumByItsValue()
+        {
+            BranchUpgradeQuery(view =>
+                Assert.Equal("加急", view.Controls.OfType<UcUpgradeComplaintQuery>().Single().GetEnumDescriptionByValue((int)PriorLevel.Urgent, typeof(PriorLevel))));
+        }
+
+        // 下拉选“免责不买单”，送出的是列表把它显示为“免责不买单”的代码 21
+        [Fact]
+        public void TheTaobaoQuerySendsTheExemptNoBuyOrderCodeItsRowsShow()
+        {
+            const string taobao = "C5.CRM.Client.ComplaintConsult.UserControls.UcTaobaoBackComplaintQuery";
+            AuthManager.Login("admin", "123456", null);
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            using (new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(taobao, "C5.CRM.Client.ComplaintConsult", "淘宝投诉查询");
+                Application.DoEvents();
+                Form view = main.FindView(taobao).MdiChild;
+                var myd = (LookUpEdit)view.Controls.Find("cmbReturnMyd", true)[0];
+                myd.SelectedIndex = myd.FindStringExact("免责不买单");
+                Console.SetOut(log);
+                try
+                {
+                    ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                Assert.Contains("\"ReturnMyd\":21,", log.ToString().Replace("\\", ""));
             }
         }
     }

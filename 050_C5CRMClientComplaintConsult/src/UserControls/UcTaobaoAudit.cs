@@ -281,8 +281,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
                 SetError(txtCustomerName, "请输入淘宝小二名称");
                 return false;
             }
-            // 运单
-            else if (!BarcodeHelper.Vaildate(string.IsNullOrWhiteSpace(this.txtWaybillNo.Text) ? null : this.txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.Waybill, ref exceptionMsg))
+            // 运单（CRM开头的是系统自动生成的，同查询时一样不做条码验证）
+            else if (!this.txtWaybillNo.Text.Trim().ToUpper().StartsWith("CRM") && !BarcodeHelper.Vaildate(string.IsNullOrWhiteSpace(this.txtWaybillNo.Text) ? null : this.txtWaybillNo.Text.Trim().ToUpper(), BarCodeType.Waybill, ref exceptionMsg))
             {
                 SetError(txtWaybillNo, exceptionMsg);
                 return false;

@@ -269,7 +269,8 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             dt.Columns.Add(colid);
             dt.Columns.Add(colname);
 
-            // The IDs offered here are -1, 11, 12 and 20.
+            // The IDs offered here are -1, 11, 21 and 20, the codes InitReturnMydValue shows by
+            // these names.
             DataRow row_0 = dt.NewRow();
             row_0["ID"] = -1;
             row_0["NAME"] = "全部";
@@ -281,7 +282,7 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
             dt.Rows.Add(row_1);
 
             DataRow row_2 = dt.NewRow();
-            row_2["ID"] = 12;
+            row_2["ID"] = 21;
             row_2["NAME"] = "免责不买单";
             dt.Rows.Add(row_2);
 

@@ -286,12 +286,11 @@ namespace C5.CRM.Client.ComplaintConsult.UserControls
         /// <returns></returns>
         public string GetEnumDescriptionByValue(int? value, Type type)
         {
-            // Matching is done on the enum text, not on its numeric value: a description is
-            // returned only when a field text equals value.ToString(). A null value becomes an
-            // empty string and matches only an empty text.
+            // Matching is done on the enum's numeric value: the description of the field whose
+            // value equals value is returned. A null value matches no field.
             var lst = EnumDescription.GetFieldTexts(type)
-                                      .Select(c => new EnumComBoxInfo() { Text = c.Text, Name = c.Text, Value = c.Text })
-                                      .ToList().Where(v => v.Text == value.ToString()).ToList();
+                                      .Select(c => new EnumComBoxInfo() { Key = c.Value, Text = c.Text, Name = c.Text, Value = c.Text })
+                                      .ToList().Where(v => v.Key == value).ToList();
             // When nothing matches, null is returned and the cell stays empty.
             if (lst?.Count > 0)
                 return lst[0].Value;
