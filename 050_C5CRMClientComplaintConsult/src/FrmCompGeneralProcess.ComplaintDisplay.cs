@@ -121,11 +121,10 @@ namespace C5.CRM.Client.ComplaintConsult
                 this.cbbBigProblem.EditValue = this._ComplaintProblemInfo.BigProblemId;
                 this.cbbSmallProblem.EditValue = this._ComplaintProblemInfo.SmallProblemId;
                 // These are read from the combos' display Text right after their EditValue is set,
-                // so they hold names rather than ids. Extend3 is read before cbbCustomerType is
-                // set at line 148, so it holds whatever that combo showed beforehand.
+                // so they hold names rather than ids. Extend3 is read the same way once
+                // cbbCustomerType is set below.
                 this._ComplaintProblemInfo.Extend1 = this.cbbBigProblem.Text;
                 this._ComplaintProblemInfo.Extend2 = this.cbbSmallProblem.Text;
-                this._ComplaintProblemInfo.Extend3 = this.cbbCustomerType.Text;
                 this.txtCustomerName.Text = this._ComplaintProblemInfo.CustomerName;
                 this.txtCustomerPhone.Text = this._ComplaintProblemInfo.CustomerTel;
                 this.txtOtherPhone.Text = this._ComplaintProblemInfo.Extend5;
@@ -158,6 +157,7 @@ namespace C5.CRM.Client.ComplaintConsult
                 }
                 this.cbbLevel.EditValue = this._ComplaintProblemInfo.PriorLevel;
                 this.cbbCustomerType.EditValue = this._ComplaintProblemInfo.ComplaintUserType;
+                this._ComplaintProblemInfo.Extend3 = this.cbbCustomerType.Text;
                 // A null InsuredFlag, or any value other than 1, leaves the box unchecked.
                 this.chkInsuredFlag.Checked = this._ComplaintProblemInfo.InsuredFlag != null && Convert.ToInt32(this._ComplaintProblemInfo.InsuredFlag) == 1;
                 this.txtComplaintContent.Text = this._ComplaintProblemInfo.ComplaintContent;

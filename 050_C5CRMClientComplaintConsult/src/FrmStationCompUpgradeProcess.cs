@@ -102,15 +102,15 @@ namespace C5.CRM.Client.ComplaintConsult
             // 
             // txtPersonName
             // 
-            this.inputAllowProvider5.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider4.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider6.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider10.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider7.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider2.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider1.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider8.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider9.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
+            this.inputAllowProvider5.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider4.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider6.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider10.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider7.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider2.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider1.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider8.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider9.SetInputDataType (this.txtPersonName, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
             // The x of 193 is item x 124 + 4 padding + caption 60 + gap 5.
             this.txtPersonName.Location =               new System.Drawing.Point (193,184);
             this.inputAllowProvider2.SetMaxLength (this.txtPersonName, 32767);
@@ -131,15 +131,15 @@ namespace C5.CRM.Client.ComplaintConsult
             // 
             // txtPersonIdcardno
             // 
-            this.inputAllowProvider5.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider4.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider6.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider10.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider7.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider2.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider1.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider8.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
-            this.inputAllowProvider9.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Numeric);
+            this.inputAllowProvider5.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider4.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider6.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider10.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider7.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider2.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider1.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider8.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
+            this.inputAllowProvider9.SetInputDataType (this.txtPersonIdcardno, NORRAREL.Framework.Client.CoreManager.InputType.Energy);
             // The x of 368 is item x 323 + 4 padding + caption 36 + gap 5.
             this.txtPersonIdcardno.Location =               new System.Drawing.Point (368, 184);
             this.inputAllowProvider2.SetMaxLength (this.txtPersonIdcardno, 32767);

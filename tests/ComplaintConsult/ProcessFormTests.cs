@@ -83,6 +83,28 @@ namespace Tests.ComplaintConsult
             });
         }
 
+        // 网点升级投诉处理：收派人姓名框可敲入汉字和字母，身份证号框可敲入末位 X
+        [Theory]
+        [InlineData("txtPersonName", "张三Li")]
+        [InlineData("txtPersonIdcardno", "11010519491231002X")]
+        public void PersonBoxesTakeWhatIsTyped(string box, string typed)
+        {
+            WithMain(main =>
+            {
+                var form = new FrmStationCompUpgradeProcess();
+                form.ShowEdit(Complaint(typeof(FrmStationCompUpgradeProcess), "YT1234567890", null));
+                Pump(3000);
+                var edit = (TextEdit)form.Controls.Find(box, true)[0];
+                edit.Focus();
+                foreach (char c in typed)
+                {
+                    var m = Message.Create(edit.Handle, 0x0102, (IntPtr)c, IntPtr.Zero);  // WM_CHAR，同键盘敲入一个字
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edit, new object[] { m });
+                }
+                Assert.Equal(typed, edit.Text);
+            });
+        }
+
         [Fact]
         public void UrgeWithoutWaybillIsTitledWithItsOrderNumber()
         {
