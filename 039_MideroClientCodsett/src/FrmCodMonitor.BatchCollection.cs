@@ -284,7 +284,7 @@ namespace Midero.Client.Codsett
                         {
                             // A null return means either that every row was imported or that the
                             // header check stopped the import. In both cases success carries the
-                            // message to show.
+                            // message to show; after an exception, already shown, success is empty.
                             failTable = DataTableToObject3(dt, fileName, out success);
                             if (failTable != null)
                             {
