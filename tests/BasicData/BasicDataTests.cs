@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using C5.Common;
 using C5.CRM.Client.BasicData;
@@ -14,76 +13,17 @@ using Dapper.Data;
 using DevExpress.XtraEditors;
 using C5.Mdm.Client.Service.Model;
 using NORRAREL.Framework.Client.CoreManager;
-using NORRAREL.Framework.Client.DataAccess;
 using NORRAREL.SecurityCenter.Core;
 using Xunit;
 
 namespace Tests.BasicData
 {
     /// <summary>
-    /// C5.CRM.Client.BasicData：集中网点界面由菜单路由打开；表格改动行转为保存模型并记下操作人；下载的录单超时设置存入本地表，保存的仲裁定额更新或移出缓存；大知识库以空标题查询时发出的 SQL 括号成对
+    /// C5.CRM.Client.BasicData：集中网点界面由菜单路由打开；表格改动行转为保存模型并记下操作人；下载的录单超时设置存入本地表，保存的仲裁定额更新或移出缓存
     /// </summary>
     [Collection("ShellStart")]
     public class BasicDataTests : IClassFixture<SecurityCenterFixture>
     {
-        /// <summary>
-        /// 数据访问服务的替身：记下查询的 SQL，答一张空表
-        /// </summary>
-        public class KnowledgeDataAccess : IDataAccessService
-        {
-            public static readonly List<string> Sqls = new List<string>();
-
-            public DataSet ExecuteDataset(string sql, string dbName, string[] tableNames, CommandType commandType, int commandTimeout, ParameterInfo[] parameters)
-            {
-                Sqls.Add(sql);
-                DataSet ds = new DataSet();
-                ds.Tables.Add(new DataTable(tableNames[0]));
-                return ds;
-            }
-
-            public PageData ExecutePageQuery(PageCriterion pageCriterion, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
-            public int ExecuteNonQuery(string sql, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
-            public int UpdateDataset(string dbName, DataAdapterInfo dataAdapterInfo, DataSet dataSet) { throw new NotSupportedException(); }
-            public DataSet FillSchema(string sql, string dbName, CommandType commandType) { throw new NotSupportedException(); }
-            public int ExecuteBatch(List<BatchParamInfo> updates, string dbName, bool isTrans) { throw new NotSupportedException(); }
-        }
-
-        [Fact]
-        public void BigKnowledgeSearchWithAnEmptyTitleSendsBalancedParentheses()
-        {
-            AuthManager.Login("admin", "123456", null);
-            // 安全中心的替身占着 baseAddress 的端口：数据访问服务暂指向一个空闲端口
-            ServiceElement element = ServiceConfigs.GetServiceElement("DataAccessService");
-            string saved = element.ServiceAddress;
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string address = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/CRM";
-            probe.Stop();
-            using (C5.ServiceHost.Program.Open(new[] { typeof(KnowledgeDataAccess) }, address, null)[0])
-            using (var dialogs = new Tests.Screens.ScreenDialogs())
-            using (var main = new FrmMainBase())
-            {
-                try
-                {
-                    element.ServiceAddress = address + "/DataAccessService.svc";
-                    main.Show();
-                    main.LoadView("/BasicData/FrmBigKnowledgeLibrary", "C5.CRM.Client.BasicData", "大知识库");
-                    Form view = main.FindView("/BasicData/FrmBigKnowledgeLibrary").MdiChild;
-                    KnowledgeDataAccess.Sqls.Clear();
-                    ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
-                    Application.DoEvents();
-
-                    Assert.Empty(dialogs.Messages);
-                    string sql = KnowledgeDataAccess.Sqls.Single();
-                    Assert.Equal(sql.Count(c => c == '('), sql.Count(c => c == ')'));
-                }
-                finally
-                {
-                    element.ServiceAddress = saved;
-                }
-            }
-        }
-
         [Fact]
         public void CentralizedStationOpensFromTheMenu()
         {
@@ -167,6 +107,42 @@ namespace Tests.BasicData
                     AoCacheEntity.AutomaticBaseInfo.Remove("U900");
                     factory.Release(cn);
                 }
+            }
+        }
+    }
+
+    /// <summary>
+    /// 大知识库（FrmBigKnowledgeLibrary）：标题框为空时查询，后台替身收到的 SQL 括号成对
+    /// </summary>
+    [Collection("Backend")]
+    public class BigKnowledgeLibraryTests : IClassFixture<SecurityCenterFixture>
+    {
+        [Fact]
+        public void SearchWithAnEmptyTitleSendsBalancedParentheses()
+        {
+            AuthManager.Login("admin", "123456", null);
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/BasicData/FrmBigKnowledgeLibrary", "C5.CRM.Client.BasicData", "大知识库");
+                Form view = main.FindView("/BasicData/FrmBigKnowledgeLibrary").MdiChild;
+                Console.SetOut(log);
+                try
+                {
+                    ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                    Application.DoEvents();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+
+                Assert.Empty(dialogs.Messages);
+                string sql = log.ToString().Split('\n').Single(line => line.Contains("cm_big_knowledge"));
+                Assert.Equal(sql.Count(c => c == '('), sql.Count(c => c == ')'));
             }
         }
     }
