@@ -128,20 +128,11 @@ namespace Tests.ComplaintConsult
             AuthManager.AuthUserInfo.StationId = C5.Common.BaseInfoID.NORRAREL_HQ;
             TextWriter console = Console.Out;
             StringWriter log = new StringWriter();
-            using (var yes = new Timer { Interval = 200 })
+            // 确认框答“是”
+            using (new Tests.Screens.ScreenDialogs { Yes = true })
             using (var main = new FrmMainBase())
             using (var form = new Form())
             {
-                // 确认框答“是”
-                yes.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    {
-                        Button button = Controls(box).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes");
-                        if (button != null) button.PerformClick(); else box.Close();
-                    }
-                };
-                yes.Start();
                 main.Show();
                 var related = new UcComplaintRelatedStation { Dock = DockStyle.Fill };
                 form.Controls.Add(related);
@@ -150,7 +141,7 @@ namespace Tests.ComplaintConsult
                 related.SetComplaintRelatedStations(new ComplaintProblemInfo { Id = "C1", StateId = 30, ComplaintStations = new List<ComplaintStationInfo> {
                     new ComplaintStationInfo { Id = "S1", ComplaintId = "C1", ComplaintStationCode = "S0101", ComplaintFlag = (int)ComplaintStationFlag.YES, AppealStatus = (int)AppealStatusType.NoAppeal } } });
                 Application.DoEvents();
-                ToolStripItem appeal = Controls(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "责任段申诉");
+                ToolStripItem appeal = Tests.Screens.ScreenDialogs.All(form).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "责任段申诉");
                 Assert.True(appeal.Available);
                 Console.SetOut(log);
                 try
@@ -164,15 +155,6 @@ namespace Tests.ComplaintConsult
                 string sent = log.ToString().Split('\n').Single(l => l.Contains("IComplaintConsultService.UpdateAppealReject"));
                 Assert.Matches("\"AppealStatus\":" + (int)AppealStatusType.AlreadyAppeal + "[,}]", sent);
                 Assert.DoesNotContain("\"AppealStatus\":" + (int)AppealStatusType.STATION_AGREE, sent);
-            }
-        }
-
-        private static IEnumerable<Control> Controls(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in Controls(c)) yield return d;
             }
         }
     }

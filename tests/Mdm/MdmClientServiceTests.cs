@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using C5.Mdm.Client.Service;
@@ -111,26 +110,7 @@ namespace Tests.Mdm
         /// </summary>
         private static HttpListener ServeMdm(Func<string, string, string> answer)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(ServiceConfigs.GetServiceElement("c5_basic_mdm_url").ServiceAddress.TrimEnd('/') + "/");
-            listener.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (listener.IsListening)
-                    {
-                        HttpListenerContext context = listener.GetContext();
-                        byte[] body = Encoding.UTF8.GetBytes(answer(context.Request.Url.AbsolutePath, new StreamReader(context.Request.InputStream).ReadToEnd()));
-                        context.Response.OutputStream.Write(body, 0, body.Length);
-                        context.Response.Close();
-                    }
-                }
-                catch (Exception)
-                {
-                }
-            }) { IsBackground = true }.Start();
-            return listener;
+            return Tests.Screens.HttpService.Serve(ServiceConfigs.GetServiceElement("c5_basic_mdm_url").ServiceAddress.TrimEnd('/') + "/", answer);
         }
 
         private static string Success(string rows)

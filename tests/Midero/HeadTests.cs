@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -32,25 +30,11 @@ namespace Tests.Midero
             probe.Start();
             string address = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/log/";
             probe.Stop();
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(address);
-            listener.Start();
-            new Thread(() =>
+            HttpListener listener = Tests.Screens.HttpService.Serve(address, (path, request) =>
             {
-                try
-                {
-                    while (listener.IsListening)
-                    {
-                        HttpListenerContext context = listener.GetContext();
-                        using (StreamReader reader = new StreamReader(context.Request.InputStream))
-                            lock (posted) posted.Add(reader.ReadToEnd());
-                        context.Response.Close();
-                    }
-                }
-                catch (HttpListenerException)
-                {
-                }
-            }) { IsBackground = true }.Start();
+                lock (posted) posted.Add(request);
+                return "";
+            });
             try
             {
                 element.ServiceAddress = address.TrimEnd('/');

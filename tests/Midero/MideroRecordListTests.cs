@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -17,7 +14,6 @@ using Midero.Entity;
 using NORRAREL.Framework.Client.CoreManager;
 using NORRAREL.SecurityCenter.Core;
 using Xunit;
-using Timer = System.Windows.Forms.Timer;
 
 namespace Tests.Midero
 {
@@ -131,7 +127,7 @@ namespace Tests.Midero
                 ((XtraTabControl)view.Controls.Find("xtraTabControl2", true)[0]).SelectedTabPageIndex = 3;
                 ((SimpleButton)view.Controls.Find("btnBigSelect", true)[0]).PerformClick();
                 Application.DoEvents();
-                ClickSelector(view.Controls.Find("gcBigData", true)[0], 0);
+                Tests.Screens.GridClicks.ClickSelector((GridView)((GridControl)view.Controls.Find("gcBigData", true)[0]).MainView, 0);
                 ((SimpleButton)view.Controls.Find("btnBigExport", true)[0]).PerformClick();
                 Application.DoEvents();
 
@@ -154,24 +150,16 @@ namespace Tests.Midero
             sheet.Rows.Add("8800000001", "现金", "10", "10", "KH0001", "");
             string path = Path.Combine(folder, "import.xls"), message = null;
             AsposeUtil.DataTableToExcelNoTitle(sheet, path, ref message);
-            // “确认导入吗？”答“是”
-            var confirm = new Timer { Interval = 1 };
-            confirm.Tick += delegate
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes")?.PerformClick();
-            };
             AuthManager.Login("admin", "123456", null);
             using (Answering("/LH/LhCodServer/", "{\"status\":500,\"message\":\"收款失败\"}"))
-            using (new Tests.Screens.ScreenDialogs { FileName = path })
+            // “确认导入吗？”答“是”
+            using (new Tests.Screens.ScreenDialogs { FileName = path, Yes = true })
             using (var main = new FrmMainBase())
             {
                 main.Show();
                 main.LoadView("/Codsett/FrmCodMonitor", "Midero.Client.Codsett", "代收到付监控");
                 Application.DoEvents();
-                confirm.Start();
                 ((SimpleButton)main.FindView("/Codsett/FrmCodMonitor").MdiChild.Controls.Find("btnVolumeMoney", true)[0]).PerformClick();
-                confirm.Dispose();
             }
             Assert.Single(Directory.GetFiles(folder, "代收到付监控导入失败数据*"));
         }
@@ -208,44 +196,14 @@ namespace Tests.Midero
             Assert.Contains("\"effectiveType\":\"" + code + "\"", sent.Single());
         }
 
-        // 点表格勾选列里这一行的格子
-        private static void ClickSelector(Control gridControl, int row)
-        {
-            DataGridView grid = gridControl.Controls.OfType<DataGridView>().Single();
-            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(0, row, false);
-            IntPtr at = (IntPtr)(((cell.Y + cell.Height / 2) << 16) | (cell.X + cell.Width / 2));
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-            wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0201, (IntPtr)1, at) });
-            wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0202, IntPtr.Zero, at) });
-            Application.DoEvents();
-        }
-
         // 替身之外单独应答一个路径（更长的前缀先配上），答给定的报文；给了 sent 就记下收到的请求
         private static HttpListener Answering(string path, string body, List<string> sent = null)
         {
-            var listener = new HttpListener();
-            listener.Prefixes.Add(ServiceConfigs.BaseAddress.TrimEnd('/') + path);
-            listener.Start();
-            new Thread(() =>
+            return Tests.Screens.HttpService.Serve(ServiceConfigs.BaseAddress.TrimEnd('/') + path, (at, request) =>
             {
-                try
-                {
-                    while (listener.IsListening)
-                    {
-                        HttpListenerContext context = listener.GetContext();
-                        string request = new StreamReader(context.Request.InputStream).ReadToEnd();
-                        if (sent != null) lock (sent) sent.Add(request);
-                        byte[] bytes = Encoding.UTF8.GetBytes(body);
-                        context.Response.KeepAlive = false;
-                        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                        context.Response.Close();
-                    }
-                }
-                catch (Exception)
-                {
-                }
-            }) { IsBackground = true }.Start();
-            return listener;
+                if (sent != null) lock (sent) sent.Add(request);
+                return body;
+            });
         }
     }
 }

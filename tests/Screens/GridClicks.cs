@@ -43,6 +43,17 @@ namespace Tests.Screens
             Application.DoEvents();
         }
 
+        // 点这一行勾选列（表格的第一列）的格子
+        public static void ClickSelector(GridView view, int row)
+        {
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            Rectangle cell = grid.GetCellDisplayRectangle(0, row, false);
+            var at = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+            Send(grid, WM_LBUTTONDOWN, 1, at);
+            Send(grid, WM_LBUTTONUP, 0, at);
+            Application.DoEvents();
+        }
+
         // 视图所在的表格，及这一格在表格里的位置
         private static Rectangle CellBounds(GridView view, int row, GridColumn column, out DataGridView grid)
         {
