@@ -121,7 +121,7 @@ namespace C5.CRM.Client.Notification
             string sql = "SELECT CODE FROM COM_DEPT WHERE ID = :ID";
             List<ParameterInfo> spc = new List<ParameterInfo>() 
             {
-                new ParameterInfo("LoginName", AuthManager.AuthUserInfo.LoginName)
+                new ParameterInfo("ID", AuthManager.AuthUserInfo.StationId)
             };
 
             System.Data.DataSet ds = WcfDataAccessHelper.ExecuteDataset(sql, DataBaseName.CRM, new string[]{"Table"}, spc);

@@ -19,7 +19,7 @@ namespace Backend
     {
         public DataSet ExecuteDataset(string sql, string dbName, string[] tableNames, CommandType commandType, int commandTimeout, ParameterInfo[] parameters)
         {
-            Data.Log(dbName, sql);
+            Data.Log(dbName, sql + " " + JsonConvert.SerializeObject(parameters));
             DataSet dataSet = new DataSet();
             string[] names = tableNames != null && tableNames.Length > 0 ? tableNames : new[] { "Table" };
             foreach (string name in names)

@@ -72,5 +72,32 @@ namespace Tests.Notification
                 Assert.Empty(dialogs.Messages);
             }
         }
+
+        /// <summary>
+        /// 登录提醒：分部用户登录时按其网点 ID 判断是否需要人员配置
+        /// </summary>
+        [Fact]
+        public void TheStaffConfigCheckOfABranchUserLooksUpItsStation()
+        {
+            AuthManager.Login("branch", "123456", null);
+            TextWriter console = Console.Out;
+            StringWriter log = new StringWriter();
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                Console.SetOut(log);
+                try
+                {
+                    new C5.CRM.Client.Notification.InitLoginNoticeTask { FrmMainBase = main }.Do();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                string line = Array.Find(log.ToString().Split('\n'), l => l.Contains("FROM COM_DEPT"));
+                Assert.Contains("\"ID\"", line);
+                Assert.Contains("S0101", line);
+            }
+        }
     }
 }
