@@ -324,8 +324,8 @@ namespace Midero.BLL
             {
                 if (critertion.OpType == "IN")
                 {
-                    // For type 3, sql holds only AND-clauses, with no SELECT or FROM part.
-                    sql = "";
+                    // Type 3 lists the station's check rows themselves, not grouped per waybill.
+                    sql = " SELECT t.* FROM t_EXP_WAYBILL_CHECK t WHERE t.OP_ORG_CODE = '" + Escape(critertion.AuxOpCode) + "'";
                     if (!string.IsNullOrEmpty(critertion.NextStation))
                     {
                         sql = sql + " AND t.NEXT_STATION = '" + Escape(critertion.NextStation) + "'";
@@ -348,7 +348,7 @@ namespace Midero.BLL
                 }
                 else if (critertion.OpType == "OUT")
                 {
-                    sql = "";
+                    sql = " SELECT t.* FROM t_EXP_WAYBILL_CHECK t WHERE t.OP_ORG_CODE = '" + Escape(critertion.AuxOpCode) + "'";
                     if (!string.IsNullOrEmpty(critertion.PreviousStation))
                     {
                         sql = sql + " AND t.DES_ORG_CODE = '" + Escape(critertion.PreviousStation) + "'";
@@ -375,7 +375,7 @@ namespace Midero.BLL
                 }
                 else if (critertion.OpType == "UNLOAD")
                 {
-                    sql = "";
+                    sql = " SELECT t.* FROM t_EXP_WAYBILL_CHECK t WHERE t.OP_ORG_CODE = '" + Escape(critertion.AuxOpCode) + "'";
                     if (!string.IsNullOrEmpty(critertion.NextStation))
                     {
                         sql = sql + " AND t.NEXT_STATION = '" + Escape(critertion.NextStation) + "'";
@@ -396,7 +396,7 @@ namespace Midero.BLL
                 }
                 else if (critertion.OpType == "STORAGE")
                 {
-                    sql = "";
+                    sql = " SELECT t.* FROM t_EXP_WAYBILL_CHECK t WHERE t.OP_ORG_CODE = '" + Escape(critertion.AuxOpCode) + "'";
                     if (!string.IsNullOrEmpty(critertion.PreviousStation))
                     {
                         sql = sql + " AND t.DES_ORG_CODE = '" + Escape(critertion.PreviousStation) + "'";

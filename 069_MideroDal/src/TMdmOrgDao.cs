@@ -99,7 +99,7 @@ namespace Midero.Dal
             DbFactory factory = new DbFactory(DataBaseName.test);
             IDbConnection connection = factory.CreateDbConnection();
             string sql = @"SELECT t.orgcode,t.name,t.TDCOMPANYCODE,t.TDCOMPANYNAME,t.DISTRICTCODE, t.DISTRICTNAME
-  FROM T_MDM_ORG t where t.ORGRANGESTATUS='1' and t.isdeleted=0 and t.ISONLINE=1 and t.FRANCHISEECODE<>'' ORDER BY t.TDCOMPANYCODE,t.ORGCODE ";
+  FROM T_MDM_ORG t where t.ORGRANGESTATUS='1' and t.isdeleted=0 and t.ISONLINE=1 and t.FRANCHISEECODE IS NOT NULL ORDER BY t.TDCOMPANYCODE,t.ORGCODE ";
             try
             {
                 return connection.Query<LhStationInfo>(sql).ToList();

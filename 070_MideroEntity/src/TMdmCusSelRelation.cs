@@ -9,56 +9,55 @@ namespace Midero.Entity
     public class TMdmCusSelRelation
     {
         /// <summary>
-        /// Every property is private, so only code inside this class can read or assign them; the
-        /// public parameterless constructor leaves strings null, bindTime at DateTime.MinValue and
-        /// versionNo at 0. Status uses N for normal and NO for invalid.
+        /// The public parameterless constructor leaves strings null, bindTime at DateTime.MinValue
+        /// and versionNo at 0. Status uses N for normal and NO for invalid.
         /// </summary>
         public TMdmCusSelRelation() { }
 
         /// <summary>
         /// Id
         /// </summary>
-        private string id { get; set; }
+        public string id { get; set; }
 
         /// <summary>
         /// 客户编码
         /// </summary>
-        private string customerCode { get; set; }
+        public string customerCode { get; set; }
 
         /// <summary>
         /// 客户名称
         /// </summary>
-        private string customerName { get; set; }
+        public string customerName { get; set; }
 
         /// <summary>
         /// 商家编码
         /// </summary>
-        private string sellerCode { get; set; }
+        public string sellerCode { get; set; }
 
         /// <summary>
         /// 创建网点编码
         /// </summary>
-        private string createOrgCode { get; set; }
+        public string createOrgCode { get; set; }
 
         /// <summary>
         /// 绑定时间
         /// </summary>
-        private DateTime bindTime { get; set; }
+        public DateTime bindTime { get; set; }
 
         /// <summary>
         /// 状态: N:正常,NO:失效
         /// </summary>
-        private string status { get; set; }
+        public string status { get; set; }
 
         /// <summary>
         /// 版本号
         /// </summary>
-        private long versionNo { get; set; }
+        public long versionNo { get; set; }
 
         /// <summary>
         /// 商家名称
         /// </summary>
-        private string sellerName { get; set; }
+        public string sellerName { get; set; }
     }
 
 
