@@ -327,9 +327,8 @@ namespace C5.CRM.Client.PrePayment
 
         public void SetWeb(WebBrowser control, string html)
         { 
-            // Clearing first means that if the control is still busy afterwards, the new html is
-            // never written and the page stays blank rather than showing the previous list. A
-            // later call, such as after the next successful post, fills it again.
+            // The clear starts a load, so the control is usually still busy below; the new html is
+            // written either way, and the browser shows it once that load ends.
             control.DocumentText = "";
             //等待刷新完成
             if (!control.IsBusy)
@@ -350,8 +349,8 @@ namespace C5.CRM.Client.PrePayment
                 // Position and font are reapplied on every call, so each refresh resets them to
                 // these values.
                 control.Font = new System.Drawing.Font("Tahoma", 9);
-                control.DocumentText = html;
             }
+            control.DocumentText = html;
         }
 
         private void Window_Error(object sender, HtmlElementErrorEventArgs e)
