@@ -39,7 +39,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     txtClaimTime.Text = Convert.ToDateTime(ppi.ProcessDate).ToString();
                     txtReportPerson.Text = ppi.ReportUserName;
                     txtReportTime.Text = Convert.ToDateTime(ppi.ReportDate).ToString();
-                    txtSettlementObject.Text = ppi.ReportUserName;
+                    txtSettlementObject.Text = ppi.ProcessUserName;
                 }
             }
             catch (Exception ex)

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using CRM.Client.ArbitrationOffice.UI;
+using CRM.Service.ArbitrationOffice.Contract;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using NORRAREL.Framework.Client.CoreManager;
@@ -169,6 +170,20 @@ namespace Tests.ArbitrationOffice
                 ((SimpleButton)view.Controls.Find("btnSubmit", true)[0]).PerformClick();
 
                 Assert.Equal(shown + 1, dialogs.Messages.Count);
+            }
+        }
+
+        [Fact]
+        public void ClaimDetailsShowTheHandlerAsTheClaimParty()
+        {
+            using (var dialogs = new ScreenDialogs())
+            using (var form = new FrmClaimsForDetailscs())
+            {
+                var pay = new ProblemPayInfo { ReportUserName = "张三", ReportDate = DateTime.Today, ProcessUserName = "李四", ProcessTelephone = "13800000000", ProcessDate = DateTime.Today };
+                form.ShowEdit(new[] { pay });
+
+                Assert.Equal("李四", form.Controls.Find("txtSettlementObject", true)[0].Text);
+                Assert.Equal("张三", form.Controls.Find("txtReportPerson", true)[0].Text);
             }
         }
 
