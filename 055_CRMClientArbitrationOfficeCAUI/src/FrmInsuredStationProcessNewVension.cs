@@ -58,6 +58,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             frm.Invoke(new Action(() => { frm.LoadView(this, applyInfo.WaybillNo, 4); }));
             IList<A_ProblemApply> strUcStationReport = GetProblemApplyInfoById(applyInfo.Id);
             ucArbitrationOfficeSearchInfo1.SetValue(strUcStationReport, insuredPictureExpressInfos);
+            ucStationReport2.SetValues(historyReportInfos);
             ucInsuredInformation2.SetValues(historyProcessInfos);
             ucArbitrationInformation1.SetValues(aohistoryProcessInfos);
             ucInsureAuditContent2.SetValue(applyInfo);

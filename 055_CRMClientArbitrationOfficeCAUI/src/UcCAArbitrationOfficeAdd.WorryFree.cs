@@ -188,7 +188,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                         if (lpFYComplaintType.EditValue != null && lpFYComplaintType.EditValue.ToString() != "2060" && lpFYComplaintType.EditValue.ToString() != "2061")
                         {
                             decimal clamAmount = (decimal)replyInfo.ConsultPrice;
-                            txtApplyerPrice.Text = replyInfo.ConsultPrice.ToString();
+                            txtApplyerPrice.Text = dt.claimAmount;
                         }
                         this.txtSendPeople.Text = dt.senderName;
                         this.txtSendTelephoneNo.Text = dt.senderPhone;
@@ -212,7 +212,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                     if (lpFYComplaintType.EditValue != null && lpFYComplaintType.EditValue.ToString() != "2060" && lpFYComplaintType.EditValue.ToString() != "2061")
                     {
                         decimal clamAmount = (decimal)replyInfo.ConsultPrice;
-                        txtApplyerPrice.Text = replyInfo.ConsultPrice.ToString();
+                        txtApplyerPrice.Text = dt.claimAmount;
                     }
                     this.txtSendPeople.Text = dt.senderName;
                     this.txtSendTelephoneNo.Text = dt.senderPhone;

@@ -148,6 +148,56 @@ namespace Tests.ArbitrationOffice
             }
         }
 
+        [Fact]
+        public void InsuredStationProcessShowsTheStationReportHistoryItIsGiven()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                var form = new FrmInsuredStationProcessNewVension();
+                var reports = new List<HistoryReportInfo> { new HistoryReportInfo { Id = "R1", ApplyId = "A1" } };
+                form.ShowEdit(new InsuredApplyInfo { Id = "A1", WaybillNo = "880000000011" }, new List<InsuredPictureInfo>(), new List<HistoryProcessInfo>(), new List<HistoryProcessInfo>(), reports, new List<LiabilitysInfo>());
+                Application.DoEvents();
+
+                Assert.Same(reports, ((DevExpress.XtraGrid.GridControl)form.Controls.Find("gcReport", true)[0]).DataSource);
+            }
+        }
+
+        [Fact]
+        public void WebSupplementOfAClaimShowsTheClaimAmountOfTheRecord()
+        {
+            AuthManager.Login("admin", "123456", null);
+            var answers = new Dictionary<string, string>
+            {
+                { "queryClaimById", "{\"id\":\"C1\",\"WaybillNo\":\"880000000011\",\"state\":\"1\",\"applyType\":\"2062\",\"claimAmount\":\"35\"}" }
+            };
+            ServiceElement element = ServiceConfigs.GetServiceElement("ArbitrationOfficeService");
+            string saved = element.ServiceAddress;
+            using (var service = new AoService(answers))
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                try
+                {
+                    main.Show();
+                    main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.CAUI", "仲裁问题上报");
+                    var view = (FrmArbitrationReportAdd)main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
+                    element.ServiceAddress = service.Address;
+                    view.ToArbitrationOfficeByWeb("C1");
+                    Application.DoEvents();
+
+                    Assert.Contains(service.Paths, x => x.EndsWith("/claim/queryClaimById"));
+                    Assert.Equal("35", view.Controls.Find("txtApplyerPrice", true)[0].Text);
+                }
+                finally
+                {
+                    element.ServiceAddress = saved;
+                }
+            }
+        }
+
         /// <summary>
         /// 仲裁服务的替身：按路径末段应答（未列出的路径回空列表），记下请求的路径
         /// </summary>
