@@ -1011,7 +1011,7 @@ namespace C5.CRM.Client.HeadlessPackage
             // 
             this.gcState.Caption = "State";
             this.gcState.ColumnEdit = this.gccbState;
-            this.gcState.FieldName = "ClaimeState";
+            this.gcState.FieldName = "IsClaimed";
             this.gcState.Name = "gcState";
             this.gcState.Visible = true;
             this.gcState.VisibleIndex = 7;

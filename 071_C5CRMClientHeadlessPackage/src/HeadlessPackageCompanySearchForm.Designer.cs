@@ -345,7 +345,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.gcOpreation.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcOpreation.Caption = "操作";
             this.gcOpreation.ColumnEdit = this.repositoryItemButtonEdit1;
-            this.gcOpreation.FieldName = "ReadOnly";
+            this.gcOpreation.FieldName = "IsClaimed";
             this.gcOpreation.Name = "gcOpreation";
             this.gcOpreation.OptionsFilter.AllowAutoFilter = false;
             this.gcOpreation.OptionsFilter.AllowFilter = false;
@@ -422,7 +422,7 @@ namespace C5.CRM.Client.HeadlessPackage
             this.gcState.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcState.Caption = "理赔状态";
             this.gcState.ColumnEdit = this.gccbState;
-            this.gcState.FieldName = "ReadOnly";
+            this.gcState.FieldName = "IsClaimed";
             this.gcState.Name = "gcState";
             this.gcState.OptionsFilter.AllowAutoFilter = false;
             this.gcState.OptionsFilter.AllowFilter = false;
@@ -439,7 +439,7 @@ namespace C5.CRM.Client.HeadlessPackage
             // colSubjoin
             // 
             this.colSubjoin.Caption = "查看子件";
-            this.colSubjoin.FieldName = "IsSubjoinStr";
+            this.colSubjoin.FieldName = "IsSubjoin";
             this.colSubjoin.Name = "colSubjoin";
             this.colSubjoin.Visible = true;
             this.colSubjoin.VisibleIndex = 6;

@@ -302,8 +302,8 @@ namespace C5.CRM.Client.HeadlessPackage
                 // The indexes here and in the click handler must change together with that order.
                 DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo viewInfo = (e.Cell as DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo).ViewInfo as DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo;
                 HeadlessPackageInfo rowData = this.gridView1.GetRow(e.RowHandle) as HeadlessPackageInfo;
-                // This column is bound to ReadOnly, and that value decides which buttons are
-                // usable. 0: edit, plus sub-parcels only when IsSubjoin is "1". 1: edit and
+                // This column is bound to IsClaimed, and that value decides which buttons are
+                // usable. 0: edit, plus sub-parcels only when IsSubjoin is "是". 1: edit and
                 // cancel. 2: edit only. Other values leave the buttons as drawn.
                 if ((int)e.CellValue == 0)
                 {
@@ -311,8 +311,8 @@ namespace C5.CRM.Client.HeadlessPackage
                     viewInfo.RightButtons[0].State = DevExpress.Utils.Drawing.ObjectState.Normal;
                     viewInfo.RightButtons[1].Button.Enabled = false;
                     viewInfo.RightButtons[1].State = DevExpress.Utils.Drawing.ObjectState.Disabled;
-                    // Sub-parcels can be viewed only when the row is marked with IsSubjoin "1".
-                    if (rowData != null && rowData.IsSubjoin == "1")
+                    // Sub-parcels can be viewed only when the row is marked with IsSubjoin "是".
+                    if (rowData != null && rowData.IsSubjoin == "是")
                     {
                         viewInfo.RightButtons[2].Button.Enabled = true;
                         viewInfo.RightButtons[2].State = DevExpress.Utils.Drawing.ObjectState.Normal;

@@ -88,6 +88,21 @@ namespace Tests.HeadlessPackage
                 Assert.NotEmpty(dialogs.Messages);
             }
         }
+
+        [Fact]
+        public void PickingNoSenderCityWithTheProvinceClearedResetsTheTowns()
+        {
+            using (var main = new FrmMainBase())
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            {
+                main.Show();
+                main.LoadView("/HeadlessPackage/NewFrmHeadlessApply", "C5.CRM.Client.HeadlessPackage", "无头件登记");
+                var view = Assert.IsType<NewFrmHeadlessApply>(main.FindView("/HeadlessPackage/NewFrmHeadlessApply").MdiChild);
+                Find<LookUpEdit>(view, "ccbSendProv").EditValue = null;
+                Find<LookUpEdit>(view, "ccbSendCity").EditValue = "-1";
+                Assert.Equal("-1", Find<LookUpEdit>(view, "ccbSendTown").EditValue);
+            }
+        }
     }
 
     /// <summary>
@@ -125,6 +140,29 @@ namespace Tests.HeadlessPackage
                 // no notice box; the stand-in's line names the path of the search
                 Assert.Empty(dialogs.Messages);
                 Assert.Contains("/headless/query/body", log.ToString());
+            }
+        }
+
+        [Theory]
+        [InlineData("/HeadlessPackage/HeadlessPackageCompanySearchForm")]
+        [InlineData("/HeadlessPackage/ClaimedHeadlessPackage")]
+        public void TheSearchShowsEachPackagesClaimState(string route)
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(route, "C5.CRM.Client.HeadlessPackage", route);
+                Application.DoEvents();
+                Form view = main.FindView(route).MdiChild;
+                ((SimpleButton)view.Controls.Find("btnSearch", true)[0]).PerformClick();
+                Application.DoEvents();
+
+                // the stand-in's packages have claimStatus 0
+                var grid = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)view.Controls.Find("gridControl1", true)[0]).MainView;
+                Assert.Equal("未认领", grid.GetRowCellDisplayText(0, grid.Columns.ColumnByName("gcState")));
+                Assert.Empty(dialogs.Messages);
             }
         }
     }
