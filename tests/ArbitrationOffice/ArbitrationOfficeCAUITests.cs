@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using C5.Mdm.Service.Contract.BasicData.DownLoadInfo;
 using CRM.Service.ArbitrationOffice.Contract;
 using DevExpress.XtraTab;
 using CRM.Client.ArbitrationOffice.CAUI;
@@ -41,6 +42,42 @@ namespace Tests.ArbitrationOffice
                 Application.DoEvents();
                 Assert.Single(dialogs.Messages);
                 Assert.True(submit.Enabled);
+            }
+        }
+
+        [Fact]
+        public void PickingTheResponsibleStationAsReportStationKeepsTheStationSuggestions()
+        {
+            AuthManager.Login("admin", "123456", null);
+            ConcentratAreaCache.StationCentralDistrictAo["S0101"] = new NetworkInfo { Code = "S0101", Name = "上海分部" };
+            ConcentratAreaCache.StationCentralDistrictAo["S0001"] = new NetworkInfo { Code = "S0001", Name = "总部" };
+            try
+            {
+                using (var dialogs = new ScreenDialogs())
+                using (FrmMainBase main = new FrmMainBase())
+                {
+                    main.Show();
+                    main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.CAUI", "仲裁问题上报");
+                    Form view = main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
+                    var responsible = (AutoCompleteTextBox)view.Controls.Find("txtResponsStation", true)[0];
+                    var station = (AutoCompleteTextBox)view.Controls.Find("autoSationCode", true)[0];
+                    responsible.Focus();
+                    responsible.Text = "S0101";
+                    responsible.SelectCurrentItem();
+                    Assert.Equal("S0101", responsible.Tag);
+                    station.Focus();
+                    station.Text = "S0101";
+                    station.SelectCurrentItem();
+                    Assert.Equal("", station.Text);
+
+                    station.Text = "S0";
+                    Assert.Equal(2, station.ItemCount);
+                }
+            }
+            finally
+            {
+                ConcentratAreaCache.StationCentralDistrictAo.Remove("S0101");
+                ConcentratAreaCache.StationCentralDistrictAo.Remove("S0001");
             }
         }
 
