@@ -370,6 +370,7 @@ namespace CRM.Client.ArbitrationOffice.UI
 				this.lpAccountType.EditValue = applyInfo.AccountType;
 				this.TxtApplyerName.Text = applyInfo.AccountName;
 				this.txtAlipayAccount.Text = applyInfo.AlipayAccount;
+				this.TxtApplyerNamePhone.Text = applyInfo.ApplyerPhone;
 				if (applyInfo.SubLiabilityStationCode != null)
 				{
 					this.txtResponsStation.Text = applyInfo.SubLiabilityStationName;

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using CRM.Client.ArbitrationOffice.UI;
 using CRM.Service.ArbitrationOffice.Contract;
@@ -48,6 +50,74 @@ namespace Tests.ArbitrationOffice
             public int UpdateDataset(string dbName, DataAdapterInfo dataAdapterInfo, DataSet dataSet) { throw new NotSupportedException(); }
             public DataSet FillSchema(string sql, string dbName, CommandType commandType) { throw new NotSupportedException(); }
             public int ExecuteBatch(List<BatchParamInfo> updates, string dbName, bool isTrans) { throw new NotSupportedException(); }
+        }
+
+        /// <summary>
+        /// 服务端的 AO_DICT 表（数据访问服务的替身）：上报大类只有遗失组的 2060
+        /// </summary>
+        public class AoDictDataAccess : IDataAccessService
+        {
+            public DataSet ExecuteDataset(string sql, string dbName, string[] tableNames, CommandType commandType, int commandTimeout, ParameterInfo[] parameters)
+            {
+                DataTable table = new DataTable(tableNames[0]);
+                foreach (string column in new[] { "TYPE", "CODE", "NAME", "DELETE_TAG", "DEAL_DEPARTMENT_ID", "EXTEND_3" })
+                    table.Columns.Add(column);
+                table.Columns.Add("DISABLE_TAG", typeof(int));
+                table.Columns.Add("SORT_NUMBER", typeof(decimal));
+                table.Rows.Add("BigApplyType", "2060", "商品遗失", "N", "001", null, 0, 1m);
+                DataSet ds = new DataSet();
+                ds.Tables.Add(table);
+                return ds;
+            }
+
+            public PageData ExecutePageQuery(PageCriterion pageCriterion, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
+            public int ExecuteNonQuery(string sql, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
+            public int UpdateDataset(string dbName, DataAdapterInfo dataAdapterInfo, DataSet dataSet) { throw new NotSupportedException(); }
+            public DataSet FillSchema(string sql, string dbName, CommandType commandType) { throw new NotSupportedException(); }
+            public int ExecuteBatch(List<BatchParamInfo> updates, string dbName, bool isTrans) { throw new NotSupportedException(); }
+        }
+
+        /// <summary>
+        /// 在本机空闲端口上应答 HTTP 请求（answer 按路径和正文给报文），其间给定服务的地址指向它
+        /// </summary>
+        private sealed class Answering : IDisposable
+        {
+            private readonly HttpListener listener;
+            private readonly ServiceElement[] services;
+            private readonly string[] saved;
+
+            public Answering(Func<string, string, string> answer, params string[] serviceNames)
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                string address = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/ao/";
+                probe.Stop();
+                listener = HttpService.Serve(address, answer);
+                services = serviceNames.Select(ServiceConfigs.GetServiceElement).ToArray();
+                saved = services.Select(x => x.ServiceAddress).ToArray();
+                foreach (ServiceElement element in services) element.ServiceAddress = address;
+            }
+
+            public void Dispose()
+            {
+                for (int i = 0; i < services.Length; i++) services[i].ServiceAddress = saved[i];
+                listener.Close();
+            }
+        }
+
+        // 以总部的 admin 登录：安全中心只在登录时开着，它与数据访问服务的替身共用端口
+        private static void SignIn()
+        {
+            using (new SecurityCenterFixture())
+                AuthManager.Login("admin", "123456", null);
+        }
+
+        // 同键盘在框里按下一个键
+        private static void Press(Control box, Keys key)
+        {
+            var m = Message.Create(box.Handle, 0x0100, (IntPtr)key, IntPtr.Zero);  // WM_KEYDOWN
+            typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { m });
+            Application.DoEvents();
         }
 
         [Fact]
@@ -205,6 +275,88 @@ namespace Tests.ArbitrationOffice
 
                 Assert.Equal(shown + 1, dialogs.Messages.Count);
                 Assert.DoesNotContain(view.Controls.OfType<Panel>(), p => p.Visible && p.Controls.OfType<ProgressBar>().Any());
+            }
+        }
+
+        [Fact]
+        public void ReportEditKeepsTheApplicantPhoneOfTheReportWhenTheStationHasAnAccount()
+        {
+            SignIn();
+            const string account = "{\"status\":\"0\",\"Data\":{\"items\":[{\"accountType\":\"支付宝\",\"accountName\":\"总部\",\"accountNumber\":\"zb@example.com\",\"accountPhone\":\"13900000000\"}]}}";
+            using (new Answering((path, request) => path.EndsWith("/stationAccounttype/get") ? account : "", "ArbitrationOfficeService"))
+            using (new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                var edit = new FrmUpdateArbitrationReportNew();
+                edit.ShowEditNew(new ProblemApplyResponseInfo { ProblemApplyInfo = new ProblemApplyInfo { Id = "A1", WaybillNo = "880000000011", State = 52, ApplyType = 1, ApplyerPhone = "021-60000001" } }, "880000000011");
+                var worry = new FrmUpdateArbitrationReportNew();
+                worry.ShowWorryDataRevision(new A_ProblemApply { Id = "A2", WaybillNo = "880000000022", State = "52", ApplyType = "1", ApplyerPhone = "021-60000002" }, new List<ProblemApplyPicInfo>(), "查看问题件上报");
+                Application.DoEvents();
+
+                Assert.Equal("021-60000001", edit.Controls.Find("TxtApplyerNamePhone", true)[0].Text);
+                Assert.Equal("021-60000002", worry.Controls.Find("TxtApplyerNamePhone", true)[0].Text);
+            }
+        }
+
+        [Fact]
+        public void ReportAddDropsTheAirFlagOfTheEarlierWaybillWhenTheNextLookupFails()
+        {
+            SignIn();
+            const string air = "{\"status\":\"0\",\"Data\":{\"WaybillNo\":\"880000000011\",\"isHKJ\":true}}";
+            using (new Answering((path, request) => path.EndsWith("/getVipFlag") ? (request.Contains("880000000011") ? air : "{\"status\":\"1\"}") : "", "ArbitrationOfficeService"))
+            using (new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.UI", "仲裁问题上报");
+                Form view = main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
+                Control waybill = view.Controls.Find("txtWaybillNo", true)[0];
+                Control flag = view.Controls.Find("lbVipFlag", true)[0];
+                waybill.Text = "880000000011";
+                Press(waybill, Keys.Return);
+                Assert.Equal("航", flag.Text);
+
+                waybill.Text = "880000000022";
+                Press(waybill, Keys.Return);
+                Assert.Equal("", flag.Text.Trim());
+            }
+        }
+
+        [Fact]
+        public void ClearingTheComplaintTypeOrAGoodsCategoryOfTheReportFormThrowsNothing()
+        {
+            SignIn();
+            string address = ServiceConfigs.GetServiceElement("DataAccessService").ServiceAddress;
+            // the AO dictionary is cached once per process: another screen's test may have filled it first
+            var dictionary = typeof(global::CRM.Client.ArbitrationOffice.Business.Service.CommonDataService).GetField("aoDictTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            const string categories = "{\"status\":\"0\",\"Data\":{\"items\":[{\"id\":\"G1\",\"name\":\"服装\",\"parentId\":\"G1\"}]}}";
+            using (C5.ServiceHost.Program.Open(new[] { typeof(AoDictDataAccess) }, address.Remove(address.LastIndexOf('/')), null)[0])
+            using (new Answering((path, request) => categories, "HpGoodsTypeUrl"))
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                try
+                {
+                    dictionary.SetValue(null, null);
+                    main.Show();
+                    main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.UI", "仲裁问题上报");
+                    Form view = main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
+                    var type = (LookUpEdit)view.Controls.Find("lpFYComplaintType", true)[0];
+                    var goods = (LookUpEdit)view.Controls.Find("LpGoodsBigType1", true)[0];
+                    type.EditValue = "2060";
+                    goods.EditValue = "G1";
+                    int shown = dialogs.Messages.Count;
+
+                    type.EditValue = null;
+                    goods.EditValue = null;
+                    Application.DoEvents();
+                    Assert.Equal(shown, dialogs.Messages.Count);
+                }
+                finally
+                {
+                    dictionary.SetValue(null, null);
+                }
             }
         }
     }
