@@ -193,9 +193,8 @@ namespace CRM.Client.ArbitrationOffice.UI
                         txtWaybillNo.Text = entity.WaybillNo;
                         if (entity.applyType != null) lpFYComplaintType.EditValue = entity.applyType;
                         if (entity.smallApplyType != null) cbbSmallApplyType.EditValue = entity.smallApplyType;
-                        // The price is taken from replyInfo, not from the claim record, and only
-                        // when it is non-null.
-                        if (replyInfo.ConsultPrice != null) txtApplyerPrice.Text = replyInfo.ConsultPrice.ToString();
+                        // The price is the claim record's amount, taken only when it is non-null.
+                        if (entity.claimAmount != null) txtApplyerPrice.Text = entity.claimAmount;
                         txtSendPeople.Text = entity.senderName;
                         txtSendTelephoneNo.Text = entity.senderPhone;
                         txtReceiverName.Text = entity.receiverName;
@@ -215,7 +214,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                     txtWaybillNo.Text = entity.WaybillNo;
                     if (entity.applyType != null) lpFYComplaintType.EditValue = entity.applyType;
                     if (entity.smallApplyType != null) cbbSmallApplyType.EditValue = entity.smallApplyType;
-                    if (replyInfo.ConsultPrice != null) txtApplyerPrice.Text = replyInfo.ConsultPrice.ToString();
+                    if (entity.claimAmount != null) txtApplyerPrice.Text = entity.claimAmount;
                     txtSendPeople.Text = entity.senderName;
                     txtSendTelephoneNo.Text = entity.senderPhone;
                     txtReceiverName.Text = entity.receiverName;

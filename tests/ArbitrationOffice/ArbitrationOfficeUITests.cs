@@ -359,5 +359,23 @@ namespace Tests.ArbitrationOffice
                 }
             }
         }
+
+        [Fact]
+        public void WebSupplementOfAClaimShowsTheClaimAmountOfTheRecord()
+        {
+            SignIn();
+            const string claim = "{\"status\":\"0\",\"Data\":{\"id\":\"C1\",\"WaybillNo\":\"880000000011\",\"state\":\"1\",\"applyType\":\"2062\",\"claimAmount\":\"35\"}}";
+            using (new Answering((path, request) => path.EndsWith("/claim/queryClaimById") ? claim : "", "ArbitrationOfficeService"))
+            using (new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.UI", "仲裁问题上报");
+                var view = (FrmArbitrationReportAdd)main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
+                view.ToArbitrationOfficeByWeb("C1");
+                Application.DoEvents();
+                Assert.Equal("35", view.Controls.Find("txtApplyerPrice", true)[0].Text);
+            }
+        }
     }
 }
