@@ -32,10 +32,14 @@ namespace Tests.ArbitrationOffice
                 table.Columns.Add("NAME");
                 table.Columns.Add("DELETE_TAG");
                 table.Columns.Add("SORT_NUMBER", typeof(decimal));
+                table.Columns.Add("DEAL_DEPARTMENT_ID");
+                table.Columns.Add("EXTEND_3");
+                table.Columns.Add("DISABLE_TAG", typeof(int));
                 table.Rows.Add("RejectCutOff", "R2", "地址不详", "N", 2m);
                 table.Rows.Add("RejectCutOff", "R1", "已派送", "N", 1m);
                 table.Rows.Add("RejectCutOff", "R3", "停用原因", "Y", 0m);
                 table.Rows.Add("ManageArea", "M1", "华东", "N", 0m);
+                table.Rows.Add("BigApplyType", "2060", "商品遗失", "N", 1m, "001", null, 0);
                 DataSet ds = new DataSet();
                 ds.Tables.Add(table);
                 return ds;

@@ -53,31 +53,6 @@ namespace Tests.ArbitrationOffice
         }
 
         /// <summary>
-        /// 服务端的 AO_DICT 表（数据访问服务的替身）：上报大类只有遗失组的 2060
-        /// </summary>
-        public class AoDictDataAccess : IDataAccessService
-        {
-            public DataSet ExecuteDataset(string sql, string dbName, string[] tableNames, CommandType commandType, int commandTimeout, ParameterInfo[] parameters)
-            {
-                DataTable table = new DataTable(tableNames[0]);
-                foreach (string column in new[] { "TYPE", "CODE", "NAME", "DELETE_TAG", "DEAL_DEPARTMENT_ID", "EXTEND_3" })
-                    table.Columns.Add(column);
-                table.Columns.Add("DISABLE_TAG", typeof(int));
-                table.Columns.Add("SORT_NUMBER", typeof(decimal));
-                table.Rows.Add("BigApplyType", "2060", "商品遗失", "N", "001", null, 0, 1m);
-                DataSet ds = new DataSet();
-                ds.Tables.Add(table);
-                return ds;
-            }
-
-            public PageData ExecutePageQuery(PageCriterion pageCriterion, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
-            public int ExecuteNonQuery(string sql, string dbName, CommandType commandType, int commandTimeout, ParameterInfo[] parameters) { throw new NotSupportedException(); }
-            public int UpdateDataset(string dbName, DataAdapterInfo dataAdapterInfo, DataSet dataSet) { throw new NotSupportedException(); }
-            public DataSet FillSchema(string sql, string dbName, CommandType commandType) { throw new NotSupportedException(); }
-            public int ExecuteBatch(List<BatchParamInfo> updates, string dbName, bool isTrans) { throw new NotSupportedException(); }
-        }
-
-        /// <summary>
         /// 在本机空闲端口上应答 HTTP 请求（answer 按路径和正文给报文），其间给定服务的地址指向它
         /// </summary>
         private sealed class Answering : IDisposable
@@ -327,18 +302,17 @@ namespace Tests.ArbitrationOffice
         public void ClearingTheComplaintTypeOrAGoodsCategoryOfTheReportFormThrowsNothing()
         {
             SignIn();
-            string address = ServiceConfigs.GetServiceElement("DataAccessService").ServiceAddress;
-            // the AO dictionary is cached once per process: another screen's test may have filled it first
+            // the AO dictionary is cached once per process: this case puts the server's rows there, and puts back what it found
             var dictionary = typeof(global::CRM.Client.ArbitrationOffice.Business.Service.CommonDataService).GetField("aoDictTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object cached = dictionary.GetValue(null);
             const string categories = "{\"status\":\"0\",\"Data\":{\"items\":[{\"id\":\"G1\",\"name\":\"服装\",\"parentId\":\"G1\"}]}}";
-            using (C5.ServiceHost.Program.Open(new[] { typeof(AoDictDataAccess) }, address.Remove(address.LastIndexOf('/')), null)[0])
             using (new Answering((path, request) => categories, "HpGoodsTypeUrl"))
             using (var dialogs = new ScreenDialogs())
             using (FrmMainBase main = new FrmMainBase())
             {
                 try
                 {
-                    dictionary.SetValue(null, null);
+                    dictionary.SetValue(null, new ArbitrationOfficeBusinessTests.AoDictDataAccess().ExecuteDataset("SELECT * FROM AO_DICT", "CRM", new[] { "AO_DICT" }, CommandType.Text, 0, null).Tables[0]);
                     main.Show();
                     main.LoadView("ArbitrationProblem/FrmArbitrationReportAdd", "CRM.Client.ArbitrationOffice.UI", "仲裁问题上报");
                     Form view = main.FindView("ArbitrationProblem/FrmArbitrationReportAdd").MdiChild;
@@ -355,7 +329,7 @@ namespace Tests.ArbitrationOffice
                 }
                 finally
                 {
-                    dictionary.SetValue(null, null);
+                    dictionary.SetValue(null, cached);
                 }
             }
         }
