@@ -60,7 +60,6 @@ namespace C5.CRM.Client.Common
             }
             catch
             {
-                return;
             }
 
             NeedLoadStationId = ((Settings)BaseSettings.Instance(Path.Combine(FileHelper.ApplicationRootPath, "config/BaseSetting.config"))).GetString("StationCode");
