@@ -114,6 +114,7 @@ namespace C5.CRM.Client.Notification
                             n.ComplaintId,
 	                        c.AcceptTime,
                             n.NoticeTypeId,
+                            t.NoticePath,
                             n.NoticeEmployeeWorkNo,
                             n.Memo,
                             c.WaybillNo,
@@ -122,6 +123,7 @@ namespace C5.CRM.Client.Notification
                             c.CreateTime
                             FROM[uNotice].[Notices] n
                             LEFT JOIN CRM.Complaint c ON c.Id= n.ComplaintId          
+                            INNER JOIN [uNotice].[NoticeTypes] t ON t.Id = n.NoticeTypeId
                             WHERE  ";
             List<ParameterInfo> parameterInfos = new List<ParameterInfo>();
             // Head office and managing-area users are matched by login name, including notices
