@@ -196,6 +196,29 @@ namespace Tests.Midero
             Assert.Contains("\"effectiveType\":\"" + code + "\"", sent.Single());
         }
 
+        /// <summary>
+        /// 中心数据核对（034 FrmContralDataContrast）按运单号查询：服务端答失败时提示，不把表格清成 0 票
+        /// </summary>
+        [Fact]
+        public void WaybillQueryThatTheServerRefusesIsReported()
+        {
+            AuthManager.Login("admin", "123456", null);
+            using (Answering("/LH/MideroService/center/getbywayno/", "{\"status\":500,\"message\":\"查询失败\"}"))
+            using (var dialogs = new Tests.Screens.ScreenDialogs())
+            using (var main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("/BillSettle/FrmContralDataContrast", "Midero.Client.BillSettle", "中心数据核对");
+                Application.DoEvents();
+                Control view = main.FindView("/BillSettle/FrmContralDataContrast").MdiChild;
+                view.Controls.Find("txtWayBillNo", true)[0].Text = "8800000001";
+                ((SimpleButton)view.Controls.Find("btnSelect", true)[0]).PerformClick();
+                Application.DoEvents();
+
+                Assert.Single(dialogs.Messages);
+            }
+        }
+
         // 替身之外单独应答一个路径（更长的前缀先配上），答给定的报文；给了 sent 就记下收到的请求
         private static HttpListener Answering(string path, string body, List<string> sent = null)
         {
