@@ -236,9 +236,10 @@ namespace CRM.Client.ArbitrationOffice.UI
                     gridControl2.DataSource = list;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 btnUrgeReply.Enabled = true;
+                CommonUI.HandleUIException(ex);
             }
 
             btnUrgeReply.Enabled = true;

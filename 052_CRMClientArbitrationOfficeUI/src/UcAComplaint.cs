@@ -407,6 +407,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             catch (Exception ex)
             {
                 CommonUI.HandleUIException(ex);
+                problemApplyCriterion = null;
             }
         }
 
@@ -978,7 +979,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 // any query, the criterion holds only the default empty one built at construction.
                 var m_criteria = problemApplyCriterion;//查询条件
 
-                if (m_criteria != null && string.IsNullOrEmpty(m_criteria.ApplyerStationId) && string.IsNullOrEmpty(m_criteria.OperationStationCode))
+                if (m_criteria == null || string.IsNullOrEmpty(m_criteria.ApplyerStationId) && string.IsNullOrEmpty(m_criteria.OperationStationCode))
                 {
                     CommonUI.ShowNoticeMessageBox("您当前的导出条件有误，请重新设置或关闭当前页面后重新打开");
                     return;

@@ -106,8 +106,8 @@ namespace CRM.Client.ArbitrationOffice.UI
                 if ((int)lueUrgeState.EditValue != -1)
                 {
                     // The value -1 means "any". The unboxing cast throws if EditValue is null or
-                    // is not an int. The catch below would then swallow the error and the
-                    // remaining filters would not be set.
+                    // is not an int. The catch below would then show the error and drop the
+                    // criterion, so no query runs.
                     problemApplyCriterion.UrgeState = (int)lueUrgeState.EditValue;
                 }
                 //投诉大类

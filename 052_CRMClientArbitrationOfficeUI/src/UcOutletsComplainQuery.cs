@@ -185,7 +185,7 @@ namespace CRM.Client.ArbitrationOffice.UI
                 SetConditions();
 
                 // A null criterion means the user answered No to the barcode warning in
-                // SetConditions, so no query is sent.
+                // SetConditions, or a filter failed there, so no query is sent.
                 if (problemApplyCriterion == null)
                 {
                     return;
@@ -463,6 +463,7 @@ namespace CRM.Client.ArbitrationOffice.UI
             catch (Exception ex)
             {
                 CommonUI.HandleUIException(ex);
+                problemApplyCriterion = null;
             }
         }
 

@@ -351,5 +351,88 @@ namespace Tests.ArbitrationOffice
                 Assert.Equal("35", view.Controls.Find("txtApplyerPrice", true)[0].Text);
             }
         }
+
+        [Fact]
+        public void AnOversizedRecordingIsRefusedAndTheFileIsLeftOpenForWriting()
+        {
+            SignIn();
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t63-052-big.mp3");
+            using (var file = System.IO.File.Create(path)) file.SetLength(5 * 1024 * 1024 + 1);
+            const string apply = "{\"status\":\"0\",\"Data\":{\"ProblemApplyInfo\":{\"Id\":\"A1\",\"WaybillNo\":\"W1\",\"ApplySource\":\"8\",\"State\":12}}}";
+            try
+            {
+                using (new Answering((p, request) => p.EndsWith("/getWholeProblemNew") ? apply : "", "NewArbitrationOfficeService", "ArbitrationOfficeService"))
+                using (var dialogs = new ScreenDialogs())
+                using (FrmMainBase main = new FrmMainBase())
+                {
+                    main.Show();
+                    var form = new FrmArbitrationHandleDetailForStationNew();
+                    form.ShowEditNew(new LiabilitysInfo { Id = "L1", ApplyId = "A1", State = 30, IsReward = false, LiabilityStationId = "S1" }, false);
+                    Application.DoEvents();
+                    int shown = dialogs.Messages.Count;
+                    dialogs.FileName = path;
+
+                    ((SimpleButton)form.Controls.Find("btnUpdateFile", true)[0]).PerformClick();
+
+                    Assert.Equal(shown + 1, dialogs.Messages.Count);
+                    using (System.IO.File.Open(path, System.IO.FileMode.Open, System.IO.FileAccess.Write)) { }
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
+
+        [Theory]
+        [InlineData("CRM.Client.ArbitrationOffice.UI.UcLeadershipOutletsComplainQuery")]
+        [InlineData("CRM.Client.ArbitrationOffice.UI.UcAComplaint")]
+        [InlineData("CRM.Client.ArbitrationOffice.UI.UcOutletsComplainQuery")]
+        public void ComplaintQueryWithAClearedUrgeStateRunsNoQuery(string route)
+        {
+            SignIn();
+            var paths = new List<string>();
+            using (new Answering((path, request) => { lock (paths) paths.Add(path); return ""; }, "ArbitrationOfficeService", "NewArbitrationOfficeService"))
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView(route, "CRM.Client.ArbitrationOffice.UI", "查询");
+                Form view = main.FindView(route).MdiChild;
+                ((DateEdit)view.Controls.Find("ReportStartDate", true)[0]).EditValue = DateTime.Today.AddDays(-7);
+                ((DateEdit)view.Controls.Find("ReportEndDate", true)[0]).EditValue = DateTime.Today;
+                ((LookUpEdit)view.Controls.Find("lueUrgeState", true)[0]).EditValue = null;
+                int shown = dialogs.Messages.Count;
+                lock (paths) paths.Clear();
+
+                ((SimpleButton)view.Controls.Find("btnSelect", true)[0]).PerformClick();
+                Application.DoEvents();
+
+                Assert.Equal(shown + 1, dialogs.Messages.Count);
+                foreach (SimpleButton export in view.Controls.Find("btnExport", true)) export.PerformClick();
+                Application.DoEvents();
+                lock (paths) Assert.Empty(paths);
+            }
+        }
+
+        [Fact]
+        public void TransferToADistrictThatFailsShowsTheError()
+        {
+            SignIn();
+            using (new Answering((path, request) => "", "ArbitrationOfficeService", "NewArbitrationOfficeService"))
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                main.Show();
+                main.LoadView("CRM.Client.ArbitrationOffice.UI.UcSingleProcessing", "CRM.Client.ArbitrationOffice.UI", "转单");
+                Form view = main.FindView("CRM.Client.ArbitrationOffice.UI.UcSingleProcessing").MdiChild;
+                int shown = dialogs.Messages.Count;
+
+                ((SimpleButton)view.Controls.Find("btnDis", true)[0]).PerformClick();
+                Application.DoEvents();
+
+                Assert.Equal(shown + 1, dialogs.Messages.Count);
+            }
+        }
     }
 }
