@@ -446,9 +446,10 @@ namespace CRM.Client.ArbitrationOffice.CAUI
             catch (Exception ex)
             {
                 CommonUI.HandleUIException(ex);
+                problemApplyCriterion = null;
             }
-            // Returns true even after a caught exception, so callers may still query with a partly
-            // built criterion.
+            // Returns true even after a caught exception. The criterion is then null, so callers
+            // run no query.
             return true;
         }
         /// <summary>
@@ -938,7 +939,7 @@ namespace CRM.Client.ArbitrationOffice.CAUI
                 ProblemApplyCriterion criterion = problemApplyCriterion;
                 // Export uses the same guard and criterion as the last search, not the form's
                 // current values.
-                if (criterion != null && criterion.isConcentrat == 0)
+                if (criterion == null || criterion.isConcentrat == 0)
                 {
                     CommonUI.ShowNoticeMessageBox("您当前的导出条件有误，请重新设置或关闭当前页面后重新打开");
                     return;

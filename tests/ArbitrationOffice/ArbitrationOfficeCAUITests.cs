@@ -317,6 +317,43 @@ namespace Tests.ArbitrationOffice
         }
 
         [Fact]
+        public void ARecordingRefusedAsLargerThanFiveMegabytesIsNotLeftOpen()
+        {
+            AuthManager.Login("admin", "123456", null);
+            var answers = new Dictionary<string, string>
+            {
+                { "getWholeProblemNew", "{\"ProblemApplyInfo\":{\"Id\":\"A1\",\"WaybillNo\":\"W1\",\"ApplySource\":\"8\",\"State\":12}}" }
+            };
+            ServiceElement element = ServiceConfigs.GetServiceElement("NewArbitrationOfficeService");
+            string saved = element.ServiceAddress, path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ao-large.mp3");
+            using (var file = System.IO.File.Create(path)) file.SetLength(5 * 1024 * 1024 + 1);
+            using (var service = new AoService(answers))
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                try
+                {
+                    element.ServiceAddress = service.Address;
+                    main.Show();
+                    var form = new FrmArbitrationHandleDetailForStationNew();
+                    form.ShowEditNew(new LiabilitysInfo { Id = "L1", ApplyId = "A1", State = 30, LiabilityStationId = "S1" }, false);
+                    Application.DoEvents();
+                    dialogs.FileName = path;
+                    ((SimpleButton)form.Controls.Find("simpleButton8", true)[0]).PerformClick();
+                    Application.DoEvents();
+
+                    Assert.Single(dialogs.Messages);
+                    System.IO.File.Open(path, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None).Dispose();
+                }
+                finally
+                {
+                    element.ServiceAddress = saved;
+                    System.IO.File.Delete(path);
+                }
+            }
+        }
+
+        [Fact]
         public void RewardAndPunishmentOpensFromTheMenuAndShowsTheRowsOfItsQuery()
         {
             AuthManager.Login("admin", "123456", null);
@@ -380,6 +417,39 @@ namespace Tests.ArbitrationOffice
                     Application.DoEvents();
                     Assert.Single(dialogs.Messages);
                     Assert.DoesNotContain(service.Paths, x => x.EndsWith("/v1/ao/station/queryMyReportProblemPage"));
+                }
+                finally
+                {
+                    element.ServiceAddress = saved;
+                }
+            }
+        }
+
+        [Fact]
+        public void ComplaintQueryAndExportWithAClearedUrgeStateSendNothing()
+        {
+            AuthManager.Login("admin", "123456", null);
+            ServiceElement element = ServiceConfigs.GetServiceElement("NewArbitrationOfficeService");
+            string saved = element.ServiceAddress;
+            using (var service = new AoService(new Dictionary<string, string>()))
+            using (var dialogs = new ScreenDialogs())
+            using (FrmMainBase main = new FrmMainBase())
+            {
+                try
+                {
+                    element.ServiceAddress = service.Address;
+                    main.Show();
+                    main.LoadView("CRM.Client.ArbitrationOffice.CAUI.UcCAAComplaint", "CRM.Client.ArbitrationOffice.CAUI", "仲裁问题查询");
+                    Form view = main.FindView("CRM.Client.ArbitrationOffice.CAUI.UcCAAComplaint").MdiChild;
+                    ((LookUpEdit)view.Controls.Find("lueUrgeState", true)[0]).EditValue = null;
+                    lock (service.Paths) service.Paths.Clear();
+
+                    ((SimpleButton)view.Controls.Find("btnSelect", true)[0]).PerformClick();
+                    ((SimpleButton)view.Controls.Find("btnExport", true)[0]).PerformClick();
+                    Application.DoEvents();
+
+                    Assert.Equal(2, dialogs.Messages.Count);
+                    lock (service.Paths) Assert.Empty(service.Paths);
                 }
                 finally
                 {
